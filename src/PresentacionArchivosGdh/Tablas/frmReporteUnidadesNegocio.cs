@@ -233,14 +233,14 @@ namespace PresentacionArchivosGdh.Tablas
 			// filter and sort.
 			if (U_CargaDatos())
 			{
-				XtraReport CrystalReport = new CapaPresentaciones.Reportes.crdUnidadesNegocio();
-				CrystalReport.DataSource = dtReporte;
+				XtraReport oReporte = new CapaPresentaciones.Reportes.crdUnidadesNegocio();
+				oReporte.DataSource = dtReporte;
 				// DataMember must match the table name, or the report finds no rows to bind.
-				CrystalReport.DataMember = dtReporte.TableName;
+				oReporte.DataMember = dtReporte.TableName;
 				// This opens the preview directly, without prompting for report parameters.
-				CrystalReport.RequestParameters= false;
-				CrystalReport.DisplayName = Text;
-				ReportPrintTool printTool = new ReportPrintTool(CrystalReport, false);
+				oReporte.RequestParameters= false;
+				oReporte.DisplayName = Text;
+				ReportPrintTool printTool = new ReportPrintTool(oReporte, false);
 				printTool.ShowRibbonPreview();
 			}
 		}
