@@ -516,8 +516,8 @@ namespace Presentacion.ActivoFijo
 				objreporte.DataMember = dtReporte.TableName;
 				objreporte.RequestParameters = false;
 				objreporte.DisplayName = Text;
-				ReportPrintTool _with2 = new ReportPrintTool(objreporte, false);
-				_with2.ShowRibbonPreview();
+				ReportPrintTool printTool = new ReportPrintTool(objreporte, false);
+				printTool.ShowRibbonPreview();
 			}
 		}
 	}

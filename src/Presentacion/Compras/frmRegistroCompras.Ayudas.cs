@@ -241,12 +241,12 @@ namespace Presentacion.Compras
                 if (_Lista.Count > 0)
                 {
                     {
-                        ref var withBlock1 = ref dgvRegistros;
-                        withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trrc_cuenta"].Value = _Lista[0].trrc_cuenta;
-                        withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trrc_dcuenta"].Value = _Lista[0].dtrrc_cuenta;
-                        withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trcd_rubro"].Value = _Lista[0].trrc_rubro;
-                        withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["drubro"].Value = _Lista[0].dtrrc_rubro;
-                        withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["lee_item"].Value = _Lista[0].trbc_leearticulo;
+                        ref var dgv = ref dgvRegistros;
+                        dgv.Rows[dgv.CurrentRow.Index].Cells["trrc_cuenta"].Value = _Lista[0].trrc_cuenta;
+                        dgv.Rows[dgv.CurrentRow.Index].Cells["trrc_dcuenta"].Value = _Lista[0].dtrrc_cuenta;
+                        dgv.Rows[dgv.CurrentRow.Index].Cells["trcd_rubro"].Value = _Lista[0].trrc_rubro;
+                        dgv.Rows[dgv.CurrentRow.Index].Cells["drubro"].Value = _Lista[0].dtrrc_rubro;
+                        dgv.Rows[dgv.CurrentRow.Index].Cells["lee_item"].Value = _Lista[0].trbc_leearticulo;
                     }
                 }
                 else
@@ -512,17 +512,17 @@ namespace Presentacion.Compras
                     if (_Lista.Count > 0)
                     {
                         {
-                            ref var withBlock1 = ref dgvRegistros;
-                            withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = _Lista[0].id_ctacte;
-                            withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = _Lista[0].c_ctacte;
-                            withBlock1.Rows[withBlock1.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = _Lista[0].t_ctacte;
+                            ref var dgv = ref dgvRegistros;
+                            dgv.Rows[dgv.CurrentRow.Index].Cells["trcd_id_ctacte"].Value = _Lista[0].id_ctacte;
+                            dgv.Rows[dgv.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = _Lista[0].c_ctacte;
+                            dgv.Rows[dgv.CurrentRow.Index].Cells["trcd_t_ctacte"].Value = _Lista[0].t_ctacte;
                         }
                     }
                     else
                     {
                         {
-                            ref var withBlock2 = ref dgvRegistros;
-                            withBlock2.Rows[withBlock2.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = j_trcd_c_ctacte;
+                            ref var dgv = ref dgvRegistros;
+                            dgv.Rows[dgv.CurrentRow.Index].Cells["trcd_c_ctacte"].Value = j_trcd_c_ctacte;
                             TalriMex.UT_Alertas.Show("Código Detalle Cta.Cte. no Existe.. Verifique", Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                         }
                     }
