@@ -142,7 +142,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                         // With an empty line list this loop does nothing, and the commit decision
                         // below rests on the numerator's row count.
-                        foreach (ENT_trpickinglist_det OBJ in pLisDet)
+                        foreach (ENT_trpickinglist_det oDetalle in pLisDet)
                         {
                             // A new command is built for each line. Reusing one command would keep
                             // adding the same parameter names to its collection.
@@ -153,30 +153,30 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             pCmd5.CommandText = "SPU_INSERTAR_trpickinglist_det";
 
                             SqlParameter parmptpd_empresad = pCmd5.Parameters.Add(new SqlParameter("@ptpd_empresa", System.Data.SqlDbType.VarChar));
-                            parmptpd_empresad.Value = OBJ.tpd_empresa != null && OBJ.tpd_empresa != "" ? OBJ.tpd_empresa : (object)DBNull.Value;
+                            parmptpd_empresad.Value = oDetalle.tpd_empresa != null && oDetalle.tpd_empresa != "" ? oDetalle.tpd_empresa : (object)DBNull.Value;
                             SqlParameter parmptpd_periododd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_periodo", System.Data.SqlDbType.VarChar));
-                            parmptpd_periododd.Value = OBJ.tpd_periodo != null && OBJ.tpd_periodo != "" ? OBJ.tpd_periodo : (object)DBNull.Value;
+                            parmptpd_periododd.Value = oDetalle.tpd_periodo != null && oDetalle.tpd_periodo != "" ? oDetalle.tpd_periodo : (object)DBNull.Value;
                             SqlParameter parmptpd_registrodd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_registro", System.Data.SqlDbType.VarChar));
-                            parmptpd_registrodd.Value = OBJ.tpd_registro != null && OBJ.tpd_registro != "" ? OBJ.tpd_registro : (object)DBNull.Value;
+                            parmptpd_registrodd.Value = oDetalle.tpd_registro != null && oDetalle.tpd_registro != "" ? oDetalle.tpd_registro : (object)DBNull.Value;
                             SqlParameter parmptpd_itemdd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_item", System.Data.SqlDbType.Int));
                             // Item 0 is sent as NULL, like every other zero numeric field on the
                             // line.
-                            parmptpd_itemdd.Value = OBJ.tpd_item != null && OBJ.tpd_item != 0 ? OBJ.tpd_item : (object)DBNull.Value;
+                            parmptpd_itemdd.Value = oDetalle.tpd_item != null && oDetalle.tpd_item != 0 ? oDetalle.tpd_item : (object)DBNull.Value;
                             SqlParameter parmptpd_idarticulodd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_idarticulo", System.Data.SqlDbType.Decimal));
                             // The article id is declared as Decimal, unlike the Int ids around it.
-                            parmptpd_idarticulodd.Value = OBJ.tpd_idarticulo != null && OBJ.tpd_idarticulo != 0 ? OBJ.tpd_idarticulo : (object)DBNull.Value;
+                            parmptpd_idarticulodd.Value = oDetalle.tpd_idarticulo != null && oDetalle.tpd_idarticulo != 0 ? oDetalle.tpd_idarticulo : (object)DBNull.Value;
                             SqlParameter parmptpd_idlotedd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_idlote", System.Data.SqlDbType.Int));
-                            parmptpd_idlotedd.Value = OBJ.tpd_idlote != null && OBJ.tpd_idlote != 0 ? OBJ.tpd_idlote : (object)DBNull.Value;
+                            parmptpd_idlotedd.Value = oDetalle.tpd_idlote != null && oDetalle.tpd_idlote != 0 ? oDetalle.tpd_idlote : (object)DBNull.Value;
                             SqlParameter parmptpd_idubicaciondd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_idubicacion", System.Data.SqlDbType.Int));
-                            parmptpd_idubicaciondd.Value = OBJ.tpd_idubicacion != null && OBJ.tpd_idubicacion != 0 ? OBJ.tpd_idubicacion : (object)DBNull.Value;
+                            parmptpd_idubicaciondd.Value = oDetalle.tpd_idubicacion != null && oDetalle.tpd_idubicacion != 0 ? oDetalle.tpd_idubicacion : (object)DBNull.Value;
                             SqlParameter parmptpd_cantidadsolicitadadd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_cantidadsolicitada", System.Data.SqlDbType.Decimal));
-                            parmptpd_cantidadsolicitadadd.Value = OBJ.tpd_cantidadsolicitada != null && OBJ.tpd_cantidadsolicitada != 0 ? OBJ.tpd_cantidadsolicitada : (object)DBNull.Value;
+                            parmptpd_cantidadsolicitadadd.Value = oDetalle.tpd_cantidadsolicitada != null && oDetalle.tpd_cantidadsolicitada != 0 ? oDetalle.tpd_cantidadsolicitada : (object)DBNull.Value;
                             SqlParameter parmptpd_cantidadrecogidadd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_cantidadrecogida", System.Data.SqlDbType.Decimal));
-                            parmptpd_cantidadrecogidadd.Value = OBJ.tpd_cantidadrecogida != null && OBJ.tpd_cantidadrecogida != 0 ? OBJ.tpd_cantidadrecogida : (object)DBNull.Value;
+                            parmptpd_cantidadrecogidadd.Value = oDetalle.tpd_cantidadrecogida != null && oDetalle.tpd_cantidadrecogida != 0 ? oDetalle.tpd_cantidadrecogida : (object)DBNull.Value;
                             SqlParameter parmptpd_fecharecogidadd = pCmd5.Parameters.Add(new SqlParameter("@ptpd_fecharecogida", System.Data.SqlDbType.DateTime));
-                            parmptpd_fecharecogidadd.Value = OBJ.tpd_fecharecogida != null && OBJ.tpd_fecharecogida != DateTime.MinValue ? OBJ.tpd_fecharecogida : (object)DBNull.Value;
+                            parmptpd_fecharecogidadd.Value = oDetalle.tpd_fecharecogida != null && oDetalle.tpd_fecharecogida != DateTime.MinValue ? oDetalle.tpd_fecharecogida : (object)DBNull.Value;
                             SqlParameter parmptpd_observacionesdd= pCmd5.Parameters.Add(new SqlParameter("@ptpd_observaciones", System.Data.SqlDbType.NVarChar));
-                            parmptpd_observacionesdd.Value = OBJ.tpd_observaciones != null && OBJ.tpd_observaciones != "" ? OBJ.tpd_observaciones : (object)DBNull.Value;
+                            parmptpd_observacionesdd.Value = oDetalle.tpd_observaciones != null && oDetalle.tpd_observaciones != "" ? oDetalle.tpd_observaciones : (object)DBNull.Value;
 
                             // IntResultado is overwritten on every line, so only the last insert's
                             // row count reaches the check below.
@@ -306,7 +306,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                         // An empty list leaves the header with no lines. The commit check then
                         // uses the header update's row count.
-                        foreach (ENT_trpickinglist_det OBJ in pLisDet)
+                        foreach (ENT_trpickinglist_det oDetalle in pLisDet)
                         {
                             // A fresh command is built for each line, for the same reason as in
                             // the insert method.
@@ -317,27 +317,27 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                             pCmd3.CommandText = "SPU_INSERTAR_trpickinglist_det";
 
                             SqlParameter parmptpd_empresad = pCmd3.Parameters.Add(new SqlParameter("@ptpd_empresa", System.Data.SqlDbType.VarChar));
-                            parmptpd_empresad.Value = OBJ.tpd_empresa != null && OBJ.tpd_empresa != "" ? OBJ.tpd_empresa : (object)DBNull.Value;
+                            parmptpd_empresad.Value = oDetalle.tpd_empresa != null && oDetalle.tpd_empresa != "" ? oDetalle.tpd_empresa : (object)DBNull.Value;
                             SqlParameter parmptpd_periododd= pCmd3.Parameters.Add(new SqlParameter("@ptpd_periodo", System.Data.SqlDbType.VarChar));
-                            parmptpd_periododd.Value = OBJ.tpd_periodo != null && OBJ.tpd_periodo != "" ? OBJ.tpd_periodo : (object)DBNull.Value;
+                            parmptpd_periododd.Value = oDetalle.tpd_periodo != null && oDetalle.tpd_periodo != "" ? oDetalle.tpd_periodo : (object)DBNull.Value;
                             SqlParameter parmptpd_registrodd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_registro", System.Data.SqlDbType.VarChar));
-                            parmptpd_registrodd.Value = OBJ.tpd_registro != null && OBJ.tpd_registro != "" ? OBJ.tpd_registro : (object)DBNull.Value;
+                            parmptpd_registrodd.Value = oDetalle.tpd_registro != null && oDetalle.tpd_registro != "" ? oDetalle.tpd_registro : (object)DBNull.Value;
                             SqlParameter parmptpd_itemdd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_item", System.Data.SqlDbType.Int));
-                            parmptpd_itemdd.Value = OBJ.tpd_item != null && OBJ.tpd_item != 0 ? OBJ.tpd_item : (object)DBNull.Value;
+                            parmptpd_itemdd.Value = oDetalle.tpd_item != null && oDetalle.tpd_item != 0 ? oDetalle.tpd_item : (object)DBNull.Value;
                             SqlParameter parmptpd_idarticulodd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_idarticulo", System.Data.SqlDbType.Decimal));
-                            parmptpd_idarticulodd.Value = OBJ.tpd_idarticulo != null && OBJ.tpd_idarticulo != 0 ? OBJ.tpd_idarticulo : (object)DBNull.Value;
+                            parmptpd_idarticulodd.Value = oDetalle.tpd_idarticulo != null && oDetalle.tpd_idarticulo != 0 ? oDetalle.tpd_idarticulo : (object)DBNull.Value;
                             SqlParameter parmptpd_idlotedd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_idlote", System.Data.SqlDbType.Int));
-                            parmptpd_idlotedd.Value = OBJ.tpd_idlote != null && OBJ.tpd_idlote != 0 ? OBJ.tpd_idlote : (object)DBNull.Value;
+                            parmptpd_idlotedd.Value = oDetalle.tpd_idlote != null && oDetalle.tpd_idlote != 0 ? oDetalle.tpd_idlote : (object)DBNull.Value;
                             SqlParameter parmptpd_idubicaciondd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_idubicacion", System.Data.SqlDbType.Int));
-                            parmptpd_idubicaciondd.Value = OBJ.tpd_idubicacion != null && OBJ.tpd_idubicacion != 0 ? OBJ.tpd_idubicacion : (object)DBNull.Value;
+                            parmptpd_idubicaciondd.Value = oDetalle.tpd_idubicacion != null && oDetalle.tpd_idubicacion != 0 ? oDetalle.tpd_idubicacion : (object)DBNull.Value;
                             SqlParameter parmptpd_cantidadsolicitadadd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_cantidadsolicitada", System.Data.SqlDbType.Decimal));
-                            parmptpd_cantidadsolicitadadd.Value = OBJ.tpd_cantidadsolicitada != null && OBJ.tpd_cantidadsolicitada != 0 ? OBJ.tpd_cantidadsolicitada : (object)DBNull.Value;
+                            parmptpd_cantidadsolicitadadd.Value = oDetalle.tpd_cantidadsolicitada != null && oDetalle.tpd_cantidadsolicitada != 0 ? oDetalle.tpd_cantidadsolicitada : (object)DBNull.Value;
                             SqlParameter parmptpd_cantidadrecogidadd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_cantidadrecogida", System.Data.SqlDbType.Decimal));
-                            parmptpd_cantidadrecogidadd.Value = OBJ.tpd_cantidadrecogida != null && OBJ.tpd_cantidadrecogida != 0 ? OBJ.tpd_cantidadrecogida : (object)DBNull.Value;
+                            parmptpd_cantidadrecogidadd.Value = oDetalle.tpd_cantidadrecogida != null && oDetalle.tpd_cantidadrecogida != 0 ? oDetalle.tpd_cantidadrecogida : (object)DBNull.Value;
                             SqlParameter parmptpd_fecharecogidadd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_fecharecogida", System.Data.SqlDbType.DateTime));
-                            parmptpd_fecharecogidadd.Value = OBJ.tpd_fecharecogida != null && OBJ.tpd_fecharecogida != DateTime.MinValue ? OBJ.tpd_fecharecogida : (object)DBNull.Value;
+                            parmptpd_fecharecogidadd.Value = oDetalle.tpd_fecharecogida != null && oDetalle.tpd_fecharecogida != DateTime.MinValue ? oDetalle.tpd_fecharecogida : (object)DBNull.Value;
                             SqlParameter parmptpd_observacionesdd = pCmd3.Parameters.Add(new SqlParameter("@ptpd_observaciones", System.Data.SqlDbType.NVarChar));
-                            parmptpd_observacionesdd.Value = OBJ.tpd_observaciones != null && OBJ.tpd_observaciones != "" ? OBJ.tpd_observaciones : (object)DBNull.Value;
+                            parmptpd_observacionesdd.Value = oDetalle.tpd_observaciones != null && oDetalle.tpd_observaciones != "" ? oDetalle.tpd_observaciones : (object)DBNull.Value;
 
                             IntResultado = pCmd3.ExecuteNonQuery();
                         }
