@@ -61,7 +61,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdActivoFijo_F3_DifCambio : XtraReport { public crdActivoFijo_F3_DifCambio() { ReportePlano.Armar(this); } }
     // frmLibrosSunatActivoFijo
     public partial class crdActivoFijo_F4_ArrendamientoFinan : XtraReport { public crdActivoFijo_F4_ArrendamientoFinan() { ReportePlano.Armar(this); } }
-    // frmReporteBajasActivosFijos_v2
+    // frmReporteBajasActivosFijos
     public partial class crdActivoFijoBajas : XtraReport { public crdActivoFijoBajas() { ReportePlano.Armar(this); } }
     // frmReporteUbicacionActivosFijos
     public partial class crdActivoFijoUbicaciones : XtraReport { public crdActivoFijoUbicaciones() { ReportePlano.Armar(this); } }
