@@ -22,9 +22,9 @@ namespace CapaLogicaNegocio
         /// Stock report; the checks below pass company, warehouse and a cutoff date and leave every
         /// other filter null.
         /// </summary>
-        public static List<ENT_tralmacen_det> SPU_LISTAR_STOCK(string pStrind_empresa, string pStrind_periodo, string pStrind_mes, decimal? pDecind_idarticulo, int? pIntind_idlote, int? pIntinc_idalmacen, int? pIntinc_idconcepto, string pStrind_hasta_periodo, string pStrind_hasta_mes, DateTime? pStrinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo)
+        public static List<ENT_tralmacen_det> SPU_LISTAR_STOCK(string pStrind_empresa, string pStrind_periodo, string pStrind_mes, decimal? pDecind_idarticulo, int? pIntind_idlote, int? pIntinc_idalmacen, int? pIntinc_idconcepto, string pStrind_hasta_periodo, string pStrind_hasta_mes, DateTime? pDatinc_hasta_fecha, string lStridarticulo_in, string lStridlote_in, bool? lBolEs_ActivoFijo)
         {
-            return new ADNT_tralmacen_det().SPU_LISTAR_STOCK(pStrind_empresa, pStrind_periodo, pStrind_mes, pDecind_idarticulo, pIntind_idlote, pIntinc_idalmacen, pIntinc_idconcepto, pStrind_hasta_periodo, pStrind_hasta_mes, pStrinc_hasta_fecha, lStridarticulo_in, lStridlote_in, lBolEs_ActivoFijo);
+            return new ADNT_tralmacen_det().SPU_LISTAR_STOCK(pStrind_empresa, pStrind_periodo, pStrind_mes, pDecind_idarticulo, pIntind_idlote, pIntinc_idalmacen, pIntinc_idconcepto, pStrind_hasta_periodo, pStrind_hasta_mes, pDatinc_hasta_fecha, lStridarticulo_in, lStridlote_in, lBolEs_ActivoFijo);
         }
 
         /// <summary>
