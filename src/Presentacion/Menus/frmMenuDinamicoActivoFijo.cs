@@ -291,13 +291,13 @@ namespace Presentacion.Menus
 
 		private bool u_FormulariosActivos()
 		{
-			int nFormularios = 0;
+			int activos = 0;
 			Form[] mdiChildren = base.MdiChildren;
 			foreach (Form childForm in mdiChildren)
 			{
-				nFormularios++;
+				activos++;
 			}
-			return nFormularios > 0;
+			return activos > 0;
 		}
 
 		protected override void Dispose(bool disposing)
