@@ -160,7 +160,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaAduanas_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false ;
@@ -228,7 +228,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaAduanas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This flag limits the initial load
             // to the first activation.
@@ -342,7 +342,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaAduanas_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Escape closes the form without invoking the delegate, so the caller gets no cancel
             // notice. KeyPreview lets the form see the key before the grid or text box does.
@@ -575,9 +575,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Aduanas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaAduanas_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaAduanas_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaAduanas_KeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -203,7 +203,7 @@ namespace Presentacion.Ayudas
 
 
 		}
-		private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+		private void frmAyudaAlmacenes_Load(object sender, System.EventArgs e)
 		{
 			this.ControlBox = true;
 			this.MaximizeBox = false;
@@ -273,7 +273,7 @@ namespace Presentacion.Ayudas
 		/// Activated fires every time the dialog regains focus; the flag limits loading to the
 		/// first activation.
 		/// </summary>
-		private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+		private void frmAyudaAlmacenes_Activated(object sender, System.EventArgs e)
 		{
 			if (IsCargaFormulario == true) {
 				u_RefrescaControles();
@@ -374,7 +374,7 @@ namespace Presentacion.Ayudas
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		private void frmAyudaAlmacenes_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			
 			if (e.KeyChar == Convert.ToChar(Keys.Escape)) {
@@ -618,9 +618,9 @@ namespace Presentacion.Ayudas
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Ayuda - Almacenes";
-			this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-			this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+			this.Activated += new System.EventHandler(this.frmAyudaAlmacenes_Activated);
+			this.Load += new System.EventHandler(this.frmAyudaAlmacenes_Load);
+			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaAlmacenes_KeyPress);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
 			this.GroupBox1.ResumeLayout(false);

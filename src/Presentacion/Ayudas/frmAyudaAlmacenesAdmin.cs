@@ -150,7 +150,7 @@ namespace Presentacion.Ayudas
         #endregion
 
         #region  ********* COMANDOS F ************
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaAlmacenesAdmin_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -220,7 +220,7 @@ namespace Presentacion.Ayudas
         #endregion
         #region  ********* COMANDOS Eventos ************
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaAlmacenesAdmin_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits loading to the
             // first activation, and it is cleared only after U_CargaDatos, so the CheckedChanged
@@ -317,7 +317,7 @@ namespace Presentacion.Ayudas
             IstxtFiltroNombre = false;
             jtxtFiltroNombre = this.txtFiltroNombre.Text;
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaAlmacenesAdmin_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape)) { this.u_CerrarFormulario(); }
         }

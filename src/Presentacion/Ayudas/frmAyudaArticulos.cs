@@ -216,7 +216,7 @@ namespace Presentacion.Ayudas
             }
 		}
 
-		private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+		private void frmAyudaArticulos_Load(System.Object sender, System.EventArgs e)
 		{
 			this.ControlBox = true;
 			this.MaximizeBox = false;
@@ -293,7 +293,7 @@ namespace Presentacion.Ayudas
         }
 
 
-		private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+		private void frmAyudaArticulos_Activated(System.Object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The flag limits the initial
 			// filter setup and load to the first activation.

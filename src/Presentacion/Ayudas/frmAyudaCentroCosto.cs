@@ -193,7 +193,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaCentroCosto_Load(object sender, EventArgs e)
         {
 
             this.ControlBox = true;
@@ -305,7 +305,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaCentroCosto_Activated(object sender, EventArgs e)
         {
             // The first load runs on Activated, not Load, so that _lpCuenta and _nTipoSeleccion,
             // set by the caller after construction, are already in place. The flag makes sure the

@@ -166,7 +166,7 @@ namespace Presentacion.Ayudas
         }
 
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaClaseActivoFijo_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -246,7 +246,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaClaseActivoFijo_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; the flag limits the first load to
             // one run. The flag is still true during that load, which also keeps the check box and
@@ -618,8 +618,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Clases Activo Fijo";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaClaseActivoFijo_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaClaseActivoFijo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

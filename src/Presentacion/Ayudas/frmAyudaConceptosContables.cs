@@ -185,7 +185,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, EventArgs e)
+        private void frmAyudaConceptosContables_Load(System.Object sender, EventArgs e)
         {
 
             this.ControlBox = true;
@@ -273,7 +273,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(System.Object sender, EventArgs e)
+        private void frmAyudaConceptosContables_Activated(System.Object sender, EventArgs e)
         {
 
             // Activated fires every time the window regains focus. The flag limits the first load
@@ -443,7 +443,7 @@ namespace Presentacion.Ayudas
                 u_SeleccionaRegistro();
         }
 
-        private void frmAyudaTiposDocumentos_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaConceptosContables_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -749,9 +749,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Conceptos Contables";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTiposDocumentos_KeyDown);
+            this.Activated += new System.EventHandler(this.frmAyudaConceptosContables_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaConceptosContables_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaConceptosContables_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.gbFiltros.ResumeLayout(false);
             this.gbFiltros.PerformLayout();

@@ -287,9 +287,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Conceptos Contables x Vendedor";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTiposDocumentos_KeyDown);
+            this.Activated += new System.EventHandler(this.frmAyudaConceptosVendedoresContables_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaConceptosVendedoresContables_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaConceptosVendedoresContables_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.gbFiltros.ResumeLayout(false);
             this.gbFiltros.PerformLayout();

@@ -188,7 +188,7 @@ namespace Presentacion.Ayudas
             }
 
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaConceptosVendedoresContables_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -293,7 +293,7 @@ namespace Presentacion.Ayudas
         /// _lpIdVendedor and the other fields after construction but before showing. The flag stops
         /// a reload every time the window regains focus.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaConceptosVendedoresContables_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -445,7 +445,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaTiposDocumentos_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaConceptosVendedoresContables_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -151,7 +151,7 @@ namespace Presentacion.Ayudas
         #endregion
         #region ""
 
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmAyudaCtasBancos_Load(object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -210,7 +210,7 @@ namespace Presentacion.Ayudas
         }
 
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaCtasBancos_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -316,7 +316,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtCtaBanco.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaCtasBancos_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape)) u_CerrarFormulario();
         }
@@ -603,9 +603,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Cuentas Bancos";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaCtasBancos_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaCtasBancos_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaCtasBancos_KeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

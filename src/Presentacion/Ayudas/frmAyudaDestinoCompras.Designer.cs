@@ -210,9 +210,9 @@ public partial class frmAyudaDestinoCompras : global::Clases.FormulariosPadres.f
         ShowInTaskbar = false;
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Ayuda - Destino de Compras";
-        Activated += new EventHandler(frmAyudaPlanContable_Activated);
-        Load += new EventHandler(frmAyudaPlanContable_Load);
-        KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+        Activated += new EventHandler(frmAyudaDestinoCompras_Activated);
+        Load += new EventHandler(frmAyudaDestinoCompras_Load);
+        KeyPress += new KeyPressEventHandler(frmAyudaDestinoCompras_KeyPress);
         KeyDown += new KeyEventHandler(frmempresas_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox1.ResumeLayout(false);

@@ -143,7 +143,7 @@ public partial class frmAyudaDestinoCompras : frmPadreRadForm
         }
     }
 
-    private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+    private void frmAyudaDestinoCompras_Load(object sender, EventArgs e)
     {
         ControlBox = true;
         MaximizeBox = false;
@@ -205,7 +205,7 @@ public partial class frmAyudaDestinoCompras : frmPadreRadForm
             UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
     }
 
-    private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+    private void frmAyudaDestinoCompras_Activated(object sender, EventArgs e)
     {
         // Data is loaded on the first activation only, not on every return to the window; a load
         // error also clears this flag so the load is not retried.
@@ -299,7 +299,7 @@ public partial class frmAyudaDestinoCompras : frmPadreRadForm
         jtxtFiltroNombre = txtFiltroNombre.Text;
     }
 
-    private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+    private void frmAyudaDestinoCompras_KeyPress(object sender, KeyPressEventArgs e)
     {
         // Enter in the filter box moves focus onward, which fires Leave and so applies the filter.
         if (e.KeyChar == Convert.ToChar(Keys.Enter))

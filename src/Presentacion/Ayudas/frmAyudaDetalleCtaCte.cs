@@ -251,7 +251,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+		private void frmAyudaDetalleCtaCte_Load(object sender, EventArgs e)
 		{
 			ControlBox = true;
 			MaximizeBox = false;
@@ -317,7 +317,7 @@ namespace Presentacion.Ayudas
 				UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning, System.Windows.Forms.MessageBoxDefaultButton.Button1);
 			}
 		}
-		private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+		private void frmAyudaDetalleCtaCte_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus; the flag limits the initial fill
 			// and load to the first activation.
@@ -418,7 +418,7 @@ namespace Presentacion.Ayudas
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+		private void frmAyudaDetalleCtaCte_KeyPress(object sender, KeyPressEventArgs e)
 		{
             // KeyPreview is on, so Escape closes the form from any control, without calling the
             // callback that Cancel calls.
@@ -941,9 +941,9 @@ namespace Presentacion.Ayudas
 			ShowInTaskbar = false;
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Ayuda - Detalle Cuenta Corriente";
-			Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-			Load += new System.EventHandler(frmAyudaPlanContable_Load);
-			KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+			Activated += new System.EventHandler(frmAyudaDetalleCtaCte_Activated);
+			Load += new System.EventHandler(frmAyudaDetalleCtaCte_Load);
+			KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaDetalleCtaCte_KeyPress);
 			((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
 			gbFiltros.ResumeLayout(false);
 			gbFiltros.PerformLayout();

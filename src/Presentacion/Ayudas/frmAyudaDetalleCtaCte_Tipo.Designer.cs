@@ -425,9 +425,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Detalle Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaDetalleCtaCte_Tipo_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaDetalleCtaCte_Tipo_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaDetalleCtaCte_Tipo_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.gbFiltros.ResumeLayout(false);
             this.gbFiltros.PerformLayout();

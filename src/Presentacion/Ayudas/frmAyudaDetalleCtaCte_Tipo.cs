@@ -286,7 +286,7 @@ namespace Presentacion.Ayudas
         /// <summary>
         /// Sets the default sort to t_razon_social ascending and fills the account-type combo.
         /// </summary>
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaDetalleCtaCte_Tipo_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -386,7 +386,7 @@ namespace Presentacion.Ayudas
         /// Activated fires every time the form regains focus. The IsCargaFormulario flag limits the
         /// initial fill and the first query to the first activation.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaDetalleCtaCte_Tipo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -490,7 +490,7 @@ namespace Presentacion.Ayudas
         /// Escape closes the form directly without calling the delegate, unlike Cancel. KeyPreview
         /// must stay on for this handler to see the key.
         /// </summary>
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaDetalleCtaCte_Tipo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

@@ -204,9 +204,9 @@ namespace Presentacion.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Ayuda - Distribuidoras SGVEN";
-            Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new System.EventHandler(frmAyudaDistribuidorasSgven_Activated);
+            Load += new System.EventHandler(frmAyudaDistribuidorasSgven_Load);
+            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaDistribuidorasSgven_KeyPress);
             KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

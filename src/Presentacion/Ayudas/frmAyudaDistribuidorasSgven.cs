@@ -163,7 +163,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaDistribuidorasSgven_Load(object sender, EventArgs e)
         {
             // The period is appended to the title so the user can see which period is listed.
             this.Text = this.Text + @" Periodo :" + _lpPeriodo;
@@ -232,7 +232,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaDistribuidorasSgven_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag makes the first load run
             // only once.
@@ -346,7 +346,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;  //captura inicio de ingreso
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaDistribuidorasSgven_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box becomes Tab, which moves focus out and fires Leave, which
             // reloads the list.

@@ -167,7 +167,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaFormaPago_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -235,7 +235,7 @@ namespace Presentacion.Ayudas
         /// Activated fires every time the form regains focus. IsCargaFormulario limits the initial
         /// load to the first activation.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaFormaPago_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -343,7 +343,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaFormaPago_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)
                 u_CerrarFormulario();

@@ -224,9 +224,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Formas de Pago Letras";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaFormaPagoLetras_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaFormaPagoLetras_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaFormaPagoLetras_KeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

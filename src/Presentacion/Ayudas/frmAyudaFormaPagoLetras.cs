@@ -146,7 +146,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaFormaPagoLetras_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -221,7 +221,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaFormaPagoLetras_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus; the flag limits loading to the
             // first activation.
@@ -333,7 +333,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaFormaPagoLetras_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape)) u_CerrarFormulario();
         }

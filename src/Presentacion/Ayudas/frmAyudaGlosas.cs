@@ -92,7 +92,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 		{
 		}
 
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+		private void frmAyudaGlosas_Load(object sender, EventArgs e)
 		{
 			base.ControlBox = true;
 			base.MaximizeBox = false;
@@ -150,7 +150,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 			}
 		}
 
-		private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+		private void frmAyudaGlosas_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the window regains focus; the flag limits loading to the
 			// first time so later activations keep the user's edits.
@@ -204,7 +204,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 			IstxtFiltroNombre = true;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+		private void frmAyudaGlosas_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// Also handles Escape as a key press, since KeyPreview routes keys to the form before
 			// the text box.
@@ -325,9 +325,9 @@ public class frmAyudaGlosas : frmPadreRadForm
 			ShowInTaskbar = false;
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "Ayuda - Glosas";
-			Activated += new EventHandler(frmAyudaPlanContable_Activated);
-			Load += new EventHandler(frmAyudaPlanContable_Load);
-			KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+			Activated += new EventHandler(frmAyudaGlosas_Activated);
+			Load += new EventHandler(frmAyudaGlosas_Load);
+			KeyPress += new KeyPressEventHandler(frmAyudaGlosas_KeyPress);
 			KeyDown += new KeyEventHandler(frmempresas_KeyDown);
 			GroupBox4.ResumeLayout(false);
 			MenuStrip1.ResumeLayout(false);

@@ -139,7 +139,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaGruposCuenta_Load(System.Object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -195,7 +195,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaGruposCuenta_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the dialog regains focus. This flag limits the radio
             // setup and the initial load to the first activation only.
@@ -307,7 +307,7 @@ namespace Presentacion.Ayudas
             IstxtFiltroNombre = false; jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaGruposCuenta_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Escape closes without notifying the caller, unlike the Cancel button.
             if (e.KeyChar == Convert.ToChar(Keys.Escape)) u_CerrarFormulario();

@@ -262,9 +262,9 @@ namespace Presentacion.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Lista de Precios - No Incluyen IGV";
-            Activated += frmAyudaPlanContable_Activated;
-            Load += frmAyudaPlanContable_Load;
-            KeyPress += frmAyudaPlanContable_KeyPress;
+            Activated += frmAyudaListaPrecios_Activated;
+            Load += frmAyudaListaPrecios_Load;
+            KeyPress += frmAyudaListaPrecios_KeyPress;
             KeyDown += frmempresas_KeyDown;
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

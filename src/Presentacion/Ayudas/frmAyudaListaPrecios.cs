@@ -164,7 +164,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaListaPrecios_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -224,7 +224,7 @@ namespace Presentacion.Ayudas
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaListaPrecios_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -302,7 +302,7 @@ namespace Presentacion.Ayudas
                 U_CargaDatos();
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaListaPrecios_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form from any control, the grid included.
             if (e.KeyChar == Convert.ToChar(Keys.Escape))

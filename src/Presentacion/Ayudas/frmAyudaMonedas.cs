@@ -146,7 +146,7 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
             ListaOrdenar.NameColumnSort = xNameColumna;
         }
     }
-    private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+    private void frmAyudaMonedas_Load(object sender, EventArgs e)
     {
         ControlBox = true;
         MaximizeBox = false;
@@ -207,7 +207,7 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
             TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
     }
-    private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+    private void frmAyudaMonedas_Activated(object sender, EventArgs e)
     {
         // Activated fires every time the form regains focus; the flag limits the initial load to
         // the first activation.
@@ -449,8 +449,8 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
         ShowInTaskbar = false;
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Monedas";
-        Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-        Load += new System.EventHandler(frmAyudaPlanContable_Load);
+        Activated += new System.EventHandler(frmAyudaMonedas_Activated);
+        Load += new System.EventHandler(frmAyudaMonedas_Load);
         KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox4.ResumeLayout(false);

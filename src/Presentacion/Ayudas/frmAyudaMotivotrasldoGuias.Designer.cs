@@ -120,8 +120,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Motivos Traslado Guias";
-            this.Load += new System.EventHandler(this.frmayudaalmacenes_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmayudaalmacenes_KeyDown);
+            this.Load += new System.EventHandler(this.frmAyudaMotivotrasldoGuias_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaMotivotrasldoGuias_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.Examinar)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);

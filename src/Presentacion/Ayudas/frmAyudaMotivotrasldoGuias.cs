@@ -25,7 +25,7 @@ namespace Presentacion.Ayudas
         /// Runs for keys pressed anywhere on the form because KeyPreview is set in the designer.
         /// End selects the current row and Escape closes without returning a code.
         /// </summary>
-        private void frmayudaalmacenes_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaMotivotrasldoGuias_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.End)
             {
@@ -37,7 +37,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmayudaalmacenes_Load(object sender, EventArgs e)
+        private void frmAyudaMotivotrasldoGuias_Load(object sender, EventArgs e)
         {
             MinimizeBox = false;
             MaximizeBox = false;

@@ -499,8 +499,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Búsqueda Cheques";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaMovimientoCheques_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaMovimientoCheques_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -130,7 +130,7 @@ namespace Presentacion.Ayudas
             u_TotalRegistros();
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaMovimientoCheques_Load(System.Object sender, System.EventArgs e)
         {
             // The default range covers the working month of the working period, from day 1 to its
             // last day. For example, period 2024 and month 2 give 1 to 29 February. This
@@ -212,7 +212,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
-        private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+        private void frmAyudaMovimientoCheques_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus. The IsCargaFormulario flag limits
             // the combo binding and the first search to the first activation. The flag stays true

@@ -484,8 +484,8 @@ namespace Presentacion.Ayudas
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Comprobantes Contables";
-			this.Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-			this.Load += new System.EventHandler(frmAyudaPlanContable_Load);
+			this.Activated += new System.EventHandler(frmAyudaMovimientosContables_Activated);
+			this.Load += new System.EventHandler(frmAyudaMovimientosContables_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 			GroupBox1.ResumeLayout(false);
 			GroupBox1.PerformLayout();

@@ -111,7 +111,7 @@ namespace Presentacion.Ayudas
             u_TotalRegistros();
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaMovimientosContables_Load(object sender, EventArgs e)
         {
             // The date range defaults to the whole working month of the current period: day 1 to
             // the month's last day.
@@ -198,7 +198,7 @@ namespace Presentacion.Ayudas
         /// Activated fires each time the form regains focus, so the combo loading and the first
         /// query are guarded to run once.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaMovimientosContables_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

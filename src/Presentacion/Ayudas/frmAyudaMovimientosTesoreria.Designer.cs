@@ -459,8 +459,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Cheques Emitidos";
-            this.Activated += new EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new EventHandler(this.frmAyudaMovimientosTesoreria_Activated);
+            this.Load += new EventHandler(this.frmAyudaMovimientosTesoreria_Load);
             this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

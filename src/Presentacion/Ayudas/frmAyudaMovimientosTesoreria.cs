@@ -136,7 +136,7 @@ namespace Presentacion.Ayudas
             dgvRegistros.DataSource = dtRegistros;            
             u_TotalRegistros();
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaMovimientosTesoreria_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -207,7 +207,7 @@ namespace Presentacion.Ayudas
             else TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
         }
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaMovimientosTesoreria_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This flag makes the combo loading
             // and the first query run only on the first activation.

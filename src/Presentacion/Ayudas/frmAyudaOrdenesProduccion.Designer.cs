@@ -319,7 +319,7 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ordenes de Producción";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
+            this.Activated += new System.EventHandler(this.frmAyudaOrdenesProduccion_Activated);
             this.Load += new System.EventHandler(this.frmAyudaOrdenesProduccion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();

@@ -225,7 +225,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaOrdenesProduccion_Activated(object sender, System.EventArgs e)
         {
             // IsCargaFormulario limits the defaults and the first load to the first activation.
             // Without it, every return of focus to the dialog would reset the dates and requery.

@@ -130,7 +130,7 @@ namespace Presentacion.Ayudas
 				this.ListaOrdenar.NameColumnSort = xNameColumna;
 			}
 		}
-		private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+		private void frmAyudaOrigenCompras_Load(System.Object sender, System.EventArgs e)
 		{
 			this.ControlBox = true;
 			this.MaximizeBox = false;
@@ -197,7 +197,7 @@ namespace Presentacion.Ayudas
 				UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 			}
 		}
-		private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+		private void frmAyudaOrigenCompras_Activated(System.Object sender, System.EventArgs e)
 		{
 			// Activated fires every time the dialog regains focus. The flag limits the automatic
 			// load to the first activation.
@@ -451,8 +451,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Origen R.Compras";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaOrigenCompras_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaOrigenCompras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);

@@ -182,7 +182,7 @@ namespace Presentacion.Ayudas
                 }
             }
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaPercepciones_Load(object sender, EventArgs e)
         {// Apertura del Formulario
             // resuelve Fecha Inicial para el formulario
             dtpFechaInicio.Value = Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo), 1, 1);
@@ -277,7 +277,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
             }
         }
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaPercepciones_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The IsCargaFormulario flag makes
             // the first load and the deferred error alert run only once.

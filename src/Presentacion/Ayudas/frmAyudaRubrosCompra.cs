@@ -121,7 +121,7 @@ namespace Presentacion.Ayudas
         }
 
         //Provocado cuando se crea el formulario
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaRubrosCompra_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -208,7 +208,7 @@ namespace Presentacion.Ayudas
         }
 
         //Provocado cuando se activa el formulario, el foco cambia
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaRubrosCompra_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus; this flag limits the initial
             // load to the first activation so returning to the window does not requery.
@@ -322,7 +322,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaRubrosCompra_KeyPress(object sender, KeyPressEventArgs e)
         {
             // With KeyPreview on, both this KeyPress and the KeyDown handler catch Escape and
             // close the form.
@@ -572,9 +572,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Rubros Gasto Compras";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaRubrosCompra_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaRubrosCompra_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaRubrosCompra_KeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

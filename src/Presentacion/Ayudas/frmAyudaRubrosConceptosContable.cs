@@ -176,7 +176,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaRubrosConceptosContable_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -252,7 +252,7 @@ namespace Presentacion.Ayudas
         /// Activated fires on every activation. The flag keeps the combo fill and first load to the
         /// first activation only.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaRubrosConceptosContable_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

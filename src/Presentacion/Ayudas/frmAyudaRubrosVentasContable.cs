@@ -195,7 +195,7 @@ namespace Presentacion.Ayudas
             InitializeComponent();
         }
 
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmAyudaRubrosVentasContable_Load(object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -269,7 +269,7 @@ namespace Presentacion.Ayudas
         /// Runs the initial load only on the first activation. Later activations, such as returning
         /// from another window, don't requery.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaRubrosVentasContable_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -179,7 +179,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		}
 	}
 
-	private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+	private void frmAyudaSeguridadTiposProceso_Load(object sender, EventArgs e)
 	{
 		ControlBox = true;
 		base.MaximizeBox = false;
@@ -245,7 +245,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		}
 	}
 
-	private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+	private void frmAyudaSeguridadTiposProceso_Activated(object sender, EventArgs e)
 	{
 		// Activated fires each time the form regains focus; the flag keeps the load to the first
 		// activation only.
@@ -338,7 +338,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		jtxtFiltroNombre = txtFiltroNombre.Text;
 	}
 
-	private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+	private void frmAyudaSeguridadTiposProceso_KeyPress(object sender, KeyPressEventArgs e)
 	{
 		// Enter in the filter box moves focus onward, which fires Leave and through it the filter
 		// reload.
@@ -529,9 +529,9 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		base.ShowInTaskbar = false;
 		base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "Ayuda - Seguridad Tipos de Proceso";
-		base.Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-		base.Load += new System.EventHandler(frmAyudaPlanContable_Load);
-		base.KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+		base.Activated += new System.EventHandler(frmAyudaSeguridadTiposProceso_Activated);
+		base.Load += new System.EventHandler(frmAyudaSeguridadTiposProceso_Load);
+		base.KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaSeguridadTiposProceso_KeyPress);
 		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 		((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 		this.GroupBox1.ResumeLayout(false);

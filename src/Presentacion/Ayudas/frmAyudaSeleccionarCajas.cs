@@ -214,7 +214,7 @@ namespace Presentacion.Ayudas
                 ListaOrdenar.NameColumnSort = xNameColumna;
             }
         }
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaSeleccionarCajas_Load(System.Object sender, System.EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -297,7 +297,7 @@ namespace Presentacion.Ayudas
         /// load run once. It also keeps the ValueChanged and CheckedChanged handlers from reloading
         /// while the defaults are being set.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+        private void frmAyudaSeleccionarCajas_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -876,8 +876,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Seleccionar Caja";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaSeleccionarCajas_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaSeleccionarCajas_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -173,8 +173,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Seleccionar Tipo de Documento Registro de Ventas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaSeleccionarTipodeDocumento_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaSeleccionarTipodeDocumento_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

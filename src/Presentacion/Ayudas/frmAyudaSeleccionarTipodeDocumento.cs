@@ -32,7 +32,7 @@ namespace Presentacion.Ayudas
 		{
 			InitializeComponent();
 		}
-		private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+		private void frmAyudaSeleccionarTipodeDocumento_Load(System.Object sender, System.EventArgs e)
 		{
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -141,7 +141,7 @@ namespace Presentacion.Ayudas
             }
             
 		}
-		private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+		private void frmAyudaSeleccionarTipodeDocumento_Activated(System.Object sender, System.EventArgs e)
 		{
             // Load has already run when the form is first activated. The radio buttons are set
             // here once, and IsCargaFormulario is then cleared so the CheckedChanged and

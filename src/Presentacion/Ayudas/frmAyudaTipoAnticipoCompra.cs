@@ -146,7 +146,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaTipoAnticipoCompra_Load(System.Object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -221,7 +221,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaTipoAnticipoCompra_Activated(object sender, System.EventArgs e)
         {
             // Runs only on the first activation, so returning to this dialog from another window
             // does not reload the list. It also keeps the checkbox handler from loading data while
@@ -328,7 +328,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaTipoAnticipoCompra_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // Enter in the filter box is turned into Tab, so the focus moves on and the Leave
             // handler applies the filter.

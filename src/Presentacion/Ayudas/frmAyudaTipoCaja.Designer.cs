@@ -188,9 +188,9 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		base.ShowInTaskbar = false;
 		base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "Ayuda - Cajas";
-		base.Activated += new global::System.EventHandler(frmAyudaPlanContable_Activated);
-		base.Load += new global::System.EventHandler(frmAyudaPlanContable_Load);
-		base.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+		base.Activated += new global::System.EventHandler(frmAyudaTipoCaja_Activated);
+		base.Load += new global::System.EventHandler(frmAyudaTipoCaja_Load);
+		base.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(frmAyudaTipoCaja_KeyPress);
 		base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 		((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 		this.GroupBox1.ResumeLayout(false);

@@ -174,7 +174,7 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		}
 	}
 
-	private void frmAyudaPlanContable_Load(object? sender, EventArgs e)
+	private void frmAyudaTipoCaja_Load(object? sender, EventArgs e)
 	{
 		base.ControlBox = true;
 		base.MaximizeBox = false;
@@ -244,7 +244,7 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		}
 	}
 
-	private void frmAyudaPlanContable_Activated(object? sender, EventArgs e)
+	private void frmAyudaTipoCaja_Activated(object? sender, EventArgs e)
 	{
 		// Loading runs on the first activation only, not on Load, so the form is shown before the
 		// query. The flag is cleared afterwards so the checkbox change below does not trigger a
@@ -348,7 +348,7 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		jtxtFiltroNombre = txtFiltroNombre.Text;
 	}
 
-	private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+	private void frmAyudaTipoCaja_KeyPress(object sender, KeyPressEventArgs e)
 	{
 		if (e.KeyChar == Convert.ToChar(27))
 		{

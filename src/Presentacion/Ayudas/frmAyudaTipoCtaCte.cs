@@ -252,7 +252,7 @@ namespace Presentacion.Ayudas
 
 
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTipoCtaCte_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -334,7 +334,7 @@ namespace Presentacion.Ayudas
         #region " Eventos de los Controles del Formulario "
 
         // Carga los datos al Formulario
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTipoCtaCte_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the initial load
             // to the first activation.
@@ -478,7 +478,7 @@ namespace Presentacion.Ayudas
 
         #region " Opciones de Navegacion del Puntero "
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTipoCtaCte_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is true, so Escape closes the form from any control that has focus.
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
@@ -715,9 +715,9 @@ namespace Presentacion.Ayudas
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Tipos de Cta.Cte.";
-            Activated += new EventHandler(frmAyudaPlanContable_Activated);
-            Load += new EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new EventHandler(frmAyudaTipoCtaCte_Activated);
+            Load += new EventHandler(frmAyudaTipoCtaCte_Load);
+            KeyPress += new KeyPressEventHandler(frmAyudaTipoCtaCte_KeyPress);
             KeyDown += new KeyEventHandler(frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

@@ -168,7 +168,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTipoMovimientoContable_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -232,7 +232,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTipoMovimientoContable_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag limits the automatic
             // load to the first activation.

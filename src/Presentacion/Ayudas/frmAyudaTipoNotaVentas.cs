@@ -196,7 +196,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaTipoNotaVentas_Load(System.Object sender, System.EventArgs e)
         {
             // Otras Opciones del formulario
             this.ControlBox = true;
@@ -262,7 +262,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaTipoNotaVentas_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus; this flag limits setup and the
             // first load to the first activation.
@@ -394,7 +394,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaTipoNotaVentas_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();
@@ -665,9 +665,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Tipos de Notas de Ventas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaTipoNotaVentas_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaTipoNotaVentas_Load);
+            this.KeyPress += new KeyPressEventHandler(this.frmAyudaTipoNotaVentas_KeyPress);
             this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

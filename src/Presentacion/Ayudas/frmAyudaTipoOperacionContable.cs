@@ -152,7 +152,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTipoOperacionContable_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -213,7 +213,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTipoOperacionContable_Activated(object sender, EventArgs e)
         {         
             // Activated fires every time the form regains focus. The flag limits the automatic
             // load to the first activation, so switching back to the dialog does not reload it or
@@ -445,8 +445,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Tipo Operación Contable";
-            this.Activated += new EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new EventHandler(this.frmAyudaTipoOperacionContable_Activated);
+            this.Load += new EventHandler(this.frmAyudaTipoOperacionContable_Load);
             this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);

@@ -107,7 +107,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmAyudaTipoSubdiario_Load(object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -167,7 +167,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaTipoSubdiario_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -259,7 +259,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTipoSubdiario_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)Keys.Escape)
                 u_CerrarFormulario();
@@ -542,9 +542,9 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tipo Sub-SubDiario";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaTipoSubdiario_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaTipoSubdiario_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoSubdiario_KeyPress);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.GroupBox1.ResumeLayout(false);

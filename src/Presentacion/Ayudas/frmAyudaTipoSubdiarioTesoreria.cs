@@ -211,7 +211,7 @@ namespace Presentacion.Ayudas
 
             
    
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTipoSubdiarioTesoreria_Load(object sender, EventArgs e)
         {
             // Only the close box is kept, so the window can be left only by closing, cancelling or
             // picking a row.
@@ -300,7 +300,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTipoSubdiarioTesoreria_Activated(object sender, EventArgs e)
         {
 
             // Activated fires every time the window regains focus. The flag limits the full load
@@ -424,7 +424,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTipoSubdiarioTesoreria_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

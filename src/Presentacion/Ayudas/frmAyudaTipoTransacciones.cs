@@ -215,7 +215,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Load(global::System.Object eventSender, global::System.EventArgs eventArgs)
+		private void frmAyudaTipoTransacciones_Load(global::System.Object eventSender, global::System.EventArgs eventArgs)
 		{
 			ControlBox = true;
 			MaximizeBox = false;
@@ -287,7 +287,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Activated(global::System.Object eventSender, global::System.EventArgs eventArgs)
+		private void frmAyudaTipoTransacciones_Activated(global::System.Object eventSender, global::System.EventArgs eventArgs)
 		{
 			// Activated fires each time the form regains focus. IsCargaFormulario limits the
 			// preset filters and the first load to the first activation.
@@ -707,8 +707,8 @@ namespace Presentacion.Ayudas
 			base.ShowInTaskbar = false;
 			base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Ayuda - Transacciones";
-			base.Activated += new global::System.EventHandler(frmAyudaPlanContable_Activated);
-			base.Load += new global::System.EventHandler(frmAyudaPlanContable_Load);
+			base.Activated += new global::System.EventHandler(frmAyudaTipoTransacciones_Activated);
+			base.Load += new global::System.EventHandler(frmAyudaTipoTransacciones_Load);
 			base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
 			((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 			this.GroupBox1.ResumeLayout(false);

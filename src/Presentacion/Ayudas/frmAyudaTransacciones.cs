@@ -160,7 +160,7 @@ namespace Presentacion.Ayudas
         }
 
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTransacciones_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -258,7 +258,7 @@ namespace Presentacion.Ayudas
         /// run. The load runs here rather than in Load so that filters seeded from _lpCodigo and
         /// _lpNombre are already applied.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTransacciones_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

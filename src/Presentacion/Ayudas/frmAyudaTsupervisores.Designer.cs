@@ -238,8 +238,8 @@ namespace Presentacion.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Ayuda - Tsupervisores";
-            Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
+            Activated += new System.EventHandler(frmAyudaTsupervisores_Activated);
+            Load += new System.EventHandler(frmAyudaTsupervisores_Load);
             KeyPress += new System.Windows.Forms.KeyPressEventHandler(formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

@@ -159,7 +159,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaTsupervisores_Load(System.Object sender, System.EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -228,7 +228,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+        private void frmAyudaTsupervisores_Activated(System.Object sender, System.EventArgs e)
         {
             // The data loads on the first activation only, not in Load; later activations, such as
             // returning from another window, do not reload the grid.

@@ -168,7 +168,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaUnidadesMedida_Load(object sender, EventArgs e)
         {
         }
 
@@ -237,7 +237,7 @@ namespace Presentacion.Ayudas
         /// Activated fires each time the form regains focus; IsCargaFormulario limits this setup
         /// and the first load to the first activation.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaUnidadesMedida_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -600,8 +600,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Unidades de Medida";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAyudaUnidadesMedida_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaUnidadesMedida_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);

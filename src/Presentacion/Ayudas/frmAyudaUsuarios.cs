@@ -186,7 +186,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaUsuarios_Load(object sender, EventArgs e)
         {
 
             // vBolMultiselect must be set by the caller before the form loads, because it is read
@@ -290,7 +290,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaUsuarios_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the automatic
             // load to the first activation. While it stays true, the filter handlers do not
@@ -430,7 +430,7 @@ namespace Presentacion.Ayudas
                 u_SeleccionaRegistro();
         }
 
-        private void frmAyudaTiposDocumentos_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaUsuarios_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form from any control.
             if (e.KeyCode == Keys.Escape)
@@ -645,9 +645,9 @@ namespace Presentacion.Ayudas
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Usuarios";
-            Activated += new EventHandler(frmAyudaPlanContable_Activated);
-            Load += new EventHandler(frmAyudaPlanContable_Load);
-            KeyDown += new KeyEventHandler(frmAyudaTiposDocumentos_KeyDown);
+            Activated += new EventHandler(frmAyudaUsuarios_Activated);
+            Load += new EventHandler(frmAyudaUsuarios_Load);
+            KeyDown += new KeyEventHandler(frmAyudaUsuarios_KeyDown);
             ((ISupportInitialize)dgvRegistros).EndInit();
             gbFiltros.ResumeLayout(false);
             gbFiltros.PerformLayout();

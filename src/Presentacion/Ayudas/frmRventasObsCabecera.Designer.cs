@@ -250,7 +250,7 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Observaciones Registro de Ventas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
+            this.Activated += new System.EventHandler(this.frmRventasObsCabecera_Activated);
             this.Load += new System.EventHandler(this.frmRventasObsCabecera_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             this.GroupBox4.ResumeLayout(false);

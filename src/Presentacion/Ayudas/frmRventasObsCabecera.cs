@@ -110,7 +110,7 @@ namespace Presentacion.Ayudas
         /// DataSource can raise SelectedIndexChanged, and the flag stays true until the end so that
         /// handler does not overwrite the text.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmRventasObsCabecera_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {

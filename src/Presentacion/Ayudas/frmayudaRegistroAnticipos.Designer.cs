@@ -522,8 +522,8 @@ partial class frmayudaRegistroAnticipos
 		ShowInTaskbar = false;
 		StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		Text = "Ayuda - Registro Compras";
-		Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-		Load += new System.EventHandler(frmAyudaPlanContable_Load);
+		Activated += new System.EventHandler(frmayudaRegistroAnticipos_Activated);
+		Load += new System.EventHandler(frmayudaRegistroAnticipos_Load);
 		KeyPress += new System.Windows.Forms.KeyPressEventHandler(formulario_KeyPress);
 		((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
 		GroupBox1.ResumeLayout(false);

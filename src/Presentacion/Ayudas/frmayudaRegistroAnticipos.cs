@@ -250,7 +250,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		}
 	}
 
-	private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+	private void frmayudaRegistroAnticipos_Load(object sender, EventArgs e)
 	{
 		ControlBox = true;
 		MaximizeBox = false;
@@ -331,7 +331,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		}
 	}
 
-	private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+	private void frmayudaRegistroAnticipos_Activated(object sender, EventArgs e)
 	{
 		// The first activation sets the range to the whole current calendar month in the working
 		// period's year, then loads. The flag is cleared only after loading, so the ValueChanged

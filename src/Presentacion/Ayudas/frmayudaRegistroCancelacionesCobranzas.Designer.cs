@@ -205,7 +205,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+		private void frmayudaRegistroCancelacionesCobranzas_Load(object sender, EventArgs e)
 		{
 			base.ControlBox = true;
 			base.MaximizeBox = false;
@@ -269,7 +269,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+		private void frmayudaRegistroCancelacionesCobranzas_Activated(object sender, EventArgs e)
 		{
 			if (this.IsCargaFormulario)
 			{
@@ -754,8 +754,8 @@ private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventA
 			base.ShowInTaskbar = false;
 			base.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Ayuda - Registro de Cancelaciones - Cobranzas";
-			base.Activated += new EventHandler(this.frmAyudaPlanContable_Activated);
-			base.Load += new EventHandler(this.frmAyudaPlanContable_Load);
+			base.Activated += new EventHandler(this.frmayudaRegistroCancelacionesCobranzas_Activated);
+			base.Load += new EventHandler(this.frmayudaRegistroCancelacionesCobranzas_Load);
 			base.KeyPress += new KeyPressEventHandler(this.formulario_KeyPress);
 			((ISupportInitialize)this.dgvRegistros).EndInit();
 			this.GroupBox1.ResumeLayout(false);

@@ -308,7 +308,7 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
 
     #endregion
 
-    private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+    private void frmayudaRegistroCancelacionesCobranzas2_Load(object sender, System.EventArgs e)
     {
         this.ControlBox = true;
         this.MaximizeBox = false;
@@ -392,7 +392,7 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
     /// the first activation. It also stops the filter-change handlers from reloading while the
     /// pickers are being set.
     /// </summary>
-    private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+    private void frmayudaRegistroCancelacionesCobranzas2_Activated(object sender, System.EventArgs e)
     {
         if (this.IsCargaFormulario)
         {
@@ -1205,8 +1205,8 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
         this.ShowInTaskbar = false;
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Ayuda - Registro de Cancelaciones - Cobranzas";
-        this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-        this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+        this.Activated += new System.EventHandler(this.frmayudaRegistroCancelacionesCobranzas2_Activated);
+        this.Load += new System.EventHandler(this.frmayudaRegistroCancelacionesCobranzas2_Load);
         this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
         ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
         this.GroupBox1.ResumeLayout(false);

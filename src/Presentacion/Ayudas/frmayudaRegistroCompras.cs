@@ -309,7 +309,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+		private void frmayudaRegistroCompras_Load(object sender, EventArgs e)
 		{
 			this.ControlBox = true;
 			this.MaximizeBox = false;
@@ -397,7 +397,7 @@ namespace Presentacion.Ayudas
 		#endregion
 
 		#region "AYUDA - OTROS EVENTOS"
-		private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+		private void frmayudaRegistroCompras_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the window regains focus. The flag limits this setup to
 			// the first activation. It is also what keeps the change handlers from reloading while
@@ -1178,8 +1178,8 @@ namespace Presentacion.Ayudas
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Ayuda - Registro Compras";
-			this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-			this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+			this.Activated += new System.EventHandler(this.frmayudaRegistroCompras_Activated);
+			this.Load += new System.EventHandler(this.frmayudaRegistroCompras_Load);
 			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
 			((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
 			this.GroupBox1.ResumeLayout(false);

@@ -456,8 +456,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Registro Honorarios Profesionales";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmayudaRegistroHonorarios_Activated);
+            this.Load += new System.EventHandler(this.frmayudaRegistroHonorarios_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -270,7 +270,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmayudaRegistroHonorarios_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -352,7 +352,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmayudaRegistroHonorarios_Activated(object sender, EventArgs e)
         {
 
             // Activated fires every time the form regains focus. The flag limits the default date

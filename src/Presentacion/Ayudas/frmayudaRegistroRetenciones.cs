@@ -324,7 +324,7 @@ namespace Presentacion.Ayudas
         #endregion
 
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmayudaRegistroRetenciones_Load(System.Object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -449,7 +449,7 @@ namespace Presentacion.Ayudas
 
 
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmayudaRegistroRetenciones_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the dialog regains focus. The flag limits the default
             // month range and the first query to the first activation. U_CargaDatos also clears

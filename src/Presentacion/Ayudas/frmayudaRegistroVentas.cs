@@ -226,7 +226,7 @@ namespace Presentacion.Ayudas
         }
 
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmayudaRegistroVentas_Load(object sender, EventArgs e)
         {
             //CARGANDO FILTROS
             ControlBox = true;
@@ -330,7 +330,7 @@ namespace Presentacion.Ayudas
         /// Activated runs on every activation. The flag limits the control setup and first data
         /// load to the first activation.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmayudaRegistroVentas_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

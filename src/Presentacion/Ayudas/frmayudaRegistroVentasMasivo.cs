@@ -246,7 +246,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmayudaRegistroVentasMasivo_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -357,7 +357,7 @@ namespace Presentacion.Ayudas
         /// happen only once. Other filter handlers check the same flag, so they ignore control
         /// changes made while the form is setting up.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmayudaRegistroVentasMasivo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1188,8 +1188,8 @@ namespace Presentacion.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Registro Ventas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmayudaRegistroVentasMasivo_Activated);
+            this.Load += new System.EventHandler(this.frmayudaRegistroVentasMasivo_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -182,7 +182,7 @@ namespace Presentacion.Ayudas
             }
         }
         //------------------------------------------------------------------------------
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmayudaRendicionCuentas_Load(object sender, EventArgs e)
         {
 
             this.ControlBox = true;
@@ -282,7 +282,7 @@ namespace Presentacion.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
         //------------------------------------------------------------------------------
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmayudaRendicionCuentas_Activated(object sender, EventArgs e)
         {
             // Activated fires on every focus return; the flag limits this setup to the first
             // activation. The flag also gates the change handlers, which stay inactive until this
