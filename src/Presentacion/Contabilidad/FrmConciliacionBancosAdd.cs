@@ -98,7 +98,7 @@ namespace Presentacion.Contabilidad
         }
 
         #region "Formulario"
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void FrmConciliacionBancosAdd_Load(object sender, EventArgs e)
         {
             MinimizeBox = false;
             MaximizeBox = false;
@@ -141,7 +141,7 @@ namespace Presentacion.Contabilidad
             txtCambio.Enabled = false;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void FrmConciliacionBancosAdd_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus, including after each help
             // dialog closes, so this flag limits the loading below to the first activation. It is
@@ -1529,8 +1529,8 @@ namespace Presentacion.Contabilidad
             Name = "FrmConciliacionBancosAdd";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Movimiento Conciliación Bancaria";
-            Activated += new EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new EventHandler(FrmConciliacionBancosAdd_Activated);
+            Load += new EventHandler(FrmConciliacionBancosAdd_Load);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);

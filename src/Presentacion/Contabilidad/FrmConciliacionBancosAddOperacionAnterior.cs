@@ -257,7 +257,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void FrmConciliacionBancosAddOperacionAnterior_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnProcesar, GlobalesVariables._teclaRefrescar.ToString() + "-" + ttMensajes.GetToolTip(btnProcesar));
             
@@ -302,7 +302,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void FrmConciliacionBancosAddOperacionAnterior_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, for example after the account
             // help or an alert closes. This flag limits loading to the first activation.
@@ -1119,8 +1119,8 @@ namespace Presentacion.Contabilidad
             Name = "FrmConciliacionBancosAddOperacionAnterior";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Conciliación Bancaria -Agregar Operación Periodo Actual - ";
-            Activated += new EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new EventHandler(FrmConciliacionBancosAddOperacionAnterior_Activated);
+            Load += new EventHandler(FrmConciliacionBancosAddOperacionAnterior_Load);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
             gbPeriodo.ResumeLayout(false);
             gbPeriodo.PerformLayout();

@@ -387,8 +387,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmAjusteDiferenciaCambio";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Proceso de Redondeo por Diferencia de Cambio";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmAjusteDiferenciaCambio_Activated);
+            this.Load += new System.EventHandler(this.frmAjusteDiferenciaCambio_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

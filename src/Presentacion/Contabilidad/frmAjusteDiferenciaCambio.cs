@@ -168,7 +168,7 @@ namespace Presentacion.Contabilidad
         /// The tooltip text is prefixed with the name of the configured print key, so the shortcut
         /// shows when hovering Generar.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmAjusteDiferenciaCambio_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(this.btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnGenerar));
         }
@@ -353,7 +353,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus, for example after a lookup dialog
         /// closes. IsCargaFormulario makes this setup run only on the first activation.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmAjusteDiferenciaCambio_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -1150,7 +1150,7 @@ public partial class frmAplicaciones : frmPadreRadForm
 		base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "Aplicación Documentos";
 		base.Activated += new System.EventHandler(rbapertura_CheckedChanged);
-		base.Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+		base.Load += new System.EventHandler(frmAplicaciones_Load);
 		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
 		this.GroupBox1.ResumeLayout(false);
 		this.GroupBox1.PerformLayout();

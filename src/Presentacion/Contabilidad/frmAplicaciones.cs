@@ -513,7 +513,7 @@ namespace Presentacion.Contabilidad
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+		private void frmAplicaciones_Load(object sender, System.EventArgs e)
 		{
 
 			ToolTip1.SetToolTip(btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);

@@ -679,8 +679,8 @@ namespace Presentacion.Contabilidad
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Aprobación Cheques Emitidos";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmAprobacionMovimientosTesoreria_Tes_Activated);
+            this.Load += new System.EventHandler(this.frmAprobacionMovimientosTesoreria_Tes_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

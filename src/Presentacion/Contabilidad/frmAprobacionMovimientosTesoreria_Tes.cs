@@ -138,7 +138,7 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             u_TotalRegistros();
         }
         
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAprobacionMovimientosTesoreria_Tes_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -195,7 +195,7 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
             Close();
         }
 
-        private void frmAyudaPlanContable_Activated(System.Object sender, EventArgs e)
+        private void frmAprobacionMovimientosTesoreria_Tes_Activated(System.Object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. IsCargaFormulario limits the
             // combo loading and first query to the first activation. It also stops the filter

@@ -161,7 +161,7 @@ namespace Presentacion.Contabilidad
             // return base method result
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmAsientoAutoDetracciones_Load(object sender, EventArgs e)
         {
             ToolTip1.SetToolTip(btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);
             u_refrescaControles();

@@ -171,7 +171,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmAsientoLotesDetraciones_Load(object sender, System.EventArgs e)
         {
             ToolTip1.SetToolTip(btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);
 

@@ -1150,7 +1150,7 @@ public partial class frmCancelacionesCobranzas : frmPadreRadForm
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "Cobranzas - Cancelaciones";
         Activated += new System.EventHandler(rbapertura_CheckedChanged);
-        Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+        Load += new System.EventHandler(frmCancelacionesCobranzas_Load);
         KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
         GroupBox1.ResumeLayout(false);
         GroupBox1.PerformLayout();

@@ -320,7 +320,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmCancelacionesCobranzas_Load(object sender, System.EventArgs e)
         {
             // Defaults the issue date to the last day of the working month in the working period.
             this.dtpFemision.Value = global::Clases.Rutinas.dtFechaIni(Convert.ToInt32(GlobalesVariables.Periodo),

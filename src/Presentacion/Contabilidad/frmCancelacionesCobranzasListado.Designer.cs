@@ -568,7 +568,7 @@ namespace Presentacion.Contabilidad
 			Name = "frmCancelacionesCobranzasListado";
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Cobranzas - Cancelaciones";
-			Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+			Load += new System.EventHandler(frmCancelacionesCobranzasListado_Load);
 			KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
 			GroupBox1.ResumeLayout(false);
 			GroupBox10.ResumeLayout(false);

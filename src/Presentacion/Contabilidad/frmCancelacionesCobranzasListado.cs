@@ -95,7 +95,7 @@ namespace Presentacion.Contabilidad
 			return true;
 		}
 
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+		private void frmCancelacionesCobranzasListado_Load(object sender, System.EventArgs e)
 		{
 			TablaGastosAdic = ocapa.USP_TMOVCONTABLES_DET_CONSULTA("99", "9999", "099", "xx", "xx", "xx");
 			this.MaximizeBox = false;

@@ -2347,7 +2347,7 @@ public partial class frmCancelacionesCobranzas_Copy : frmPadreRadForm
 
 		base.Activated += new System.EventHandler(rbapertura_CheckedChanged);
 
-		base.Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+		base.Load += new System.EventHandler(frmCancelacionesCobranzas_Copy_Load);
 
 		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
 

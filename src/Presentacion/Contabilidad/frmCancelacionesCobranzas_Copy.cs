@@ -286,7 +286,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmCancelacionesCobranzas_Copy_Load(System.Object sender, System.EventArgs e)
         {
             // The issue date defaults to the last day of the working month of the current period.
             // It is built from the period year, the calendar month of the working month and that

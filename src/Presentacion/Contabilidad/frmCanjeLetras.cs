@@ -450,7 +450,7 @@ namespace Presentacion.Contabilidad
         /// which controls are enabled, then the issue date is set, and only after that is the
         /// exchange rate loaded.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmCanjeLetras_Load(object sender, EventArgs e)
         {
             cbClaseCambio.DataSource = ocapa.USP_TCLASE_CAMBIO_CONSULTA(string.Empty,1);
             cbClaseCambio.ValueMember = "cc_codigo";

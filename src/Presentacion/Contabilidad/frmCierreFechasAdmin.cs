@@ -70,7 +70,7 @@ namespace Presentacion.Contabilidad
         /// Loading runs on the first activation only, after Load has set the period and month
         /// combos, so the query sees the selected values.
         /// </summary>
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmCierreFechasAdmin_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -314,7 +314,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmCierreFechasAdmin_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             cbMes.DataSource = ocapa.USP_TMESES_CONSULTA(string.Empty, GlobalesVariables._mesesCalendario);

@@ -163,8 +163,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmCierreMesContable";
             this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cierre Mes Contable";
-            this.Activated += new global::System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new global::System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new global::System.EventHandler(this.frmCierreMesContable_Activated);
+            this.Load += new global::System.EventHandler(this.frmCierreMesContable_Load);
             this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
                 }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmCierreMesContable_Load(System.Object sender, System.EventArgs e)
         {
             // The tooltip is given the key prefix at each load by reading the current text and
             // prepending to it.
@@ -81,7 +81,7 @@ namespace Presentacion.Contabilidad
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmCierreMesContable_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus. This flag keeps the month list
             // from being bound more than once, so the user's choice is not reset to _MesTrabajo.

@@ -154,7 +154,7 @@ namespace Presentacion.Contabilidad
 			btnSalir.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
 		}
 
-		private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+		private void frmConfigurarCuentasAutomaticasValidacion_Activated(object sender, EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -504,7 +504,7 @@ namespace Presentacion.Contabilidad
 			u_CargaDatos();
 		}
 
-		private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+		private void frmConfigurarCuentasAutomaticasValidacion_Load(object sender, EventArgs e)
 		{
 			base.MaximizeBox = false;
 		}
@@ -1204,9 +1204,9 @@ namespace Presentacion.Contabilidad
 			base.Name = "frmConfigurarCuentasAutomaticasValidacion";
 			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Configurar Cuentas Validador Cuentas Destinos";
-			base.Activated += new System.EventHandler(frmSeriesDocumentos_Activated);
+			base.Activated += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Activated);
 			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
-			base.Load += new System.EventHandler(frmUnidadesMedidaConversiones_Load);
+			base.Load += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Load);
 			base.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
 			this.barramain.ResumeLayout(false);
 			this.barramain.PerformLayout();

@@ -1693,8 +1693,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaAnalisisCuenta";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Análisis de Cuenta";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaAnalisisCuenta_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaAnalisisCuenta_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

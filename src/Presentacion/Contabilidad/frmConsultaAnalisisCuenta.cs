@@ -252,7 +252,7 @@ namespace Presentacion.Contabilidad
         /// Combo sources are loaded only on the first Load. Later loads just reset the tab layout
         /// and the tooltip.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaAnalisisCuenta_Load(object sender, EventArgs e)
         {
             tbpFiltros.Parent = tbcConsulta;
             tbpResumenCtaCte.Parent = null;
@@ -346,7 +346,7 @@ namespace Presentacion.Contabilidad
 
 
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaAnalisisCuenta_Activated(object sender, EventArgs e)
         {
 
         }

@@ -1169,8 +1169,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaCuentasGasto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Cuadro Comparativo Cuentas Gasto";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaCuentasGasto_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaCuentasGasto_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();

@@ -196,7 +196,7 @@ namespace Presentacion.Contabilidad
         /// period one year before the current one, padded to four digits (for example 2024 gives
         /// "2023").
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaCuentasGasto_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpResumenCuenta.Text;
             ttMensajes.SetToolTip(this.btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnGenerar));
@@ -284,7 +284,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaCuentasGasto_Activated(object sender, EventArgs e)
         {
         }
 

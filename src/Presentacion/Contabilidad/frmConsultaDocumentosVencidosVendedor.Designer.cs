@@ -1244,8 +1244,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaDocumentosVencidosVendedor";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Documentos Vencidos Vendedor";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaDocumentosVencidosVendedor_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaDocumentosVencidosVendedor_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

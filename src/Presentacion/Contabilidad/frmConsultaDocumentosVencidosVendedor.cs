@@ -944,7 +944,7 @@ namespace Presentacion.Contabilidad
         /// IsCargaFormulario is cleared here after the first refresh, so the Activated handler's
         /// one-time reset does not run on that first activation.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaDocumentosVencidosVendedor_Load(object sender, EventArgs e)
 
         
         {
@@ -1012,7 +1012,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaDocumentosVencidosVendedor_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

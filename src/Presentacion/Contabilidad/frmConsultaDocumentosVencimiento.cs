@@ -279,7 +279,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaDocumentosVencimiento_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             txtPeriodo.Text = GlobalesVariables.Periodo;
@@ -351,7 +351,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaDocumentosVencimiento_Activated(object sender, EventArgs e)
         {
         }
 
@@ -1718,8 +1718,8 @@ namespace Presentacion.Contabilidad
             Name = "frmConsultaDocumentosVencimiento";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "CONSULTAS - Doc's x Vcmto x Cta. Cte. - 30 - 60 - 90 +";
-            Activated += new EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new EventHandler(frmConsultaDocumentosVencimiento_Activated);
+            Load += new EventHandler(frmConsultaDocumentosVencimiento_Load);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
             tbcConsulta.ResumeLayout(false);
             tbpFiltros.ResumeLayout(false);

@@ -191,7 +191,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        void frmConsultaEstadoCuentaCorriente_Load(object sender, System.EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
@@ -277,7 +277,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        void frmConsultaEstadoCuentaCorriente_Activated(object sender, System.EventArgs e)
         {
 
         }
@@ -2721,8 +2721,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaEstadoCuentaCorriente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Estado de Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaEstadoCuentaCorriente_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaEstadoCuentaCorriente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -1179,8 +1179,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaListadoxFechaVenc";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Listados Fecha Vencimiento";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaListadoxFechaVenc_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaListadoxFechaVenc_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

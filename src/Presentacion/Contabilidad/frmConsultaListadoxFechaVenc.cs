@@ -165,7 +165,7 @@ namespace Presentacion.Contabilidad
             #endregion 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaListadoxFechaVenc_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             // Default entry-date range runs from the first day of the working year to the last day
@@ -251,7 +251,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaListadoxFechaVenc_Activated(object sender, EventArgs e)
         {
 
         }

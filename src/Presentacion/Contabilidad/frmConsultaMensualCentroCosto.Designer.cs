@@ -1145,8 +1145,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaMensualCentroCosto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Cuadro Mensual x Centro de Costo";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaMensualCentroCosto_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaMensualCentroCosto_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();

@@ -235,7 +235,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaMensualCentroCosto_Load(object sender, EventArgs e)
         {
             // Captures the designer caption before any query changes the tab text.
             vmTitulo = tbpResumenCuenta.Text;
@@ -339,7 +339,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaMensualCentroCosto_Activated(object sender, EventArgs e)
         {
         }
 

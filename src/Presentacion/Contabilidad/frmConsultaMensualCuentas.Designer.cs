@@ -1001,8 +1001,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaMensualCuentas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Comparativo Mensual de Cuentas";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaMensualCuentas_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaMensualCuentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();

@@ -196,7 +196,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaMensualCuentas_Load(object sender, EventArgs e)
         {
             // The summary tab caption is read once at load, so each new query resets the caption
             // to the designer text.
@@ -284,7 +284,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaMensualCuentas_Activated(object sender, EventArgs e)
         {
          
         }

@@ -1026,8 +1026,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaProgramacionPagos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Programación de Pagos (TESORERIA) CHQ. VOU.";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaProgramacionPagos_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaProgramacionPagos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -217,7 +217,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaProgramacionPagos_Load(object sender, EventArgs e)
         {
 
             // The tab caption is saved before any query so each new summary can reset it to this
@@ -294,7 +294,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaProgramacionPagos_Activated(object sender, EventArgs e)
         {
 
         }

@@ -176,7 +176,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaResumenxTipoOperacion_Load(object sender, EventArgs e)
         {
             // Captured once at load, before any query changes the caption of the data tab.
             vmTitulo = tbpDatos.Text;
@@ -237,7 +237,7 @@ namespace Presentacion.Contabilidad
         /// loading and defaults to the first activation. While it stays true, the check handler and
         /// the Leave validation are also skipped.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaResumenxTipoOperacion_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1012,8 +1012,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaResumenxTipoOperacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Resumen x Tipo de Operación";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaResumenxTipoOperacion_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaResumenxTipoOperacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -897,8 +897,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaSaldoCuentaCorriente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Saldos de Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaSaldoCuentaCorriente_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaSaldoCuentaCorriente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

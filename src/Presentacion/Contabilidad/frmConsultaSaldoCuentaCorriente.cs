@@ -186,7 +186,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
         bool IsCargaFormulario = true;
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaSaldoCuentaCorriente_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
@@ -272,7 +272,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaSaldoCuentaCorriente_Activated(object sender, EventArgs e)
         {
 
         }

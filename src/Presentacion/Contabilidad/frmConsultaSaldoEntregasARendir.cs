@@ -254,7 +254,7 @@ namespace Presentacion.Contabilidad
         /// The month list and groups load only on the first Load, while IsCargaFormulario is still
         /// true.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender,EventArgs e)
+        private void frmConsultaSaldoEntregasARendir_Load(object sender,EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
 
@@ -327,7 +327,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender,EventArgs e)
+        private void frmConsultaSaldoEntregasARendir_Activated(object sender,EventArgs e)
         {
 
         }
@@ -1824,8 +1824,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaSaldoEntregasARendir";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Saldos de Entregas a Rendir";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaSaldoEntregasARendir_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaSaldoEntregasARendir_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -1315,8 +1315,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaSaldosTotalesCuentaCorriente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Historial Saldos Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaSaldosTotalesCuentaCorriente_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaSaldosTotalesCuentaCorriente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

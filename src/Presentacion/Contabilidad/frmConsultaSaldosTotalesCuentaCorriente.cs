@@ -171,7 +171,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaSaldosTotalesCuentaCorriente_Load(object sender, EventArgs e)
         {
             // The designer caption is saved so later queries can reset the tab title to it.
             vmTitulo = tbpResumenCtaCte.Text;
@@ -248,7 +248,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaSaldosTotalesCuentaCorriente_Activated(object sender, EventArgs e)
         {
 
         }

@@ -528,8 +528,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmConsultaVerificacipnCobranzas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Verificación de Cobranzas";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaVerificacipnCobranzas_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaVerificacipnCobranzas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -209,7 +209,7 @@ namespace Presentacion.Contabilidad
         /// The group combo is filled before IsCargaFormulario is cleared, so the group radio
         /// handlers do not reload it during start-up.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaVerificacipnCobranzas_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
 
@@ -282,7 +282,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaVerificacipnCobranzas_Activated(object sender, EventArgs e)
         {
 
         }

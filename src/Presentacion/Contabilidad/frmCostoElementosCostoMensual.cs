@@ -529,7 +529,7 @@ namespace Presentacion.Contabilidad
         /// Activated runs on every focus change, so the flag restricts the month list and the first
         /// data load to the first activation only.
         /// </summary>
-        private void frmCostoVentasAnual_Activated(object sender, EventArgs e)
+        private void frmCostoElementosCostoMensual_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

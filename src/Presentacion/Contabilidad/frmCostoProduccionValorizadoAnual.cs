@@ -534,7 +534,7 @@ namespace Presentacion.Contabilidad
         /// Activated runs on every focus change, so the flag restricts the process list and the first
         /// data load to the first activation only.
         /// </summary>
-        private void frmCostoVentasAnual_Activated(object sender, EventArgs e)
+        private void frmCostoProduccionValorizadoAnual_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -337,9 +337,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmDefineAsientosRAnticipos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos de Anticipos de Compras";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmDefineAsientosRAnticipos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmDefineAsientosRAnticipos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -62,7 +62,7 @@ namespace Presentacion.Contabilidad
 		#endregion
 
 		#region "Eventos del Formulario  "
-		private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+		private void frmDefineAsientosRAnticipos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, and this flag limits the setup
             // and first load to a single run.
@@ -467,7 +467,7 @@ namespace Presentacion.Contabilidad
 			u_CargaDatos();
 		}
 
-		private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+		private void frmDefineAsientosRAnticipos_Load(object sender, EventArgs e)
 		{
 			MaximizeBox = false;
 		}

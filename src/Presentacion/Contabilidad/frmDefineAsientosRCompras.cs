@@ -71,7 +71,7 @@ namespace Presentacion.Contabilidad
             btnRefrescar.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
             btnSalir.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
         }
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmDefineAsientosRCompras_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. IsCargaFormulario limits tooltip
             // setup and the first load to the first activation.
@@ -502,7 +502,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmDefineAsientosRCompras_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
         }

@@ -224,8 +224,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmFormatosIgvRetenciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar - Interface PDT 0626 - Agentes de Retención";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmFormatosIgvRetenciones_Activated);
+            this.Load += new System.EventHandler(this.frmFormatosIgvRetenciones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

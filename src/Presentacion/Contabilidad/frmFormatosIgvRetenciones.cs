@@ -68,7 +68,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmFormatosIgvRetenciones_Load(object sender, EventArgs e)
         {
             // The global print-key name is prefixed onto the existing tooltip text of btnGenerar.
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
@@ -89,7 +89,7 @@ namespace Presentacion.Contabilidad
             txtCarpeta.Enabled = false;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmFormatosIgvRetenciones_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus, so the combo loading runs only
             // once. IsCargaFormulario is cleared before u_RefrescaControles and u_GeneraNomFile,

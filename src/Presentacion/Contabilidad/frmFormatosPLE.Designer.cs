@@ -214,8 +214,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmFormatosPLE";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Libros Electrónicos PLE";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmFormatosPLE_Activated);
+            this.Load += new System.EventHandler(this.frmFormatosPLE_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

@@ -257,7 +257,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmFormatosPLE_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
         }
@@ -276,7 +276,7 @@ namespace Presentacion.Contabilidad
             txtCarpeta.Enabled = false;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmFormatosPLE_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the combo
             // setup to the first activation. The flag is cleared only after all combos are set, so

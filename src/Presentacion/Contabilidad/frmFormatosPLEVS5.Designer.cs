@@ -260,8 +260,8 @@ namespace Presentacion.Contabilidad {
 			this.Name = "frmFormatosPLEVS5";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Generar Libros Electrónicos ( versión 5.0.0 del PLE )";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmFormatosPLEVS5_Activated);
+			this.Load += new System.EventHandler(this.frmFormatosPLEVS5_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.gbPeriodo.ResumeLayout(false);

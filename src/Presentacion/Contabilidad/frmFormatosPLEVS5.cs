@@ -241,7 +241,7 @@ namespace Presentacion.Contabilidad {
 		/// Prefixes the button tooltip with the key configured in
 		/// GlobalesVariables._teclaImpresion.
 		/// </summary>
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e) {
+		private void frmFormatosPLEVS5_Load(object sender, System.EventArgs e) {
 			ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 			this.MaximizeBox = false;
 		}
@@ -266,7 +266,7 @@ namespace Presentacion.Contabilidad {
 		/// Activated fires every time the form regains focus. The flag makes this setup run only
 		/// once.
 		/// </summary>
-		private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e) {
+		private void frmFormatosPLEVS5_Activated(System.Object sender, System.EventArgs e) {
 			if (IsCargaFormulario) {
 				// Setting DataSource and SelectedValue fires the SelectedIndexChanged handlers.
 				// Those handlers skip their work while IsCargaFormulario is still true, because

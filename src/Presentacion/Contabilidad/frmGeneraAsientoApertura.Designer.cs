@@ -318,8 +318,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGeneraAsientoApertura";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Asiento Apertura";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraAsientoApertura_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraAsientoApertura_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

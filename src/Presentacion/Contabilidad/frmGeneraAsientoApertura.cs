@@ -59,7 +59,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmGeneraAsientoApertura_Load(object sender, EventArgs e)
         {
             // Prefixes the existing tooltip with the print key, so the tooltip shows which key
             // triggers generation.
@@ -77,7 +77,7 @@ namespace Presentacion.Contabilidad
             txtNomSubDiario.Enabled = false;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmGeneraAsientoApertura_Activated(object sender, EventArgs e)
         {
             List<Tasientos> ltasientos = new List<Tasientos>();
 

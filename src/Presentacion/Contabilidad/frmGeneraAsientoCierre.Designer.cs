@@ -111,7 +111,7 @@ namespace Presentacion.Contabilidad
         }
         #endregion
 
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmGeneraAsientoCierre_Load(System.Object sender, System.EventArgs e)
         {
            
             cbClaseCambio.DataSource = ocapa.USP_TCLASE_CAMBIO_CONSULTA(string.Empty, 1);
@@ -136,7 +136,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaCampos();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmGeneraAsientoCierre_Activated(System.Object sender, System.EventArgs e)
         {
             List<Entidades.Tasientos> lst = new List<Entidades.Tasientos>();
 
@@ -960,8 +960,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGeneraAsientoCierre";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Asiento de Cierre";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraAsientoCierre_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraAsientoCierre_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

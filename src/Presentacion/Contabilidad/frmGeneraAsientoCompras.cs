@@ -84,7 +84,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmGeneraAsientoCompras_Load(object sender, EventArgs e)
         {
             // Prefixes the existing tooltip with the shortcut key name.
             ttMensajes.SetToolTip(this.btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnGenerar));
@@ -97,7 +97,7 @@ namespace Presentacion.Contabilidad
             cbMes.Enabled = true;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmGeneraAsientoCompras_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. The flag limits loading the months
             // and the period to the first activation, so the user's selection is not reset.

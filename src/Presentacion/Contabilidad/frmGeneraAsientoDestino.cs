@@ -67,7 +67,7 @@ namespace Presentacion.Contabilidad
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmGeneraAsientoDestino_Load(object sender, System.EventArgs e)
         {
             // Prefixes the Generar tooltip with the shortcut key name kept in
             // GlobalesVariables._teclaImpresion.
@@ -85,7 +85,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires each time the form regains focus; IsCargaFormulario makes the month list
         /// and period load only the first time, so the user's month choice is not reset.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmGeneraAsientoDestino_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -252,8 +252,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGeneraAsientoDestino";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Asientos Destino";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraAsientoDestino_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraAsientoDestino_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

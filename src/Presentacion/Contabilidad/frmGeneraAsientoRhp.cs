@@ -72,7 +72,7 @@ namespace Presentacion.Contabilidad
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmGeneraAsientoRhp_Load(object sender, System.EventArgs e)
         {
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
 
@@ -88,7 +88,7 @@ namespace Presentacion.Contabilidad
         /// Runs on every activation; the flag keeps the initial load to the first one so the
         /// selected month survives focus changes.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmGeneraAsientoRhp_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -254,8 +254,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGeneraAsientoRhp";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Asiento Automático RHP";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraAsientoRhp_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraAsientoRhp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

@@ -45,7 +45,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmGeneraAsientoVentas_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
         }
@@ -55,7 +55,7 @@ namespace Presentacion.Contabilidad
             cbMes.Enabled = true;
 
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmGeneraAsientoVentas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; the flag limits loading to the
             // first time so the user's month choice is not reset.

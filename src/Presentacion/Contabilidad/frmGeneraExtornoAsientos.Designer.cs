@@ -530,8 +530,8 @@ namespace Presentacion.Contabilidad {
             this.Name = "frmGeneraExtornoAsientos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Extornar Asientos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraExtornoAsientos_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraExtornoAsientos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -78,7 +78,7 @@ namespace Presentacion.Contabilidad {
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmGeneraExtornoAsientos_Load(object sender, EventArgs e)
         {
 
         }
@@ -120,7 +120,7 @@ namespace Presentacion.Contabilidad {
         /// Activated fires every time the form regains focus. IsCargaFormulario makes the defaults
         /// below load only once, so returning to the form does not overwrite what the user typed.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmGeneraExtornoAsientos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario) {
                 // Fills the reversal sub-diario with the row for a fixed code. If the lookup fails

@@ -197,8 +197,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmImportarAsientosExcel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Importar Asientos de Plantilla Excel";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmImportarAsientosExcel_Activated);
+            this.Load += new System.EventHandler(this.frmImportarAsientosExcel_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.groupBox1.ResumeLayout(false);

@@ -69,7 +69,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmImportarAsientosExcel_Load(object sender, EventArgs e)
         {
             lblProcesandoRegistros.Text = string.Empty;
         }
@@ -108,7 +108,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmImportarAsientosExcel_Activated(object sender, EventArgs e)
         {
             // Runs only on the first activation; later activations, such as returning from a
             // message box, leave the controls as they are.

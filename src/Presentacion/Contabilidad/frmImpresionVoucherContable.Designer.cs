@@ -282,8 +282,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmImpresionVoucherContable";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Voucher Contable";
-            this.Activated += new System.EventHandler(this.frmMovimientosContables_Activated);
-            this.Load += new System.EventHandler(this.frmMovimientosContables_Load);
+            this.Activated += new System.EventHandler(this.frmImpresionVoucherContable_Activated);
+            this.Load += new System.EventHandler(this.frmImpresionVoucherContable_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox4.PerformLayout();

@@ -112,7 +112,7 @@ namespace Presentacion.Contabilidad
             txtNomSubDiario.Enabled = false;
         }
 
-        private void frmMovimientosContables_Load(object sender, EventArgs e)
+        private void frmImpresionVoucherContable_Load(object sender, EventArgs e)
         {
             // Este código impide maximizar este formulario
             MaximizeBox =false ;
@@ -142,7 +142,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmMovimientosContables_Activated(object sender, EventArgs e)
+        private void frmImpresionVoucherContable_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -366,8 +366,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmLibroCajaBancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Libro Caja - Bancos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmLibroCajaBancos_Activated);
+            this.Load += new System.EventHandler(this.frmLibroCajaBancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

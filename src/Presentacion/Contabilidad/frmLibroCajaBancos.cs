@@ -181,7 +181,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmLibroCajaBancos_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
         }
@@ -244,7 +244,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmLibroCajaBancos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag limits loading to the
             // first activation; without it, returning from a help dialog would reset the combos.

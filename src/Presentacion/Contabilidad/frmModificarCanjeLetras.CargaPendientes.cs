@@ -320,7 +320,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Defaults the series box to the working period and fixes the operation type to swaps.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmModificarCanjeLetras_Load(object sender, EventArgs e)
         {
             ToolTip1.SetToolTip(btnGenerarPendientes, GlobalesVariables._msgTeclaRefrescar);
             txtLetSerie.Text = GlobalesVariables.Periodo;

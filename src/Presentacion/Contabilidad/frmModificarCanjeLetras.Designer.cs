@@ -2125,7 +2125,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Modificar Canje Letras";
             this.Activated += new System.EventHandler(this.formulario_Activate);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Load += new System.EventHandler(this.frmModificarCanjeLetras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -425,9 +425,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmNumeradorChequeAsientosTesoreria";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Numeradores Cheques";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

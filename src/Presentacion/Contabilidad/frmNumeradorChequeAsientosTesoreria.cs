@@ -109,7 +109,7 @@ namespace Presentacion.Contabilidad
         /// Runs on every activation, but the IsCargaFormulario flag limits the work to the first
         /// one.
         /// </summary>
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmNumeradorChequeAsientosTesoreria_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -372,7 +372,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmNumeradorChequeAsientosTesoreria_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

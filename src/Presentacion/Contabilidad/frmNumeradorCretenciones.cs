@@ -68,7 +68,7 @@ namespace Presentacion.Contabilidad
             btnRefrescar.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
             btnSalir.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
         }
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmNumeradorCretenciones_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus. The flag limits setup and
             // loading to the first activation.
@@ -379,7 +379,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmNumeradorCretenciones_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
         }

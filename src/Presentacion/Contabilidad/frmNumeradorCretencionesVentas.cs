@@ -69,7 +69,7 @@ namespace Presentacion.Contabilidad
             btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero;
         }
 
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmNumeradorCretencionesVentas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This flag makes the setup and the
             // first load run only once.
@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmNumeradorCretencionesVentas_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

@@ -299,9 +299,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmNumeradorLetras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Numeradores Letras";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmNumeradorLetras_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmNumeradorLetras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

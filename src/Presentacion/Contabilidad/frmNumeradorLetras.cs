@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
             btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero;
         }
 
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmNumeradorLetras_Activated(object sender, EventArgs e)
         {
             // The setup runs only on the first activation, because Activated fires every time the
             // form regains focus. Tooltip suffixes are appended, so running this again would
@@ -357,7 +357,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmNumeradorLetras_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

@@ -76,7 +76,7 @@ namespace Presentacion.Contabilidad
            
             
         }
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmRelacionesAsientosTesoreria_Activated(object sender, EventArgs e)
         {
             //añadir mensaje de la barra de estado
             if (IsCargaFormulario)
@@ -375,7 +375,7 @@ namespace Presentacion.Contabilidad
         {
             u_CargaDatos();
         }
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmRelacionesAsientosTesoreria_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

@@ -69,7 +69,7 @@ namespace Presentacion.Contabilidad
 
  
 
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmRelacionesCtaMayorCCosto_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form gets focus. This flag makes tooltip setup and the
             // first data load happen only once.
@@ -338,7 +338,7 @@ namespace Presentacion.Contabilidad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmRelacionesCtaMayorCCosto_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

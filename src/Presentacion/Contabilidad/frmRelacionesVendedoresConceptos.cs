@@ -82,7 +82,7 @@ namespace Presentacion.Contabilidad
         /// the first time. A second run would append the key hints to the add/delete tooltips
         /// again.
         /// </summary>
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmRelacionesVendedoresConceptos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -103,7 +103,7 @@ namespace Presentacion.Contabilidad
 
             }
 
-        }//--------------------------------------------------------------------- frmSeriesDocumentos_Activated
+        }//--------------------------------------------------------------------- frmRelacionesVendedoresConceptos_Activated
 
 
         private void u_CargaDatos()
@@ -481,7 +481,7 @@ namespace Presentacion.Contabilidad
         } //-------------------------------------------------------- btnRefrescar_Click
 
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmRelacionesVendedoresConceptos_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
         } //------------------------------------------------------ load ---------

@@ -177,7 +177,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmReporteBalanceCentrodeCosto_Load(object sender, System.EventArgs e)
         {
             // The print key name is prefixed to the existing tooltip so the shortcut is visible on
             // hover.
@@ -244,7 +244,7 @@ namespace Presentacion.Contabilidad
         /// combo loading to the first activation, so the user's choices are not reset when
         /// returning from the help dialogs.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceCentrodeCosto_Activated(object sender, EventArgs e)
         {
             if (this.IsCargaFormulario)
             {

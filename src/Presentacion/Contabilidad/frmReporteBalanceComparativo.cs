@@ -186,7 +186,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteBalanceComparativo_Load(object sender, EventArgs e)
         {
             // Prefixes the tooltip with the name of the print key so the shortcut is visible on
             // hover.
@@ -258,7 +258,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus. IsCargaFormulario makes the combo
         /// loading run only the first time, so selections the user has made are not reset.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceComparativo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -144,7 +144,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteBalanceComprobacion_Load(object sender, EventArgs e)
         {
             // The tooltip is prefixed with the print shortcut key, which the form's KeyDown also
             // handles because KeyPreview is on.
@@ -190,7 +190,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceComprobacion_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus, so the combo sources are loaded
             // only on the first activation. The flag also stays true until loading ends, which

@@ -177,7 +177,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteBalanceGeneral_Load(object sender, EventArgs e)
         {
             //Cargar Controles
             this.ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
@@ -224,7 +224,7 @@ namespace Presentacion.Contabilidad
             this.u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceGeneral_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the combo loading
             // and the default selections to the first activation.

@@ -164,7 +164,7 @@ namespace Presentacion.Contabilidad
 
         #endregion
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteBalanceMensual_Load(object sender, EventArgs e)
         {
             // Prefixes the tooltip with the print key so the shortcut handled in KeyDown is
             // visible to the user.
@@ -214,7 +214,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceMensual_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus; this flag limits the data loading
             // to the first activation.

@@ -387,8 +387,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteBalanceSinoptico";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Balance Sinóptico";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteBalanceSinoptico_Activated);
+            this.Load += new System.EventHandler(this.frmReporteBalanceSinoptico_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -157,7 +157,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteBalanceSinoptico_Load(object sender, EventArgs e)
         {
             // Prefixes the tooltip with the print key so the shortcut is visible.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -205,7 +205,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteBalanceSinoptico_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, for example after the preview or
             // the help dialog closes. The flag makes the combos load only on the first activation,

@@ -205,8 +205,8 @@ namespace Presentacion.Contabilidad
             Name = "frmReporteCentroCosto";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Listado - Centros de Costo";
-            Activated += new System.EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new System.EventHandler(frmReporteCentroCosto_Activated);
+            Load += new System.EventHandler(frmReporteCentroCosto_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);

@@ -134,7 +134,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteCentroCosto_Load(object sender, EventArgs e)
         {
             // The print key name is put in front of the existing tooltip, for example "F5-Vista
             // Preliminar" if that key were F5.
@@ -183,7 +183,7 @@ namespace Presentacion.Contabilidad
         /// The controls are first synced on the first activation rather than in Load. The flag
         /// keeps later activations from resetting them.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteCentroCosto_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -195,7 +195,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Puts the print key's name in front of the existing tooltip so users see the shortcut.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteCheques_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             this.MaximizeBox = false;
@@ -405,7 +405,7 @@ namespace Presentacion.Contabilidad
         /// with Periodo 2024 in March, the ranges run from 1/1/2024 to the day in March 2024 that
         /// MaximoDiames returns.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteCheques_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -424,8 +424,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteConciliacionBancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Conciliación Bancos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteConciliacionBancos_Activated);
+            this.Load += new System.EventHandler(this.frmReporteConciliacionBancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

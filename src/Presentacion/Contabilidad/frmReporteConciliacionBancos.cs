@@ -204,7 +204,7 @@ namespace Presentacion.Contabilidad
        }
         
  
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteConciliacionBancos_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             
@@ -258,7 +258,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteConciliacionBancos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

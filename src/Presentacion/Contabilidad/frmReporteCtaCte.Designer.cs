@@ -645,7 +645,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteCtaCte";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Análisis Cuenta Contable";
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Load += new System.EventHandler(this.frmReporteCtaCte_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox5.ResumeLayout(false);
             this.GroupBox5.PerformLayout();

@@ -170,7 +170,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteCtaCte_Load(object sender, EventArgs e)
         {
             // The print key name is put in front of the existing tooltip, for example "F5-" plus
             // the designer text.

@@ -711,7 +711,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteCtaCteInvBal";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Inventarios y Balance para Analisis";
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Load += new System.EventHandler(this.frmReporteCtaCteInvBal_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox5.ResumeLayout(false);
             this.GroupBox5.PerformLayout();

@@ -218,7 +218,7 @@ namespace Presentacion.Contabilidad
         /// Load fills both combos before refreshing controls. The working month is selected last,
         /// once the month combo has its data source and members.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteCtaCteInvBal_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             cboMes.DataSource = ocapa.USP_TMESES_CONSULTA(string.Empty, GlobalesVariables._mesesTodos);

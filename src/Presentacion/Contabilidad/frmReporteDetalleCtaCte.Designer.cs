@@ -399,7 +399,7 @@ public partial class frmReporteDetalleCtaCte : global::Clases.FormulariosPadres.
 		Name = "frmReporteDetalleCtaCte";
 		StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		Text = "Reporte - Detalle de Cuenta Corriente";
-		Activated += frmReportePlanContable_Activated;
+		Activated += frmReporteDetalleCtaCte_Activated;
 		Load += form_Load;
 		KeyDown += frmFormulario_KeyDown;
 		GroupBox2.ResumeLayout(false);

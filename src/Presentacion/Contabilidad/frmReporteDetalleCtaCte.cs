@@ -171,7 +171,7 @@ public partial class frmReporteDetalleCtaCte
 	/// <summary>
 	/// Clears the loading flag on the first activation only; later activations change nothing.
 	/// </summary>
-	private void frmReportePlanContable_Activated(object sender, EventArgs e)
+	private void frmReporteDetalleCtaCte_Activated(object sender, EventArgs e)
 	{
 		if (this.IsCargaFormulario)
 		{

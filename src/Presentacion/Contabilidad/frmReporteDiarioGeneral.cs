@@ -247,7 +247,7 @@ namespace Presentacion.Contabilidad
         /// Puts the print shortcut's name in front of the button's existing tooltip so the key is
         /// shown to the user.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteDiarioGeneral_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             this.MaximizeBox = false;
@@ -307,7 +307,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus. The flag limits this setup to the
         /// first activation, so later activations keep the user's dates.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteDiarioGeneral_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1133,8 +1133,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteDiarioGeneral";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Libro Diario General";
-            this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new EventHandler(this.frmReporteDiarioGeneral_Activated);
+            this.Load += new EventHandler(this.frmReporteDiarioGeneral_Load);
             this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

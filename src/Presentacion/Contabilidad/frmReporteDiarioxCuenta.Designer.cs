@@ -446,8 +446,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteDiarioxCuenta";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Diario x Cuenta";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteDiarioxCuenta_Activated);
+            this.Load += new System.EventHandler(this.frmReporteDiarioxCuenta_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

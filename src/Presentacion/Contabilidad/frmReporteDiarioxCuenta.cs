@@ -178,7 +178,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteDiarioxCuenta_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             // The tooltip prefix shows the print shortcut key ahead of the existing button tooltip
@@ -233,7 +233,7 @@ namespace Presentacion.Contabilidad
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteDiarioxCuenta_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus, so this flag keeps the combo
             // sources and default dates from being reloaded and overwriting the user's choices.

@@ -195,7 +195,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteDiarioxFecha_Load(object sender, EventArgs e)
         {
             // Puts the print key's name in front of the button's existing tooltip text. This runs
             // once on Load, so the prefix is not repeated.
@@ -247,7 +247,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires on every return to the form. IsCargaFormulario limits the data binding
         /// and default values to the first activation, so the user's choices are not reset.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteDiarioxFecha_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1039,8 +1039,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteDiarioxFecha";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Diario x Fecha";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteDiarioxFecha_Activated);
+            this.Load += new System.EventHandler(this.frmReporteDiarioxFecha_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

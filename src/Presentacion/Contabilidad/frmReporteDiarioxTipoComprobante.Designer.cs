@@ -439,8 +439,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteDiarioxTipoComprobante";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Diario x Tipo Operación";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteDiarioxTipoComprobante_Activated);
+            this.Load += new System.EventHandler(this.frmReporteDiarioxTipoComprobante_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -155,7 +155,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteDiarioxTipoComprobante_Load(object sender, EventArgs e)
         {
             // Prefixes the existing tooltip with the print key so the shortcut shown matches the
             // one handled in KeyDown.
@@ -221,7 +221,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus, so the flag limits the combo loading
         /// and default values to the first activation.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteDiarioxTipoComprobante_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -408,8 +408,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteDiferenciaCambio";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Diferencia Cambio Mensual";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteDiferenciaCambio_Activated);
+            this.Load += new System.EventHandler(this.frmReporteDiferenciaCambio_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -189,7 +189,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmReporteDiferenciaCambio_Load(object sender, System.EventArgs e)
         {
             // The print shortcut key is shown in front of the existing tooltip text.
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(this.btnImprimir));
@@ -384,7 +384,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmReporteDiferenciaCambio_Activated(object sender, System.EventArgs e)
         {
             // This runs on every activation, but the flag limits the work to the first time.
             // Setting the combo data sources fires SelectedIndexChanged while the flag is still

@@ -208,7 +208,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteDocumentosIngresados_Load(System.Object sender, System.EventArgs e)
         {
             // Prefixes the button tooltip with the print shortcut key, so the user can see which
             // key previews the report.

@@ -1740,8 +1740,8 @@ namespace Presentacion.Contabilidad
             Name = "frmReporteEstadoCuentaCorriente";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "REPORTE - Estado de Cuenta Corriente";
-            Activated += frmReporteDocumentosIngresados_Activated;
-            Load += frmReporteAgentesSunat_Load;
+            Activated += frmReporteEstadoCuentaCorriente_Activated;
+            Load += frmReporteEstadoCuentaCorriente_Load;
             KeyDown += frmFormulario_KeyDown;
             tbpDocumentos.ResumeLayout(false);
             tbpDocumentos.PerformLayout();

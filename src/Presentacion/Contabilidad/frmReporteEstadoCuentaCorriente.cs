@@ -374,7 +374,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteEstadoCuentaCorriente_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             // The print key is prefixed to the Generate tooltip. This runs on every Load, so it
@@ -464,7 +464,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteEstadoCuentaCorriente_Activated(object sender, EventArgs e)
         {
            
         }

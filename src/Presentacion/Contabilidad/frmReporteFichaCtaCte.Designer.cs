@@ -287,7 +287,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteFichaCtaCte";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Ficha Cliente Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmReportePlanContable_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteFichaCtaCte_Activated);
             this.Load += new System.EventHandler(this.form_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);

@@ -129,7 +129,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmReportePlanContable_Activated(object sender, EventArgs e)
+        private void frmReporteFichaCtaCte_Activated(object sender, EventArgs e)
         {
             // Marks the end of loading on the first activation, so the filter checkbox handlers
             // ignore changes made before it.

@@ -198,7 +198,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteGastosCCosto_Load(object sender, EventArgs e)
         {
             // The print shortcut key is prefixed to the existing tooltip text.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -247,7 +247,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteGastosCCosto_Activated(object sender, EventArgs e)
         {
             // Combos load only on the first activation. The flag is cleared before
             // u_RefrescaControles, and the handlers that check it skip refreshes until then.

@@ -209,7 +209,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteHojaTrabajo_Load(object sender, EventArgs e)
         {
             // Puts the print hot key in front of the existing tooltip, so the text set in the
             // designer must already be there when Load runs.
@@ -259,7 +259,7 @@ namespace Presentacion.Contabilidad
         /// binding to the first activation. Without it, each return to the window would reset the
         /// month, currency and level the user picked.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteHojaTrabajo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -192,7 +192,7 @@ public partial class frmReporteInvBalSunat_Cta16 : frmPadreRadForm
 
     #region Eventos del Load del Form
 
-    private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+    private void frmReporteInvBalSunat_Cta16_Load(object sender, EventArgs e)
     {
         ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(btnImprimir));
 
@@ -249,7 +249,7 @@ public partial class frmReporteInvBalSunat_Cta16 : frmPadreRadForm
     /// </summary>
     private bool IsCargaFormulario = true;
 
-    private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+    private void frmReporteInvBalSunat_Cta16_Activated(object sender, EventArgs e)
     {
         if (IsCargaFormulario)
         {
@@ -517,8 +517,8 @@ public partial class frmReporteInvBalSunat_Cta16 : frmPadreRadForm
         Name = "frmReporteInvBalSunat_Cta16";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "FORMATO 3.5: \"LIBRO DE INVENTARIOS Y BALANCES - DETALLE DEL SALDO DE LA CUENTA 16 - CUENTAS POR COBRAR DIVERSAS\"";
-        Activated += frmReporteDocumentosIngresados_Activated;
-        Load += frmReporteAgentesSunat_Load;
+        Activated += frmReporteInvBalSunat_Cta16_Activated;
+        Load += frmReporteInvBalSunat_Cta16_Load;
         KeyDown += frmFormulario_KeyDown;
         GroupBox4.ResumeLayout(false);
         gbPeriodo.ResumeLayout(false);

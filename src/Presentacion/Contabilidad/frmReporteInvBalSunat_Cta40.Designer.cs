@@ -238,8 +238,8 @@ namespace Presentacion.Contabilidad {
             Name = "frmReporteInvBalSunat_Cta40";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "FORMATO 3.10: \"LIBRO DE INVENTARIOS Y BALANCES -DETALLE DEL SALDO DE LA CUENTA 40 - TRIBUTOS POR PAGAR";
-            Activated += frmReporteDocumentosIngresados_Activated;
-            Load += frmReporteAgentesSunat_Load;
+            Activated += frmReporteInvBalSunat_Cta40_Activated;
+            Load += frmReporteInvBalSunat_Cta40_Load;
             KeyDown += frmFormulario_KeyDown;
             GroupBox4.ResumeLayout(false);
             gbPeriodo.ResumeLayout(false);

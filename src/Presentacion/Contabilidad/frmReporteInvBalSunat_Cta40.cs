@@ -135,7 +135,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteInvBalSunat_Cta40_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             this.MaximizeBox = false;
@@ -174,7 +174,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteInvBalSunat_Cta40_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag makes the lookups and
             // defaults load only once, so a user's choices are not reset on return.

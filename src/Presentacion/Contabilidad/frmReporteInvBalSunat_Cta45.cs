@@ -157,7 +157,7 @@ namespace Presentacion.Contabilidad
 		}
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteInvBalSunat_Cta45_Load(object sender, EventArgs e)
         {
             // Prefixes the existing tooltip with the print shortcut key so the hint matches the
             // KeyDown handler.
@@ -200,7 +200,7 @@ namespace Presentacion.Contabilidad
 		/// Activated fires each time the form regains focus; the flag limits combo loading and
 		/// default selection to the first activation so later returns keep the user's choices.
 		/// </summary>
-		private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+		private void frmReporteInvBalSunat_Cta45_Activated(System.Object sender, System.EventArgs e)
 		{
             if (IsCargaFormulario)
             {
@@ -439,8 +439,8 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmReporteInvBalSunat_Cta45";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "FORMATO 3.12.3: Obligaciones Financieras";
-			this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new EventHandler(this.frmReporteInvBalSunat_Cta45_Activated);
+			this.Load += new EventHandler(this.frmReporteInvBalSunat_Cta45_Load);
 			this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.gbPeriodo.ResumeLayout(false);

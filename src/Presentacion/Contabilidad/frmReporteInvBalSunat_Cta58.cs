@@ -161,7 +161,7 @@ namespace Presentacion.Contabilidad
 
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteInvBalSunat_Cta58_Load(object sender, EventArgs e)
         {
             // The print shortcut key is added to the front of the existing tooltip text, so the
             // tooltip shows which key triggers the preview.
@@ -207,7 +207,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteInvBalSunat_Cta58_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. The flag makes the lookup lists
             // load only once, so the user's selections are not reset when focus returns.
@@ -458,8 +458,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteInvBalSunat_Cta58";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "FORMATO 3.16.1: LIBRO DE INVENTARIOS Y BALANCES - DETALLE DEL SALDO DE LA CUENTA 58 - RESULTADOS ACUMULADOS";
-            this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new EventHandler(this.frmReporteInvBalSunat_Cta58_Activated);
+            this.Load += new EventHandler(this.frmReporteInvBalSunat_Cta58_Load);
             this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

@@ -171,7 +171,7 @@ namespace Presentacion.Contabilidad{
 
 		#region  CONTROLES
 
-			private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+			private void frmReporteInvBalSunat_Diario_Load(object sender, EventArgs e)
 			{
 				//Mensajes en los botones
 				ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -216,7 +216,7 @@ namespace Presentacion.Contabilidad{
 			/// Activated fires each time the window regains focus; the flag loads the lists and
 			/// defaults only once, so the user's selections are not reset.
 			/// </summary>
-			private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+			private void frmReporteInvBalSunat_Diario_Activated(object sender, EventArgs e)
 			{
 				if (IsCargaFormulario)
 				{
@@ -474,8 +474,8 @@ namespace Presentacion.Contabilidad{
 				this.Name = "frmReporteInvBalSunat_Diario";
 				this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 				this.Text = "FORMATO 5.1: \"LIBRO DIARIO\"";
-				this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-				this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+				this.Activated += new System.EventHandler(this.frmReporteInvBalSunat_Diario_Activated);
+				this.Load += new System.EventHandler(this.frmReporteInvBalSunat_Diario_Load);
 				this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 				this.GroupBox4.ResumeLayout(false);
 				this.gbPeriodo.ResumeLayout(false);

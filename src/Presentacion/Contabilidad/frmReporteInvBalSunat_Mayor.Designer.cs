@@ -386,8 +386,8 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmReporteInvBalSunat_Mayor";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Formato 6.1: \"libro Mayor\"";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmReporteInvBalSunat_Mayor_Activated);
+			this.Load += new System.EventHandler(this.frmReporteInvBalSunat_Mayor_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

@@ -171,7 +171,7 @@ namespace Presentacion.Contabilidad
 			}
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
-		private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+		private void frmReporteInvBalSunat_Mayor_Load(object sender, EventArgs e)
 		{
 			// The tooltip is prefixed with the print key so the shortcut is visible.
 			ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -224,7 +224,7 @@ namespace Presentacion.Contabilidad
 		{
 			u_RefrescaControles();
 		}
-		private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+		private void frmReporteInvBalSunat_Mayor_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The flag limits combo loading and
 			// defaults to the first activation, so the user's selections are not reset after

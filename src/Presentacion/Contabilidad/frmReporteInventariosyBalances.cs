@@ -141,7 +141,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteInventariosyBalances_Load(object sender, EventArgs e)
         {
             // The print shortcut key is added to the front of the button's existing tooltip.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -188,7 +188,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteInventariosyBalances_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, including after the help dialog
             // or the print preview closes. This flag makes the combo loading run only once, so

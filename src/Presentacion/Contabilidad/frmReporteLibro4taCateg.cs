@@ -114,7 +114,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteLibro4taCateg_Load(object sender, EventArgs e)
         {
             // The tooltip gets the print shortcut prefixed, so the key and the button stay in
             // step.
@@ -288,7 +288,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteLibro4taCateg_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

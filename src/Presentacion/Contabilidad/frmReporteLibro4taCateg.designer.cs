@@ -342,8 +342,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteLibro4taCateg";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Libro de Retenciones - Impuesto a la Renta";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteLibro4taCateg_Activated);
+            this.Load += new System.EventHandler(this.frmReporteLibro4taCateg_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

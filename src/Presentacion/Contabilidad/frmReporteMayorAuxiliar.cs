@@ -218,7 +218,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmReporteMayorAuxiliar_Load(object sender, System.EventArgs e)
         {
             // Adds the print shortcut key to the preview button's tooltip, matching the key
             // handled in frmFormulario_KeyDown.
@@ -419,7 +419,7 @@ namespace Presentacion.Contabilidad
         /// and default dates run only once, so the user's choices are not reset when returning from
         /// a dialog or preview.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmReporteMayorAuxiliar_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -354,7 +354,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteSegurosDevengo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguros Devengo";
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Load += new System.EventHandler(this.frmReporteSegurosDevengo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox5.ResumeLayout(false);
             this.GroupBox5.PerformLayout();

@@ -159,7 +159,7 @@ namespace Presentacion.Contabilidad
         /// the last day of the working month in the working period. The flags that enable or
         /// disable controls are applied last.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteSegurosDevengo_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
                         

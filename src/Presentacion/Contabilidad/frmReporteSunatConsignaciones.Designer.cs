@@ -172,8 +172,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmReporteSunatConsignaciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sunat - FORMATO 9 REGISTRO DE CONSIGNACIONES";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteSunatConsignaciones_Activated);
+            this.Load += new System.EventHandler(this.frmReporteSunatConsignaciones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

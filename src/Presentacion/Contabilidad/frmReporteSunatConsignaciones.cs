@@ -135,7 +135,7 @@ namespace Presentacion.Contabilidad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteSunatConsignaciones_Load(object sender, EventArgs e)
         {
             // Prefixes the existing tooltip with the print key so the shortcut handled in KeyDown
             // is visible.
@@ -178,7 +178,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus; the flag limits combo loading to the
         /// first time so the user's choices are not reset.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteSunatConsignaciones_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

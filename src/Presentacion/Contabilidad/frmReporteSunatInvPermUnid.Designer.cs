@@ -191,7 +191,7 @@ namespace Presentacion.Contabilidad
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 		
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+		private void frmReporteSunatInvPermUnid_Load(object sender, System.EventArgs e)
 		{
 			ttMensajes.SetToolTip(btnImprimir, (GlobalesVariables._teclaImpresion).ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 			
@@ -253,7 +253,7 @@ namespace Presentacion.Contabilidad
 			u_RefrescaControles();
 		}
 		
-		private void frmReporteDocumentosIngresados_Activated(Object sender, EventArgs e)
+		private void frmReporteSunatInvPermUnid_Activated(Object sender, EventArgs e)
 		{
 			
 			if (IsCargaFormulario)
@@ -858,8 +858,8 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmReporteSunatInvPermUnid";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Registro de Inventario Permanente  en Unidades - SUNAT";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmReporteSunatInvPermUnid_Activated);
+			this.Load += new System.EventHandler(this.frmReporteSunatInvPermUnid_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

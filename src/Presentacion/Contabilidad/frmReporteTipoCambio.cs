@@ -143,7 +143,7 @@ namespace Presentacion.Contabilidad
             cbMes.Enabled = chkMes.Checked;
         }
 
-        private void frmReportePlanContable_Activated(object sender, EventArgs e)
+        private void frmReporteTipoCambio_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; the flag limits this setup to the
             // first activation so the user's choices are not reset.
@@ -416,7 +416,7 @@ namespace Presentacion.Contabilidad
             Name = "frmReporteTipoCambio";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Reporte - Tipo de Cambio";
-            Activated += frmReportePlanContable_Activated;
+            Activated += frmReporteTipoCambio_Activated;
             Load += form_Load;
             KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
             GroupBox2.ResumeLayout(false);

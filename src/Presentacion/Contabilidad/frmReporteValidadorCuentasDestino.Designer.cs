@@ -184,8 +184,8 @@ public partial class frmReporteValidadorCuentasDestino : frmPadreRadForm
         Name = "frmReporteValidadorCuentasDestino";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Validador Cuentas Destino";
-        Activated += frmReporteDocumentosIngresados_Activated;
-        Load += frmReporteAgentesSunat_Load;
+        Activated += frmReporteValidadorCuentasDestino_Activated;
+        Load += frmReporteValidadorCuentasDestino_Load;
         KeyDown += frmFormulario_KeyDown;
         GroupBox4.ResumeLayout(false);
         GroupBox2.ResumeLayout(false);

@@ -137,7 +137,7 @@ public partial class frmReporteValidadorCuentasDestino : frmPadreRadForm
         return base.ProcessCmdKey(ref msg, keyData);
     }
 
-    private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+    private void frmReporteValidadorCuentasDestino_Load(object sender, EventArgs e)
     {
         ttMensajes.SetToolTip(btnImprimir,
             GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -174,7 +174,7 @@ public partial class frmReporteValidadorCuentasDestino : frmPadreRadForm
         u_RefrescaControles();
     }
 
-    private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+    private void frmReporteValidadorCuentasDestino_Activated(object sender, EventArgs e)
     {
         if (IsCargaFormulario)
         {

@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
         /// Copies each incoming row into LstDetalle, so edits and deletions do not touch the
         /// caller's list unless Seleccionar is pressed.
         /// </summary>
-        private void frmSeleccionaMultiplesDetalleCtaCte_Load(object sender, EventArgs e)
+        private void frmSeleccionaMultiplesTransacciones_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             MinimizeBox = false;
@@ -402,7 +402,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmSeleccionaMultiplesDetalleCtaCte_KeyDown(object sender, KeyEventArgs e)
+        private void frmSeleccionaMultiplesTransacciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape) u_CerrarFormulario();
         }
@@ -587,8 +587,8 @@ namespace Presentacion.Contabilidad
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Seleccionar Múltiples Transacciones";
-            Load += new EventHandler(frmSeleccionaMultiplesDetalleCtaCte_Load);
-            KeyDown += new KeyEventHandler(frmSeleccionaMultiplesDetalleCtaCte_KeyDown);
+            Load += new EventHandler(frmSeleccionaMultiplesTransacciones_Load);
+            KeyDown += new KeyEventHandler(frmSeleccionaMultiplesTransacciones_KeyDown);
             ((ISupportInitialize)dgvRegistros).EndInit();
             GroupBox3.ResumeLayout(false);
             ResumeLayout(false);

@@ -242,7 +242,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatFlujoEfectivo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FORMATO 3.18: FLUJOS DE EFECTIVO";
-            this.Activated += new System.EventHandler(this.frmCostoVentasAnual_Activated);
+            this.Activated += new System.EventHandler(this.frmSunatFlujoEfectivo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);

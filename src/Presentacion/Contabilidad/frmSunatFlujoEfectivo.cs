@@ -263,7 +263,7 @@ namespace Presentacion.Contabilidad
         {
             return true;
         }
-        private void frmCostoVentasAnual_Activated(object sender, EventArgs e)
+        private void frmSunatFlujoEfectivo_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. The flag makes the first load
             // happen only once, not on every return from another window.

@@ -147,7 +147,7 @@ namespace Presentacion.Contabilidad
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        void frmSunatLibroCajaBancos_Load(System.Object sender, System.EventArgs e)
         {
             // The print shortcut key is prefixed to the button's existing tooltip text.
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
@@ -168,7 +168,7 @@ namespace Presentacion.Contabilidad
         /// activation, so the user's month, period and book choices are not reset when they return
         /// from the preview or the spreadsheet.
         /// </summary>
-        void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        void frmSunatLibroCajaBancos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -544,8 +544,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatLibroCajaBancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Libro Caja Bancos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmSunatLibroCajaBancos_Activated);
+            this.Load += new System.EventHandler(this.frmSunatLibroCajaBancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

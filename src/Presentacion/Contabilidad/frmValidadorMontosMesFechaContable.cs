@@ -147,7 +147,7 @@ namespace Presentacion.Contabilidad
 				}
 			} return base.ProcessCmdKey(ref msg, keyData);
 		}
-		private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+		private void frmValidadorMontosMesFechaContable_Load(System.Object sender, System.EventArgs e)
 		{
 			// Prefixes the print button's tooltip with the print key, the same key that KeyDown
 			// maps to the report.
@@ -185,7 +185,7 @@ namespace Presentacion.Contabilidad
 			u_RefrescaControles();
 		}
 
-		private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+		private void frmValidadorMontosMesFechaContable_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The flag limits this setup to the
 			// first activation, so the user's month choice is not reset.
@@ -553,8 +553,8 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmValidadorMontosMesFechaContable";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Validador Montos Asientos Mes / Fecha Contable";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmValidadorMontosMesFechaContable_Activated);
+			this.Load += new System.EventHandler(this.frmValidadorMontosMesFechaContable_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

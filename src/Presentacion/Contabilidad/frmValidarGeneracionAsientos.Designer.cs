@@ -381,8 +381,8 @@ namespace Presentacion.Contabilidad
             this.Name = "frmValidarGeneracionAsientos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Validar Documentos ( Generación Asientos )";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmValidarGeneracionAsientos_Activated);
+            this.Load += new System.EventHandler(this.frmValidarGeneracionAsientos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);

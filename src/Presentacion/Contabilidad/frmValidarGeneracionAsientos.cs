@@ -51,7 +51,7 @@ namespace Presentacion.Contabilidad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmValidarGeneracionAsientos_Load(object sender, EventArgs e)
         {
             // The tooltip gets the print-key prefix, which it shows alongside the designer text.
             ttMensajes.SetToolTip(btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnGenerar));
@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
             cbMes.Enabled = true;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmValidarGeneracionAsientos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag makes sure the month
             // list is loaded and preset only once, so later activations don't reset the user's
