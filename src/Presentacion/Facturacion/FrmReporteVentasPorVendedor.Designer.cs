@@ -222,8 +222,8 @@ namespace Presentacion.Facturacion
             Name = "frmReporteVentasPorVendedor";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Reporte - Ventas x Vendedor";
-            Activated += new System.EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new System.EventHandler(frmReporteVentasPorVendedor_Activated);
+            Load += new System.EventHandler(frmReporteVentasPorVendedor_Load);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
             GroupBox4.ResumeLayout(false);
             gbOrden.ResumeLayout(false);

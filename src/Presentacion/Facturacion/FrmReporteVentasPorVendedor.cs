@@ -134,7 +134,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasPorVendedor_Load(object sender, EventArgs e)
         {
             // The tooltip starts with the print shortcut key, which works through KeyDown because
             // the form's KeyPreview is on.
@@ -171,7 +171,7 @@ namespace Presentacion.Facturacion
             => u_RefrescaControles();
         
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasPorVendedor_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -186,7 +186,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaRetencionesVentas_Load(System.Object sender, System.EventArgs e)
         {
             ControlBox = true; MaximizeBox = false; MinimizeBox = false;
             dgvRegistros.AllowUserToResizeRows = false;
@@ -261,7 +261,7 @@ namespace Presentacion.Facturacion
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaRetencionesVentas_Activated(object sender, EventArgs e)
         {
             // IsCargaFormulario makes the initial refresh and load run once, on the first
             // activation only, and it suppresses the checkbox and combo handlers that fire while

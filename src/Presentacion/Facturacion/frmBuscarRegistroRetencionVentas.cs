@@ -25,7 +25,7 @@ namespace Presentacion.Facturacion
             this.InitializeComponent();
         }
 
-        private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+        private void frmBuscarRegistroRetencionVentas_Load(object sender, EventArgs e)
         {
             // HABILITAMOS PERTINENTES
             this.MaximizeBox = false;

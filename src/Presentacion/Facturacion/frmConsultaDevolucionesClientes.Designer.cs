@@ -686,8 +686,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmConsultaDevolucionesClientes";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Devoluciones Clientes";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaDevolucionesClientes_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaDevolucionesClientes_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -201,7 +201,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaDevolucionesClientes_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             // Defaults the range to the whole working month: day 1 through MaximoDiames of
@@ -259,7 +259,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaDevolucionesClientes_Activated(object sender, EventArgs e)
         {
         }
 

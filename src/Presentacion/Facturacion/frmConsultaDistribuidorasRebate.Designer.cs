@@ -2522,8 +2522,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmConsultaDistribuidorasRebate";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Liquidación Distribuidoras - REBATE";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaDistribuidorasRebate_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaDistribuidorasRebate_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -12,7 +12,7 @@ namespace Presentacion.Facturacion
     {
         //======================
         #region "Eventos del Formulario"
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaDistribuidorasRebate_Activated(object sender, EventArgs e)
         {
             // Setup runs only on the first activation, because Activated fires again each time the
             // window regains focus. The flag is cleared at the end so that returning to the form

@@ -454,7 +454,7 @@ namespace Presentacion.Facturacion
         /// The original caption and tab title are saved before any query changes them. They serve
         /// as the base for later tab titles.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaDistribuidorasRebate_Load(object sender, EventArgs e)
         {
             vmTituloPestanaResumenArticulos = this.Text;
             vmTitulo = tbpResumenMes.Text;

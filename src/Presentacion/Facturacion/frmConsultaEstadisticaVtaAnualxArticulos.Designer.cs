@@ -858,8 +858,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmConsultaEstadisticaVtaAnualxArticulos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Estadística Ventas Anuales x Artículo";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxArticulos_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxArticulos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

@@ -194,7 +194,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxArticulos_Load(object sender, System.EventArgs e)
         {
             vmTitulo = tbpVtasCliente.Text;
             // The print hotkey name is put in front of the tooltip text already set on the button.
@@ -247,7 +247,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxArticulos_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus. This flag makes the combo loading
             // and default selection run only on the first activation.

@@ -1178,8 +1178,8 @@ namespace Presentacion.Facturacion
             Name = "frmConsultaEstadisticaVtaAnualxClientes";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "CONSULTAS - Estadística Ventas Anuales x Cliente";
-            Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxClientes_Activated);
+            Load += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxClientes_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             tbcConsulta.ResumeLayout(false);
             tbpFiltros.ResumeLayout(false);

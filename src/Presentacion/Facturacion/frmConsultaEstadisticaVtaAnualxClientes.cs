@@ -176,7 +176,7 @@ namespace Presentacion.Facturacion
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxClientes_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpVtasCliente.Text;
             ttMensajes.SetToolTip(this.btnGenerar, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnGenerar));
@@ -219,7 +219,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxClientes_Activated(object sender, EventArgs e)
         {
             // The combo boxes are loaded on the first activation only, and the flag stops later
             // activations from resetting the user's choices.

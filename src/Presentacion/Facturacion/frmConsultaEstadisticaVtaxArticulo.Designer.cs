@@ -1102,8 +1102,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmConsultaEstadisticaVtaxArticulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Estadística Ventas x Producto";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaxArticulo_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaxArticulo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

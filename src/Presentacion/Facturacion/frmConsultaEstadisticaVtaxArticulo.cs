@@ -210,7 +210,7 @@ namespace Presentacion.Facturacion
         /// leap year. IsCargaFormulario is then cleared so that later reloads keep whatever the
         /// user picked.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaxArticulo_Load(object sender, EventArgs e)
         {
             this.vmTitulo = this.tbpVtasArticulo.Text;
 
@@ -260,7 +260,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaxArticulo_Activated(object sender, EventArgs e)
         {
         }
 

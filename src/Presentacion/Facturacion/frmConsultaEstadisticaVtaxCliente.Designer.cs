@@ -1762,8 +1762,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmConsultaEstadisticaVtaxCliente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CONSULTAS - Estadística Ventas x Cliente";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaxCliente_Activated);
+            this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaxCliente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);

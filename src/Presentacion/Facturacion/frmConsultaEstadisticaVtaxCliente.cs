@@ -298,7 +298,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaxCliente_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpVtasCliente.Text;
             // The tooltip is prefixed with the print shortcut key so the user can see it.
@@ -343,7 +343,7 @@ namespace Presentacion.Facturacion
         /// again each time the form regains focus.
         /// </summary>
         private bool IsCargaFormulario = true;
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaEstadisticaVtaxCliente_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

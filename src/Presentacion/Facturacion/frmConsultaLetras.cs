@@ -181,7 +181,7 @@ namespace Presentacion.Facturacion
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmConsultaLetras_Load(object sender, EventArgs e)
         {
             vmTitulo = tbpDocumentos.Text;
             // The default range is the whole working month: day 1 to the month's last day, taken
@@ -258,7 +258,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmConsultaLetras_Activated(object sender, EventArgs e)
         {
         }
 

@@ -79,7 +79,7 @@ namespace Presentacion.Facturacion
 
         #region EVENTOS DEL FORMULARIO 
 
-        private void frm_buscar_registro_compras_Load(System.Object sender, System.EventArgs e)
+        private void frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Load(System.Object sender, System.EventArgs e)
         {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -175,7 +175,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void frm_seleccionagrmafacturar_Activated(object sender, System.EventArgs e)
+        private void frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the dialog regains focus, including after the distributor
             // lookup closes. The flag limits combo filling and the first load to a single run.
@@ -914,8 +914,8 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FILTROS  - Liquidación Distribuidoras - REBATE";
-            this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Activated += new System.EventHandler(this.frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Activated);
+            this.Load += new System.EventHandler(this.frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.paginaarticulosop.ResumeLayout(false);

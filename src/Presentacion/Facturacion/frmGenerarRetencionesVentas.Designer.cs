@@ -540,8 +540,8 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Generar Retenciones Ventas";
-            this.Load += new System.EventHandler(this.frm_registro_retenciones_generadocumento_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_registro_retenciones_generadocumento_KeyDown);
+            this.Load += new System.EventHandler(this.frmGenerarRetencionesVentas_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGenerarRetencionesVentas_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox4.PerformLayout();
             this.GroupBox3.ResumeLayout(false);

@@ -42,7 +42,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void frm_registro_retenciones_generadocumento_Load(object sender, System.EventArgs e)
+        private void frmGenerarRetencionesVentas_Load(object sender, System.EventArgs e)
         {
             MinimizeBox = false;
             MaximizeBox = false;
@@ -250,7 +250,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void frm_registro_retenciones_generadocumento_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmGenerarRetencionesVentas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

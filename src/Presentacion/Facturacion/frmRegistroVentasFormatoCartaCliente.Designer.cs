@@ -781,7 +781,7 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Formato Carta Cliente";
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frmRegistroVentasFormatoCartaCliente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

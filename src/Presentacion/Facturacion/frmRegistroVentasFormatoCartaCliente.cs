@@ -26,7 +26,7 @@ namespace Presentacion.Facturacion
         {
             InitializeComponent();
         }
-        private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+        private void frmRegistroVentasFormatoCartaCliente_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             this.MinimizeBox = false;

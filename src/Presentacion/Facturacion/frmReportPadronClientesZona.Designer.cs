@@ -272,7 +272,7 @@ namespace Presentacion.Facturacion
             this.Name = "frmReportPadronClientesZona";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Padrón Clientes x Zona";
-            this.Activated += new System.EventHandler(this.frmReportePlanContable_Activated);
+            this.Activated += new System.EventHandler(this.frmReportPadronClientesZona_Activated);
             this.Load += new System.EventHandler(this.form_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);

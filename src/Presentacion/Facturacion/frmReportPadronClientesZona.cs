@@ -146,7 +146,7 @@ namespace Presentacion.Facturacion
             this.cbZona.Enabled = chkZona.Checked;
         }
 
-        private void frmReportePlanContable_Activated(object sender, EventArgs e)
+        private void frmReportPadronClientesZona_Activated(object sender, EventArgs e)
         {
             // The combos are filled on the first activation only. After that, the flag is cleared
             // so later activations skip the reload.

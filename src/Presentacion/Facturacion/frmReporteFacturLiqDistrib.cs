@@ -172,7 +172,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
        
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteFacturLiqDistrib_Load(object sender, EventArgs e)
         {
             // Puts the print shortcut key in front of the existing tooltip text, so the hotkey
             // shown always matches GlobalesVariables._teclaImpresion.
@@ -232,7 +232,7 @@ namespace Presentacion.Facturacion
         /// activations, such as returning from the preview window, keep the user's filters and
         /// selections.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteFacturLiqDistrib_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -531,8 +531,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteFacturLiqDistrib";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Liquidación Distribuidoras";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteFacturLiqDistrib_Activated);
+            this.Load += new System.EventHandler(this.frmReporteFacturLiqDistrib_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.gbTotalizar.ResumeLayout(false);
             this.gbTotalizar.PerformLayout();

@@ -179,7 +179,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteGuiasFacturadas_Load(System.Object sender, System.EventArgs e)
         {
             // The tooltip is prefixed with the print key so users know the shortcut that
             // frmFormulario_KeyDown handles.
@@ -369,7 +369,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmReporteGuiasFacturadas_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -697,8 +697,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteGuiasFacturadas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Guías Facturadas";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteGuiasFacturadas_Activated);
+            this.Load += new System.EventHandler(this.frmReporteGuiasFacturadas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.gbTotalizar.ResumeLayout(false);
             this.gbTotalizar.PerformLayout();

@@ -194,7 +194,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReportePadronCtaCterVen_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -246,7 +246,7 @@ namespace Presentacion.Facturacion
         /// Loading happens on the first activation only; IsCargaFormulario stops later activations
         /// from reloading the salesperson list and resetting dates the user has changed.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReportePadronCtaCterVen_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -730,8 +730,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReportePadronCtaCterVen";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Padrón Cta.Cte. x RVEN";
-            this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new EventHandler(this.frmReportePadronCtaCterVen_Activated);
+            this.Load += new EventHandler(this.frmReportePadronCtaCterVen_Load);
             this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

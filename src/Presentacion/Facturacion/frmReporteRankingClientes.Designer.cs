@@ -315,8 +315,8 @@ namespace Presentacion.Facturacion
 			this.Name = "frmReporteRankingClientes";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "VENTAS - Ranking Clientes";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmReporteRankingClientes_Activated);
+			this.Load += new System.EventHandler(this.frmReporteRankingClientes_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

@@ -125,7 +125,7 @@ namespace Presentacion.Facturacion
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
-		private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+		private void frmReporteRankingClientes_Load(System.Object sender, System.EventArgs e)
 		{
 
 			ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
@@ -182,7 +182,7 @@ namespace Presentacion.Facturacion
 		{
 			u_RefrescaControles();
 		}
-		private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+		private void frmReporteRankingClientes_Activated(System.Object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus, so this flag keeps the currency
 			// list, default dates and control states from being reset after the first activation.

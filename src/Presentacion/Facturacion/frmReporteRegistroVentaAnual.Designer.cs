@@ -334,8 +334,8 @@ namespace Presentacion.Facturacion
             Name = "frmReporteRegistroVentaAnual";
             StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Reporte - Registro Ventas Anual";
-            Activated += new global::System.EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new global::System.EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new global::System.EventHandler(frmReporteRegistroVentaAnual_Activated);
+            Load += new global::System.EventHandler(frmReporteRegistroVentaAnual_Load);
             KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -158,7 +158,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmReporteRegistroVentaAnual_Load(object sender, System.EventArgs e)
         {
             // The print shortcut key is prefixed to whatever tooltip text the button already has.
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(this.btnImprimir));
@@ -196,7 +196,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmReporteRegistroVentaAnual_Activated(System.Object sender, System.EventArgs e)
         {
             // Combo loading runs only on the first activation. Activated fires every time the form
             // regains focus, so without this flag the user's selections would be reset to their

@@ -197,7 +197,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteRegistroVentas_Load(object sender, EventArgs e)
         {
             // The tooltip is prefixed with the name of the print key.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -386,7 +386,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteRegistroVentas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag makes combo loading and
             // the default dates run only once, so later activations keep the user's choices.

@@ -300,7 +300,7 @@ namespace Presentacion.Facturacion
 			}
 		}
 
-		private void frm_reporte_registro_compras_Activated(object sender, EventArgs e)
+		private void frmReporteRetencionesVentas_Activated(object sender, EventArgs e)
 		{
 			// Runs once. Activated fires again each time the form regains focus, and clearing the
 			// flag here stops the date from being reset on later activations.
@@ -343,7 +343,7 @@ namespace Presentacion.Facturacion
 		/// Needs KeyPreview, set in InitializeComponent, so these keys reach the form from any
 		/// focused control.
 		/// </summary>
-		private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+		private void frmReporteRetencionesVentas_KeyDown(object sender, KeyEventArgs e)
 		{
 			Keys keyCode = e.KeyCode;
 			if (keyCode == GlobalesVariables._teclaSalir)
@@ -824,8 +824,8 @@ namespace Presentacion.Facturacion
 			base.Name = "frmReporteRetencionesVentas";
 			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Listado Retenciones Registro Facturación";
-			base.Activated += new System.EventHandler(frm_reporte_registro_compras_Activated);
-			base.KeyDown += new System.Windows.Forms.KeyEventHandler(frm_reporte_registro_compras_KeyDown);
+			base.Activated += new System.EventHandler(frmReporteRetencionesVentas_Activated);
+			base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteRetencionesVentas_KeyDown);
 			this.GroupBox5.ResumeLayout(false);
 			this.GroupBox5.PerformLayout();
 			this.GroupBox2.ResumeLayout(false);

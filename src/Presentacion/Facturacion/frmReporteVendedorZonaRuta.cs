@@ -238,7 +238,7 @@ namespace Presentacion.Facturacion
         /// Fills in account type code "1" and resolves its name and id at load, so the query always
         /// has an account type id.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVendedorZonaRuta_Load(object sender, EventArgs e)
         {
             // The print shortcut key is shown in front of the existing tooltip text.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -291,7 +291,7 @@ namespace Presentacion.Facturacion
         /// Activated fires each time the form regains focus. The flag limits combo loading to the
         /// first activation, so the user's selection is not reset when they return to the form.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVendedorZonaRuta_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -967,8 +967,8 @@ namespace Presentacion.Facturacion
             Name = "frmReporteVendedorZonaRuta";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Vendedor por Zona y Ruta";
-            Activated += new EventHandler(frmReporteDocumentosIngresados_Activated);
-            Load += new EventHandler(frmReporteAgentesSunat_Load);
+            Activated += new EventHandler(frmReporteVendedorZonaRuta_Activated);
+            Load += new EventHandler(frmReporteVendedorZonaRuta_Load);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);

@@ -400,8 +400,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentaAnualArticulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ventas Anuales - Productos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentaAnualArticulo_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentaAnualArticulo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -123,7 +123,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentaAnualArticulo_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
             this.MaximizeBox = false;
@@ -156,7 +156,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentaAnualArticulo_Activated(object sender, EventArgs e)
         {
             // Activated fires on every return to the form, so this flag keeps the combos from
             // being reloaded and the user's picks from being reset.

@@ -422,8 +422,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentaAnualCliente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ventas Anuales - Cliente";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentaAnualCliente_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentaAnualCliente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -85,7 +85,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentaAnualCliente_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
             this.MaximizeBox = false;
@@ -117,7 +117,7 @@ namespace Presentacion.Facturacion
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentaAnualCliente_Activated(object sender, EventArgs e)
         {
             // Activated fires on every return to the form, so the combos are loaded only on the
             // first activation; later activations keep the user's selections.

@@ -206,7 +206,7 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
                 return base.ProcessCmdKey(ref msg, keyData);
             }
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentaAnualClienteArticulo_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             this.MaximizeBox = false;
@@ -245,7 +245,7 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentaAnualClienteArticulo_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag makes the combo
             // loading run only once; otherwise the user's selections would be reset.
@@ -1061,8 +1061,8 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
             this.Name = "frmReporteVentaAnualClienteArticulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ventas Anuales - Cliente / Productos";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentaAnualClienteArticulo_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentaAnualClienteArticulo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -239,7 +239,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasArticulo_Load(object sender, EventArgs e)
         {
             // The tooltip is prefixed with the print key so the user sees the keyboard shortcut
             // next to the existing text.
@@ -291,7 +291,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasArticulo_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag keeps the combos and
             // default dates from being reloaded and overwriting the user's choices.

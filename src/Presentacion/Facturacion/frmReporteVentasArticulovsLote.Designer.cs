@@ -172,7 +172,7 @@ namespace Presentacion.Facturacion
             }
             return base.ProcessCmdKey(ref msg,keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender,EventArgs e)
+        private void frmReporteVentasArticulovsLote_Load(object sender,EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir,GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             MaximizeBox = false;
@@ -226,7 +226,7 @@ namespace Presentacion.Facturacion
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender,EventArgs e)
+        private void frmReporteVentasArticulovsLote_Activated(object sender,EventArgs e)
         {
             if(IsCargaFormulario)
             {
@@ -1029,8 +1029,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasArticulovsLote";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Lista Productos vs Lote";
-            this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new EventHandler(this.frmReporteVentasArticulovsLote_Activated);
+            this.Load += new EventHandler(this.frmReporteVentasArticulovsLote_Load);
             this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrden.ResumeLayout(false);

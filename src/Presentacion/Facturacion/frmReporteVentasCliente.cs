@@ -226,7 +226,7 @@ namespace Presentacion.Facturacion
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 	
-		private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+		private void frmReporteVentasCliente_Load(object sender, EventArgs e)
 		{
 			// Prefixes the tooltip with the print shortcut key, the same key that
 			// frmFormulario_KeyDown handles. That handler only sees keys because KeyPreview is
@@ -395,7 +395,7 @@ namespace Presentacion.Facturacion
 			u_RefrescaControles();
 		}
 
-		private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+		private void frmReporteVentasCliente_Activated(object sender, EventArgs e)
 		{
 			// Activated fires each time the form regains focus. The flag limits loading to the
 			// first time, so later activations keep the user's combos and dates.
@@ -1112,8 +1112,8 @@ namespace Presentacion.Facturacion
 			this.Name = "frmReporteVentasCliente";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Listado Ventas x Cliente";
-			this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-			this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+			this.Activated += new System.EventHandler(this.frmReporteVentasCliente_Activated);
+			this.Load += new System.EventHandler(this.frmReporteVentasCliente_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

@@ -277,7 +277,7 @@ namespace Presentacion.Facturacion
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
-		private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+		private void frmReporteVentasClienteArticuloAnual_Load(object sender, System.EventArgs e)
 		{
 			// Prefixes the print button's tooltip with the print key's name, so the tooltip shows
 			// the shortcut.
@@ -459,7 +459,7 @@ namespace Presentacion.Facturacion
 		/// Activated fires every time the form regains focus. The flag makes this setup run only
 		/// once, so later activations do not reset the user's dates or combos.
 		/// </summary>
-		private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+		private void frmReporteVentasClienteArticuloAnual_Activated(object sender, System.EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -1192,8 +1192,8 @@ namespace Presentacion.Facturacion
 			((System.Windows.Forms.Control)this).Name = "frmReporteVentasClienteArticuloAnual";
 			((System.Windows.Forms.Form)this).StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			((System.Windows.Forms.Control)this).Text = "Venta Cliente-Producto Anual";
-			((System.Windows.Forms.Form)this).Activated += new System.EventHandler(frmReporteDocumentosIngresados_Activated);
-			((System.Windows.Forms.Form)this).Load += new System.EventHandler(frmReporteAgentesSunat_Load);
+			((System.Windows.Forms.Form)this).Activated += new System.EventHandler(frmReporteVentasClienteArticuloAnual_Activated);
+			((System.Windows.Forms.Form)this).Load += new System.EventHandler(frmReporteVentasClienteArticuloAnual_Load);
 			((System.Windows.Forms.Control)this).KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
 			((System.Windows.Forms.Control)GroupBox1).ResumeLayout(false);
 			((System.Windows.Forms.Control)GroupBox1).PerformLayout();

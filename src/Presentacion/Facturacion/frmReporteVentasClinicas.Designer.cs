@@ -452,8 +452,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasClinicas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Clínicas";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentasClinicas_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasClinicas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrdenarModalidad1.ResumeLayout(false);

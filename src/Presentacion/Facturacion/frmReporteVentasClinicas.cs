@@ -183,7 +183,7 @@ namespace Presentacion.Facturacion
         /// <summary>
         /// Puts the print shortcut in front of the existing tooltip text of the print button.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasClinicas_Load(object sender, EventArgs e)
         {
             this.ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + this.ttMensajes.GetToolTip(this.btnImprimir));
         }
@@ -243,7 +243,7 @@ namespace Presentacion.Facturacion
         /// default range to the first activation: the first through the last day of the working
         /// month of the working period.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasClinicas_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -573,8 +573,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasCondicionPago";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Ventas x Condición de Pago";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentasCondicionPago_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasCondicionPago_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrdenarModalidad1.ResumeLayout(false);

@@ -163,7 +163,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasCondicionPago_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             MaximizeBox = false;
@@ -225,7 +225,7 @@ namespace Presentacion.Facturacion
         /// Activated fires each time the form regains focus. The IsCargaFormulario flag makes this
         /// setup run only once, and it also keeps the Leave validators idle until it is done.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasCondicionPago_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -402,8 +402,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasGirosCliente";
             this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ventas x Giro Cliente";
-            this.Activated += new global::System.EventHandler(frmReporteDocumentosIngresados_Activated);
-            this.Load += new global::System.EventHandler(frmReporteAgentesSunat_Load);
+            this.Activated += new global::System.EventHandler(frmReporteVentasGirosCliente_Activated);
+            this.Load += new global::System.EventHandler(frmReporteVentasGirosCliente_Load);
             this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -123,7 +123,7 @@ namespace Presentacion.Facturacion
         /// <summary>
         /// The tooltip of the preview button is prefixed with the print shortcut key.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasGirosCliente_Load(object sender, EventArgs e)
             {
                 ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
                 this.MaximizeBox = false;
@@ -307,7 +307,7 @@ namespace Presentacion.Facturacion
         /// period year to the last day of the current month in that year. For a period year of 2024
         /// opened in February, that gives 01/01 to 29/02.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasGirosCliente_Activated(object sender, EventArgs e)
             {
 
                 if (IsCargaFormulario)

@@ -412,8 +412,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasLoteArticulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ventas - Lote Producto";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentasLoteArticulo_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasLoteArticulo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrden.ResumeLayout(false);

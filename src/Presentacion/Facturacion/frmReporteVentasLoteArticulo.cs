@@ -133,7 +133,7 @@ namespace Presentacion.Facturacion
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasLoteArticulo_Load(object sender, EventArgs e)
         {
             // Prefixes the shortcut key name to the existing tooltip so the user sees which key
             // opens the preview.
@@ -195,7 +195,7 @@ namespace Presentacion.Facturacion
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasLoteArticulo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

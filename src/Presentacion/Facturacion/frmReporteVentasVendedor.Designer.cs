@@ -422,8 +422,8 @@ namespace Presentacion.Facturacion
             Name = "frmReporteVentasVendedor";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Text = "VENTAS - Por Vendedor";
-            Activated += frmReporteDocumentosIngresados_Activated;
-            Load += frmReporteAgentesSunat_Load;
+            Activated += frmReporteVentasVendedor_Activated;
+            Load += frmReporteVentasVendedor_Load;
             KeyDown += frmFormulario_KeyDown;
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);

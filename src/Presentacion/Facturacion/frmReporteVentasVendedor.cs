@@ -151,7 +151,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasVendedor_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             this.MaximizeBox = false;
@@ -217,7 +217,7 @@ namespace Presentacion.Facturacion
         /// Activated fires every time the form regains focus, so IsCargaFormulario makes sure the
         /// default dates are set only once and never overwrite a range the user has chosen.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasVendedor_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -178,7 +178,7 @@ namespace Presentacion.Facturacion
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasVendedores_Load(object sender, EventArgs e)
         {
             // The print hotkey is put in front of the designer tooltip text, for example "F5-..."
             // if that is the key, so the shortcut handled in frmFormulario_KeyDown is shown on the
@@ -335,7 +335,7 @@ namespace Presentacion.Facturacion
                 txtNomCtaCte.Text = nombre;
             }
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasVendedores_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form gets focus, so the one-time setup is guarded by
             // IsCargaFormulario. The flag is cleared before u_RefrescaControles, so validation and
@@ -750,8 +750,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasVendedores";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Ventas Detallado x Vendedor";
-            this.Activated += new EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new EventHandler(this.frmReporteVentasVendedores_Activated);
+            this.Load += new EventHandler(this.frmReporteVentasVendedores_Load);
             this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -437,8 +437,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasVendedoresRutaZona";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VENTAS - Ruta -  Zona Vendedor";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentasVendedoresRutaZona_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasVendedoresRutaZona_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

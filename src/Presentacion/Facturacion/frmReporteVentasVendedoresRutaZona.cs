@@ -164,7 +164,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasVendedoresRutaZona_Load(object sender, EventArgs e)
         {
             // Puts the print shortcut key at the front of the existing tooltip text, so the key
             // shown always matches the one checked in frmFormulario_KeyDown.
@@ -223,7 +223,7 @@ namespace Presentacion.Facturacion
         /// dates are loaded only on the first activation, guarded by IsCargaFormulario. Clearing
         /// that flag also lets the Leave handlers start validating codes from then on.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasVendedoresRutaZona_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

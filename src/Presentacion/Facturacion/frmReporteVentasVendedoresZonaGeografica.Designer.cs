@@ -495,8 +495,8 @@ namespace Presentacion.Facturacion
             this.Name = "frmReporteVentasVendedoresZonaGeografica";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "VENTAS - Zona Geográfica";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteVentasVendedoresZonaGeografica_Activated);
+            this.Load += new System.EventHandler(this.frmReporteVentasVendedoresZonaGeografica_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -215,7 +215,7 @@ namespace Presentacion.Facturacion
             return base.ProcessCmdKey(ref msg, keyData);
 
         }   
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteVentasVendedoresZonaGeografica_Load(object sender, EventArgs e)
         {
             // The print shortcut key is prefixed to the button's tooltip text, so the tooltip
             // shows it.
@@ -266,7 +266,7 @@ namespace Presentacion.Facturacion
         {
             u_RefrescaControles();
         }
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteVentasVendedoresZonaGeografica_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, for example after a lookup dialog
             // or the preview closes. The flag makes the combo loading and the default dates run

@@ -62,7 +62,7 @@ namespace Presentacion.Facturacion
 		#endregion
 
 		#region "Metodos del Formulario"
-		private void frm_buscar_registro_compras_Load(System.Object sender, System.EventArgs e)
+		private void frmSeleccionarLiqDistrib_Load(System.Object sender, System.EventArgs e)
 		{
 			MaximizeBox = false;
 			MinimizeBox = false;
@@ -173,7 +173,7 @@ namespace Presentacion.Facturacion
 			txtNroLiquidacion.Enabled=rbLNroLiq.Checked;
 		}
 
-		private void frm_seleccionagrmafacturar_Activated(object sender, EventArgs e)
+		private void frmSeleccionarLiqDistrib_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus, so the flag limits the first load
 			// to one run.
@@ -805,8 +805,8 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seleccione  Liquidación Distribuidora";
-            this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Activated += new System.EventHandler(this.frmSeleccionarLiqDistrib_Activated);
+            this.Load += new System.EventHandler(this.frmSeleccionarLiqDistrib_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();

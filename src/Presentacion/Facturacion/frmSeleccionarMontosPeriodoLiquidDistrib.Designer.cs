@@ -480,8 +480,8 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seleccionar Periodos x Aplicar Nota Crédito - Liquidación Distribuidoras - REBATE";
-            this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Activated += new System.EventHandler(this.frmSeleccionarMontosPeriodoLiquidDistrib_Activated);
+            this.Load += new System.EventHandler(this.frmSeleccionarMontosPeriodoLiquidDistrib_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.paginaarticulosop.ResumeLayout(false);

@@ -35,7 +35,7 @@ namespace Presentacion.Facturacion
             InitializeComponent();
         }
 
-        private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+        private void frmSeleccionarMontosPeriodoLiquidDistrib_Load(object sender, EventArgs e)
         {
             cbPeriodo.ValueMember = "periodo";
             cbPeriodo.DisplayMember = "periodo";
@@ -128,7 +128,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void frm_seleccionagrmafacturar_Activated(object sender, EventArgs e)
+        private void frmSeleccionarMontosPeriodoLiquidDistrib_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

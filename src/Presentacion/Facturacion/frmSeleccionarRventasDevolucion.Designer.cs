@@ -521,8 +521,8 @@ namespace Presentacion.Facturacion
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seleccione  Documentos Ventas  a Devolver";
-            this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Activated += new System.EventHandler(this.frmSeleccionarRventasDevolucion_Activated);
+            this.Load += new System.EventHandler(this.frmSeleccionarRventasDevolucion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();

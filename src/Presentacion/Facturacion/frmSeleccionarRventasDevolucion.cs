@@ -44,7 +44,7 @@ namespace Presentacion.Facturacion
         // DELEGADO
         public _PasaRegistro ParametroDelegado;
         public delegate void _PasaRegistro(bool IsSelecciona, bool IsAnexar, DataTable dtSeleccion);
-        private void frm_buscar_registro_compras_Load(object sender, System.EventArgs e)
+        private void frmSeleccionarRventasDevolucion_Load(object sender, System.EventArgs e)
         {
             this.MaximizeBox = false; this.MinimizeBox = false;
             // The default range covers the whole working period year, from 1 January to 31
@@ -168,7 +168,7 @@ namespace Presentacion.Facturacion
             this.txtNumeroGuia.Enabled = this.rbNumeroGuia.Checked;
         }
 
-        private void frm_seleccionagrmafacturar_Activated(object sender, System.EventArgs e)
+        private void frmSeleccionarRventasDevolucion_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus; this flag limits the preset of
             // the account and the first query to the first activation.

@@ -696,7 +696,7 @@ namespace Presentacion.Facturacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Seleccione  LANVINEX a Facturar";
             this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frm_seleccionagrmafacturar_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();

@@ -44,7 +44,7 @@ namespace Presentacion.Facturacion
         {
             InitializeComponent();
         }
-        private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+        private void frm_seleccionagrmafacturar_Load(object sender, EventArgs e)
         {
 
             this.MaximizeBox = false;
