@@ -173,7 +173,7 @@ namespace Presentacion.Compras
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Copiar Registro de Compras Desde";
-            Load += new System.EventHandler(frm_buscar_registro_compras_Load);
+            Load += new System.EventHandler(frmCopiarRegistroCompras_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -134,7 +134,7 @@ namespace Presentacion.Compras
             u_CerrarFormulario();
         }
 
-        private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+        private void frmCopiarRegistroCompras_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             MinimizeBox = false;

@@ -527,9 +527,9 @@ namespace Presentacion.Compras {
             this.Name = "frmReporteComprasComprobante";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compras x Comprobante";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteComprasComprobante_Activated);
             this.Load += new System.EventHandler(this.frmReporteComprasComprobante_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteComprasComprobante_KeyDown);
             this.GroupBox7.ResumeLayout(false);
             this.GroupBox7.PerformLayout();
             this.GroupBox5.ResumeLayout(false);

@@ -207,7 +207,7 @@ namespace Presentacion.Compras
             if (u_ObTenDatos()) Rutinas.CopyToExcel(dtreporteDatos, this.Text);
         }
 
-        private void frm_reporte_registro_compras_Activated(object sender, System.EventArgs e)
+        private void frmReporteComprasComprobante_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus; the IsCargaFormulario flag keeps
             // this setup to the first activation only.
@@ -337,7 +337,7 @@ namespace Presentacion.Compras
         /// <summary>
         /// KeyPreview is set on the form, so these keys are seen here whichever control has focus.
         /// </summary>
-        private void frm_reporte_registro_compras_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteComprasComprobante_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

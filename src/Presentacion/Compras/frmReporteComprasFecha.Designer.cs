@@ -441,9 +441,9 @@ namespace Presentacion.Compras
             this.Name = "frmReporteComprasFecha";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compras x Fecha";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteComprasFecha_Activated);
             this.Load += new System.EventHandler(this.frmReporteComprasFecha_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteComprasFecha_KeyDown);
             this.GroupBox7.ResumeLayout(false);
             this.GroupBox7.PerformLayout();
             this.GroupBox5.ResumeLayout(false);

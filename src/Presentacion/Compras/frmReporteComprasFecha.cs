@@ -195,7 +195,7 @@ namespace Presentacion.Compras
         {
             if (u_ObTenDatos()) global::Clases.Rutinas.CopyToExcel(dtreporteDatos, this.Text);
         }
-        private void frm_reporte_registro_compras_Activated(object sender, EventArgs e)
+        private void frmReporteComprasFecha_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus. The IsCargaFormulario guard makes
             // this setup run only once.
@@ -393,7 +393,7 @@ namespace Presentacion.Compras
         /// This form handler receives keys before the focused control because KeyPreview is set in
         /// the designer.
         /// </summary>
-        private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteComprasFecha_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

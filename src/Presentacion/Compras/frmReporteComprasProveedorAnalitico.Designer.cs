@@ -424,9 +424,9 @@ namespace Presentacion.Compras
             this.Name = "frmReporteComprasProveedorAnalitico";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compras Proveedor - Analítico";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteComprasProveedorAnalitico_Activated);
             this.Load += new System.EventHandler(this.frmReporteComprasProveedor_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteComprasProveedorAnalitico_KeyDown);
             this.GroupBox5.ResumeLayout(false);
             this.GroupBox5.PerformLayout();
             this.GroupBox3.ResumeLayout(false);

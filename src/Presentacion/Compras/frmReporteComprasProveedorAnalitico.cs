@@ -213,7 +213,7 @@ namespace Presentacion.Compras
             if (u_ObTenDatos() == true)
                 dtreporteDatos.CopyToExcel(Text);
         }
-        private void frm_reporte_registro_compras_Activated(object sender, System.EventArgs e)
+        private void frmReporteComprasProveedorAnalitico_Activated(object sender, System.EventArgs e)
         {
             // Activated fires on every return to this form; the flag makes the combo binding,
             // default dates and tooltips run only on the first activation, so later focus changes
@@ -349,7 +349,7 @@ namespace Presentacion.Compras
 
         }
 
-        private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteComprasProveedorAnalitico_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

@@ -256,7 +256,7 @@ namespace Presentacion.Compras
 		/// is cleared before the dates are set and before u_RefrescaControles, so the guarded
 		/// change handlers stay idle during loading.
 		/// </summary>
-		private void frm_reporte_registro_compras_Activated(System.Object sender, System.EventArgs e)
+		private void frmReporteComprasProveedorResumen_Activated(System.Object sender, System.EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -398,7 +398,7 @@ namespace Presentacion.Compras
 
 
 
-		private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+		private void frmReporteComprasProveedorResumen_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == GlobalesVariables._teclaSalir)
 			{

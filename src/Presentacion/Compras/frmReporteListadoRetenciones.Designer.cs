@@ -447,9 +447,9 @@ namespace Presentacion.Compras
             this.Name = "frmReporteListadoRetenciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Listado Retenciones Registro de Compras";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteListadoRetenciones_Activated);
             this.Load += new System.EventHandler(this.frmReporteListadoRetenciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteListadoRetenciones_KeyDown);
             this.GroupBox7.ResumeLayout(false);
             this.GroupBox7.PerformLayout();
             this.GroupBox5.ResumeLayout(false);

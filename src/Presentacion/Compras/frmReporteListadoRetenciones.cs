@@ -176,7 +176,7 @@ namespace Presentacion.Compras
         /// Activated fires every time the form regains focus. The IsCargaFormulario guard makes
         /// this setup run only once.
         /// </summary>
-        private void frm_reporte_registro_compras_Activated(object sender, EventArgs e)
+        private void frmReporteListadoRetenciones_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -215,7 +215,7 @@ namespace Presentacion.Compras
         /// <summary>
         /// Works for keys pressed in any child control because KeyPreview is true.
         /// </summary>
-        private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteListadoRetenciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

@@ -376,9 +376,9 @@ namespace Presentacion.Compras
             this.Name = "frmReporteNiaVsRcompra";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Registros Ingresos Almacén - Registro Compras";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
+            this.Activated += new System.EventHandler(this.frmReporteNiaVsRcompra_Activated);
             this.Load += new System.EventHandler(this.frmReporteNiaVsRcompra_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteNiaVsRcompra_KeyDown);
             this.GroupBox7.ResumeLayout(false);
             this.GroupBox7.PerformLayout();
             this.GroupBox5.ResumeLayout(false);

@@ -197,7 +197,7 @@ namespace Presentacion.Compras
                 Rutinas.CopyToExcel(dtreporteDatos, "Ingresos_Almacen_en_Registro_Compras");
         }
 
-        private void frm_reporte_registro_compras_Activated(object sender, EventArgs e)
+        private void frmReporteNiaVsRcompra_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -248,7 +248,7 @@ namespace Presentacion.Compras
         /// KeyPreview is on, so these shortcut keys reach the form even while a child control has
         /// focus.
         /// </summary>
-        private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteNiaVsRcompra_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

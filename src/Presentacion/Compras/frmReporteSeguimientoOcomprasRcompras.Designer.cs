@@ -327,8 +327,8 @@ namespace Presentacion.Compras
             this.Name = "frmReporteSeguimientoOcomprasRcompras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguimiento Ordenes de Compra";
-            this.Activated += new System.EventHandler(this.frm_reporte_registro_compras_Activated);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_reporte_registro_compras_KeyDown);
+            this.Activated += new System.EventHandler(this.frmReporteSeguimientoOcomprasRcompras_Activated);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteSeguimientoOcomprasRcompras_KeyDown);
             this.GroupBox7.ResumeLayout(false);
             this.GroupBox7.PerformLayout();
             this.GroupBox5.ResumeLayout(false);

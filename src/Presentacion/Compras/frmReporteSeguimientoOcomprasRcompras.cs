@@ -227,7 +227,7 @@ namespace Presentacion.Compras
     }
 
    
-    private void frm_reporte_registro_compras_Activated(object sender, System.EventArgs e)
+    private void frmReporteSeguimientoOcomprasRcompras_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus; the flag limits this setup to the
             // first activation, so dates the user changed are not reset.
@@ -286,7 +286,7 @@ namespace Presentacion.Compras
             return base.ProcessCmdKey(ref msg, keyData);
     }
 
-    private void frm_reporte_registro_compras_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteSeguimientoOcomprasRcompras_KeyDown(object sender, KeyEventArgs e)
     {
     
             if (e.KeyCode == GlobalesVariables._teclaSalir)

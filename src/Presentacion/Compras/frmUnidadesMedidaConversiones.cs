@@ -83,7 +83,7 @@ namespace Presentacion.Compras
             btnSalir.Enabled = (u_n_opsel == GlobalesVariables._numerocero);
         }
 
-        private void frmSeriesDocumentos_Activated(object sender, System.EventArgs e)
+        private void frmUnidadesMedidaConversiones_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits tooltip setup and
             // the first data load to the first activation.
@@ -1032,7 +1032,7 @@ namespace Presentacion.Compras
             Name = "frmUnidadesMedidaConversiones";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Factores Conversión Unidades Medida";
-            Activated += new EventHandler(frmSeriesDocumentos_Activated);
+            Activated += new EventHandler(frmUnidadesMedidaConversiones_Activated);
             FormClosing += new FormClosingEventHandler(frmForm_FormClosing);
             Load += new EventHandler(frmUnidadesMedidaConversiones_Load);
             KeyDown += new KeyEventHandler(formulario_KeyDown);

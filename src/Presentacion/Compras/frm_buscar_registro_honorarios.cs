@@ -49,7 +49,7 @@ namespace Presentacion.Compras
         /// <summary>
         /// Handler keeps the purchase form's name but is wired to this form's Load event.
         /// </summary>
-        private void frm_buscar_registro_compras_Load(System.Object sender, System.EventArgs e)
+        private void frm_buscar_registro_honorarios_Load(System.Object sender, System.EventArgs e)
         {
             MaximizeBox = false;
             MinimizeBox = false;
@@ -352,7 +352,7 @@ namespace Presentacion.Compras
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Buscar Recibo de Honorarios";
-            this.Load += new System.EventHandler(this.frm_buscar_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frm_buscar_registro_honorarios_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
