@@ -184,7 +184,7 @@ namespace Presentacion.Cajas
 
         }
 
-        private void frmMovimientosContables_Load(object sender, EventArgs e)
+        private void frmEmisorCheques_Load(object sender, EventArgs e)
         {
 
             // Exchange rate classes are bound once at load; u_RefrescaCampos compares the selected
@@ -235,7 +235,7 @@ namespace Presentacion.Cajas
             }
         }
 
-        private void frmMovimientosContables_Activated(object sender, EventArgs e)
+        private void frmEmisorCheques_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; the IsCargaFormulario check makes
             // this setup run only once, and the flag is cleared at the end.

@@ -1340,8 +1340,8 @@ namespace Presentacion.Cajas
             this.Name = "frmEmisorCheques";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Emisión Cheques";
-            this.Activated += new System.EventHandler(this.frmMovimientosContables_Activated);
-            this.Load += new System.EventHandler(this.frmMovimientosContables_Load);
+            this.Activated += new System.EventHandler(this.frmEmisorCheques_Activated);
+            this.Load += new System.EventHandler(this.frmEmisorCheques_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();

@@ -200,7 +200,7 @@ namespace Presentacion.Cajas
         /// The exchange-rate class list must be bound before SelectedValue is set, and before
         /// u_CargaTipoCambio reads the selected class.
         /// </summary>
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmLiquidacionRendicionCuentas_Load(object sender, EventArgs e)
         {
             cbClaseCambio.DataSource = ocapa.USP_TCLASE_CAMBIO_CONSULTA(string.Empty, 1);
             cbClaseCambio.ValueMember = "cc_codigo";
@@ -306,7 +306,7 @@ namespace Presentacion.Cajas
         /// Runs once after the first activation. Until then, IsCargaFormulario keeps every handler
         /// guarded by it from reloading data or validating while the form is being filled.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmLiquidacionRendicionCuentas_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1311,8 +1311,8 @@ namespace Presentacion.Cajas
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Liquidar Rendición de Cuentas";
-            Activated += new EventHandler(frmAyudaPlanContable_Activated);
-            Load += new EventHandler(frmAyudaPlanContable_Load);
+            Activated += new EventHandler(frmLiquidacionRendicionCuentas_Activated);
+            Load += new EventHandler(frmLiquidacionRendicionCuentas_Load);
             KeyPress += new KeyPressEventHandler(formulario_KeyPress);
             ((ISupportInitialize)dgvRegistros).EndInit();
             gbFiltros.ResumeLayout(false);

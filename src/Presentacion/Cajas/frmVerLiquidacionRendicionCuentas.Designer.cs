@@ -397,8 +397,8 @@ namespace Presentacion.Cajas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Liquidaciones Rendición de Cuentas";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmVerLiquidacionRendicionCuentas_Activated);
+            this.Load += new System.EventHandler(this.frmVerLiquidacionRendicionCuentas_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -128,7 +128,7 @@ namespace Presentacion.Cajas
             }
             
         }
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmVerLiquidacionRendicionCuentas_Load(System.Object sender, System.EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;
@@ -220,7 +220,7 @@ namespace Presentacion.Cajas
             }
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmVerLiquidacionRendicionCuentas_Activated(object sender, EventArgs e)
         {
             // Runs only on the first activation after the form opens. Later activations, such as
             // returning from the journal-entry window, keep the current data.
