@@ -318,9 +318,9 @@ namespace Presentacion.Costos
             this.Name = "frmConfiguraTransaccionesValorizacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Transacciones Almacén a Valorizar";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

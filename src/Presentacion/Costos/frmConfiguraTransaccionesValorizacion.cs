@@ -77,7 +77,7 @@ namespace Presentacion.Costos
         }
 
         //EVENTOS
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmConfiguraTransaccionesValorizacion_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the setup and the
             // first load to the first activation, so returning to the form does not discard edits.
@@ -380,7 +380,7 @@ namespace Presentacion.Costos
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmConfiguraTransaccionesValorizacion_Load(object sender, EventArgs e)
         {            
             this.MaximizeBox = false;
         }

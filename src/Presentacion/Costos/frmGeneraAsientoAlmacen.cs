@@ -142,7 +142,7 @@ namespace Presentacion.Costos
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmGeneraAsientoAlmacen_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
         }
@@ -181,7 +181,7 @@ namespace Presentacion.Costos
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmGeneraAsientoAlmacen_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag limits this loading
             // to the first activation. Closing the voucher or help dialogs therefore does not
@@ -1046,8 +1046,8 @@ namespace Presentacion.Costos
             this.Name = "frmGeneraAsientoAlmacen";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Asientos de Almacén";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmGeneraAsientoAlmacen_Activated);
+            this.Load += new System.EventHandler(this.frmGeneraAsientoAlmacen_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();

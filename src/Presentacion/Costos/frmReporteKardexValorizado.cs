@@ -219,7 +219,7 @@ namespace Presentacion.Costos
         /// contains "FARM". The text box listing the selection is then refreshed. If the load
         /// reports an SQL error, the list is left unfilled and nothing is preselected.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteKardexValorizado_Load(System.Object sender, System.EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             lstParamReporte.Limpiar();
@@ -273,7 +273,7 @@ namespace Presentacion.Costos
         /// working month and period, then clears IsCargaFormulario. Until then the Leave handlers
         /// skip validation, so focus changes during startup do not trigger lookups.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmReporteKardexValorizado_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true )
             {

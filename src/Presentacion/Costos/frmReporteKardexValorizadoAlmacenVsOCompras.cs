@@ -274,7 +274,7 @@ namespace Presentacion.Costos
         /// On load, the rubro list is fetched and the first rubro whose description contains "FARM"
         /// (case-insensitive) is preselected, so the default filter covers only that rubro.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteKardexValorizadoAlmacenVsOCompras_Load(System.Object sender, System.EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             lstParamReporte.Limpiar();
@@ -335,7 +335,7 @@ namespace Presentacion.Costos
         /// working month only once, on the first activation. Example: Periodo 2024 with working
         /// month 2 gives 01/02/2024 to 29/02/2024.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmReporteKardexValorizadoAlmacenVsOCompras_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -1585,8 +1585,8 @@ namespace Presentacion.Costos
             this.Name = "frmReporteKardexValorizadoAlmacenVsOCompras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Kárdex Valorizado Almacén Vs Compras";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteKardexValorizadoAlmacenVsOCompras_Activated);
+            this.Load += new System.EventHandler(this.frmReporteKardexValorizadoAlmacenVsOCompras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

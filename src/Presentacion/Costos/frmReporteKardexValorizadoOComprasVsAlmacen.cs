@@ -279,7 +279,7 @@ namespace Presentacion.Costos
         /// The rubro list is loaded once with the company code. Only the first rubro whose rtl
         /// contains "FARM" in any letter case is preselected, and only when the lookup succeeded.
         /// </summary>
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteKardexValorizadoOComprasVsAlmacen_Load(System.Object sender, System.EventArgs e)
         {
             this.ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + this.ttMensajes.GetToolTip(this.btnImprimir));
             this.lstParamReporte.Limpiar();
@@ -331,7 +331,7 @@ namespace Presentacion.Costos
         /// Activated fires on every focus return. IsCargaFormulario makes the date setup run only
         /// on the first activation so user edits are not overwritten.
         /// </summary>
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmReporteKardexValorizadoOComprasVsAlmacen_Activated(System.Object sender, System.EventArgs e)
         {
             if (this.IsCargaFormulario == true)
             {
@@ -1591,8 +1591,8 @@ namespace Presentacion.Costos
             Name = "frmReporteKardexValorizadoOComprasVsAlmacen";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Kárdex Valorizado Compras Vs Almacén";
-            Activated += frmReporteDocumentosIngresados_Activated;
-            Load += frmReporteAgentesSunat_Load;
+            Activated += frmReporteKardexValorizadoOComprasVsAlmacen_Activated;
+            Load += frmReporteKardexValorizadoOComprasVsAlmacen_Load;
             KeyDown += frmFormulario_KeyDown;
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);

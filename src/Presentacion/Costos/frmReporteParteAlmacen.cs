@@ -278,7 +278,7 @@ namespace Presentacion.Costos
 			return base.ProcessCmdKey(ref msg, keyData);
 		}
 
-		private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+		private void frmReporteParteAlmacen_Load(System.Object sender, System.EventArgs e)
 		{
 			ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 			MaximizeBox = false;
@@ -315,7 +315,7 @@ namespace Presentacion.Costos
 		/// Activated fires every time the form regains focus. IsCargaFormulario limits this setup
 		/// to the first activation, so the user's later choices are not reset.
 		/// </summary>
-		private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+		private void frmReporteParteAlmacen_Activated(System.Object sender, System.EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -1673,8 +1673,8 @@ namespace Presentacion.Costos
 			this.Name = "frmReporteParteAlmacen";
 			this.StartPosition = FormStartPosition.CenterScreen;
 			this.Text = "Parte Valorizado Almacén";
-			this.Activated += this.frmReporteDocumentosIngresados_Activated;
-			this.Load += this.frmReporteAgentesSunat_Load;
+			this.Activated += this.frmReporteParteAlmacen_Activated;
+			this.Load += this.frmReporteParteAlmacen_Load;
 			this.KeyDown += this.frmFormulario_KeyDown;
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

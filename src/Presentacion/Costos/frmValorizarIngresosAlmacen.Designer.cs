@@ -421,8 +421,8 @@ namespace Presentacion.Costos
             this.Name = "frmValorizarIngresosAlmacen";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Valorizar Ingresos Almacén  ( Según registro de compras )";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmValorizarIngresosAlmacen_Activated);
+            this.Load += new System.EventHandler(this.frmValorizarIngresosAlmacen_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

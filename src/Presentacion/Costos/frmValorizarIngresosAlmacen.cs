@@ -134,7 +134,7 @@ namespace Presentacion.Costos
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmValorizarIngresosAlmacen_Load(object sender, EventArgs e)
         {
             // Adds the print key to the tooltip, so the shortcut handled in KeyDown is shown to
             // the user. KeyPreview lets the form see the key first.
@@ -172,7 +172,7 @@ namespace Presentacion.Costos
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmValorizarIngresosAlmacen_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the default dates
             // to the first activation, so later focus changes keep the user's range.
