@@ -262,8 +262,8 @@ namespace Presentacion.EEFF
             this.Name = "frmReporteEEFFBalanceGeneral";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "EEFF - Reporte Balance General";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReporteEEFFBalanceGeneral_Activated);
+            this.Load += new System.EventHandler(this.frmReporteEEFFBalanceGeneral_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -164,7 +164,7 @@ namespace Presentacion.EEFF
         }
 
         #region " Eventos "
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteEEFFBalanceGeneral_Load(object sender, EventArgs e)
         {
             // The tooltip gains a prefix naming the print key that frmFormulario_KeyDown handles.
             // KeyPreview is on, so the form sees that key before the focused control.
@@ -219,7 +219,7 @@ namespace Presentacion.EEFF
         }
 
         // FORMULARIO ACTIVADO =======================================
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReporteEEFFBalanceGeneral_Activated(object sender, EventArgs e)
         {
             // The flag makes this first-activation setup run once, not each time the form regains
             // focus.

@@ -164,8 +164,8 @@ namespace Presentacion.EEFF
             this.Name = "frmReportePlantillaEEFF";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Plantilla - EEFF";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmReportePlantillaEEFF_Activated);
+            this.Load += new System.EventHandler(this.frmReportePlantillaEEFF_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

@@ -123,7 +123,7 @@ namespace Presentacion.EEFF
 
 
 
-        private void frmReporteAgentesSunat_Load(object sender, System.EventArgs e)
+        private void frmReportePlantillaEEFF_Load(object sender, System.EventArgs e)
         {
             // The print key's name is prefixed to the existing tooltip, e.g. "F5-" plus the
             // designer text.
@@ -167,7 +167,7 @@ namespace Presentacion.EEFF
             u_RefrescaControles();
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, System.EventArgs e)
+        private void frmReportePlantillaEEFF_Activated(object sender, System.EventArgs e)
         {
             // Runs only on the first activation; later activations would otherwise reload the
             // combo and lose the user's selection.
