@@ -163,7 +163,7 @@ namespace Presentacion.Percepciones
         }
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReportePercepciones_Load(object sender, EventArgs e)
         {
             // The tooltip is prefixed with the print key name so users can find the shortcut.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -349,7 +349,7 @@ namespace Presentacion.Percepciones
 
         #endregion
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmReportePercepciones_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -211,7 +211,7 @@ namespace Presentacion.Percepciones
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmSeleccionarDocumentosPercepcion_Load(object sender, System.EventArgs e)
         {
             txtPorcentajePercepcion.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, "2");
 
@@ -282,7 +282,7 @@ namespace Presentacion.Percepciones
 
 
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmSeleccionarDocumentosPercepcion_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {

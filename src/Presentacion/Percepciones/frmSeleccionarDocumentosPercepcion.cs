@@ -502,8 +502,8 @@ namespace Presentacion.Percepciones
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "PERCEPCIONES ==> SELECCIONAR DOCUMENTOS";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Activated += new System.EventHandler(this.frmSeleccionarDocumentosPercepcion_Activated);
+            this.Load += new System.EventHandler(this.frmSeleccionarDocumentosPercepcion_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
