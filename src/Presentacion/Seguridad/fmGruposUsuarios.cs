@@ -80,7 +80,7 @@ namespace Presentacion.Seguridad
         /// Activated fires every time the form gets focus again. IsCargaFormulario limits this
         /// setup to the first activation.
         /// </summary>
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void fmGruposUsuarios_Activated(object sender, EventArgs e)
         {
             //carga los objetos al formulario
             if (IsCargaFormulario == true)
@@ -984,7 +984,7 @@ namespace Presentacion.Seguridad
             this.Name = "fmGruposUsuarios";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguridad - Grupos Usuarios";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.fmGruposUsuarios_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

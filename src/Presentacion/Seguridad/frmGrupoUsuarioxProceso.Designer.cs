@@ -360,9 +360,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmGrupoUsuarioxProceso";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Usuarios x Proceso";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmGrupoUsuarioxProceso_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmGrupoUsuarioxProceso_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

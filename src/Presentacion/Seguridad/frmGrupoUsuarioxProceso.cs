@@ -63,7 +63,7 @@ namespace Presentacion.Seguridad
             btnSalir.Enabled = u_n_opsel == GlobalesVariables._numerocero;
         }
          
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmGrupoUsuarioxProceso_Activated(object sender, EventArgs e)
         {
             // The Activated event fires each time the form regains focus. This flag makes the
             // setup and first load run only once.
@@ -379,7 +379,7 @@ namespace Presentacion.Seguridad
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmGrupoUsuarioxProceso_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

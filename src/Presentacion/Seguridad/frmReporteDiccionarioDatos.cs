@@ -50,7 +50,7 @@ namespace Presentacion.Seguridad
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmReporteDiccionarioDatos_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnPreliminar, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(btnPreliminar));
             // The table catalogue is loaded only on the first Load, so a repeated Load does not

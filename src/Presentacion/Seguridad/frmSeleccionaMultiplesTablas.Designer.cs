@@ -190,8 +190,8 @@ namespace Presentacion.Seguridad
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Seleccionar Múltiples Tablas";
-            Load += frmSeleccionaMultiplesDetalleCtaCte_Load;
-            KeyDown += frmSeleccionaMultiplesDetalleCtaCte_KeyDown;
+            Load += frmSeleccionaMultiplesTablas_Load;
+            KeyDown += frmSeleccionaMultiplesTablas_KeyDown;
 
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox3.ResumeLayout(false);

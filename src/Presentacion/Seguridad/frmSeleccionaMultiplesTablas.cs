@@ -26,7 +26,7 @@ namespace Presentacion.Seguridad
             InitializeComponent();
         }
 
-        private void frmSeleccionaMultiplesDetalleCtaCte_Load(System.Object sender, System.EventArgs e)
+        private void frmSeleccionaMultiplesTablas_Load(System.Object sender, System.EventArgs e)
         {
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -182,7 +182,7 @@ namespace Presentacion.Seguridad
 
         }
 
-        private void frmSeleccionaMultiplesDetalleCtaCte_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmSeleccionaMultiplesTablas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // KeyPreview is on, so Escape reaches the form even while the grid has focus.
             if (e.KeyCode == GlobalesVariables._teclaEscape)

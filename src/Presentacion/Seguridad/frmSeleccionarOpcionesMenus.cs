@@ -84,7 +84,7 @@ namespace Presentacion.Seguridad
         bool IsCargaFormulario = true;
         int u_n_opsel = GlobalesVariables._numerocero;
 
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmSeleccionarOpcionesMenus_Activated(object sender, EventArgs e)
         {
             // Setup runs on the first activation only. Later activations, such as returning from
             // another window, keep the current grid and selections.
@@ -874,7 +874,7 @@ namespace Presentacion.Seguridad
             this.Name = "frmSeleccionarOpcionesMenus";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguridad - Generación de Menús";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmSeleccionarOpcionesMenus_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
