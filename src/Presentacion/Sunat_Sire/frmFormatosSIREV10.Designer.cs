@@ -251,8 +251,8 @@ namespace Presentacion.Sunat_Sire
             this.Name = "frmFormatosSIREV10";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Libros Electrónicos SIRE( versión 1.0.0)";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmFormatosSIREV10_Activated);
+            this.Load += new System.EventHandler(this.frmFormatosSIREV10_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtCarpeta.Properties)).EndInit();

@@ -204,7 +204,7 @@ namespace Presentacion.Sunat_Sire
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmFormatosSIREV10_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(this.btnImprimir));
             this.MaximizeBox = false;
@@ -229,7 +229,7 @@ namespace Presentacion.Sunat_Sire
             txtCarpeta.Enabled = false;
         }
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmFormatosSIREV10_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the binding
             // to the first time.
