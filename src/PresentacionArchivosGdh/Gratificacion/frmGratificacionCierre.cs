@@ -64,7 +64,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         }
 
 
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmGratificacionCierre_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits tooltips, control
             // state and the first query to the first activation only.
@@ -327,7 +327,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             u_CargaDatos();
         }
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmGratificacionCierre_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
 
