@@ -2565,7 +2565,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Text = "Cese - Liquidaciones / Reingreso Trabajadores";
             this.Activated += new global::System.EventHandler(this.frmempresas_Activated);
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.frmFichaTrabajador_FormClosed);
+            this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.FRMTrabajadorCesar_FormClosed);
             this.Load += new global::System.EventHandler(this.frmempresas_Load);
             this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);

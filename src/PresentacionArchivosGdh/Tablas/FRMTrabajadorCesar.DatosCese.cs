@@ -18,7 +18,7 @@ namespace PresentacionArchivosGdh.Tablas
     public partial class FRMTrabajadorCesar : Clases.FormulariosPadres.frmPadreRadForm
     {
 
-        private void frmFichaTrabajador_FormClosed(object sender, FormClosedEventArgs e)
+        private void FRMTrabajadorCesar_FormClosed(object sender, FormClosedEventArgs e)
         {
         }
 

@@ -356,9 +356,9 @@ namespace PresentacionArchivosGdh.Tablas {
             this.Name = "frmCierreCuentasContablesFechasAdmin";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® CIERRE - Cts Semestral";
-            this.Activated += new System.EventHandler(this.frmSeriesDocumentos_Activated);
+            this.Activated += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmUnidadesMedidaConversiones_Load);
+            this.Load += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
@@ -448,7 +448,7 @@ namespace PresentacionArchivosGdh.Tablas {
         /// Activar Formulario, Iniciar Controles, Cargar Datos Tabla, Ocultar Columnas, Mostrar Reporte
         /// </summary>
         /// <remarks></remarks>
-        private void frmSeriesDocumentos_Activated(object sender, EventArgs e)
+        private void frmCierreCuentasContablesFechasAdmin_Activated(object sender, EventArgs e)
         {
             // Desactivado la carga ya que se realiza al inicio del formularo
             if (IsCargaFormulario)
@@ -753,7 +753,7 @@ namespace PresentacionArchivosGdh.Tablas {
 
         #endregion
 
-        private void frmUnidadesMedidaConversiones_Load(object sender, EventArgs e)
+        private void frmCierreCuentasContablesFechasAdmin_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
             lstParametros = new Entidades.BE_PARAMETROS();

@@ -131,7 +131,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-        private void frmReporteAgentesSunat_Load(object sender, EventArgs e)
+        private void frmFormastPlame_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion + "-" + ttMensajes.GetToolTip(btnImprimir));
         }
@@ -151,7 +151,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
 
-        private void frmReporteDocumentosIngresados_Activated(object sender, EventArgs e)
+        private void frmFormastPlame_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -445,8 +445,8 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmFormastPlame";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Archivos T-PLAME";
-            this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
-            this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
+            this.Activated += new System.EventHandler(this.frmFormastPlame_Activated);
+            this.Load += new System.EventHandler(this.frmFormastPlame_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
