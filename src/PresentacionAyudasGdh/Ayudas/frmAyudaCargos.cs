@@ -161,7 +161,7 @@ namespace PresentacionAyudasGdh.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaCargos_Load(System.Object sender, System.EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -269,7 +269,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(System.Object sender, System.EventArgs e)
+        private void frmAyudaCargos_Activated(System.Object sender, System.EventArgs e)
         {
 
         }
@@ -349,7 +349,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaCargos_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // KeyPreview is on, so Esc reaches the form even while a child control has focus.
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
@@ -582,9 +582,9 @@ namespace PresentacionAyudasGdh.Ayudas
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Cargos";
-            Activated += new EventHandler(frmAyudaPlanContable_Activated);
-            Load += new EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new EventHandler(frmAyudaCargos_Activated);
+            Load += new EventHandler(frmAyudaCargos_Load);
+            KeyPress += new KeyPressEventHandler(frmAyudaCargos_KeyPress);
             ((ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -170,7 +170,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 dgvRegistros.Sort(dgvRegistros.Columns["c_tipo_concepto_planilla"], ListSortDirection.Ascending);
 
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaConceptoPlanillas_Load(object sender, EventArgs e)
         {
             // Saves the designer title as the base for the class-specific title set in
             // U_CargaDatos.
@@ -259,7 +259,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaConceptoPlanillas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. This flag makes the initial
             // filter setup and the first query run only once.
@@ -384,7 +384,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaConceptoPlanillas_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

@@ -295,7 +295,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - División Planillas";
             this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Load += new System.EventHandler(this.frmAyudaDivisionPlanilla_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -133,7 +133,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
             u_TotalRegistros();
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaDivisionPlanilla_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;

@@ -186,7 +186,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
         #region Eventos del Formulario
-        private void frmAyudaPlanContable_Load(System.Object sender, System.EventArgs e)
+        private void frmAyudaEstablecimientosPlanilla_Load(System.Object sender, System.EventArgs e)
         {
 
             this.ControlBox = true;
@@ -279,7 +279,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaEstablecimientosPlanilla_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the initial load
             // to the first activation.
@@ -387,7 +387,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// <summary>
         /// KeyPreview is on, so the form sees Escape before the focused control does.
         /// </summary>
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaEstablecimientosPlanilla_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Escape))
             {
@@ -775,9 +775,9 @@ namespace PresentacionAyudasGdh.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Establecimientos";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaEstablecimientosPlanilla_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaEstablecimientosPlanilla_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaEstablecimientosPlanilla_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

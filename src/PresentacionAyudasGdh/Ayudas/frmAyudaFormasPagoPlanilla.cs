@@ -193,7 +193,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaFormasPagoPlanilla_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -284,7 +284,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// Activated fires on every focus return; the flag restricts the initial load and filter
         /// setup to the first activation.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaFormasPagoPlanilla_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -387,7 +387,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// Escape handling here and in KeyDown both close the form; KeyPreview routes keys from
         /// child controls to these handlers.
         /// </summary>
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaFormasPagoPlanilla_KeyPress(object sender, KeyPressEventArgs e)
         {
             {
                 if (e.KeyChar == Convert.ToChar(Keys.Escape))
@@ -695,9 +695,9 @@ namespace PresentacionAyudasGdh.Ayudas
             GroupBox4.ResumeLayout(false);
             ResumeLayout(false);
 
-            this.Activated += frmAyudaPlanContable_Activated;
-            this.Load += frmAyudaPlanContable_Load;
-            this.KeyPress += frmAyudaPlanContable_KeyPress;
+            this.Activated += frmAyudaFormasPagoPlanilla_Activated;
+            this.Load += frmAyudaFormasPagoPlanilla_Load;
+            this.KeyPress += frmAyudaFormasPagoPlanilla_KeyPress;
 
             btnCancelar.Click += Button1_Click;
 

@@ -146,7 +146,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 		
 
 		#region "Botones y otros"
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e) {
+		private void frmAyudaMotivosCese_Load(object sender, EventArgs e) {
 			ControlBox = true;
 			MaximizeBox = false;
 			MinimizeBox = false;
@@ -687,7 +687,7 @@ namespace PresentacionAyudasGdh.Ayudas {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - Motivos Cese";
             this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Load += new System.EventHandler(this.frmAyudaMotivosCese_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

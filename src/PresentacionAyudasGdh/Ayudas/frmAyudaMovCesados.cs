@@ -163,7 +163,7 @@ namespace PresentacionAyudasGdh.Ayudas
             lblTotalRegistros.Text = "Total Registros ==> " + string.Format(GlobalesVariables._formatonumerosmillares0decimales, dtConsultas.Rows.Count);
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaMovCesados_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
             this.ControlBox = true;
@@ -250,7 +250,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaMovCesados_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the form regains focus; the flag limits the initial load
             // to the first activation.
@@ -321,7 +321,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaMovCesados_KeyPress(object sender, KeyPressEventArgs e)
         {
             // This depends on KeyPreview being true so Escape reaches the form from any child
             // control; it closes without calling the delegate, unlike Cancel.
@@ -736,9 +736,9 @@ namespace PresentacionAyudasGdh.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Ayuda - Movimiento Cese Trabajadores";
-            this.Activated += new EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new EventHandler(this.frmAyudaMovCesados_Activated);
+            this.Load += new EventHandler(this.frmAyudaMovCesados_Load);
+            this.KeyPress += new KeyPressEventHandler(this.frmAyudaMovCesados_KeyPress);
             ((ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.gbFiltros.ResumeLayout(false);
             this.gbFiltros.PerformLayout();

@@ -264,7 +264,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - Numeradores Planilla";
             this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
+            this.Load += new System.EventHandler(this.frmAyudaNumeradoresPlanilla_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -135,7 +135,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
             u_TotalRegistros();
         }
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmAyudaNumeradoresPlanilla_Load(object sender, System.EventArgs e)
         {
             // An empty or blank period set by the caller falls back to the global period before
             // the title and the query use it.

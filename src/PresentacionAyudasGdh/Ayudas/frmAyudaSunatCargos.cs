@@ -175,7 +175,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 dgvRegistros.Sort(dgvRegistros.Columns["c_sunat_cargo"], System.ComponentModel.ListSortDirection.Ascending);
         }
 
-        private void frmAyudaPlanContable_Load(object sender, System.EventArgs e)
+        private void frmAyudaSunatCargos_Load(object sender, System.EventArgs e)
         {
             // --------------------------------------------------------------------------------------
             // -  Define formulario para que solo aparezca el botón de cerrar, y no maximizar, minimizar
@@ -272,7 +272,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// the first load, the default filter setup and the deferred error message to the first
         /// activation only.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, System.EventArgs e)
+        private void frmAyudaSunatCargos_Activated(object sender, System.EventArgs e)
         {
             // Se acabó de Cargar mi formulario
             if (IsCargaFormulario)
@@ -373,7 +373,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaSunatCargos_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == System.Convert.ToChar(System.Windows.Forms.Keys.Escape))
                 u_CerrarFormulario();
@@ -684,9 +684,9 @@ namespace PresentacionAyudasGdh.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Cargos";
-            this.Activated += new System.EventHandler(this.frmAyudaPlanContable_Activated);
-            this.Load += new System.EventHandler(this.frmAyudaPlanContable_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            this.Activated += new System.EventHandler(this.frmAyudaSunatCargos_Activated);
+            this.Load += new System.EventHandler(this.frmAyudaSunatCargos_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaSunatCargos_KeyPress);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -153,7 +153,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
 		}
 
-		private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+		private void frmAyudaSunatMotivosCese_Load(object sender, EventArgs e)
 		{
 			ControlBox = true;
 			MaximizeBox = false;
@@ -239,7 +239,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
 		}
 
-		private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+		private void frmAyudaSunatMotivosCese_Activated(object sender, EventArgs e)
 		{
 
 			if (IsCargaFormulario)
@@ -333,7 +333,7 @@ namespace PresentacionAyudasGdh.Ayudas
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+		private void frmAyudaSunatMotivosCese_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (e.KeyChar == Convert.ToChar(Keys.Escape))
 				u_CerrarFormulario();
@@ -638,9 +638,9 @@ namespace PresentacionAyudasGdh.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "SUNAT - Motivos Cese  / Fin del Periodo";
-            Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new System.EventHandler(frmAyudaSunatMotivosCese_Activated);
+            Load += new System.EventHandler(frmAyudaSunatMotivosCese_Load);
+            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaSunatMotivosCese_KeyPress);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

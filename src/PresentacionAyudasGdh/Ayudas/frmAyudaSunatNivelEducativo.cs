@@ -152,7 +152,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// <summary>
         /// Runs before the first Activated, so colours are set before the first data load.
         /// </summary>
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaSunatNivelEducativo_Load(object sender, EventArgs e)
         {
 
             ControlBox = true;
@@ -243,7 +243,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// load to one pass. It is cleared before the error is shown, because the error dialog
         /// itself reactivates the form.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaSunatNivelEducativo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -336,7 +336,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaSunatNivelEducativo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar.Equals(Convert.ToChar(Keys.Escape)))
                 u_CerrarFormulario();

@@ -252,9 +252,9 @@ namespace PresentacionAyudasGdh.Ayudas {
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "SUNAT - Nivel Educativo";
-            Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new System.EventHandler(frmAyudaSunatNivelEducativo_Activated);
+            Load += new System.EventHandler(frmAyudaSunatNivelEducativo_Load);
+            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaSunatNivelEducativo_KeyPress);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

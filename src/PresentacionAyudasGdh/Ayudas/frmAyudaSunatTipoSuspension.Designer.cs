@@ -257,9 +257,9 @@ namespace PresentacionAyudasGdh.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "SUNAT - Tipo Suspensión ( TABLA 21 )";
-            Activated += new System.EventHandler(frmAyudaPlanContable_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
-            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaPlanContable_KeyPress);
+            Activated += new System.EventHandler(frmAyudaSunatTipoSuspension_Activated);
+            Load += new System.EventHandler(frmAyudaSunatTipoSuspension_Load);
+            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaSunatTipoSuspension_KeyPress);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -123,7 +123,7 @@ namespace PresentacionAyudasGdh.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaSunatTipoSuspension_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -203,7 +203,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 UT_Alertas.Show(_nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaSunatTipoSuspension_Activated(object sender, EventArgs e)
         {
             // IsCargaFormulario makes the initial load run on the first activation only. Until it
             // is cleared, the checkbox handlers skip reloading, so setting chkFiltroNombre here
@@ -293,7 +293,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaSunatTipoSuspension_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

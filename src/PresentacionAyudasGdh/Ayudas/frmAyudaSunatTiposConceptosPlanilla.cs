@@ -155,7 +155,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 dgvRegistros.Sort(dgvRegistros.Columns["c_sunat_tipo_concepto_planilla"], System.ComponentModel.ListSortDirection.Ascending);
         }
         #endregion
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaSunatTiposConceptosPlanilla_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -241,7 +241,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaSunatTiposConceptosPlanilla_Activated(object sender, EventArgs e)
         {
             // Activated fires on every focus return; this flag limits the initial load and default
             // filter setup to the first activation.
@@ -338,7 +338,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaSunatTiposConceptosPlanilla_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Escape))
                 u_CerrarFormulario();

@@ -202,9 +202,9 @@ namespace PresentacionAyudasGdh.Ayudas
             base.ShowInTaskbar = false;
             base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda - AFP";
-            base.Activated += new global::System.EventHandler(this.frmAyudaPlanContable_Activated);
-            base.Load += new global::System.EventHandler(this.frmAyudaPlanContable_Load);
-            base.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.frmAyudaPlanContable_KeyPress);
+            base.Activated += new global::System.EventHandler(this.frmAyudaTipoAfp_Activated);
+            base.Load += new global::System.EventHandler(this.frmAyudaTipoAfp_Load);
+            base.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoAfp_KeyPress);
             ((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

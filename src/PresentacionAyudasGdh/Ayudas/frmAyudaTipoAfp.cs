@@ -137,7 +137,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 this.dgvRegistros.Sort(this.dgvRegistros.Columns["c_tipo_afp"], ListSortDirection.Ascending);
         }
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTipoAfp_Load(object sender, EventArgs e)
         {
             base.ControlBox = true;
             base.MaximizeBox = false;
@@ -219,7 +219,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
         }
 
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTipoAfp_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits setup to the
             // first activation. It stays true until the end so the checkbox changes below don't
@@ -326,7 +326,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.jtxtFiltroNombre = this.txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTipoAfp_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Escape closes the form directly, without invoking the callback.
             if (e.KeyChar == Convert.ToChar(Keys.Escape))

@@ -333,7 +333,7 @@ namespace PresentacionAyudasGdh.Ayudas
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "@ AYUDA - Tipos de Contrato";
             Activated += new System.EventHandler(frmAyudaArticulosFamilias_Activated);
-            Load += new System.EventHandler(frmAyudaPlanContable_Load);
+            Load += new System.EventHandler(frmAyudaTiposContratos_Load);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

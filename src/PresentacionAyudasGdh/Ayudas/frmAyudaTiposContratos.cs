@@ -141,7 +141,7 @@ namespace PresentacionAyudasGdh.Ayudas
         }
         #endregion
 
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTiposContratos_Load(object sender, EventArgs e)
         {
             this.ControlBox = true;
             this.MaximizeBox = false;

@@ -172,7 +172,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
             u_TotalRegistros();
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTiposPlanilla_Load(object sender, EventArgs e)
         {
             ControlBox = true;
             MaximizeBox = false;
@@ -685,7 +685,7 @@ namespace PresentacionAyudasGdh.Ayudas
             StartPosition = FormStartPosition.CenterScreen;
             Text = "@ AYUDA - Tipos de Planilla";
             Activated += new EventHandler(frmAyudaArticulosFamilias_Activated);
-            Load += new EventHandler(frmAyudaPlanContable_Load);
+            Load += new EventHandler(frmAyudaTiposPlanilla_Load);
             ((ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

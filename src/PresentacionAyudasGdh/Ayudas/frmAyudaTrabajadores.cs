@@ -148,7 +148,7 @@ namespace PresentacionAyudasGdh.Ayudas
             // rows shows with the thousands format held in GlobalesVariables.
             lblTotalRegistros.Text = "Total Registros ==> " + string.Format(GlobalesVariables._formatonumerosmillares0decimales, dtConsultas.Rows.Count);
         }
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTrabajadores_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.ControlBox = true;
@@ -250,7 +250,7 @@ namespace PresentacionAyudasGdh.Ayudas
                 TalriMex.UT_Alertas.Show(GlobalesVariables._nohayparametrosdelegado, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTrabajadores_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the preset
             // filters and the first load to the first activation.
@@ -319,7 +319,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.IstxtFiltroNombre = false;
             this.jtxtFiltroNombre = txtFiltroNombre.Text;
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTrabajadores_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

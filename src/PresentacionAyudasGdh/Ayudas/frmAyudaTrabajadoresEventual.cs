@@ -146,7 +146,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// IscargaFormulario is still true keeps SelectedIndexChanged from querying before
         /// Activated.
         /// </summary>
-        private void frmAyudaPlanContable_Load(object sender, EventArgs e)
+        private void frmAyudaTrabajadoresEventual_Load(object sender, EventArgs e)
         {
             FormBorderStyle = FormBorderStyle.FixedSingle;
             ControlBox = true;
@@ -243,7 +243,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// pass. Codes or names passed in through _lpCodigo and _lpNombre prefill the filters
         /// before the first query.
         /// </summary>
-        private void frmAyudaPlanContable_Activated(object sender, EventArgs e)
+        private void frmAyudaTrabajadoresEventual_Activated(object sender, EventArgs e)
         {
             if (IscargaFormulario == true)
             {
@@ -321,7 +321,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// <summary>
         /// Escape closes the form without calling the delegate, unlike the Cancel button.
         /// </summary>
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTrabajadoresEventual_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape)) u_CerrarFormulario();
         }
