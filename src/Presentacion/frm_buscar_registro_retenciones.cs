@@ -38,7 +38,7 @@ namespace Presentacion
                 InitializeComponent();
             }
 
-            private void frm_buscar_registro_compras_Load(object sender, EventArgs e)
+            private void frm_buscar_registro_retenciones_Load(object sender, EventArgs e)
             {
                 //deshablitar botones de maximizar y minimizar
                 MaximizeBox = false;
