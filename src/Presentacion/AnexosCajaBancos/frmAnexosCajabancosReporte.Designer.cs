@@ -216,8 +216,8 @@ namespace Presentacion.AnexosCajaBancos
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();
             ResumeLayout(false);
-            Load += new EventHandler(frmReporteAgentesSunat_Load);
-            Activated += new EventHandler(frmReporteDocumentosIngresados_Activated);
+            Load += new EventHandler(frmAnexosCajabancosReporte_Load);
+            Activated += new EventHandler(frmAnexosCajabancosReporte_Activated);
             KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
         }
     }

@@ -141,7 +141,7 @@ namespace Presentacion.AnexosCajaBancos
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmReporteAgentesSunat_Load(System.Object sender, System.EventArgs e)
+        private void frmAnexosCajabancosReporte_Load(System.Object sender, System.EventArgs e)
         {
 
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
@@ -189,7 +189,7 @@ namespace Presentacion.AnexosCajaBancos
 
         }
 
-        private void frmReporteDocumentosIngresados_Activated(System.Object sender, System.EventArgs e)
+        private void frmAnexosCajabancosReporte_Activated(System.Object sender, System.EventArgs e)
         {
             // This runs only on the first activation. Later activations, such as returning from
             // the preview window, do not reset the controls.
