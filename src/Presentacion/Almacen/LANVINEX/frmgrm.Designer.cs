@@ -1447,8 +1447,8 @@ namespace Presentacion.Almacen.LANVINEX
             Text = "Guía de Remisión";
             Activated += new System.EventHandler(frmgrm_Activated);
             FormClosing += new FormClosingEventHandler(FORM_FormClosing);
-            KeyDown += new KeyEventHandler(frmordencompra_KeyDown);
-            Load += new System.EventHandler(frmordencompra_Load);
+            KeyDown += new KeyEventHandler(frmgrm_KeyDown);
+            Load += new System.EventHandler(frmgrm_Load);
             ((System.ComponentModel.ISupportInitialize)Examinar).EndInit();
             ToolDetalles.ResumeLayout(false);
             ToolDetalles.PerformLayout();

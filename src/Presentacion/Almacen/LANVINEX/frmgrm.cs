@@ -253,7 +253,7 @@ namespace Presentacion.Almacen.LANVINEX
             }
             IsCargaFormulario = false;
         }
-        private void frmordencompra_KeyDown(object sender, KeyEventArgs e)
+        private void frmgrm_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F3) { if (btnmod.Enabled) Accion(2, "", ""); }
             if (e.KeyCode == Keys.F8) { if (btneliminar.Enabled) Accion(3, "", ""); }
@@ -280,7 +280,7 @@ namespace Presentacion.Almacen.LANVINEX
             sw_load = false;
         }
 
-        private void frmordencompra_Load(object sender, EventArgs e)
+        private void frmgrm_Load(object sender, EventArgs e)
         {
             IsCargaFormulario = true;
             txt_otro.Enabled = false;
