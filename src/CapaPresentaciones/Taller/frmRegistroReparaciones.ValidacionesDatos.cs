@@ -662,7 +662,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Validattipo_rtaller_rec_tipo_Filtro()
         {
-            // EditValue is cast to object and then ToString is called on it, so a null EditValue
+            // ToString is called on EditValue directly, so a null EditValue
             // throws here. The box is expected to hold at least an empty value.
             var LisEnti = LN_ttipo_rtaller.getListarttipo_rtaller(GlobalesVariables.company, Txtrec_tipo_Filtro.EditValue.ToString(), iStrTipoMovimiento).Select(LE => LE).ToList();
 

@@ -955,8 +955,8 @@ namespace Presentacion.Menus
                                     iButtonItem.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.All;
                                     iButtonItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(BtnBarSeleccion_ItemClick);
 
-                                    // linea_division is cast straight to bool. When it is true, a
-                                    // separator is drawn before the button.
+                                    // linea_division is a bool. When it is true, a separator is
+                                    // drawn before the button.
                                     if (comando.linea_division)
                                         grupo.ItemLinks.Add(iButtonItem, true);
                                     else

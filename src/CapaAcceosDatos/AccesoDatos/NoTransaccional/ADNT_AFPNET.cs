@@ -52,9 +52,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     // result has no rows.
                     int ienar_secuencia = sqlDataReader.GetOrdinal("secuencia");
                     int ienar_cups = sqlDataReader.GetOrdinal("cups");
-                    // Several local names below do not describe the column they hold. The string
-                    // passed to GetOrdinal is what decides the mapping, so follow the string when
-                    // you edit a line.
+                    // Each ordinal is named after the column string passed to GetOrdinal.
                     int ienar_tipo_documento = sqlDataReader.GetOrdinal("tipo_documento");
                     int ienar_trabajador_numerodoc = sqlDataReader.GetOrdinal("trabajador_numerodoc");
                     int ienar_trabajador_paterno = sqlDataReader.GetOrdinal("trabajador_paterno");

@@ -95,8 +95,6 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 int prOrdinalc_ctacte_referencia = reader.GetOrdinal("c_ctacte_referencia");
                 int prOrdinalc_numero_documento_referencia = reader.GetOrdinal("c_numero_documento_referencia");
                 int prOrdinalt_razon_social_referencia = reader.GetOrdinal("t_razon_social_referencia");
-                // The name says "ics" but the column read is inc_fecha_ref. The variable is used
-                // only on the inc_fecha_ref line below.
                 int prOrdinalinc_fecha_ref = reader.GetOrdinal("inc_fecha_ref");
                 int prOrdinalinc_referencia01 = reader.GetOrdinal("inc_referencia01");
                 int prOrdinalinc_referencia02 = reader.GetOrdinal("inc_referencia02");

@@ -51,8 +51,7 @@ public class ADNT_ttecnicos_remuneracion : IADNT_ttecnicos_remuneracion<ENT_ttec
             pDattrt_fvigenciafin == null || pDattrt_fvigenciafin == DateTime.MinValue ? DBNull.Value : pDattrt_fvigenciafin;
 
         using SqlDataReader dr = sqlCmd.ExecuteReader();
-        // Ordinals are resolved once, before any rows are read. The ordL names map the technician
-        // columns and the ordS names the pay columns, and each must match a result column.
+        // Ordinals are resolved once, before any rows are read. Each must match a result column.
         int ordtrt_idtecnico = dr.GetOrdinal("trt_idtecnico");
         int ordttc_codigo = dr.GetOrdinal("ttc_codigo");
         int ordttc_nombre = dr.GetOrdinal("ttc_nombre");
