@@ -423,16 +423,16 @@ namespace Presentacion.Contabilidad
                 // searched as "008".
                 txtFormaPago.Text = Rutinas.Padl(txtFormaPago.Text.Trim(), 3, "0");
                 //primero busca si existe registro con el codigo parametrizado
-                List<Entidades.TSUNAT_MEDIOSPAGO> lstFormasPago = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
+                List<Entidades.TSUNAT_MEDIOSPAGO> lstMediosPago = ocapa.USP_TSUNAT_MEDIOSPAGO_CONSULTA(txtFormaPago.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0)
                     txtFormaPago.Text = j_txtFormaPago;
                 else
                 {
-                    if (lstFormasPago.Count > 0)
+                    if (lstMediosPago.Count > 0)
                     {
-                        txtFormaPago.Text = lstFormasPago[0].tsmp_codigo;
-                        txtNomFormaPago.Text = lstFormasPago[0].tsmp_descripcion;
-                        txtIdFormaPago.Text = lstFormasPago[0].tsmp_id_forma_pago_sunat.ToString();
+                        txtFormaPago.Text = lstMediosPago[0].tsmp_codigo;
+                        txtNomFormaPago.Text = lstMediosPago[0].tsmp_descripcion;
+                        txtIdFormaPago.Text = lstMediosPago[0].tsmp_id_forma_pago_sunat.ToString();
                     }
                     else
                         txtFormaPago.Text = j_txtFormaPago;
