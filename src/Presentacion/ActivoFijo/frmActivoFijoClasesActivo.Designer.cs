@@ -673,7 +673,7 @@ namespace Presentacion.ActivoFijo
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Clases de Activo Fijo";
             this.Activated += new System.EventHandler(this.frmActivoFijoClasesActivo_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmActivoFijoClasesActivo_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.tbctabcontrol.ResumeLayout(false);

@@ -419,7 +419,7 @@ namespace Presentacion.ActivoFijo
                 u_Grabar();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmActivoFijoClasesActivo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The screen doesn't close while a class is being added or changed.
             if (u_n_opsel != GlobalesVariables._numerocero)

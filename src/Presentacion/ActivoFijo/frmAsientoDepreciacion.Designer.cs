@@ -307,9 +307,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmAsientoDepreciacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Asiento Mensual Depreciación Activos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmAsientoDepreciacion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAsientoDepreciacion_FormClosing);
+            this.Load += new System.EventHandler(this.frmAsientoDepreciacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tbctabcontrol.ResumeLayout(false);
             this.tabpDatos.ResumeLayout(false);

@@ -45,7 +45,7 @@ namespace Presentacion.ActivoFijo
         /// check the flag, so filling the combos here does not trigger rate loads or control
         /// refreshes before everything is bound.
         /// </summary>
-        public  void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public  void frmAsientoDepreciacion_Activated(System.Object sender, System.EventArgs e)
         {
             if(IsCargaFormulario){
                 cbClaseCambio.DataSource = ocapa.USP_TCLASE_CAMBIO_CONSULTA(string.Empty,1);
@@ -92,7 +92,7 @@ namespace Presentacion.ActivoFijo
         {
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmAsientoDepreciacion_Load(System.Object sender, System.EventArgs e)
         {
             this.MaximizeBox = false;
         }
@@ -154,7 +154,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAsientoDepreciacion_FormClosing(object sender, FormClosingEventArgs e)
         {
         }
 

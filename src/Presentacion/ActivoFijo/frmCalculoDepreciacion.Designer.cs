@@ -526,9 +526,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmCalculoDepreciacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Calculo Depreciación";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmCalculoDepreciacion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCalculoDepreciacion_FormClosing);
+            this.Load += new System.EventHandler(this.frmCalculoDepreciacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tbcControl.ResumeLayout(false);
             this.tabpGrid.ResumeLayout(false);

@@ -38,7 +38,7 @@ namespace Presentacion.ActivoFijo
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmCalculoDepreciacion_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; this flag limits setup to the
             // first activation so the title suffix is not appended again and the chosen month is
@@ -116,7 +116,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmCalculoDepreciacion_Load(object sender, EventArgs e)
         {
 
             MaximizeBox = false;
@@ -327,7 +327,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCalculoDepreciacion_FormClosing(object sender, FormClosingEventArgs e)
         {
             // si esta editando, coloca en false el FormClosing
 

@@ -315,7 +315,7 @@ namespace Presentacion.ActivoFijo
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmFichaActivoFijo_Load(object sender, EventArgs e)
         {
             
             tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;

@@ -1996,8 +1996,8 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmFichaActivoFijo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ficha Activo Fijo";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmFichaActivoFijo_Activated);
+            this.Load += new System.EventHandler(this.frmFichaActivoFijo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabpPaginadatos.ResumeLayout(false);
             this.gbArrendamiento.ResumeLayout(false);

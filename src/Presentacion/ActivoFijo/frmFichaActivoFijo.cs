@@ -337,7 +337,7 @@ namespace Presentacion.ActivoFijo
         /// loading and the first record fetch to the first activation only. Later activations do
         /// nothing and keep whatever record and edit state the user left.
         /// </summary>
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmFichaActivoFijo_Activated(System.Object sender, System.EventArgs e)
         {
             {
                 if (IsCargaFormulario)

@@ -1769,8 +1769,8 @@ public partial class frmFichaActivoFijoBaja : global::Clases.FormulariosPadres.f
         this.Name = "frmFichaActivoFijoBaja";
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Bajas Ficha Activo Fijo";
-        this.Activated += new System.EventHandler(frmempresas_Activated);
-        this.Load += new System.EventHandler(frmempresas_Load);
+        this.Activated += new System.EventHandler(frmFichaActivoFijoBaja_Activated);
+        this.Load += new System.EventHandler(frmFichaActivoFijoBaja_Load);
         this.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
         this.tabcpaginadatos.ResumeLayout(false);
         this.gbArrendamiento.ResumeLayout(false);

@@ -172,7 +172,7 @@ namespace Presentacion.ActivoFijo
         {
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmFichaActivoFijoBaja_Load(object sender, EventArgs e)
         {
 
 

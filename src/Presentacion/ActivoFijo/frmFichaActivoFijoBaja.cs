@@ -319,13 +319,13 @@ namespace Presentacion.ActivoFijo
         #region Eventos
 
         //**********************************************************************//
-        //Procedimiento: frmempresas_Activated
+        //Procedimiento: frmFichaActivoFijoBaja_Activated
         //Propósito    : Tiene como finalidad realizar Eventos cuando el usuario
         //               Presente el formulario, para luego refrescar los datos
         //               en cada control del formulario.
         //Input        : 
         //**********************************************************************//
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmFichaActivoFijoBaja_Activated(System.Object sender, System.EventArgs e)
         {
             // The Activated event fires every time the form regains focus, not just once; this
             // flag limits combo loading, the control refresh and the move to the first record to

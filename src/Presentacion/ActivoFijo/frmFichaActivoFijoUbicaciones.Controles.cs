@@ -1237,8 +1237,8 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmFichaActivoFijoUbicaciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ficha Activo Fijo Ubicaciones";
-            this.Activated += new System.EventHandler(frmempresas_Activated);
-            this.Load += new System.EventHandler(frmempresas_Load);
+            this.Activated += new System.EventHandler(frmFichaActivoFijoUbicaciones_Activated);
+            this.Load += new System.EventHandler(frmFichaActivoFijoUbicaciones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -226,7 +226,7 @@ namespace Presentacion.ActivoFijo
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmFichaActivoFijoUbicaciones_Activated(object sender, System.EventArgs e)
         {
             // The first load happens on the first activation, not in Load, so the form is visible
             // before the query runs. The flag stops each later reactivation from reloading and
@@ -409,7 +409,7 @@ namespace Presentacion.ActivoFijo
             U_CargaDatos(txtCodigo.Text);
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmFichaActivoFijoUbicaciones_Load(object sender, System.EventArgs e)
         {
             tsbModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
             tsbGrabar.ToolTipText = GlobalesVariables._msgTeclaGrabar;

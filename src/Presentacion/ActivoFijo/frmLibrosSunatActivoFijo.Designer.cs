@@ -459,9 +459,9 @@ namespace Presentacion.ActivoFijo
 			this.Name = "frmLibrosSunatActivoFijo";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Sunat - Libros Activo Fijo";
-			this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			this.Load += new System.EventHandler(this.frmempresas_Load);
+			this.Activated += new System.EventHandler(this.frmLibrosSunatActivoFijo_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmLibrosSunatActivoFijo_FormClosing);
+			this.Load += new System.EventHandler(this.frmLibrosSunatActivoFijo_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			this.tbctabcontrol.ResumeLayout(false);
 			this.tabcgrid.ResumeLayout(false);

@@ -19,7 +19,7 @@ namespace Presentacion.ActivoFijo
 		Entidades.tActivoCalculoDepreciacion TregistroCabecera = new Entidades.tActivoCalculoDepreciacion();
 		ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
 
-		public void frmempresas_Activated(object sender, System.EventArgs e)
+		public void frmLibrosSunatActivoFijo_Activated(object sender, System.EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The flag limits the month list
 			// load and initial setup to the first activation.
@@ -57,7 +57,7 @@ namespace Presentacion.ActivoFijo
 			U_CargaDatos();
 		}
 
-		private void frmempresas_Load(object sender, System.EventArgs e)
+		private void frmLibrosSunatActivoFijo_Load(object sender, System.EventArgs e)
 		{
 			txtPeriodo.Text = GlobalesVariables.Periodo;
 			MaximizeBox = false;
@@ -119,7 +119,7 @@ namespace Presentacion.ActivoFijo
 			u_CerrarFormulario();
 		}
 
-		private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmLibrosSunatActivoFijo_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 			// Closing is refused with a warning while u_n_opsel is not zero.
 			if (u_n_opsel != GlobalesVariables._numerocero)

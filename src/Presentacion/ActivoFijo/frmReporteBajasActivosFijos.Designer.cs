@@ -304,9 +304,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmReporteBajasActivosFijos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Bajas Producidas en Rango de Fechas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteBajasActivosFijos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBajasActivosFijos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteBajasActivosFijos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -36,7 +36,7 @@ namespace Presentacion.ActivoFijo
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteBajasActivosFijos_Activated(object sender, EventArgs e)
         {
             // The Activated event fires every time the form regains focus; this flag limits the
             // loading below to the first activation.
@@ -158,7 +158,7 @@ namespace Presentacion.ActivoFijo
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteBajasActivosFijos_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }
@@ -219,7 +219,7 @@ namespace Presentacion.ActivoFijo
         /// Closing is refused while u_n_opsel is non-zero. Nothing in this form changes it from its
         /// initial value.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteBajasActivosFijos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -387,9 +387,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmReporteDetalladoActivosFijos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte Detallado Activos Fijos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteDetalladoActivosFijos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteDetalladoActivosFijos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteDetalladoActivosFijos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

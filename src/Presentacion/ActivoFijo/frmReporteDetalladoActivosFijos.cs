@@ -59,7 +59,7 @@ namespace Presentacion.ActivoFijo
         /// first time. The date range defaults to the whole working month of the working period,
         /// from day 1 to the last day: for a 30-day month, from the 1st to the 30th.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteDetalladoActivosFijos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -144,7 +144,7 @@ namespace Presentacion.ActivoFijo
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteDetalladoActivosFijos_Load(object sender, EventArgs e)
         {
             MaximizeBox = false;
         }
@@ -202,7 +202,7 @@ namespace Presentacion.ActivoFijo
         /// <summary>
         /// Closing is refused while u_n_opsel is not zero.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteDetalladoActivosFijos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if(u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -69,7 +69,7 @@ namespace Presentacion.ActivoFijo
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmReporteInvenarioBienes_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus, for example after a lookup dialog
             // closes. The flag limits this setup to the first activation.
@@ -148,7 +148,7 @@ namespace Presentacion.ActivoFijo
         {
             U_CargaDatos();
         }
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteInvenarioBienes_Load(System.Object sender, System.EventArgs e)
         {
             this.MaximizeBox = false;
         }
@@ -192,7 +192,7 @@ namespace Presentacion.ActivoFijo
         private void dgvRegistros_Paint(object sender, PaintEventArgs e)
         {
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteInvenarioBienes_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled with a warning whenever u_n_opsel is not _numerocero.
             if (u_n_opsel != GlobalesVariables._numerocero)
@@ -949,9 +949,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmReporteInvenarioBienes";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Inventario de Bienes por centro de costo, por grupo de bienes y por cuenta contable";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteInvenarioBienes_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteInvenarioBienes_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteInvenarioBienes_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -379,9 +379,9 @@ namespace Presentacion.ActivoFijo  {
 			this.Name = "frmReporteMovimientosActivoFijo";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Movimientos Activo Fijo";
-			this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			this.Load += new System.EventHandler(this.frmempresas_Load);
+			this.Activated += new System.EventHandler(this.frmReporteMovimientosActivoFijo_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteMovimientosActivoFijo_FormClosing);
+			this.Load += new System.EventHandler(this.frmReporteMovimientosActivoFijo_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();

@@ -32,7 +32,7 @@ namespace Presentacion.ActivoFijo
 			InitializeComponent();
 		}
 
-		public void frmempresas_Activated(object sender, EventArgs e)
+		public void frmReporteMovimientosActivoFijo_Activated(object sender, EventArgs e)
 		{
 			// Setup runs on the first activation only and not on Load. The Leave handlers check
 			// this flag, so validation stays off until the month list is bound.
@@ -140,7 +140,7 @@ namespace Presentacion.ActivoFijo
 		{
 			U_CargaDatos();
 		}
-		private void frmempresas_Load(object sender, EventArgs e)
+		private void frmReporteMovimientosActivoFijo_Load(object sender, EventArgs e)
 		{
 			txtPeriodo.Text = GlobalesVariables.Periodo;
 			MaximizeBox = false;
@@ -188,7 +188,7 @@ namespace Presentacion.ActivoFijo
 		{
 		}
 
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmReporteMovimientosActivoFijo_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Closing is blocked while u_n_opsel is non-zero. Nothing here changes it from its
 			// initial value, so the form always closes.

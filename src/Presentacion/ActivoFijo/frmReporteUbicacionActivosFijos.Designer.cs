@@ -340,9 +340,9 @@ namespace Presentacion.ActivoFijo
             this.Name = "frmReporteUbicacionActivosFijos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Activos Por Ubicación";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteUbicacionActivosFijos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteUbicacionActivosFijos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteUbicacionActivosFijos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -39,7 +39,7 @@ namespace Presentacion.ActivoFijo
         /// The first activation sets up the controls once. Any error flagged during load is shown
         /// only after the form is visible.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteUbicacionActivosFijos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -132,7 +132,7 @@ namespace Presentacion.ActivoFijo
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmReporteUbicacionActivosFijos_Load(object sender, System.EventArgs e)
         {
             this.MaximizeBox = false;
         }
@@ -189,7 +189,7 @@ namespace Presentacion.ActivoFijo
         /// <summary>
         /// Closing is blocked while u_n_opsel is non-zero.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteUbicacionActivosFijos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
