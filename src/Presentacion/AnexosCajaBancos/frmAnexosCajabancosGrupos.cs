@@ -124,7 +124,7 @@ namespace Presentacion.AnexosCajaBancos
         /// initial load to the first activation. Any load error is shown only after the controls
         /// have been refreshed.
         /// </summary>
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmAnexosCajabancosGrupos_Activated(object sender, System.EventArgs e)
         {
 
             if (IsCargaFormulario == true)
@@ -246,7 +246,7 @@ namespace Presentacion.AnexosCajaBancos
             // reload.
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmAnexosCajabancosGrupos_Load(object sender, EventArgs e)
         {
 
             // The currency list binds mnd_cod as the value and mnd_des as the display text. The
@@ -713,7 +713,7 @@ namespace Presentacion.AnexosCajaBancos
         /// Closing is cancelled, with a warning, while an add or edit is open. Escape and the Exit
         /// button are disabled in that state anyway.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAnexosCajabancosGrupos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero) {
                 UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1726,9 +1726,9 @@ namespace Presentacion.AnexosCajaBancos
             this.Name = "frmAnexosCajabancosGrupos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CAJA BANCOS - Grupos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmAnexosCajabancosGrupos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAnexosCajabancosGrupos_FormClosing);
+            this.Load += new System.EventHandler(this.frmAnexosCajabancosGrupos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

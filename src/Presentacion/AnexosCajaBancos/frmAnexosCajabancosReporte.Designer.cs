@@ -218,7 +218,7 @@ namespace Presentacion.AnexosCajaBancos
             ResumeLayout(false);
             Load += new EventHandler(frmAnexosCajabancosReporte_Load);
             Activated += new EventHandler(frmAnexosCajabancosReporte_Activated);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmAnexosCajabancosReporte_KeyDown);
         }
     }
 }

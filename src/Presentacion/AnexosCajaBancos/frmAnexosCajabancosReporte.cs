@@ -36,7 +36,7 @@ namespace Presentacion.AnexosCajaBancos
             Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAnexosCajabancosReporte_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Key code 27 is Escape, which closes the form. This is handled on the form because
             // KeyPreview is set.
