@@ -302,7 +302,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaAduanas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -578,7 +578,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaAduanas_Activated);
             this.Load += new System.EventHandler(this.frmAyudaAduanas_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaAduanas_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaAduanas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -337,7 +337,7 @@ namespace Presentacion.Ayudas
 		/// <summary>
 		/// KeyPreview is on, so Escape and F5 reach this handler from any control on the form.
 		/// </summary>
-		private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmAyudaAlmacenes_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape) {
 				u_CerrarFormulario();
@@ -621,7 +621,7 @@ namespace Presentacion.Ayudas
 			this.Activated += new System.EventHandler(this.frmAyudaAlmacenes_Activated);
 			this.Load += new System.EventHandler(this.frmAyudaAlmacenes_Load);
 			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaAlmacenes_KeyPress);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaAlmacenes_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

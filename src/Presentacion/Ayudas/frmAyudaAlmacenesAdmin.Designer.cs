@@ -220,7 +220,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaAlmacenesAdmin_Activated);
             this.Load += new System.EventHandler(this.frmAyudaAlmacenesAdmin_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaAlmacenesAdmin_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaAlmacenesAdmin_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

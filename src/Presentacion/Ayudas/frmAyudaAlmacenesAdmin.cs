@@ -284,7 +284,7 @@ namespace Presentacion.Ayudas
                 dgvRegistros.DataSource = LstTabla;
             }
         }
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaAlmacenesAdmin_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == Keys.F5) U_CargaDatos();

@@ -297,7 +297,7 @@ namespace Presentacion.Ayudas
             this.Text = "Centros de Costo";
             this.Activated += new System.EventHandler(this.frmAyudaCentroCosto_Activated);
             this.Load += new System.EventHandler(this.frmAyudaCentroCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaCentroCosto_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -401,7 +401,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaCentroCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

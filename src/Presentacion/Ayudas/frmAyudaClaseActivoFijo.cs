@@ -307,7 +307,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaClaseActivoFijo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -620,7 +620,7 @@ namespace Presentacion.Ayudas
             this.Text = "Clases Activo Fijo";
             this.Activated += new System.EventHandler(this.frmAyudaClaseActivoFijo_Activated);
             this.Load += new System.EventHandler(this.frmAyudaClaseActivoFijo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaClaseActivoFijo_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

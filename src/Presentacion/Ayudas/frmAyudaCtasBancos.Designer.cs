@@ -285,7 +285,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaCtasBancos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
 
@@ -606,7 +606,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaCtasBancos_Activated);
             this.Load += new System.EventHandler(this.frmAyudaCtasBancos_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaCtasBancos_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaCtasBancos_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -213,7 +213,7 @@ public partial class frmAyudaDestinoCompras : global::Clases.FormulariosPadres.f
         Activated += new EventHandler(frmAyudaDestinoCompras_Activated);
         Load += new EventHandler(frmAyudaDestinoCompras_Load);
         KeyPress += new KeyPressEventHandler(frmAyudaDestinoCompras_KeyPress);
-        KeyDown += new KeyEventHandler(frmempresas_KeyDown);
+        KeyDown += new KeyEventHandler(frmAyudaDestinoCompras_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox1.ResumeLayout(false);
         GroupBox1.PerformLayout();

@@ -267,7 +267,7 @@ public partial class frmAyudaDestinoCompras : frmPadreRadForm
         }
     }
 
-    private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+    private void frmAyudaDestinoCompras_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyData == Keys.Escape)
             u_CerrarFormulario();

@@ -207,7 +207,7 @@ namespace Presentacion.Ayudas
             Activated += new System.EventHandler(frmAyudaDistribuidorasSgven_Activated);
             Load += new System.EventHandler(frmAyudaDistribuidorasSgven_Load);
             KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaDistribuidorasSgven_KeyPress);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmAyudaDistribuidorasSgven_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -308,7 +308,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaDistribuidorasSgven_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyData == Keys.Escape) // Escape

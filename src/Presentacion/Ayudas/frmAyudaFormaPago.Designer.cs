@@ -276,7 +276,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaFormaPago_Activated);
             this.Load += new System.EventHandler(this.frmAyudaFormaPago_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaFormaPago_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaFormaPago_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

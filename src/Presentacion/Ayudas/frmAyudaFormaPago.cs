@@ -307,7 +307,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaFormaPago_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == Keys.F5) U_CargaDatos();

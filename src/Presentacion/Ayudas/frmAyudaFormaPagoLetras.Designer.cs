@@ -227,7 +227,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaFormaPagoLetras_Activated);
             this.Load += new System.EventHandler(this.frmAyudaFormaPagoLetras_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaFormaPagoLetras_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaFormaPagoLetras_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

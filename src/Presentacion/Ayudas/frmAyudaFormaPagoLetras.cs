@@ -292,7 +292,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaFormaPagoLetras_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these keys reach the form even while a child control has focus.
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();

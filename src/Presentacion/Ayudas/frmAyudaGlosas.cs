@@ -185,7 +185,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 		{
 		}
 
-		private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+		private void frmAyudaGlosas_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Escape closes without invoking the delegate, so the caller receives no cancel
 			// notification from this path.
@@ -328,7 +328,7 @@ public class frmAyudaGlosas : frmPadreRadForm
 			Activated += new EventHandler(frmAyudaGlosas_Activated);
 			Load += new EventHandler(frmAyudaGlosas_Load);
 			KeyPress += new KeyPressEventHandler(frmAyudaGlosas_KeyPress);
-			KeyDown += new KeyEventHandler(frmempresas_KeyDown);
+			KeyDown += new KeyEventHandler(frmAyudaGlosas_KeyDown);
 			GroupBox4.ResumeLayout(false);
 			MenuStrip1.ResumeLayout(false);
 			MenuStrip1.PerformLayout();

@@ -316,7 +316,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaGruposCuenta_Activated);
             this.Load += new System.EventHandler(this.frmAyudaGruposCuenta_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaGruposCuenta_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaGruposCuenta_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

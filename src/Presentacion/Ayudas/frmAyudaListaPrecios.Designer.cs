@@ -265,7 +265,7 @@ namespace Presentacion.Ayudas
             Activated += frmAyudaListaPrecios_Activated;
             Load += frmAyudaListaPrecios_Load;
             KeyPress += frmAyudaListaPrecios_KeyPress;
-            KeyDown += frmempresas_KeyDown;
+            KeyDown += frmAyudaListaPrecios_KeyDown;
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -274,7 +274,7 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
             dgvRegistros.DataSource = this.LstTabla;
         }
     }
-    private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+    private void frmAyudaMonedas_KeyDown(object sender, KeyEventArgs e)
     {
         // KeyPreview is on, so these keys reach the form even while the grid has focus.
         if ((e.KeyCode == Keys.Escape))
@@ -451,7 +451,7 @@ public class frmAyudaMonedas : global::Clases.FormulariosPadres.frmPadreRadForm
         Text = "Monedas";
         Activated += new System.EventHandler(frmAyudaMonedas_Activated);
         Load += new System.EventHandler(frmAyudaMonedas_Load);
-        KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+        KeyDown += new System.Windows.Forms.KeyEventHandler(frmAyudaMonedas_KeyDown);
         ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
         GroupBox4.ResumeLayout(false);
         ResumeLayout(false);

@@ -501,7 +501,7 @@ namespace Presentacion.Ayudas
             this.Text = "Búsqueda Cheques";
             this.Activated += new System.EventHandler(this.frmAyudaMovimientoCheques_Activated);
             this.Load += new System.EventHandler(this.frmAyudaMovimientoCheques_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaMovimientoCheques_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox3.ResumeLayout(false);

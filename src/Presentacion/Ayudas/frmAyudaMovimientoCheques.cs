@@ -301,7 +301,7 @@ namespace Presentacion.Ayudas
             u_SeleccionaRegistro();
         }
 
-        private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaMovimientoCheques_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();

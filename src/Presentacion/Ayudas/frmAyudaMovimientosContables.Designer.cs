@@ -486,7 +486,7 @@ namespace Presentacion.Ayudas
 			this.Text = "Comprobantes Contables";
 			this.Activated += new System.EventHandler(frmAyudaMovimientosContables_Activated);
 			this.Load += new System.EventHandler(frmAyudaMovimientosContables_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmAyudaMovimientosContables_KeyDown);
 			GroupBox1.ResumeLayout(false);
 			GroupBox1.PerformLayout();
 			GroupBox3.ResumeLayout(false);

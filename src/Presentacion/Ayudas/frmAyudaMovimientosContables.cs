@@ -288,7 +288,7 @@ namespace Presentacion.Ayudas
             u_SeleccionaRegistro();
         }
 
-        void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        void frmAyudaMovimientosContables_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
 

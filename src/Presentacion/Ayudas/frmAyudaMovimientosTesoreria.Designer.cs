@@ -461,7 +461,7 @@ namespace Presentacion.Ayudas
             this.Text = "Cheques Emitidos";
             this.Activated += new EventHandler(this.frmAyudaMovimientosTesoreria_Activated);
             this.Load += new EventHandler(this.frmAyudaMovimientosTesoreria_Load);
-            this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmAyudaMovimientosTesoreria_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox3.ResumeLayout(false);

@@ -306,7 +306,7 @@ namespace Presentacion.Ayudas
         {
             u_SeleccionaRegistro();
         }
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaMovimientosTesoreria_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == Keys.F5) U_CargaDatos();

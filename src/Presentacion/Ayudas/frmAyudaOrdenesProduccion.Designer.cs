@@ -321,7 +321,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ordenes de Producción";
             this.Activated += new System.EventHandler(this.frmAyudaOrdenesProduccion_Activated);
             this.Load += new System.EventHandler(this.frmAyudaOrdenesProduccion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaOrdenesProduccion_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -298,7 +298,7 @@ namespace Presentacion.Ayudas
         /// KeyPreview is on, so Escape and F5 work from any control. Escape closes the form without
         /// calling the delegate, unlike Cancelar.
         /// </summary>
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaOrdenesProduccion_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -265,7 +265,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+		private void frmAyudaOrigenCompras_KeyDown(object sender, KeyEventArgs e)
 		{
 			// KeyPreview is on, so Esc and F5 reach the form even while the grid has focus. Esc
 			// closes without calling the delegate, unlike Cancel.
@@ -453,7 +453,7 @@ namespace Presentacion.Ayudas
             this.Text = "Origen R.Compras";
             this.Activated += new System.EventHandler(this.frmAyudaOrigenCompras_Activated);
             this.Load += new System.EventHandler(this.frmAyudaOrigenCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaOrigenCompras_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -353,7 +353,7 @@ namespace Presentacion.Ayudas
             this.Text = "Búsqueda Percepciones";
             this.Activated += new System.EventHandler(this.frmAyudaPercepciones_Activated);
             this.Load += new System.EventHandler(this.frmAyudaPercepciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaPercepciones_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

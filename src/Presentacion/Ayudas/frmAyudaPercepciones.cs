@@ -344,7 +344,7 @@ namespace Presentacion.Ayudas
                 dgvRegistros.DataSource = LstTabla;
             }
         }
-        private void frmempresas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaPercepciones_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();

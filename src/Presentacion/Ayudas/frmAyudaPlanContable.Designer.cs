@@ -320,7 +320,7 @@ namespace Presentacion.Ayudas
             this.Text = "Plan Contable General";
             this.Activated += new EventHandler(frmAyudaPlanContable_Activated);
             this.Load += new EventHandler(frmAyudaPlanContable_Load);
-            this.KeyDown += new KeyEventHandler(frmempresas_KeyDown);
+            this.KeyDown += new KeyEventHandler(frmAyudaPlanContable_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -283,7 +283,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaRubrosCompra_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == Keys.F5) U_CargaDatos();
@@ -575,7 +575,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaRubrosCompra_Activated);
             this.Load += new System.EventHandler(this.frmAyudaRubrosCompra_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaRubrosCompra_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaRubrosCompra_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -264,7 +264,7 @@ namespace Presentacion.Ayudas
             this.Text = "Conceptos - Relaciones Contables";
             this.Activated += new System.EventHandler(this.frmAyudaRubrosConceptosContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaRubrosConceptosContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaRubrosConceptosContable_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

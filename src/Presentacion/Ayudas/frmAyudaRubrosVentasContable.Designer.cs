@@ -266,7 +266,7 @@ namespace Presentacion.Ayudas
             this.Text = "Rubros Ventas - Relaciones Contables";
             this.Activated += new System.EventHandler(this.frmAyudaRubrosVentasContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaRubrosVentasContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaRubrosVentasContable_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);

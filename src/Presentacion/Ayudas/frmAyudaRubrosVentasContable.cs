@@ -334,7 +334,7 @@ namespace Presentacion.Ayudas
         /// Receives keys from child controls because KeyPreview is on. F5 reloads with the current
         /// filters and Escape closes without calling the delegate.
         /// </summary>
-        private void frmempresas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaRubrosVentasContable_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -305,7 +305,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		}
 	}
 
-	private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+	private void frmAyudaSeguridadTiposProceso_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyData == Keys.Escape)
 		{
@@ -532,7 +532,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		base.Activated += new System.EventHandler(frmAyudaSeguridadTiposProceso_Activated);
 		base.Load += new System.EventHandler(frmAyudaSeguridadTiposProceso_Load);
 		base.KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaSeguridadTiposProceso_KeyPress);
-		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmAyudaSeguridadTiposProceso_KeyDown);
 		((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 		this.GroupBox1.ResumeLayout(false);
 		this.GroupBox1.PerformLayout();

@@ -240,7 +240,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaTipoAnticipoCompra_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoAnticipoCompra_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoAnticipoCompra_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTipoAnticipoCompra_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -292,7 +292,7 @@ namespace Presentacion.Ayudas
         /// F5 reloads with the current filter. Escape closes the dialog without calling the caller
         /// back; only the Cancel button reports a cancel.
         /// </summary>
-        private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaTipoAnticipoCompra_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();

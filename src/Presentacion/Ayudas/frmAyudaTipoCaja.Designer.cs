@@ -191,7 +191,7 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		base.Activated += new global::System.EventHandler(frmAyudaTipoCaja_Activated);
 		base.Load += new global::System.EventHandler(frmAyudaTipoCaja_Load);
 		base.KeyPress += new global::System.Windows.Forms.KeyPressEventHandler(frmAyudaTipoCaja_KeyPress);
-		base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+		base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmAyudaTipoCaja_KeyDown);
 		((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 		this.GroupBox1.ResumeLayout(false);
 		this.GroupBox1.PerformLayout();

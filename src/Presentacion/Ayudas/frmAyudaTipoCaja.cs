@@ -306,7 +306,7 @@ public partial class frmAyudaTipoCaja : frmPadreRadForm
 		}
 	}
 
-	private void frmempresas_KeyDown(object? sender, KeyEventArgs e)
+	private void frmAyudaTipoCaja_KeyDown(object? sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{

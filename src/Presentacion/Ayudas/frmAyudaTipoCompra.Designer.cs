@@ -276,7 +276,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaTipoCompra_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -565,7 +565,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaTipoCompra_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoCompra_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoCompra_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTipoCompra_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

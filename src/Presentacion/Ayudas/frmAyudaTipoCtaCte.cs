@@ -428,7 +428,7 @@ namespace Presentacion.Ayudas
         }
 
         // Controla los metodos de navegación del usuario
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoCtaCte_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -718,7 +718,7 @@ namespace Presentacion.Ayudas
             Activated += new EventHandler(frmAyudaTipoCtaCte_Activated);
             Load += new EventHandler(frmAyudaTipoCtaCte_Load);
             KeyPress += new KeyPressEventHandler(frmAyudaTipoCtaCte_KeyPress);
-            KeyDown += new KeyEventHandler(frmempresas_KeyDown);
+            KeyDown += new KeyEventHandler(frmAyudaTipoCtaCte_KeyDown);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -172,7 +172,7 @@ namespace Presentacion.Ayudas
             this.Text = "Tipo Operación Contable";
             this.Activated += new System.EventHandler(this.frmAyudaTipoMovimientoContable_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoMovimientoContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTipoMovimientoContable_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.ResumeLayout(false);

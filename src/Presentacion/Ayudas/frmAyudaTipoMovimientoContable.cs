@@ -296,7 +296,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoMovimientoContable_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these keys reach the form even while the grid has focus. F5
             // reloads and keeps the current row where it can.

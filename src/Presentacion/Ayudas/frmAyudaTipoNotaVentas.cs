@@ -354,7 +354,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaTipoNotaVentas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -668,7 +668,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaTipoNotaVentas_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoNotaVentas_Load);
             this.KeyPress += new KeyPressEventHandler(this.frmAyudaTipoNotaVentas_KeyPress);
-            this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmAyudaTipoNotaVentas_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -280,7 +280,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoOperacionContable_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape and F5 reach the form even while the grid has focus.
             // Escape closes the form without invoking the callback, unlike the Cancel button.
@@ -447,7 +447,7 @@ namespace Presentacion.Ayudas
             this.Text = "Tipo Operación Contable";
             this.Activated += new EventHandler(this.frmAyudaTipoOperacionContable_Activated);
             this.Load += new EventHandler(this.frmAyudaTipoOperacionContable_Load);
-            this.KeyDown += new KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmAyudaTipoOperacionContable_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -225,7 +225,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoSubdiario_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -545,7 +545,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaTipoSubdiario_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoSubdiario_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoSubdiario_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTipoSubdiario_KeyDown);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

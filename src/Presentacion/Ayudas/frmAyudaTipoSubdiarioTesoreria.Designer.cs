@@ -247,7 +247,7 @@ namespace Presentacion.Ayudas
             this.Activated += new System.EventHandler(this.frmAyudaTipoSubdiarioTesoreria_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTipoSubdiarioTesoreria_Load);
             this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaTipoSubdiarioTesoreria_KeyPress);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTipoSubdiarioTesoreria_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -378,7 +378,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoSubdiarioTesoreria_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape and F5 work even when a child control has focus.
             if (e.KeyCode == Keys.Escape)

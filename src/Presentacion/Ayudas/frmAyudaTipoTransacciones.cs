@@ -358,7 +358,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void frmempresas_KeyDown(global::System.Object eventSender, global::System.Windows.Forms.KeyEventArgs eventArgs)
+		private void frmAyudaTipoTransacciones_KeyDown(global::System.Object eventSender, global::System.Windows.Forms.KeyEventArgs eventArgs)
 		{
 			// KeyPreview is on, so the form sees these keys before the focused control. Escape
 			// closes without calling the delegate.
@@ -709,7 +709,7 @@ namespace Presentacion.Ayudas
 			Text = "Ayuda - Transacciones";
 			base.Activated += new global::System.EventHandler(frmAyudaTipoTransacciones_Activated);
 			base.Load += new global::System.EventHandler(frmAyudaTipoTransacciones_Load);
-			base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmempresas_KeyDown);
+			base.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmAyudaTipoTransacciones_KeyDown);
 			((global::System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

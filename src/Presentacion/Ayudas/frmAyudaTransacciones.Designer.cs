@@ -284,7 +284,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda Transacciones";
             this.Activated += new System.EventHandler(this.frmAyudaTransacciones_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTransacciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTransacciones_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

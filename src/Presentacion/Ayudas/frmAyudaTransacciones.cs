@@ -317,7 +317,7 @@ namespace Presentacion.Ayudas
         /// <summary>
         /// F5 reloads with the current filters and keeps the selected row where it still exists.
         /// </summary>
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTransacciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -361,7 +361,7 @@ namespace Presentacion.Ayudas
         /// KeyPreview is on, so these keys reach the form even while a child control has focus.
         /// Escape closes the form without calling the delegate.
         /// </summary>
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTransaccionesAlmacenes_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.u_CerrarFormulario();
@@ -752,7 +752,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda Transacciones Almacén";
             this.Activated += new System.EventHandler(this.frmAyudaTransaccionesAlmacenes_Activated);
             this.Load += new System.EventHandler(this.frmAyudaTransaccionesAlmacenes_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaTransaccionesAlmacenes_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -329,7 +329,7 @@ namespace Presentacion.Ayudas
 
 		
 
-		private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+		private void frmAyudaUnidadesMedida_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();
@@ -602,7 +602,7 @@ namespace Presentacion.Ayudas
             this.Text = "Unidades de Medida";
             this.Activated += new System.EventHandler(this.frmAyudaUnidadesMedida_Activated);
             this.Load += new System.EventHandler(this.frmAyudaUnidadesMedida_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaUnidadesMedida_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

@@ -252,7 +252,7 @@ namespace Presentacion.Ayudas
             this.Text = "Observaciones Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmRventasObsCabecera_Activated);
             this.Load += new System.EventHandler(this.frmRventasObsCabecera_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRventasObsCabecera_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbDatos.ResumeLayout(false);
             this.gbDatos.PerformLayout();

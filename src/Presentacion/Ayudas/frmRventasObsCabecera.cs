@@ -161,7 +161,7 @@ namespace Presentacion.Ayudas
         {
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmRventasObsCabecera_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.u_CerrarFormulario();
