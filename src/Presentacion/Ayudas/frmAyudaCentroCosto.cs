@@ -441,7 +441,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaCentroCosto_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             if (e.KeyChar == Convert.ToChar(Keys.Enter))

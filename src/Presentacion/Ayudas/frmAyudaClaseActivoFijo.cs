@@ -344,7 +344,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaClaseActivoFijo_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box is turned into Tab so focus leaves the box, and the Leave
             // handler then runs the reload.

@@ -389,7 +389,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaConceptosContables_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is on, so the form sees Enter first. While the filter box has focus,
             // Enter is turned into Tab, which moves focus on and triggers the Leave-based filter.

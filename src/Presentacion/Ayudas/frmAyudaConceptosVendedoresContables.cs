@@ -384,7 +384,7 @@ namespace Presentacion.Ayudas
             IstxtFiltroNombre = false;
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaConceptosVendedoresContables_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box moves focus onward with Tab, which fires Leave and its
             // reload. KeyPreview on the form also routes Escape here to close.

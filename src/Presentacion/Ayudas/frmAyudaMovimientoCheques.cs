@@ -311,7 +311,7 @@ namespace Presentacion.Ayudas
                 U_CargaDatos();
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaMovimientoCheques_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
                 SendKeys.Send("{tab}");

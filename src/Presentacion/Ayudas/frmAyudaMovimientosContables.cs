@@ -295,7 +295,7 @@ namespace Presentacion.Ayudas
             if (e.KeyCode == Keys.F5) U_CargaDatos();
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaMovimientosContables_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter moves to the next control like Tab. Inside the grid, dgvRegistros_KeyDown
             // handles Enter as selection instead.

@@ -312,7 +312,7 @@ namespace Presentacion.Ayudas
             if (e.KeyCode == Keys.F5) U_CargaDatos();
 
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaMovimientosTesoreria_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Needs KeyPress wired to this handler. The designer wires only KeyDown, whose Escape
             // already closes the form because KeyPreview is true.

@@ -328,7 +328,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaOrdenesProduccion_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             if (e.KeyChar == Convert.ToChar(Keys.Escape))

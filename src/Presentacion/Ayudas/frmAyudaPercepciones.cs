@@ -378,7 +378,7 @@ namespace Presentacion.Ayudas
             IstxtFiltroNombre = false;
             jtxtFiltroNombre = txtNumeroDocu.Text;
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaPercepciones_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

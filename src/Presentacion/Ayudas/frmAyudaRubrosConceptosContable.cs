@@ -359,7 +359,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtDescripcionRubro.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaRubrosConceptosContable_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

@@ -373,7 +373,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtDescripcionRubro.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaRubrosVentasContable_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Escape))
                 u_CerrarFormulario();

@@ -395,7 +395,7 @@ namespace Presentacion.Ayudas
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(global::System.Object eventSender, global::System.Windows.Forms.KeyPressEventArgs eventArgs)
+		private void frmAyudaTipoTransacciones_KeyPress(global::System.Object eventSender, global::System.Windows.Forms.KeyPressEventArgs eventArgs)
 		{
 			// Return in the description box is turned into Tab, so the box's Leave handler runs
 			// and applies the filter.

@@ -360,7 +360,7 @@ namespace Presentacion.Ayudas
         /// With KeyPreview on, Enter in either filter box moves focus on, which raises Leave and so
         /// runs the reload check.
         /// </summary>
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTransacciones_KeyPress(object sender, KeyPressEventArgs e)
         {
 
             if (e.KeyChar == Convert.ToChar(Keys.Enter) && txtFiltroNombre.Focused)

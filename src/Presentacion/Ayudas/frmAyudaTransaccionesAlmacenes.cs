@@ -396,7 +396,7 @@ namespace Presentacion.Ayudas
             this.jtxtFiltroNombre = this.txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTransaccionesAlmacenes_KeyPress(object sender, KeyPressEventArgs e)
         {
             if ((e.KeyChar == System.Convert.ToChar(Keys.Enter)) && (this.txtFiltroNombre.Focused))
                 SendKeys.Send("{tab}");
