@@ -669,7 +669,7 @@ namespace Presentacion.Cajas
             this.Name = "frmCajas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Emisión Número Liquidaciones";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCajas_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsBarraPrincipal.ResumeLayout(false);

@@ -473,7 +473,7 @@ namespace Presentacion.Cajas
         /// Closing a form opened on its own is refused while a record is being added or edited. A
         /// form opened by a caller with a delegate can always close.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCajas_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (_ParametroDelegado == null)
             {

@@ -561,7 +561,7 @@ namespace Presentacion.Cajas
         /// Closing is blocked while an add or edit is in progress, and the user has to save or
         /// cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRendicionCuentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -1551,7 +1551,7 @@ public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmP
             this.Name = "frmRendicionCuentas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rendición de Cuentas";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentas_FormClosing);
             this.Load += new System.EventHandler(this.frm_registro_compras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frm_registro_compras_KeyUp);

@@ -343,7 +343,7 @@ namespace Presentacion.Cajas
             this.Name = "frmRendicionCuentasVoucher";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rendición de Cuentas - Imprimir Voucher";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentasVoucher_FormClosing);
             this.Load += new System.EventHandler(this.frm_registro_compras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbRegistro.ResumeLayout(false);

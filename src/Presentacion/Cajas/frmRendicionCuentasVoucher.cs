@@ -208,7 +208,7 @@ namespace Presentacion.Cajas
         }
 
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRendicionCuentasVoucher_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while the edit mode is not zero.
             if (u_n_opsel != GlobalesVariables._numerocero)

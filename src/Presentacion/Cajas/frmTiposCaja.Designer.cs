@@ -960,9 +960,9 @@ namespace Presentacion.Cajas
 			this.Name = "frmTiposCaja";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Tipos de Cajas";
-			this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			this.Load += new System.EventHandler(this.frmempresas_Load);
+			this.Activated += new System.EventHandler(this.frmTiposCaja_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTiposCaja_FormClosing);
+			this.Load += new System.EventHandler(this.frmTiposCaja_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			this.tabpDatos.ResumeLayout(false);
 			this.tabpDatos.PerformLayout();

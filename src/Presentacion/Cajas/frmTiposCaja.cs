@@ -53,7 +53,7 @@ namespace Presentacion.Cajas
 		}
 
 		#region CODIGO MANTENIMIENTO
-		public void frmempresas_Activated(object sender, EventArgs e)
+		public void frmTiposCaja_Activated(object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus. The flag limits the reload to the
 			// first activation, and the error is shown only then.
@@ -203,7 +203,7 @@ namespace Presentacion.Cajas
 
 
 		#region CODIGO BARRA DE HERRAMIENTAS
-		private void frmempresas_Load(object sender, EventArgs e)
+		private void frmTiposCaja_Load(object sender, EventArgs e)
 		{
 			btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
 			btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -781,7 +781,7 @@ namespace Presentacion.Cajas
 			}
 		}
 
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmTiposCaja_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// The form cannot close while a record is being added or edited.
 			if (!(u_n_opsel == GlobalesVariables._numerocero))
