@@ -1127,7 +1127,7 @@ namespace Presentacion.Compras
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Registro de Anticipos";
             Activated += new System.EventHandler(frmAnticipos_Activated);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmAnticipos_FormClosing);
             Load += new System.EventHandler(frm_registro_compras_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             tsBarra.ResumeLayout(false);

@@ -173,7 +173,7 @@ namespace Presentacion.Compras
         /// The form cannot be closed while an add or edit is in progress. The close is cancelled
         /// until the user saves or cancels.
         /// </summary>
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmAnticipos_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

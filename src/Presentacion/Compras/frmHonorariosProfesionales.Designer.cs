@@ -965,7 +965,7 @@ namespace Presentacion.Compras
             this.Name = "frmHonorariosProfesionales";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Honorarios Profesionales";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmHonorariosProfesionales_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);

@@ -512,7 +512,7 @@ namespace Presentacion.Compras
             Close();
         }
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmHonorariosProfesionales_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // The form cannot close while adding or editing. Saving or cancelling must come first.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -1666,7 +1666,7 @@ namespace Presentacion.Compras
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Registro de Compras";
             Activated += new EventHandler(frmRegistroCompras_Activated);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmRegistroCompras_FormClosing);
             Load += new EventHandler(frm_registro_compras_Load);
             KeyDown += new KeyEventHandler(formulario_KeyDown);
             KeyUp += new KeyEventHandler(frm_registro_compras_KeyUp);

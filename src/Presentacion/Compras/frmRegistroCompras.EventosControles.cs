@@ -139,7 +139,7 @@ namespace Presentacion.Compras
             this.Close();
             this.Dispose();
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRegistroCompras_FormClosing(object sender, FormClosingEventArgs e)
         {
             // This blocks closing the form until the current add or edit is saved or cancelled.
             if (u_n_opsel != GlobalesVariables._numerocero)

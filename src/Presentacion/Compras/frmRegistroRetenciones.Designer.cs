@@ -1323,7 +1323,7 @@ namespace Presentacion.Compras
             this.Name = "frmRegistroRetenciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Registro Retenciones";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroRetenciones_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbImpresiones.ResumeLayout(false);

@@ -254,7 +254,7 @@ namespace Presentacion.Compras
         {
             this.Close();
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRegistroRetenciones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while a receipt is being added or edited. The user must save or
             // cancel first.

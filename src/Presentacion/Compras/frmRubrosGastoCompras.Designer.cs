@@ -492,9 +492,9 @@ namespace Presentacion.Compras
             this.Name = "frmRubrosGastoCompras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rubros de Gasto - Compras";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRubrosGastoCompras_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosGastoCompras_FormClosing);
+            this.Load += new System.EventHandler(this.frmRubrosGastoCompras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

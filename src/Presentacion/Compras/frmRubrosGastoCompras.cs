@@ -38,7 +38,7 @@ namespace Presentacion.Compras
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmRubrosGastoCompras_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -174,7 +174,7 @@ namespace Presentacion.Compras
         {
             if (e.KeyChar == System.Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmRubrosGastoCompras_Load(System.Object sender, System.EventArgs e)
         {
 
         }
@@ -619,7 +619,7 @@ namespace Presentacion.Compras
             global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
         
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRubrosGastoCompras_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while adding or editing; the user must save or cancel first.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

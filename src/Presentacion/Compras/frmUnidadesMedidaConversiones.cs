@@ -524,7 +524,7 @@ namespace Presentacion.Compras
         /// <summary>
         /// Closing is blocked while in edit mode, so the user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmUnidadesMedidaConversiones_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
@@ -1033,7 +1033,7 @@ namespace Presentacion.Compras
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Factores Conversión Unidades Medida";
             Activated += new EventHandler(frmUnidadesMedidaConversiones_Activated);
-            FormClosing += new FormClosingEventHandler(frmForm_FormClosing);
+            FormClosing += new FormClosingEventHandler(frmUnidadesMedidaConversiones_FormClosing);
             Load += new EventHandler(frmUnidadesMedidaConversiones_Load);
             KeyDown += new KeyEventHandler(formulario_KeyDown);
             barramain.ResumeLayout(false);
