@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
 
         #endregion
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void FrmConciliacionBancosAdd_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }
@@ -1531,7 +1531,7 @@ namespace Presentacion.Contabilidad
             Text = "Movimiento Conciliación Bancaria";
             Activated += new EventHandler(FrmConciliacionBancosAdd_Activated);
             Load += new EventHandler(FrmConciliacionBancosAdd_Load);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(FrmConciliacionBancosAdd_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

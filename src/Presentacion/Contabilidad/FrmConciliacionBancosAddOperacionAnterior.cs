@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void FrmConciliacionBancosAddOperacionAnterior_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1121,7 +1121,7 @@ namespace Presentacion.Contabilidad
             Text = "Conciliación Bancaria -Agregar Operación Periodo Actual - ";
             Activated += new EventHandler(FrmConciliacionBancosAddOperacionAnterior_Activated);
             Load += new EventHandler(FrmConciliacionBancosAddOperacionAnterior_Load);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(FrmConciliacionBancosAddOperacionAnterior_KeyDown);
             gbPeriodo.ResumeLayout(false);
             gbPeriodo.PerformLayout();
             ((ISupportInitialize)dgvRegistros).EndInit();

@@ -389,7 +389,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Proceso de Redondeo por Diferencia de Cambio";
             this.Activated += new System.EventHandler(this.frmAjusteDiferenciaCambio_Activated);
             this.Load += new System.EventHandler(this.frmAjusteDiferenciaCambio_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAjusteDiferenciaCambio_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
         /// The form sees these keys before the focused control because KeyPreview is set. Escape
         /// closes the form and the print key starts the process.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmAjusteDiferenciaCambio_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

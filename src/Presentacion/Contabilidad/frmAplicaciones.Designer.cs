@@ -1151,7 +1151,7 @@ public partial class frmAplicaciones : frmPadreRadForm
 		this.Text = "Aplicación Documentos";
 		base.Activated += new System.EventHandler(rbapertura_CheckedChanged);
 		base.Load += new System.EventHandler(frmAplicaciones_Load);
-		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmAplicaciones_KeyDown);
 		this.GroupBox1.ResumeLayout(false);
 		this.GroupBox1.PerformLayout();
 		this.GroupBox10.ResumeLayout(false);

@@ -233,7 +233,7 @@ namespace Presentacion.Contabilidad
 			this.Close();
 		}
 
-		private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmAplicaciones_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 			if (e.KeyCode == GlobalesVariables._teclaEscape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaRefrescar) u_obtendata();

@@ -1747,7 +1747,7 @@ namespace Presentacion.Contabilidad
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Registro de Aplicacion de Documentos";
 			this.Load += new System.EventHandler(this.frm_registro_compras_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAplicacionesDocumentos_KeyDown);
 			this.tsBarra.ResumeLayout(false);
 			this.tsBarra.PerformLayout();
 			this.GroupBox1.ResumeLayout(false);

@@ -318,7 +318,7 @@ namespace Presentacion.Contabilidad
             u_CerrarFormulario();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAplicacionesDocumentos_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Escape closes the form. The refresh key reloads the data but does not show the
             // empty-result alert or recalculate totals as the button does.

@@ -681,7 +681,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Aprobación Cheques Emitidos";
             this.Activated += new System.EventHandler(this.frmAprobacionMovimientosTesoreria_Tes_Activated);
             this.Load += new System.EventHandler(this.frmAprobacionMovimientosTesoreria_Tes_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmempresas_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAprobacionMovimientosTesoreria_Tes_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbEstadoAprobacion.ResumeLayout(false);

@@ -288,7 +288,7 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
         private void dgvRegistros_CellContentDoubleClick(System.Object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAprobacionMovimientosTesoreria_Tes_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -57,7 +57,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmAsientoAutoDetracciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaRefrescar) u_obtendata();

@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Asiento Diferencia de Cambio - Cierre de Mes";
             this.Activated += new System.EventHandler(this.frmAsientoDiferenciaCambio_Activated);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAsientoDiferenciaCambio_KeyDown);
             this.gbParametros.ResumeLayout(false);
             this.gbParametros.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

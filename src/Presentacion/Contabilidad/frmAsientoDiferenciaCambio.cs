@@ -273,7 +273,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmAsientoDiferenciaCambio_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) Close();
         }

@@ -669,7 +669,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar Asiento Lote Detracción";
             this.Activated += new System.EventHandler(this.rbapertura_CheckedChanged);
             this.Load += new System.EventHandler(this.frmAsientoLotesDetraciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAsientoLotesDetraciones_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbDatosAsiento.ResumeLayout(false);

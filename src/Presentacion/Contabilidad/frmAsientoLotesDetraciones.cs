@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmAsientoLotesDetraciones_KeyDown(object sender, KeyEventArgs e)
         {
             // The form gets keys first because KeyPreview is set; Escape closes the form and the
             // refresh key repeats the lot search.

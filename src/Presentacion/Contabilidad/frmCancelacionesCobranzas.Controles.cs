@@ -1151,7 +1151,7 @@ public partial class frmCancelacionesCobranzas : frmPadreRadForm
         Text = "Cobranzas - Cancelaciones";
         Activated += new System.EventHandler(rbapertura_CheckedChanged);
         Load += new System.EventHandler(frmCancelacionesCobranzas_Load);
-        KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+        KeyDown += new System.Windows.Forms.KeyEventHandler(frmCancelacionesCobranzas_KeyDown);
         GroupBox1.ResumeLayout(false);
         GroupBox1.PerformLayout();
         GroupBox10.ResumeLayout(false);

@@ -196,7 +196,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmCancelacionesCobranzas_KeyDown(System.Object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaRefrescar) u_obtendata();

@@ -569,7 +569,7 @@ namespace Presentacion.Contabilidad
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "Cobranzas - Cancelaciones";
 			Load += new System.EventHandler(frmCancelacionesCobranzasListado_Load);
-			KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+			KeyDown += new System.Windows.Forms.KeyEventHandler(frmCancelacionesCobranzasListado_KeyDown);
 			GroupBox1.ResumeLayout(false);
 			GroupBox10.ResumeLayout(false);
 			GroupBox10.PerformLayout();

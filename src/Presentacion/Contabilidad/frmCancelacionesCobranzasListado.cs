@@ -53,7 +53,7 @@ namespace Presentacion.Contabilidad
 			this.Close();
 		}
 
-		private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmCancelacionesCobranzasListado_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if ((e.KeyCode == GlobalesVariables._teclaEscape))
 				u_CerrarFormulario();

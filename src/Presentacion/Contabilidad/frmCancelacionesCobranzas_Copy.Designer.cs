@@ -2349,7 +2349,7 @@ public partial class frmCancelacionesCobranzas_Copy : frmPadreRadForm
 
 		base.Load += new System.EventHandler(frmCancelacionesCobranzas_Copy_Load);
 
-		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmCancelacionesCobranzas_Copy_KeyDown);
 
 		this.GroupBox1.ResumeLayout(false);
 

@@ -74,7 +74,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCancelacionesCobranzas_Copy_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape)
                 u_CerrarFormulario();

@@ -1726,7 +1726,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Canje Letras";
             this.Activated += new System.EventHandler(this.formulario_Activate);
             this.Load += new System.EventHandler(this.frmCanjeLetras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCanjeLetras_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox10.ResumeLayout(false);

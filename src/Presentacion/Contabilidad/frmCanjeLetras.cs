@@ -289,7 +289,7 @@ namespace Presentacion.Contabilidad
         {
             Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCanjeLetras_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape closes the form. The refresh key reloads pending documents using the same
             // filters as the generate button.

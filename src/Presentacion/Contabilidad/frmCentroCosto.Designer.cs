@@ -563,9 +563,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmCentroCosto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Centros de Costo";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmCentroCosto_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCentroCosto_FormClosing);
+            this.Load += new System.EventHandler(this.frmCentroCosto_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

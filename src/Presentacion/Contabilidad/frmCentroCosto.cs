@@ -40,7 +40,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus, so IsCargaFormulario limits this
         /// setup to the first activation.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmCentroCosto_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -149,7 +149,7 @@ namespace Presentacion.Contabilidad
                 // null and refuse to run.
                 dgvRegistros.DataSource = null;
                 IsHayError = true;
-                // During the first load the popup is suppressed, and frmempresas_Activated shows
+                // During the first load the popup is suppressed, and frmCentroCosto_Activated shows
                 // the error through IsHayError instead.
                 if (!IsCargaFormulario)
                     Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -189,7 +189,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(13))
                 SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmCentroCosto_Load(object sender, EventArgs e)
         {
         }
         private void btncancelar_Click(object sender, EventArgs e)
@@ -683,7 +683,7 @@ namespace Presentacion.Contabilidad
         /// Closing is refused while a record is being added or edited, and Escape in that state
         /// cancels the edit instead of closing.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCentroCosto_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

@@ -358,7 +358,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cierre de Información Administrativa";
             this.Activated += new System.EventHandler(this.frmCierreFechasAdmin_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCierreFechasAdmin_FormClosing);
             this.Load += new System.EventHandler(this.frmCierreFechasAdmin_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

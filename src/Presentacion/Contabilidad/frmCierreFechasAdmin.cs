@@ -290,7 +290,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Closing is refused while in edit mode. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCierreFechasAdmin_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -165,7 +165,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Cierre Mes Contable";
             this.Activated += new global::System.EventHandler(this.frmCierreMesContable_Activated);
             this.Load += new global::System.EventHandler(this.frmCierreMesContable_Load);
-            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.frmCierreMesContable_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -29,7 +29,7 @@ namespace Presentacion.Contabilidad
         //  Eventos 
         // --------------------------------------------
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmConceptosContables_Activated(object sender, System.EventArgs e)
         {
             // Loading happens on the first Activated instead of on Load; the flag makes it run
             // once, and the other handlers check it so they do not reload while the form is being
@@ -135,7 +135,7 @@ namespace Presentacion.Contabilidad
                 // adding until a load succeeds.
                 dgvRegistros.DataSource = null;
                 IsHayError = true;
-                // During the first activation the error is deferred to frmempresas_Activated so it
+                // During the first activation the error is deferred to frmConceptosContables_Activated so it
                 // is not shown twice.
                 if (IsCargaFormulario == false)
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
@@ -171,7 +171,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmConceptosContables_Load(object sender, EventArgs e)
         {
             // Para Mensajes de Tooltip en botones 
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -762,7 +762,7 @@ namespace Presentacion.Contabilidad
 
         #endregion
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConceptosContables_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed during an add or edit; the user has to save or cancel
             // first.
@@ -1454,9 +1454,9 @@ namespace Presentacion.Contabilidad
             Name = "frmConceptosContables";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Conceptos Contables";
-            Activated += new EventHandler(frmempresas_Activated);
-            FormClosing += new FormClosingEventHandler(frmForm_FormClosing);
-            Load += new EventHandler(frmempresas_Load);
+            Activated += new EventHandler(frmConceptosContables_Activated);
+            FormClosing += new FormClosingEventHandler(frmConceptosContables_FormClosing);
+            Load += new EventHandler(frmConceptosContables_Load);
             KeyDown += new KeyEventHandler(formulario_KeyDown);
             barramain.ResumeLayout(false);
             barramain.PerformLayout();

@@ -473,7 +473,7 @@ namespace Presentacion.Contabilidad
 		/// <summary>
 		/// Closing is refused while editing, so changes have to be saved or cancelled first.
 		/// </summary>
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmConfigurarCuentasAutomaticasValidacion_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (!(u_n_opsel == GlobalesVariables._numerocero))
 			{
@@ -1205,7 +1205,7 @@ namespace Presentacion.Contabilidad
 			base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Configurar Cuentas Validador Cuentas Destinos";
 			base.Activated += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Activated);
-			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
+			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmConfigurarCuentasAutomaticasValidacion_FormClosing);
 			base.Load += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Load);
 			base.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
 			this.barramain.ResumeLayout(false);

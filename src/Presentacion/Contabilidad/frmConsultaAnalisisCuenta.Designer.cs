@@ -1695,7 +1695,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Análisis de Cuenta";
             this.Activated += new System.EventHandler(this.frmConsultaAnalisisCuenta_Activated);
             this.Load += new System.EventHandler(this.frmConsultaAnalisisCuenta_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaAnalisisCuenta_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -74,7 +74,7 @@ namespace Presentacion.Contabilidad
         /// summary, the account summary goes back to the filters, and on the filters tab it closes
         /// the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaAnalisisCuenta_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

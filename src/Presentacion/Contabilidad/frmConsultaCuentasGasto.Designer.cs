@@ -1171,7 +1171,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Cuadro Comparativo Cuentas Gasto";
             this.Activated += new System.EventHandler(this.frmConsultaCuentasGasto_Activated);
             this.Load += new System.EventHandler(this.frmConsultaCuentasGasto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaCuentasGasto_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMovimientos)).EndInit();

@@ -55,7 +55,7 @@ namespace Presentacion.Contabilidad
         /// the filters, and from the filters it closes the form. The form's key preview has to stay
         /// on for this to fire.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaCuentasGasto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -1246,7 +1246,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Documentos Vencidos Vendedor";
             this.Activated += new System.EventHandler(this.frmConsultaDocumentosVencidosVendedor_Activated);
             this.Load += new System.EventHandler(this.frmConsultaDocumentosVencidosVendedor_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaDocumentosVencidosVendedor_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

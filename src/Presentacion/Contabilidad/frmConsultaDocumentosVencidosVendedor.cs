@@ -771,7 +771,7 @@ namespace Presentacion.Contabilidad
         /// summary tab. From any other tab, including documents, it closes the form. KeyPreview is
         /// on, so this runs before the focused control handles the key.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaDocumentosVencidosVendedor_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

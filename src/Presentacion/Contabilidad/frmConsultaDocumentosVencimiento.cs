@@ -216,7 +216,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaDocumentosVencimiento_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1720,7 +1720,7 @@ namespace Presentacion.Contabilidad
             Text = "CONSULTAS - Doc's x Vcmto x Cta. Cte. - 30 - 60 - 90 +";
             Activated += new EventHandler(frmConsultaDocumentosVencimiento_Activated);
             Load += new EventHandler(frmConsultaDocumentosVencimiento_Load);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmConsultaDocumentosVencimiento_KeyDown);
             tbcConsulta.ResumeLayout(false);
             tbpFiltros.ResumeLayout(false);
             tbpFiltros.PerformLayout();

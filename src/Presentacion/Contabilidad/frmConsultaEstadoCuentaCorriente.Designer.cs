@@ -45,7 +45,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        void frmConsultaEstadoCuentaCorriente_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -2723,7 +2723,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Estado de Cuenta Corriente";
             this.Activated += new System.EventHandler(this.frmConsultaEstadoCuentaCorriente_Activated);
             this.Load += new System.EventHandler(this.frmConsultaEstadoCuentaCorriente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaEstadoCuentaCorriente_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -1181,7 +1181,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Listados Fecha Vencimiento";
             this.Activated += new System.EventHandler(this.frmConsultaListadoxFechaVenc_Activated);
             this.Load += new System.EventHandler(this.frmConsultaListadoxFechaVenc_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaListadoxFechaVenc_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -26,7 +26,7 @@ namespace Presentacion.Contabilidad
         {
             Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaListadoxFechaVenc_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -1147,7 +1147,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Cuadro Mensual x Centro de Costo";
             this.Activated += new System.EventHandler(this.frmConsultaMensualCentroCosto_Activated);
             this.Load += new System.EventHandler(this.frmConsultaMensualCentroCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaMensualCentroCosto_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMovimientos)).EndInit();

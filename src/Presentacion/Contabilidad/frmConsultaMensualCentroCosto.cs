@@ -71,7 +71,7 @@ namespace Presentacion.Contabilidad
         /// Works because KeyPreview is on. Escape steps back one level: movements to summary,
         /// summary to filters, and from filters it closes the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaMensualCentroCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

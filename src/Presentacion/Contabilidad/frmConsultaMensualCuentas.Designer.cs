@@ -1003,7 +1003,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Comparativo Mensual de Cuentas";
             this.Activated += new System.EventHandler(this.frmConsultaMensualCuentas_Activated);
             this.Load += new System.EventHandler(this.frmConsultaMensualCuentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaMensualCuentas_KeyDown);
             this.tbpVoucher.ResumeLayout(false);
             this.tbpVoucher.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMovimientos)).EndInit();

@@ -51,7 +51,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaMensualCuentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

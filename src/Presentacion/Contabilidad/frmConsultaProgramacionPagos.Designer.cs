@@ -1028,7 +1028,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Programación de Pagos (TESORERIA) CHQ. VOU.";
             this.Activated += new System.EventHandler(this.frmConsultaProgramacionPagos_Activated);
             this.Load += new System.EventHandler(this.frmConsultaProgramacionPagos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaProgramacionPagos_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

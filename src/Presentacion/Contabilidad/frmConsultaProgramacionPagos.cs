@@ -43,7 +43,7 @@ namespace Presentacion.Contabilidad
             u_CerrarFormulario();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaProgramacionPagos_KeyDown(object sender, KeyEventArgs e)
         {
 
             //on esc close form..

@@ -69,7 +69,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaResumenxTipoOperacion_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape steps back from results to filters first, and closes the form only from the
             // filter page.
@@ -1014,7 +1014,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Resumen x Tipo de Operación";
             this.Activated += new System.EventHandler(this.frmConsultaResumenxTipoOperacion_Activated);
             this.Load += new System.EventHandler(this.frmConsultaResumenxTipoOperacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaResumenxTipoOperacion_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -899,7 +899,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Saldos de Cuenta Corriente";
             this.Activated += new System.EventHandler(this.frmConsultaSaldoCuentaCorriente_Activated);
             this.Load += new System.EventHandler(this.frmConsultaSaldoCuentaCorriente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaSaldoCuentaCorriente_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -33,7 +33,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaSaldoCuentaCorriente_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

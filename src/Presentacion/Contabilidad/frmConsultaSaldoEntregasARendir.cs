@@ -86,7 +86,7 @@ namespace Presentacion.Contabilidad
         /// to the summary, and from the filters tab it closes the form. Tabs are compared by name
         /// ignoring case.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender,KeyEventArgs e)
+        private void frmConsultaSaldoEntregasARendir_KeyDown(object sender,KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -1826,7 +1826,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Saldos de Entregas a Rendir";
             this.Activated += new System.EventHandler(this.frmConsultaSaldoEntregasARendir_Activated);
             this.Load += new System.EventHandler(this.frmConsultaSaldoEntregasARendir_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaSaldoEntregasARendir_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

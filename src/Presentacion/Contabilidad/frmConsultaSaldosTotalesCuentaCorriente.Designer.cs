@@ -1317,7 +1317,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Historial Saldos Cuenta Corriente";
             this.Activated += new System.EventHandler(this.frmConsultaSaldosTotalesCuentaCorriente_Activated);
             this.Load += new System.EventHandler(this.frmConsultaSaldosTotalesCuentaCorriente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaSaldosTotalesCuentaCorriente_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

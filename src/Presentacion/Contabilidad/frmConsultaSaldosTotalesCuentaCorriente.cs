@@ -42,7 +42,7 @@ namespace Presentacion.Contabilidad
         }
         #endregion
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaSaldosTotalesCuentaCorriente_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

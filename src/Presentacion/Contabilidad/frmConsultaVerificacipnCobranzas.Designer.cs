@@ -530,7 +530,7 @@ namespace Presentacion.Contabilidad
             this.Text = "CONSULTAS - Verificación de Cobranzas";
             this.Activated += new System.EventHandler(this.frmConsultaVerificacipnCobranzas_Activated);
             this.Load += new System.EventHandler(this.frmConsultaVerificacipnCobranzas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaVerificacipnCobranzas_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

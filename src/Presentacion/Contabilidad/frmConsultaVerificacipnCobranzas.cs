@@ -78,7 +78,7 @@ namespace Presentacion.Contabilidad
         /// This fires for keys in any child control because the form has KeyPreview on. On the
         /// selection tab Escape returns to the filters; on the filters tab it closes the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaVerificacipnCobranzas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

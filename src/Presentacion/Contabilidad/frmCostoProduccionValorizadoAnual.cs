@@ -288,7 +288,7 @@ namespace Presentacion.Contabilidad
         /// The form cannot close while a record is being added or edited. The user must save or
         /// cancel first.
         /// </summary>
-        private void frmForm_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmCostoProduccionValorizadoAnual_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -269,7 +269,7 @@ namespace Presentacion.Contabilidad
         /// Closing is refused while adding or editing, so unsaved input is not dropped silently;
         /// the user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCostoVentasAnual_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel == GlobalesVariables._numerocero) return;
             UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK,

@@ -338,7 +338,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos de Anticipos de Compras";
             this.Activated += new System.EventHandler(this.frmDefineAsientosRAnticipos_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRAnticipos_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRAnticipos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

@@ -444,7 +444,7 @@ namespace Presentacion.Contabilidad
 			Close();
 		}
 
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmDefineAsientosRAnticipos_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Closing is blocked while in edit mode; the user has to save or cancel first.
 			if (u_n_opsel != GlobalesVariables._numerocero)

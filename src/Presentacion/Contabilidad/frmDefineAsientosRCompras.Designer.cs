@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos Compras";
             this.Activated += new System.EventHandler(this.frmDefineAsientosRCompras_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRCompras_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRCompras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

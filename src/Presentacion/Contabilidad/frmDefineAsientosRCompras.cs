@@ -476,7 +476,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmDefineAsientosRCompras_FormClosing(object sender, FormClosingEventArgs e)
         {
             /***** se bloquea para ke se obligue a salir de la edicion cuando este editando ****/
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -341,7 +341,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos Ventas";
             this.Activated += new System.EventHandler(this.frmDefineAsientosRVentas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRVentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

@@ -366,7 +366,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmDefineAsientosRVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while editing: save or cancel first.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -543,9 +543,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmDestinoGasto";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Destino Cuentas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmDestinoGasto_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDestinoGasto_FormClosing);
+            this.Load += new System.EventHandler(this.frmDestinoGasto_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

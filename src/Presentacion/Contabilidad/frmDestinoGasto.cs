@@ -47,7 +47,7 @@ namespace Presentacion.Contabilidad
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmDestinoGasto_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits combo loading and
             // the data query to the first activation.
@@ -163,7 +163,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) { SendKeys.Send("{tab}"); }
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmDestinoGasto_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -547,7 +547,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmDestinoGasto_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an add or edit is pending, so unsaved input is not
             // dropped silently.

@@ -467,7 +467,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmDetalleCuentaCorriente_Load(object sender, EventArgs e)
         {
         }
         #endregion

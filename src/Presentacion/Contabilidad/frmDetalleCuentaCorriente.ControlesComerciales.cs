@@ -824,9 +824,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmDetalleCuentaCorriente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Detalle de Cuenta Corriente";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmDetalleCuentaCorriente_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDetalleCuentaCorriente_FormClosing);
+            this.Load += new System.EventHandler(this.frmDetalleCuentaCorriente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             tbPaginaDatos1.ResumeLayout(false);
             gbDatos.ResumeLayout(false);

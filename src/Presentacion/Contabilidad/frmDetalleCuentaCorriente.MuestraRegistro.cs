@@ -555,7 +555,7 @@ public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadre
     /// Any mode other than browse blocks closing until editing is saved or cancelled. This also
     /// covers closing through Escape and the exit button.
     /// </summary>
-    private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+    private void frmDetalleCuentaCorriente_FormClosing(object sender, FormClosingEventArgs e)
     {
         if (u_n_opsel != GlobalesVariables._numerocero)
         {

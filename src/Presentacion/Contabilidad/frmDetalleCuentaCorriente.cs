@@ -129,7 +129,7 @@ namespace Presentacion.Contabilidad
         /// One-time form setup runs on the first activation rather than in the constructor. Later
         /// activations skip it because IsCargaFormulario is false by then.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmDetalleCuentaCorriente_Activated(object sender, EventArgs e)
         {
 
             if (IsCargaFormulario)

@@ -580,9 +580,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmEtapasProceso";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Procesos Productivos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmEtapasProceso_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEtapasProceso_FormClosing);
+            this.Load += new System.EventHandler(this.frmEtapasProceso_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

@@ -48,7 +48,7 @@ namespace Presentacion.Contabilidad
 
         #region Formulario
 
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmEtapasProceso_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the one-time
             // setup to the first activation.
@@ -233,7 +233,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmEtapasProceso_Load(System.Object sender, System.EventArgs e)
         {
 
         }
@@ -825,7 +825,7 @@ namespace Presentacion.Contabilidad
             Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmEtapasProceso_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // The form cannot close while an add or edit is in progress.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmFormasPago_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the setup to
             // the first activation only.
@@ -237,7 +237,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmFormasPago_Load(object sender, EventArgs e)
         {
 
         }
@@ -865,7 +865,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmFormasPago_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an add or edit is open, and the user is told to finish
             // or cancel it first.
@@ -1545,9 +1545,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmFormasPago";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Formas de Pago";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmFormasPago_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmFormasPago_FormClosing);
+            this.Load += new System.EventHandler(this.frmFormasPago_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -226,7 +226,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar - Interface PDT 0626 - Agentes de Retención";
             this.Activated += new System.EventHandler(this.frmFormatosIgvRetenciones_Activated);
             this.Load += new System.EventHandler(this.frmFormatosIgvRetenciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormatosIgvRetenciones_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

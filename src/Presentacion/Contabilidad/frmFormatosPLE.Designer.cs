@@ -216,7 +216,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar Libros Electrónicos PLE";
             this.Activated += new System.EventHandler(this.frmFormatosPLE_Activated);
             this.Load += new System.EventHandler(this.frmFormatosPLE_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormatosPLE_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFormatosPLE_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)   u_CerrarFormulario();
         }

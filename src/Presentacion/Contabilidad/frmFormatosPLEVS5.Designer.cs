@@ -262,7 +262,7 @@ namespace Presentacion.Contabilidad {
 			this.Text = "Generar Libros Electrónicos ( versión 5.0.0 del PLE )";
 			this.Activated += new System.EventHandler(this.frmFormatosPLEVS5_Activated);
 			this.Load += new System.EventHandler(this.frmFormatosPLEVS5_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormatosPLEVS5_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.gbPeriodo.ResumeLayout(false);
 			this.gbPeriodo.PerformLayout();

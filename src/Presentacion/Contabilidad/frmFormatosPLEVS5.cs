@@ -50,7 +50,7 @@ namespace Presentacion.Contabilidad {
 			this.Close();
 		}
 		
-		private void frmFormulario_KeyDown(System.Object sender,System.Windows.Forms.KeyEventArgs e) {
+		private void frmFormatosPLEVS5_KeyDown(System.Object sender,System.Windows.Forms.KeyEventArgs e) {
 			if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
 		}
 

@@ -320,7 +320,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar Asiento Apertura";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoApertura_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoApertura_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoApertura_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -37,7 +37,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGeneraAsientoApertura_KeyDown(object sender, KeyEventArgs e)
         {
             //cerrar al presionar la tecla escape
             if (e.KeyCode == Keys.Escape)

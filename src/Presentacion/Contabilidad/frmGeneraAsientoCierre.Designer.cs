@@ -91,7 +91,7 @@ namespace Presentacion.Contabilidad
         /// <param name="sender"></param>
         /// <param name="e"></param>
         #region "Rutinas para el Cuadro de Mantenimiento"
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmGeneraAsientoCierre_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -962,7 +962,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar Asiento de Cierre";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoCierre_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoCierre_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoCierre_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

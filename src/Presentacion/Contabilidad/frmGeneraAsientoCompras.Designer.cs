@@ -243,7 +243,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Asiento Automático Compras";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoCompras_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoCompras_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

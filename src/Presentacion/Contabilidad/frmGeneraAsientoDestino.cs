@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmGeneraAsientoDestino_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape) u_CerrarFormulario();
         }
@@ -254,7 +254,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Generar Asientos Destino";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoDestino_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoDestino_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoDestino_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -50,7 +50,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmGeneraAsientoRhp_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape) u_CerrarFormulario();
         }
@@ -256,7 +256,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Asiento Automático RHP";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoRhp_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoRhp_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoRhp_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -106,7 +106,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Asiento Automático VENTAS";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoVentas_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoVentas_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -532,7 +532,7 @@ namespace Presentacion.Contabilidad {
             this.Text = "Extornar Asientos";
             this.Activated += new System.EventHandler(this.frmGeneraExtornoAsientos_Activated);
             this.Load += new System.EventHandler(this.frmGeneraExtornoAsientos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraExtornoAsientos_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

@@ -30,7 +30,7 @@ namespace Presentacion.Contabilidad {
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGeneraExtornoAsientos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

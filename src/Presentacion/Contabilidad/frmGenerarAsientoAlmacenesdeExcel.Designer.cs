@@ -199,7 +199,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGenerarAsientoAlmacenesdeExcel";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Asientos de Almacén - Plantilla Excel";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGenerarAsientoAlmacenesdeExcel_KeyDown);
             this.gbParametros.ResumeLayout(false);
             this.gbParametros.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

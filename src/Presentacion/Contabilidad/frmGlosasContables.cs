@@ -70,7 +70,7 @@ namespace Presentacion.Contabilidad
             this.InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmGlosasContables_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; this flag limits the loading to
             // the first activation.
@@ -212,7 +212,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmGlosasContables_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
             this.btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -754,7 +754,7 @@ namespace Presentacion.Contabilidad
         {
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmGlosasContables_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while adding or editing, so unsaved input has to be saved or
             // cancelled first.
@@ -1312,9 +1312,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGlosasContables";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Glosas Contables";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmGlosasContables_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGlosasContables_FormClosing);
+            this.Load += new System.EventHandler(this.frmGlosasContables_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

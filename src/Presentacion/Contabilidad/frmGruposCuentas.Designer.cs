@@ -464,7 +464,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmGruposCuentas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Definir Grupos de Cuentas Contables";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGruposCuentas_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);

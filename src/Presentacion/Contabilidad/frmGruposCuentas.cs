@@ -378,7 +378,7 @@ namespace Presentacion.Contabilidad
         /// Closing is blocked while adding or editing, so unsaved changes must be saved or
         /// cancelled first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmGruposCuentas_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

@@ -199,7 +199,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Importar Asientos de Plantilla Excel";
             this.Activated += new System.EventHandler(this.frmImportarAsientosExcel_Activated);
             this.Load += new System.EventHandler(this.frmImportarAsientosExcel_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmImportarAsientosExcel_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

@@ -368,7 +368,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Libro Caja - Bancos";
             this.Activated += new System.EventHandler(this.frmLibroCajaBancos_Activated);
             this.Load += new System.EventHandler(this.frmLibroCajaBancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmLibroCajaBancos_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

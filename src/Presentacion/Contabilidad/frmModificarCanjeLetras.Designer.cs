@@ -2126,7 +2126,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Modificar Canje Letras";
             this.Activated += new System.EventHandler(this.formulario_Activate);
             this.Load += new System.EventHandler(this.frmModificarCanjeLetras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmModificarCanjeLetras_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.tbcCancelaciones.ResumeLayout(false);

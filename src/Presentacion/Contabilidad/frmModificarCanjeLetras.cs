@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
         /// The two checks are separate ifs, not else-if. If one key code matched both globals, the
         /// form would be asked to close and the refresh would still run after that.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmModificarCanjeLetras_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape)
                 u_CerrarFormulario();

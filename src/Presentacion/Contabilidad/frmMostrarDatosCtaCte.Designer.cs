@@ -704,8 +704,8 @@ public partial class frmMostrarDatosCtaCte : global::Clases.FormulariosPadres.fr
         this.Name = "frmMostrarDatosCtaCte";
         this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "Datos Detalle de Cuenta Corriente";
-        this.Activated += new global::System.EventHandler(this.frmempresas_Activated);
-        this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+        this.Activated += new global::System.EventHandler(this.frmMostrarDatosCtaCte_Activated);
+        this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmMostrarDatosCtaCte_FormClosing);
         this.Load += new global::System.EventHandler(this.frmMostrarDatosCtaCte_Load);
         this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
         this.tbPaginaDatos1.ResumeLayout(false);

@@ -43,7 +43,7 @@ public partial class frmMostrarDatosCtaCte
 	string jTxtFiltroNumDoc = string.Empty;
 	List<Tctacte> lstTempRegistros = new();
 	string j_txtfiltronombre = string.Empty;
-	public void frmempresas_Activated(object sender, EventArgs e)
+	public void frmMostrarDatosCtaCte_Activated(object sender, EventArgs e)
 	{
 		// Activated fires every time the window regains focus, so this flag limits the load to the
 		// first activation and keeps later focus changes from reloading data or discarding what is
@@ -201,7 +201,7 @@ public partial class frmMostrarDatosCtaCte
 		u_CargaComboDocumento();
         u_CargaComboGiro();
     }
-	private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+	private void frmMostrarDatosCtaCte_FormClosing(object sender, FormClosingEventArgs e)
 	{
 		// Closing is refused with a warning while the mode is not zero. This covers Escape and the
 		// Exit button as well, since both call Close.

@@ -426,7 +426,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Numeradores Cheques";
             this.Activated += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorChequeAsientosTesoreria_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

@@ -318,7 +318,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Closing is refused while in edit mode. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNumeradorChequeAsientosTesoreria_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero) { UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, MessageBoxButtons.OK, MessageBoxIcon.Warning); e.Cancel = true; }
         }

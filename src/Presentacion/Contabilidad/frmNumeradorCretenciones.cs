@@ -308,7 +308,7 @@ namespace Presentacion.Contabilidad
         {
             Close();
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNumeradorCretenciones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The window cannot be closed while editing; the user must save or cancel first.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

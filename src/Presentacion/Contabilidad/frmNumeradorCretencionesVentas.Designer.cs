@@ -287,7 +287,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Numeradores Comprobantes de Retención";
             this.Activated += new System.EventHandler(this.frmNumeradorCretencionesVentas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorCretencionesVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorCretencionesVentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

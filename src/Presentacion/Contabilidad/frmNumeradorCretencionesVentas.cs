@@ -282,7 +282,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNumeradorCretencionesVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an edit is open. The user must save or cancel first.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

@@ -289,7 +289,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNumeradorLetras_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while in edit mode. The user must save or cancel first.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -2262,7 +2262,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "Registro de Cancelaciones - Cobranzas";
         Load += frm_registro_compras_Load;
-        KeyDown += frmFormulario_KeyDown;
+        KeyDown += frmRegistroPagosCobranzas_KeyDown;
         tsBarra.ResumeLayout(false);
         tsBarra.PerformLayout();
         GroupBox1.ResumeLayout(false);

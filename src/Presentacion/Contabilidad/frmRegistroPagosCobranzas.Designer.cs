@@ -248,7 +248,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
     internal System.Windows.Forms.TextBox txtControlTOTSol;
 
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmRegistroPagosCobranzas_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape)
         {

@@ -412,7 +412,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos Tesorería";
             this.Activated += new System.EventHandler(this.frmRelacionesAsientosTesoreria_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesAsientosTesoreria_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesAsientosTesoreria_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

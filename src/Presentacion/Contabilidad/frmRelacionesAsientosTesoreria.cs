@@ -339,7 +339,7 @@ namespace Presentacion.Contabilidad
             u_CerrarFormulario();
         }
         private void u_CerrarFormulario() { this.Close(); }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesAsientosTesoreria_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while in edit mode, so the user has to save or cancel first.
             if (u_n_opsel != GlobalesVariables._numerocero)

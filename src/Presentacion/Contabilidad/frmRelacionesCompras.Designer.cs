@@ -464,9 +464,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmRelacionesCompras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relaciones Contables - Compras";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRelacionesCompras_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesCompras_FormClosing);
+            this.Load += new System.EventHandler(this.frmRelacionesCompras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

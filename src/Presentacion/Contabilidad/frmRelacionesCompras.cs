@@ -41,7 +41,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmRelacionesCompras_Activated(System.Object sender, System.EventArgs e)
         {
 
             // Activated fires every time the form regains focus. The IsCargaFormulario flag makes
@@ -143,7 +143,7 @@ namespace Presentacion.Contabilidad
             {
                 dgvRegistros.DataSource = null;
                 IsHayError = true;
-                // On the first load the error is not shown here. frmempresas_Activated shows it
+                // On the first load the error is not shown here. frmRelacionesCompras_Activated shows it
                 // once the load finishes, using IsHayError.
                 if (IsCargaFormulario == false) { VerError.MostrarError(ocapa.SqlError, this, this.Text); }
             }
@@ -169,7 +169,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmRelacionesCompras_Load(System.Object sender, System.EventArgs e)
         {
 
             tsbBusqueda.ToolTipText = GlobalesVariables._msgTeclaBuscar;
@@ -676,7 +676,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesCompras_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while an add or edit is in progress, including closes that do not
             // come from this form's buttons.

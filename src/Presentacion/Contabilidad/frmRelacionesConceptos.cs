@@ -62,7 +62,7 @@ namespace Presentacion.Contabilidad
         /// Activated fires every time the form regains focus. The flag makes loading run only once.
         /// It is cleared before the error check so later loads report their own errors directly.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmRelacionesConceptos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -178,7 +178,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmRelacionesConceptos_Load(object sender, EventArgs e)
         {
             tsbBusqueda.ToolTipText = GlobalesVariables._msgTeclaBuscar;
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -676,7 +676,7 @@ namespace Presentacion.Contabilidad
         /// Refuses to close while in editing mode, so that unsaved input cannot be lost by closing
         /// the window.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesConceptos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
@@ -2325,9 +2325,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmRelacionesConceptos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relaciones Contables - Conceptos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRelacionesConceptos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesConceptos_FormClosing);
+            this.Load += new System.EventHandler(this.frmRelacionesConceptos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

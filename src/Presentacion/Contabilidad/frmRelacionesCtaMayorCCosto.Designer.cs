@@ -343,7 +343,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Configurar Cuentas Mayor Centro de Costo";
             this.Activated += new System.EventHandler(this.frmRelacionesCtaMayorCCosto_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesCtaMayorCCosto_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesCtaMayorCCosto_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

@@ -298,7 +298,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesCtaMayorCCosto_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while the form is not in browse mode, so unsaved grid changes are
             // never dropped silently.

@@ -462,9 +462,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmRelacionesRubroVentasArticulos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relaciones Rubro Ventas con Articulos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRelacionesRubroVentasArticulos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesRubroVentasArticulos_FormClosing);
+            this.Load += new System.EventHandler(this.frmRelacionesRubroVentasArticulos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -41,7 +41,7 @@ namespace Presentacion.Contabilidad
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmRelacionesRubroVentasArticulos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -151,7 +151,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmRelacionesRubroVentasArticulos_Load(object sender, EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -591,7 +591,7 @@ namespace Presentacion.Contabilidad
         /// Closing is refused while adding or editing, so unsaved input cannot be lost by closing
         /// the window.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesRubroVentasArticulos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -366,7 +366,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Vendedores / Conceptos - Contables";
             this.Activated += new System.EventHandler(this.frmRelacionesVendedoresConceptos_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesVendedoresConceptos_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesVendedoresConceptos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

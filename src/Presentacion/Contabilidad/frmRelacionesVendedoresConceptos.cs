@@ -386,7 +386,7 @@ namespace Presentacion.Contabilidad
 
 
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesVendedoresConceptos_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // Closing is refused while editing. The user must save or cancel first.
@@ -396,7 +396,7 @@ namespace Presentacion.Contabilidad
                 e.Cancel = true;
             }
 
-        } //-------------------------------------------------- frmForm_FormClosing
+        } //-------------------------------------------------- frmRelacionesVendedoresConceptos_FormClosing
 
 
         private void dgvRegistros_CellValueChanged(object sender, DataGridViewCellEventArgs e)

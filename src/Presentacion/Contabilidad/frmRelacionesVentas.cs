@@ -74,7 +74,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmRelacionesVentas_Activated(System.Object sender, System.EventArgs e)
         {
             // Loads only on the first activation, so switching back to the form does not reload
             // the grid. A load error is shown here because U_CargaDatos does not show errors while
@@ -177,7 +177,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmRelacionesVentas_Load(System.Object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -605,7 +605,7 @@ namespace Presentacion.Contabilidad
         /// Closing is refused while a record is being added or edited. The user must save or cancel
         /// first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionesVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             if ((u_n_opsel != GlobalesVariables._numerocero))
             {
@@ -1303,9 +1303,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmRelacionesVentas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relaciones Contables - Ventas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRelacionesVentas_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesVentas_FormClosing);
+            this.Load += new System.EventHandler(this.frmRelacionesVentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -35,7 +35,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteAgentesSunat_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();
@@ -336,7 +336,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reportes Agentes Sunat";
             this.Load += new System.EventHandler(this.frmReporteAgentesSunat_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteAgentesSunat_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.grpquiebre.ResumeLayout(false);
             this.grpquiebre.PerformLayout();

@@ -444,7 +444,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance Centro de Costo";
             this.Activated += new System.EventHandler(this.frmReporteBalanceCentrodeCosto_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceCentrodeCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceCentrodeCosto_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -53,7 +53,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so these keys reach the form from any child control: Escape closes it
         /// and the configured print key opens the preview.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBalanceCentrodeCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

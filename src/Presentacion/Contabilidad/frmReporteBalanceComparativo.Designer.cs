@@ -499,7 +499,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance Comparativo";
             this.Activated += new System.EventHandler(this.frmReporteBalanceComparativo_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceComparativo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceComparativo_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// This receives keys from every child control because KeyPreview is set on the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBalanceComparativo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -394,7 +394,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance Comprobación";
             this.Activated += new System.EventHandler(this.frmReporteBalanceComprobacion_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceComprobacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceComprobacion_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

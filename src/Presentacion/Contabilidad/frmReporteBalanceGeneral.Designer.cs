@@ -324,7 +324,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance General";
             this.Activated += new System.EventHandler(this.frmReporteBalanceGeneral_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceGeneral_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceGeneral_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

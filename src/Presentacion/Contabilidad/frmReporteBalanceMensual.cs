@@ -32,7 +32,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBalanceMensual_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -401,7 +401,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance Mensual";
             this.Activated += new System.EventHandler(this.frmReporteBalanceMensual_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceMensual_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceMensual_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

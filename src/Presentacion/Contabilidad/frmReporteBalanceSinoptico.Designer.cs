@@ -389,7 +389,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Balance Sinóptico";
             this.Activated += new System.EventHandler(this.frmReporteBalanceSinoptico_Activated);
             this.Load += new System.EventHandler(this.frmReporteBalanceSinoptico_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBalanceSinoptico_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -38,7 +38,7 @@ namespace Presentacion.Contabilidad
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBalanceSinoptico_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so these keys reach the form even while a child control has focus.
             if (e.KeyCode == Keys.Escape)

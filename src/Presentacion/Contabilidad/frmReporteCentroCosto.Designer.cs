@@ -207,7 +207,7 @@ namespace Presentacion.Contabilidad
             Text = "Listado - Centros de Costo";
             Activated += new System.EventHandler(frmReporteCentroCosto_Activated);
             Load += new System.EventHandler(frmReporteCentroCosto_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteCentroCosto_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

@@ -40,7 +40,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so these keys work from any control. Escape is checked first, so if
         /// the print key were also Escape the form would close before printing.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteCentroCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

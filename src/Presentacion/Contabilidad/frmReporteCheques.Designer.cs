@@ -405,7 +405,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Cheques Emitidos";
             this.Activated += new System.EventHandler(this.frmReporteCheques_Activated);
             this.Load += new System.EventHandler(this.frmReporteCheques_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteCheques_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

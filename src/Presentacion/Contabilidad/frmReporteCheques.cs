@@ -60,7 +60,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// KeyPreview is on, so the form sees these keys before the focused control does.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteCheques_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) this.u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -426,7 +426,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Reporte Conciliación Bancos";
             this.Activated += new System.EventHandler(this.frmReporteConciliacionBancos_Activated);
             this.Load += new System.EventHandler(this.frmReporteConciliacionBancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteConciliacionBancos_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

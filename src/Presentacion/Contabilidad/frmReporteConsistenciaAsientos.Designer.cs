@@ -130,8 +130,8 @@ public partial class frmReporteConsistenciaAsientos : frmPadreRadForm
         Name = "frmReporteConsistenciaAsientos";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Inconsistencias Asientos - Cuentas Automaticas";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteConsistenciaAsientos_Activated;
+        KeyDown += frmReporteConsistenciaAsientos_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

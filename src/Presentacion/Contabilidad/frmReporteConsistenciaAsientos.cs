@@ -32,13 +32,13 @@ public partial class frmReporteConsistenciaAsientos : frmPadreRadForm
     private bool IsCargaFormulario = true;
     private readonly BOCLogica ocapa = new BOCLogica();
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteConsistenciaAsientos_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape) Close();
         if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
     }
 
-    private void frmFormulario_Activated(object sender, EventArgs e)
+    private void frmReporteConsistenciaAsientos_Activated(object sender, EventArgs e)
     {
         if (!IsCargaFormulario) return;
         // The working period and month, on the first activation only.

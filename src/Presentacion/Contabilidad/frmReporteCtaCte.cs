@@ -31,7 +31,7 @@ namespace Presentacion.Contabilidad
             this.Close(); 
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteCtaCte_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == (Keys)Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -98,7 +98,7 @@ public partial class frmReporteCuentasDestino : frmPadreRadForm
         Name = "frmReporteCuentasDestino";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Cuentas Destino";
-        KeyDown += frmFormulario_KeyDown;
+        KeyDown += frmReporteCuentasDestino_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

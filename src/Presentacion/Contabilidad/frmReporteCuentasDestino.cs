@@ -31,7 +31,7 @@ public partial class frmReporteCuentasDestino : frmPadreRadForm
     private DataTable dtReporte = new();
     private readonly BOCLogica ocapa = new BOCLogica();
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteCuentasDestino_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape) Close();
         if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -314,8 +314,8 @@ public partial class frmReporteDaot : frmPadreRadForm
         Name = "frmReporteDaot";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "D.A.O.T. - Declaración Anual de Operaciones con Terceros";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteDaot_Activated;
+        KeyDown += frmReporteDaot_KeyDown;
         gbOrigen.ResumeLayout(false);
         gbOrigen.PerformLayout();
         gbModalidad.ResumeLayout(false);

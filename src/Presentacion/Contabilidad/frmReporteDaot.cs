@@ -35,13 +35,13 @@ public partial class frmReporteDaot : frmPadreRadForm
     // The current account picked in the help (its id goes to the report's detail filter).
     private string s_idCtaCte = string.Empty;
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteDaot_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape) Close();
         if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
     }
 
-    private void frmFormulario_Activated(object sender, EventArgs e)
+    private void frmReporteDaot_Activated(object sender, EventArgs e)
     {
         if (!IsCargaFormulario) return;
         // The whole working period, on the first activation only.

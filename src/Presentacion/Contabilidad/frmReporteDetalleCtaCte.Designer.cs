@@ -401,7 +401,7 @@ public partial class frmReporteDetalleCtaCte : global::Clases.FormulariosPadres.
 		Text = "Reporte - Detalle de Cuenta Corriente";
 		Activated += frmReporteDetalleCtaCte_Activated;
 		Load += form_Load;
-		KeyDown += frmFormulario_KeyDown;
+		KeyDown += frmReporteDetalleCtaCte_KeyDown;
 		GroupBox2.ResumeLayout(false);
 		GroupBox2.PerformLayout();
 		gbOrden.ResumeLayout(false);

@@ -37,7 +37,7 @@ public partial class frmReporteDetalleCtaCte
 		Close();
 	}
 
-	private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+	private void frmReporteDetalleCtaCte_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 			u_CerrarFormulario();

@@ -78,7 +78,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so these keys reach the form even when a child control has focus.
         /// Escape closes the form and the configured print key opens the preview.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteDiarioGeneral_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode.Equals(Keys.Escape))
                 u_CerrarFormulario();
@@ -1135,7 +1135,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Libro Diario General";
             this.Activated += new EventHandler(this.frmReporteDiarioGeneral_Activated);
             this.Load += new EventHandler(this.frmReporteDiarioGeneral_Load);
-            this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmReporteDiarioGeneral_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

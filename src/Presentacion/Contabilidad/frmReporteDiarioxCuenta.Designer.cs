@@ -448,7 +448,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Diario x Cuenta";
             this.Activated += new System.EventHandler(this.frmReporteDiarioxCuenta_Activated);
             this.Load += new System.EventHandler(this.frmReporteDiarioxCuenta_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDiarioxCuenta_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

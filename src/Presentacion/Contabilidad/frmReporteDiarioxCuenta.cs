@@ -51,7 +51,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteDiarioxCuenta_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape) u_CerrarFormulario();
             // KeyPreview is on, so the print key works from any control and runs the same query

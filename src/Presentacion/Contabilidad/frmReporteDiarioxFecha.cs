@@ -68,7 +68,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteDiarioxFecha_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -1041,7 +1041,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Diario x Fecha";
             this.Activated += new System.EventHandler(this.frmReporteDiarioxFecha_Activated);
             this.Load += new System.EventHandler(this.frmReporteDiarioxFecha_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDiarioxFecha_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -441,7 +441,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Diario x Tipo Operación";
             this.Activated += new System.EventHandler(this.frmReporteDiarioxTipoComprobante_Activated);
             this.Load += new System.EventHandler(this.frmReporteDiarioxTipoComprobante_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDiarioxTipoComprobante_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

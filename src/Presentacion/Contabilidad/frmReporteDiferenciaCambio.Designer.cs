@@ -410,7 +410,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Reporte Diferencia Cambio Mensual";
             this.Activated += new System.EventHandler(this.frmReporteDiferenciaCambio_Activated);
             this.Load += new System.EventHandler(this.frmReporteDiferenciaCambio_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDiferenciaCambio_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -52,7 +52,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on. Esc closes the form from any field, and the print key emits the
         /// report.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteDiferenciaCambio_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

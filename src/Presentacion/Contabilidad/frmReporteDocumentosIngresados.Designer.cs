@@ -616,7 +616,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Documentos Ingresados";
             this.Activated += new System.EventHandler(this.frmReporteDocumentosIngresados_Activated);
             this.Load += new System.EventHandler(this.frmReporteDocumentosIngresados_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDocumentosIngresados_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox3.ResumeLayout(false);

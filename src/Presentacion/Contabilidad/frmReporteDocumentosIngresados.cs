@@ -53,7 +53,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Relies on KeyPreview being on, so these keys work whichever control has focus.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteDocumentosIngresados_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

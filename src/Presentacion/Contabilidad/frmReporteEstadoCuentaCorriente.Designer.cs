@@ -1742,7 +1742,7 @@ namespace Presentacion.Contabilidad
             Text = "REPORTE - Estado de Cuenta Corriente";
             Activated += frmReporteEstadoCuentaCorriente_Activated;
             Load += frmReporteEstadoCuentaCorriente_Load;
-            KeyDown += frmFormulario_KeyDown;
+            KeyDown += frmReporteEstadoCuentaCorriente_KeyDown;
             tbpDocumentos.ResumeLayout(false);
             tbpDocumentos.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();

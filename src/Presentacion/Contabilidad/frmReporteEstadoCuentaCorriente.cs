@@ -190,7 +190,7 @@ namespace Presentacion.Contabilidad
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteEstadoCuentaCorriente_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {

@@ -289,7 +289,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Reporte - Ficha Cliente Cuenta Corriente";
             this.Activated += new System.EventHandler(this.frmReporteFichaCtaCte_Activated);
             this.Load += new System.EventHandler(this.form_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteFichaCtaCte_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.gbFormato.ResumeLayout(false);

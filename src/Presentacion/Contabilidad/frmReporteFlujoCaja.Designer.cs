@@ -160,8 +160,8 @@ public partial class frmReporteFlujoCaja : frmPadreRadForm
         Name = "frmReporteFlujoCaja";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Flujos de Caja";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteFlujoCaja_Activated;
+        KeyDown += frmReporteFlujoCaja_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

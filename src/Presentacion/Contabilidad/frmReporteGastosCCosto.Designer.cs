@@ -413,7 +413,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Gastos x Centro Costo";
             this.Activated += new System.EventHandler(this.frmReporteGastosCCosto_Activated);
             this.Load += new System.EventHandler(this.frmReporteGastosCCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteGastosCCosto_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -27,7 +27,7 @@ namespace Presentacion.Contabilidad
 
         private void u_CerrarFormulario() => Close();
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteGastosCCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // The same print key is also handled through the form KeyDown, which KeyPreview routes

@@ -409,7 +409,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Hoja de Trabajo";
             this.Activated += new System.EventHandler(this.frmReporteHojaTrabajo_Activated);
             this.Load += new System.EventHandler(this.frmReporteHojaTrabajo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteHojaTrabajo_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

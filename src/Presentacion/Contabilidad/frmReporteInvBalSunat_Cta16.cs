@@ -53,7 +53,7 @@ public partial class frmReporteInvBalSunat_Cta16 : frmPadreRadForm
         Close();
     }
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteInvBalSunat_Cta16_KeyDown(object sender, KeyEventArgs e)
     {
         // Presiono Escape - Cierra el formulario
         if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
@@ -519,7 +519,7 @@ public partial class frmReporteInvBalSunat_Cta16 : frmPadreRadForm
         Text = "FORMATO 3.5: \"LIBRO DE INVENTARIOS Y BALANCES - DETALLE DEL SALDO DE LA CUENTA 16 - CUENTAS POR COBRAR DIVERSAS\"";
         Activated += frmReporteInvBalSunat_Cta16_Activated;
         Load += frmReporteInvBalSunat_Cta16_Load;
-        KeyDown += frmFormulario_KeyDown;
+        KeyDown += frmReporteInvBalSunat_Cta16_KeyDown;
         GroupBox4.ResumeLayout(false);
         gbPeriodo.ResumeLayout(false);
         gbPeriodo.PerformLayout();

@@ -240,7 +240,7 @@ namespace Presentacion.Contabilidad {
             Text = "FORMATO 3.10: \"LIBRO DE INVENTARIOS Y BALANCES -DETALLE DEL SALDO DE LA CUENTA 40 - TRIBUTOS POR PAGAR";
             Activated += frmReporteInvBalSunat_Cta40_Activated;
             Load += frmReporteInvBalSunat_Cta40_Load;
-            KeyDown += frmFormulario_KeyDown;
+            KeyDown += frmReporteInvBalSunat_Cta40_KeyDown;
             GroupBox4.ResumeLayout(false);
             gbPeriodo.ResumeLayout(false);
             gbPeriodo.PerformLayout();

@@ -30,7 +30,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        void frmReporteInvBalSunat_Cta40_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // Relies on KeyPreview being true in the designer, so this key works whichever control

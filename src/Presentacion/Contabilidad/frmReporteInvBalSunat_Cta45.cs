@@ -56,7 +56,7 @@ namespace Presentacion.Contabilidad
 		{
 			this.Close();
 		}
-		private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteInvBalSunat_Cta45_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -441,7 +441,7 @@ namespace Presentacion.Contabilidad
 			this.Text = "FORMATO 3.12.3: Obligaciones Financieras";
 			this.Activated += new EventHandler(this.frmReporteInvBalSunat_Cta45_Activated);
 			this.Load += new EventHandler(this.frmReporteInvBalSunat_Cta45_Load);
-			this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new KeyEventHandler(this.frmReporteInvBalSunat_Cta45_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.gbPeriodo.ResumeLayout(false);
 			this.gbPeriodo.PerformLayout();

@@ -60,7 +60,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteInvBalSunat_Cta58_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // With KeyPreview on, the form receives these keys before the focused control does.
@@ -460,7 +460,7 @@ namespace Presentacion.Contabilidad
             this.Text = "FORMATO 3.16.1: LIBRO DE INVENTARIOS Y BALANCES - DETALLE DEL SALDO DE LA CUENTA 58 - RESULTADOS ACUMULADOS";
             this.Activated += new EventHandler(this.frmReporteInvBalSunat_Cta58_Activated);
             this.Load += new EventHandler(this.frmReporteInvBalSunat_Cta58_Load);
-            this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmReporteInvBalSunat_Cta58_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -64,7 +64,7 @@ namespace Presentacion.Contabilidad{
 			void u_CerrarFormulario() {
 				this.Close();
 			}
-			private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+			private void frmReporteInvBalSunat_Diario_KeyDown(object sender, KeyEventArgs e)
 			{
 				//Cerrar Formulario
 				if (e.KeyCode == Keys.Escape) { u_CerrarFormulario(); }
@@ -476,7 +476,7 @@ namespace Presentacion.Contabilidad{
 				this.Text = "FORMATO 5.1: \"LIBRO DIARIO\"";
 				this.Activated += new System.EventHandler(this.frmReporteInvBalSunat_Diario_Activated);
 				this.Load += new System.EventHandler(this.frmReporteInvBalSunat_Diario_Load);
-				this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+				this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteInvBalSunat_Diario_KeyDown);
 				this.GroupBox4.ResumeLayout(false);
 				this.gbPeriodo.ResumeLayout(false);
 				this.gbPeriodo.PerformLayout();

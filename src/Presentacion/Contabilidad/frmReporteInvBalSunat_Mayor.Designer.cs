@@ -388,7 +388,7 @@ namespace Presentacion.Contabilidad
 			this.Text = "Formato 6.1: \"libro Mayor\"";
 			this.Activated += new System.EventHandler(this.frmReporteInvBalSunat_Mayor_Activated);
 			this.Load += new System.EventHandler(this.frmReporteInvBalSunat_Mayor_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteInvBalSunat_Mayor_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();

@@ -26,7 +26,7 @@ namespace Presentacion.Contabilidad
 		{
             this.Close();
 		}
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteInvBalSunat_Mayor_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

@@ -300,7 +300,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Inventarios y Balances";
             this.Activated += new System.EventHandler(this.frmReporteInventariosyBalances_Activated);
             this.Load += new System.EventHandler(this.frmReporteInventariosyBalances_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteInventariosyBalances_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -41,7 +41,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// These shortcuts reach the form because the designer sets KeyPreview to true.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteInventariosyBalances_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

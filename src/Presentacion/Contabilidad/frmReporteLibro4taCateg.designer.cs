@@ -344,7 +344,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Libro de Retenciones - Impuesto a la Renta";
             this.Activated += new System.EventHandler(this.frmReporteLibro4taCateg_Activated);
             this.Load += new System.EventHandler(this.frmReporteLibro4taCateg_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteLibro4taCateg_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -600,7 +600,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Mayor Auxiliar";
             this.Activated += new System.EventHandler(this.frmReporteMayorAuxiliar_Activated);
             this.Load += new System.EventHandler(this.frmReporteMayorAuxiliar_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteMayorAuxiliar_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteMayorAuxiliar_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if ((e.KeyCode == System.Windows.Forms.Keys.Escape))
                 u_CerrarFormulario();
@@ -221,7 +221,7 @@ namespace Presentacion.Contabilidad
         private void frmReporteMayorAuxiliar_Load(object sender, System.EventArgs e)
         {
             // Adds the print shortcut key to the preview button's tooltip, matching the key
-            // handled in frmFormulario_KeyDown.
+            // handled in frmReporteMayorAuxiliar_KeyDown.
             this.ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + this.ttMensajes.GetToolTip(this.btnImprimir));
             this.MaximizeBox = false;
 

@@ -317,7 +317,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Mayor General";
             this.Activated += new System.EventHandler(this.frmReporteMayorGeneral_Activated);
             this.Load += new System.EventHandler(this.frmReporteMayorGeneral_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteMayorGeneral_KeyDown);
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
             this.GroupBox2.ResumeLayout(false);

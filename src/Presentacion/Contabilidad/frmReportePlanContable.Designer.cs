@@ -212,7 +212,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Reporte - Plan Contable";
             this.Activated += new System.EventHandler(this.frmReportePlanContable_Activated);
             this.Load += new System.EventHandler(this.form_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePlanContable_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

@@ -37,7 +37,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so these keys reach the form before the focused control. The print key
         /// runs the report from any field.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteSegurosDevengo_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();

@@ -174,7 +174,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Sunat - FORMATO 9 REGISTRO DE CONSIGNACIONES";
             this.Activated += new System.EventHandler(this.frmReporteSunatConsignaciones_Activated);
             this.Load += new System.EventHandler(this.frmReporteSunatConsignaciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteSunatConsignaciones_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -49,7 +49,7 @@ namespace Presentacion.Contabilidad
 			this.Close();
 		}
 		
-		private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteSunatInvPermUnid_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if ((e.KeyCode) == Keys.Escape)
 				u_CerrarFormulario();
@@ -860,7 +860,7 @@ namespace Presentacion.Contabilidad
 			this.Text = "Registro de Inventario Permanente  en Unidades - SUNAT";
 			this.Activated += new System.EventHandler(this.frmReporteSunatInvPermUnid_Activated);
 			this.Load += new System.EventHandler(this.frmReporteSunatInvPermUnid_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteSunatInvPermUnid_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();

@@ -56,7 +56,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Relies on KeyPreview so Escape and the print key work whichever control has focus.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteTipoCambio_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -418,7 +418,7 @@ namespace Presentacion.Contabilidad
             Text = "Reporte - Tipo de Cambio";
             Activated += frmReporteTipoCambio_Activated;
             Load += form_Load;
-            KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteTipoCambio_KeyDown);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();
             GroupBox4.ResumeLayout(false);

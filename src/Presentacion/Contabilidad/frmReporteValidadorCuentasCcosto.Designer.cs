@@ -118,8 +118,8 @@ public partial class frmReporteValidadorCuentasCcosto : frmPadreRadForm
         Name = "frmReporteValidadorCuentasCcosto";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Validador Centros Costo - Movimientos";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteValidadorCuentasCcosto_Activated;
+        KeyDown += frmReporteValidadorCuentasCcosto_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

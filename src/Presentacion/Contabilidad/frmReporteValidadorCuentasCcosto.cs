@@ -30,13 +30,13 @@ public partial class frmReporteValidadorCuentasCcosto : frmPadreRadForm
     private bool IsCargaFormulario = true;
     private readonly BOCLogica ocapa = new BOCLogica();
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteValidadorCuentasCcosto_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape) Close();
         if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
     }
 
-    private void frmFormulario_Activated(object sender, EventArgs e)
+    private void frmReporteValidadorCuentasCcosto_Activated(object sender, EventArgs e)
     {
         if (!IsCargaFormulario) return;
         // The working month of the period, on the first activation only.

@@ -118,8 +118,8 @@ public partial class frmReporteValidadorCuentasContables : frmPadreRadForm
         Name = "frmReporteValidadorCuentasContables";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Validador Cuentas Contables - Movimientos";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteValidadorCuentasContables_Activated;
+        KeyDown += frmReporteValidadorCuentasContables_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

@@ -186,7 +186,7 @@ public partial class frmReporteValidadorCuentasDestino : frmPadreRadForm
         Text = "Validador Cuentas Destino";
         Activated += frmReporteValidadorCuentasDestino_Activated;
         Load += frmReporteValidadorCuentasDestino_Load;
-        KeyDown += frmFormulario_KeyDown;
+        KeyDown += frmReporteValidadorCuentasDestino_KeyDown;
         GroupBox4.ResumeLayout(false);
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();

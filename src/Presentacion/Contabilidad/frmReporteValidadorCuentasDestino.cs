@@ -48,7 +48,7 @@ public partial class frmReporteValidadorCuentasDestino : frmPadreRadForm
         Close();
     }
 
-    private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmReporteValidadorCuentasDestino_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode.Equals(Keys.Escape)) u_CerrarFormulario();
 

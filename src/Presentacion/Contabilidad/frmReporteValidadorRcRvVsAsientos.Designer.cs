@@ -151,8 +151,8 @@ public partial class frmReporteValidadorRcRvVsAsientos : frmPadreRadForm
         Name = "frmReporteValidadorRcRvVsAsientos";
         StartPosition = FormStartPosition.CenterScreen;
         Text = "Validador IGV Vs Provisión Contable";
-        Activated += frmFormulario_Activated;
-        KeyDown += frmFormulario_KeyDown;
+        Activated += frmReporteValidadorRcRvVsAsientos_Activated;
+        KeyDown += frmReporteValidadorRcRvVsAsientos_KeyDown;
         GroupBox2.ResumeLayout(false);
         GroupBox2.PerformLayout();
         MenuStrip1.ResumeLayout(false);

@@ -330,7 +330,7 @@ partial class frmSeriesDocumentos
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "Series Documentos";
         Activated += frmSeriesDocumentos_Activated;
-        FormClosing += frmForm_FormClosing;
+        FormClosing += frmSeriesDocumentos_FormClosing;
         Load += frmSeriesDocumentos_Load;
         KeyDown += formulario_KeyDown;
         barramain.ResumeLayout(false);

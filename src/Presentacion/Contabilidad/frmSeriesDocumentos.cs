@@ -516,7 +516,7 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
         Close();
     }
 
-    private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+    private void frmSeriesDocumentos_FormClosing(object sender, FormClosingEventArgs e)
     {
         // Closing is refused while an edit is open; the user must save or cancel first.
         if (!(u_n_opsel == GlobalesVariables._numerocero))

@@ -482,9 +482,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSubDiarioDetracciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sub-Diario Detracciones";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSubDiarioDetracciones_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSubDiarioDetracciones_FormClosing);
+            this.Load += new System.EventHandler(this.frmSubDiarioDetracciones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

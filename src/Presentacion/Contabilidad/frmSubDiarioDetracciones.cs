@@ -36,7 +36,7 @@ public partial class frmSubDiarioDetracciones : global::Clases.FormulariosPadres
         InitializeComponent();
     }
 
-    public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+    public void frmSubDiarioDetracciones_Activated(System.Object sender, System.EventArgs e)
     {
         // Activated fires every time the form regains focus; the flag limits the initial load to
         // the first activation so returning from a lookup dialog does not reload the grid or reset
@@ -141,7 +141,7 @@ public partial class frmSubDiarioDetracciones : global::Clases.FormulariosPadres
         if (e.KeyChar == Convert.ToChar(Keys.Return)) SendKeys.Send("{tab}");
     }
 
-    private void frmempresas_Load(System.Object sender, System.EventArgs e)
+    private void frmSubDiarioDetracciones_Load(System.Object sender, System.EventArgs e)
     {
         btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
         btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -503,7 +503,7 @@ public partial class frmSubDiarioDetracciones : global::Clases.FormulariosPadres
 
     }
 
-    private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+    private void frmSubDiarioDetracciones_FormClosing(object sender, FormClosingEventArgs e)
     {
         if (!(u_n_opsel == GlobalesVariables._numerocero))
         {

@@ -59,7 +59,7 @@ namespace Presentacion.Contabilidad
         /// the log window, keep the current state. An error from that first load is shown only
         /// after the form is visible.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmSubDiarios_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -196,7 +196,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmSubDiarios_Load(object sender, EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -707,7 +707,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// The form cannot close while adding or editing; the user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSubDiarios_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
@@ -1738,9 +1738,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSubDiarios";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Sub-Diarios - CP ( Tipos de Comprobantes )";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSubDiarios_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSubDiarios_FormClosing);
+            this.Load += new System.EventHandler(this.frmSubDiarios_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -470,9 +470,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatBancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Bancos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatBancos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatBancos_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatBancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

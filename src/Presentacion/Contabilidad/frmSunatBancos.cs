@@ -34,7 +34,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmSunatBancos_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus; the flag limits loading to the
             // first time.
@@ -156,7 +156,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmSunatBancos_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -580,7 +580,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// Closing is refused while an add or edit is open; it must be saved or cancelled first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatBancos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

@@ -481,9 +481,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatDocumentos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Tipos de Documentos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatDocumentos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatDocumentos_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatDocumentos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

@@ -43,7 +43,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmSunatDocumentos_Activated(object sender, EventArgs e)
         {
 
             // Activated fires on every focus change, so the reload and focus setup run only the
@@ -239,7 +239,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmSunatDocumentos_Load(object sender, EventArgs e)
         {
 
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -575,7 +575,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatDocumentos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while adding or editing.
             if (u_n_opsel != GlobalesVariables._numerocero)

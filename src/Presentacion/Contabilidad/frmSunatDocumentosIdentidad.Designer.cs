@@ -480,9 +480,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatDocumentosIdentidad";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Documentos de Identidad";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatDocumentosIdentidad_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatDocumentosIdentidad_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatDocumentosIdentidad_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

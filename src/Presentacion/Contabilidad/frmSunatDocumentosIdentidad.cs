@@ -46,7 +46,7 @@ namespace Presentacion.Contabilidad
 	    {
 		    InitializeComponent();
 	    }
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmSunatDocumentosIdentidad_Activated(object sender, EventArgs e)
         {
             // Activated fires on every activation; the flag limits this block to the first one.
             if (IsCargaFormulario == true)
@@ -238,7 +238,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmSunatDocumentosIdentidad_Load(object sender, EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -590,7 +590,7 @@ namespace Presentacion.Contabilidad
         private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatDocumentosIdentidad_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while an edit is open. This covers Escape, the Salir button and
             // the window's own close.

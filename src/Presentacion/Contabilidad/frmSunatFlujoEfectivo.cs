@@ -176,7 +176,7 @@ namespace Presentacion.Contabilidad
         {
             Close();
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatFlujoEfectivo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // While editing, the form refuses to close. The user must save or cancel first, so
             // unsaved amounts are never silently dropped.

@@ -32,7 +32,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// This handler only receives keys because KeyPreview is set on the form.
         /// </summary>
-        void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        void frmSunatLibroCajaBancos_KeyDown(object sender, KeyEventArgs e)
         {
             //Sale al presionar ESC.
             if (e.KeyCode == Keys.Escape)
@@ -546,7 +546,7 @@ namespace Presentacion.Contabilidad
             this.Text = "SUNAT - Libro Caja Bancos";
             this.Activated += new System.EventHandler(this.frmSunatLibroCajaBancos_Activated);
             this.Load += new System.EventHandler(this.frmSunatLibroCajaBancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatLibroCajaBancos_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

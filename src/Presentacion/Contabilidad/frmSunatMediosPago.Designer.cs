@@ -438,9 +438,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatMediosPago";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Medios de Pago";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatMediosPago_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatMediosPago_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatMediosPago_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

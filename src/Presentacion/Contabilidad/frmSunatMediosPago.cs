@@ -29,7 +29,7 @@ namespace Presentacion.Contabilidad
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmSunatMediosPago_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag limits the first
             // load to one run. The flag is cleared before the error is shown because U_CargaDatos
@@ -130,7 +130,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
                 SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmSunatMediosPago_Load(System.Object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -514,7 +514,7 @@ namespace Presentacion.Contabilidad
         /// Closing is refused while an add or edit is open. In that state Escape goes to the cancel
         /// prompt instead.
         /// </summary>
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmSunatMediosPago_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

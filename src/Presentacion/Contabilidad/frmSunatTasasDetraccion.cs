@@ -96,7 +96,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        public void frmempresas_Activated(object sender, System.EventArgs e) {
+        public void frmSunatTasasDetraccion_Activated(object sender, System.EventArgs e) {
 
             if (IsCargaFormulario)
             {
@@ -297,7 +297,7 @@ namespace Presentacion.Contabilidad
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmSunatTasasDetraccion_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -748,7 +748,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmSunatTasasDetraccion_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing is blocked while an add or edit is open, whether it comes from Salir, Escape
             // or the window's close box.
@@ -1325,9 +1325,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmSunatTasasDetraccion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Tasas de Detracción";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatTasasDetraccion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatTasasDetraccion_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatTasasDetraccion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

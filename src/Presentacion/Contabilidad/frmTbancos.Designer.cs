@@ -618,9 +618,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmTbancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Bancos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTbancos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTbancos_FormClosing);
+            this.Load += new System.EventHandler(this.frmTbancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -42,7 +42,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmTbancos_Activated(System.Object sender, System.EventArgs e)
         {
             // Initial setup runs on the first activation only. Later activations, such as
             // returning from another window, keep the current state.
@@ -156,7 +156,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmTbancos_Load(object sender, System.EventArgs e)
         {
             u_CargaCombos();
         }
@@ -645,7 +645,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTbancos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while adding or editing, so unsaved input is never dropped
             // without going through Cancel.

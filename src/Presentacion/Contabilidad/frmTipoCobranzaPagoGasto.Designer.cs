@@ -642,9 +642,9 @@ namespace Presentacion.Contabilidad
             Name = "frmTipoCobranzaPagoGasto";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Tipo de Cobranza/Pago Gasto";
-            Activated += frmempresas_Activated;
-            FormClosing += frmForm_FormClosing;
-            Load += frmempresas_Load;
+            Activated += frmTipoCobranzaPagoGasto_Activated;
+            FormClosing += frmTipoCobranzaPagoGasto_FormClosing;
+            Load += frmTipoCobranzaPagoGasto_Load;
             KeyDown += formulario_KeyDown;
             tabcpaginadatos.ResumeLayout(false);
             GroupBox1.ResumeLayout(false);

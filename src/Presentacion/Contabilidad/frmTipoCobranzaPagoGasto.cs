@@ -50,7 +50,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmTipoCobranzaPagoGasto_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -208,7 +208,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmTipoCobranzaPagoGasto_Load(object sender, System.EventArgs e)
         {
 
         }
@@ -708,7 +708,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// The form cannot be closed while an add or edit is in progress.
         /// </summary>
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmTipoCobranzaPagoGasto_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

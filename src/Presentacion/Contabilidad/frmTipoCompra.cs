@@ -35,7 +35,7 @@ namespace Presentacion.Contabilidad
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmTipoCompra_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -147,7 +147,7 @@ namespace Presentacion.Contabilidad
                 // stays null.
                 dgvRegistros.DataSource = null;
                 IsHayError = true;
-                // During the first load the message is deferred to frmempresas_Activated, so it is
+                // During the first load the message is deferred to frmTipoCompra_Activated, so it is
                 // shown only once.
                 if (!IsCargaFormulario) Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
             }
@@ -194,7 +194,7 @@ namespace Presentacion.Contabilidad
             // Enter moves focus like Tab, which fires Leave and so reloads the list.
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmTipoCompra_Load(object sender, System.EventArgs e)
         {
 
         }
@@ -631,7 +631,7 @@ namespace Presentacion.Contabilidad
             Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTipoCompra_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an add or edit is open. The user must save or cancel
             // first.
@@ -1164,9 +1164,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmTipoCompra";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tipo de Compra";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTipoCompra_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoCompra_FormClosing);
+            this.Load += new System.EventHandler(this.frmTipoCompra_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

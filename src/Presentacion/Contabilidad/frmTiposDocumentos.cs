@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmTiposDocumentos_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits this setup to the
             // first activation.
@@ -222,7 +222,7 @@ namespace Presentacion.Contabilidad
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmTiposDocumentos_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -711,7 +711,7 @@ namespace Presentacion.Contabilidad
             Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTiposDocumentos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing by any means is refused while adding or editing.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -60,7 +60,7 @@ namespace Presentacion.Contabilidad
 			Close();
 		}
 
-		private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmValidadorMontosMesFechaContable_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();
@@ -555,7 +555,7 @@ namespace Presentacion.Contabilidad
 			this.Text = "Validador Montos Asientos Mes / Fecha Contable";
 			this.Activated += new System.EventHandler(this.frmValidadorMontosMesFechaContable_Activated);
 			this.Load += new System.EventHandler(this.frmValidadorMontosMesFechaContable_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidadorMontosMesFechaContable_KeyDown);
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();
 			this.GroupBox4.ResumeLayout(false);

@@ -383,7 +383,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Validar Documentos ( Generación Asientos )";
             this.Activated += new System.EventHandler(this.frmValidarGeneracionAsientos_Activated);
             this.Load += new System.EventHandler(this.frmValidarGeneracionAsientos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidarGeneracionAsientos_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -911,9 +911,9 @@ namespace Presentacion.Contabilidad
             this.Name = "frmplancontable";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Plan Contable General";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmplancontable_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmplancontable_FormClosing);
+            this.Load += new System.EventHandler(this.frmplancontable_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

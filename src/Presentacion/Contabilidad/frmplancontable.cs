@@ -116,7 +116,7 @@ namespace Presentacion.Contabilidad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmplancontable_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus, so the first-load work is guarded
             // by IsCargaFormulario and runs once. A load error from Load is kept in IsHayError and
@@ -392,7 +392,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmplancontable_Load(object sender, EventArgs e)
         {
             /////tooltip
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -946,7 +946,7 @@ namespace Presentacion.Contabilidad
             u_CargaCombos();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmplancontable_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while an add or edit is open. The user must save or cancel
             // first.

@@ -680,9 +680,9 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmtipocambio";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Tipo de Cambio";
-			this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			this.Load += new System.EventHandler(this.frmempresas_Load);
+			this.Activated += new System.EventHandler(this.frmtipocambio_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmtipocambio_FormClosing);
+			this.Load += new System.EventHandler(this.frmtipocambio_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			this.tsBarra.ResumeLayout(false);
 			this.tsBarra.PerformLayout();

@@ -18,7 +18,7 @@ namespace Presentacion.Contabilidad
 		/// errors are shown at this point because U_CargaDatos holds back its error popup while the
 		/// form is still loading.
 		/// </summary>
-		public void frmempresas_Activated(object sender, EventArgs e)
+		public void frmtipocambio_Activated(object sender, EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -131,7 +131,7 @@ namespace Presentacion.Contabilidad
 			if (e.KeyChar == Convert.ToChar(Keys.Return))
 				SendKeys.Send("{tab}");
 		}
-		private void frmempresas_Load(object sender, EventArgs e)
+		private void frmtipocambio_Load(object sender, EventArgs e)
 		{
 			btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
 			btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -587,7 +587,7 @@ namespace Presentacion.Contabilidad
 			global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
 		}
 
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmtipocambio_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Closing is blocked while adding or editing. The user must save or cancel first.
 			if (u_n_opsel != GlobalesVariables._numerocero)
