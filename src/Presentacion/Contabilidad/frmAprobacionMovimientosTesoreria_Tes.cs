@@ -296,7 +296,7 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
                 U_CargaDatos();
         }
         
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAprobacionMovimientosTesoreria_Tes_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
                 SendKeys.Send("{tab}");
