@@ -319,7 +319,7 @@ namespace Presentacion.Costos
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Transacciones Almacén a Valorizar";
             this.Activated += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfiguraTransaccionesValorizacion_FormClosing);
             this.Load += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

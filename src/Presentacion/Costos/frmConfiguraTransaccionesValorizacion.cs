@@ -337,7 +337,7 @@ namespace Presentacion.Costos
             this.Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConfiguraTransaccionesValorizacion_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while the mode is not browse. Saving or cancelling has to
             // bring it back to zero first.

@@ -708,9 +708,9 @@ namespace Presentacion.Costos
             this.Name = "frmConfigurarAsientosAlmacen";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Asientos de Almacén";
-            this.Activated += new global::System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new global::System.EventHandler(this.frmempresas_Load);
+            this.Activated += new global::System.EventHandler(this.frmConfigurarAsientosAlmacen_Activated);
+            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmConfigurarAsientosAlmacen_FormClosing);
+            this.Load += new global::System.EventHandler(this.frmConfigurarAsientosAlmacen_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

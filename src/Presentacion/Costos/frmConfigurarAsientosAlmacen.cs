@@ -56,7 +56,7 @@ namespace Presentacion.Costos
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmConfigurarAsientosAlmacen_Activated(System.Object sender, System.EventArgs e)
         {
             // This setup runs only on the first activation. Later activations, such as returning
             // from a lookup dialog, must not reload the data or reset the sub-journal.
@@ -191,7 +191,7 @@ namespace Presentacion.Costos
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
                 SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmConfigurarAsientosAlmacen_Load(System.Object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -587,7 +587,7 @@ namespace Presentacion.Costos
         private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConfigurarAsientosAlmacen_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while a record is being added or edited. The user has to save
             // or cancel first.

@@ -82,7 +82,7 @@ namespace Presentacion.Costos
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmGeneraAsientoAlmacen_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();
@@ -1048,7 +1048,7 @@ namespace Presentacion.Costos
             this.Text = "Generar Asientos de Almacén";
             this.Activated += new System.EventHandler(this.frmGeneraAsientoAlmacen_Activated);
             this.Load += new System.EventHandler(this.frmGeneraAsientoAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGeneraAsientoAlmacen_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox10.ResumeLayout(false);

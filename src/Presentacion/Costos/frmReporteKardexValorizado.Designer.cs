@@ -744,7 +744,7 @@ namespace Presentacion.Costos
             this.Text = "Kárdex Valorizado";
             this.Activated += new System.EventHandler(this.frmReporteKardexValorizado_Activated);
             this.Load += new System.EventHandler(this.frmReporteKardexValorizado_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteKardexValorizado_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

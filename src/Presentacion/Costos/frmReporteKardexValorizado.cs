@@ -51,7 +51,7 @@ namespace Presentacion.Costos
         /// KeyPreview is on, so these keys reach the form from any control. The print key runs the
         /// same flow as the preview button.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmReporteKardexValorizado_KeyDown(System.Object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -112,7 +112,7 @@ namespace Presentacion.Costos
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmReporteKardexValorizadoAlmacenVsOCompras_KeyDown(System.Object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -1587,7 +1587,7 @@ namespace Presentacion.Costos
             this.Text = "Kárdex Valorizado Almacén Vs Compras";
             this.Activated += new System.EventHandler(this.frmReporteKardexValorizadoAlmacenVsOCompras_Activated);
             this.Load += new System.EventHandler(this.frmReporteKardexValorizadoAlmacenVsOCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteKardexValorizadoAlmacenVsOCompras_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -121,7 +121,7 @@ namespace Presentacion.Costos
         /// <summary>
         /// KeyPreview is on, so Escape and the print key work from any control on the form.
         /// </summary>
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteKardexValorizadoOComprasVsAlmacen_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();
@@ -1593,7 +1593,7 @@ namespace Presentacion.Costos
             Text = "Kárdex Valorizado Compras Vs Almacén";
             Activated += frmReporteKardexValorizadoOComprasVsAlmacen_Activated;
             Load += frmReporteKardexValorizadoOComprasVsAlmacen_Load;
-            KeyDown += frmFormulario_KeyDown;
+            KeyDown += frmReporteKardexValorizadoOComprasVsAlmacen_KeyDown;
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

@@ -104,7 +104,7 @@ namespace Presentacion.Costos
 			Close();
 		}
 
-		private void frmFormulario_KeyDown(System.Object sender, KeyEventArgs e)
+		private void frmReporteParteAlmacen_KeyDown(System.Object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();
@@ -1675,7 +1675,7 @@ namespace Presentacion.Costos
 			this.Text = "Parte Valorizado Almacén";
 			this.Activated += this.frmReporteParteAlmacen_Activated;
 			this.Load += this.frmReporteParteAlmacen_Load;
-			this.KeyDown += this.frmFormulario_KeyDown;
+			this.KeyDown += this.frmReporteParteAlmacen_KeyDown;
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();

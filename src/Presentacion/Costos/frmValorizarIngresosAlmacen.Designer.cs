@@ -423,7 +423,7 @@ namespace Presentacion.Costos
             this.Text = "Valorizar Ingresos Almacén  ( Según registro de compras )";
             this.Activated += new System.EventHandler(this.frmValorizarIngresosAlmacen_Activated);
             this.Load += new System.EventHandler(this.frmValorizarIngresosAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValorizarIngresosAlmacen_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

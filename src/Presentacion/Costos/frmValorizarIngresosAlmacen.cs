@@ -30,7 +30,7 @@ namespace Presentacion.Costos
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmValorizarIngresosAlmacen_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode==GlobalesVariables._teclaImpresion) u_EmitirReporte();
