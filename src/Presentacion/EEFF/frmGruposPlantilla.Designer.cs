@@ -547,9 +547,9 @@ namespace Presentacion.EEFF
             this.Name = "frmGruposPlantilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "EEFF - Grupos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmGruposPlantilla_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGruposPlantilla_FormClosing);
+            this.Load += new System.EventHandler(this.frmGruposPlantilla_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

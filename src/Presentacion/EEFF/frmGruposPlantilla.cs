@@ -57,7 +57,7 @@ namespace Presentacion.EEFF
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmGruposPlantilla_Activated(object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. IsCargaFormulario limits loading
             // to the first activation. Until it is cleared, the change handlers that reload data
@@ -185,7 +185,7 @@ namespace Presentacion.EEFF
         /// The filter combo is filled with LP_VER_BLANCO set to 1, and the template whose code is
         /// "01" is selected first when one exists. The default sort column is code.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmGruposPlantilla_Load(object sender, EventArgs e)
         {
             lp_Parametros.Limpiar();
             lp_Parametros.LP_NORDEN = 2;
@@ -625,7 +625,7 @@ namespace Presentacion.EEFF
         {
             U_RefrescaControles();
         }
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmGruposPlantilla_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // The form cannot close while a record is being added or edited. The user must save or
             // cancel first.

@@ -146,7 +146,7 @@ namespace Presentacion.EEFF
         /// Activated fires every time the form gets focus, so the flag limits this full load to the
         /// first activation. Any error is shown only after the controls have been refreshed.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmPlantillaEEFF_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -308,7 +308,7 @@ namespace Presentacion.EEFF
         /// loads the group filter for that plantilla and sets the default sort column before the
         /// first data load in Activated.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmPlantillaEEFF_Load(object sender, EventArgs e)
         {
 
 
@@ -843,7 +843,7 @@ namespace Presentacion.EEFF
         /// <summary>
         /// Closing is refused while an add or edit is open. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmPlantillaEEFF_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -2466,9 +2466,9 @@ namespace Presentacion.EEFF
             this.Name = "frmPlantillaEEFF";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "EEFF - Plantilla";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmPlantillaEEFF_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPlantillaEEFF_FormClosing);
+            this.Load += new System.EventHandler(this.frmPlantillaEEFF_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

@@ -264,7 +264,7 @@ namespace Presentacion.EEFF
             this.Text = "EEFF - Reporte Balance General";
             this.Activated += new System.EventHandler(this.frmReporteEEFFBalanceGeneral_Activated);
             this.Load += new System.EventHandler(this.frmReporteEEFFBalanceGeneral_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteEEFFBalanceGeneral_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -46,7 +46,7 @@ namespace Presentacion.EEFF
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteEEFFBalanceGeneral_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -166,7 +166,7 @@ namespace Presentacion.EEFF
         #region " Eventos "
         private void frmReporteEEFFBalanceGeneral_Load(object sender, EventArgs e)
         {
-            // The tooltip gains a prefix naming the print key that frmFormulario_KeyDown handles.
+            // The tooltip gains a prefix naming the print key that frmReporteEEFFBalanceGeneral_KeyDown handles.
             // KeyPreview is on, so the form sees that key before the focused control.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 

@@ -166,7 +166,7 @@ namespace Presentacion.EEFF
             this.Text = "Reporte Plantilla - EEFF";
             this.Activated += new System.EventHandler(this.frmReportePlantillaEEFF_Activated);
             this.Load += new System.EventHandler(this.frmReportePlantillaEEFF_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePlantillaEEFF_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

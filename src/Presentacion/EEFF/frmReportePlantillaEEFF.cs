@@ -36,7 +36,7 @@ namespace Presentacion.EEFF
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReportePlantillaEEFF_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // KeyPreview is on, so the print key works from any control on the form.

@@ -652,9 +652,9 @@ namespace Presentacion.EEFF
             this.Name = "frmRubrosPlantilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "EEFF - Rubros";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRubrosPlantilla_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosPlantilla_FormClosing);
+            this.Load += new System.EventHandler(this.frmRubrosPlantilla_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

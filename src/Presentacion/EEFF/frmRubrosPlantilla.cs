@@ -40,7 +40,7 @@ namespace Presentacion.EEFF
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmRubrosPlantilla_Activated(object sender, EventArgs e)
         {
             // The first activation loads the combos and data and then clears the flag. Later
             // activations do nothing, and handlers that check IsCargaFormulario skip work until
@@ -170,7 +170,7 @@ namespace Presentacion.EEFF
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmRubrosPlantilla_Load(object sender, EventArgs e)
         {
             // Combo filtro tipo de plantilla EFF
             lp_Parametros.Limpiar();
@@ -597,7 +597,7 @@ namespace Presentacion.EEFF
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRubrosPlantilla_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while adding or editing; the user must save or cancel first.
             if (u_n_opsel != GlobalesVariables._numerocero)

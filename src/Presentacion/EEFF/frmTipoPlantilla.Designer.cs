@@ -857,9 +857,9 @@ namespace Presentacion.EEFF
             this.Name = "frmTipoPlantilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "EEFF - Tipo Plantilla";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTipoPlantilla_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoPlantilla_FormClosing);
+            this.Load += new System.EventHandler(this.frmTipoPlantilla_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

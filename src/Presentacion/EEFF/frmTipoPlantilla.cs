@@ -74,7 +74,7 @@ namespace Presentacion.EEFF
         }
 
         #region pestaña
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmTipoPlantilla_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the combo and
             // grid load to the first activation. Any query error is shown only after the controls
@@ -193,7 +193,7 @@ namespace Presentacion.EEFF
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmTipoPlantilla_Load(System.Object sender, System.EventArgs e)
         {
             ListaOrdenar.NameColumnSort = "c_tipo_plantilla_eff";
             this.tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -669,7 +669,7 @@ namespace Presentacion.EEFF
         /// <summary>
         /// Closing is refused while a record is open. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(System.Object sender, FormClosingEventArgs e)
+        private void frmTipoPlantilla_FormClosing(System.Object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
