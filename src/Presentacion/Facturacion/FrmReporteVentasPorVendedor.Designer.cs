@@ -224,7 +224,7 @@ namespace Presentacion.Facturacion
             Text = "Reporte - Ventas x Vendedor";
             Activated += new System.EventHandler(frmReporteVentasPorVendedor_Activated);
             Load += new System.EventHandler(frmReporteVentasPorVendedor_Load);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmReporteVentasPorVendedor_KeyDown);
             GroupBox4.ResumeLayout(false);
             gbOrden.ResumeLayout(false);
             gbOrden.PerformLayout();

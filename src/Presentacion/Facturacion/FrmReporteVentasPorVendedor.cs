@@ -44,7 +44,7 @@ namespace Presentacion.Facturacion
         private void u_CerrarFormulario()
             => Close();
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasPorVendedor_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

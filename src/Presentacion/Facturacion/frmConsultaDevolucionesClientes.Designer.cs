@@ -688,7 +688,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Devoluciones Clientes";
             this.Activated += new System.EventHandler(this.frmConsultaDevolucionesClientes_Activated);
             this.Load += new System.EventHandler(this.frmConsultaDevolucionesClientes_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaDevolucionesClientes_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.gbFiltros.ResumeLayout(false);

@@ -69,7 +69,7 @@ namespace Presentacion.Facturacion
         /// from filters closes the form. KeyPreview is set, so this fires whichever control has
         /// focus.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaDevolucionesClientes_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -2524,7 +2524,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Liquidación Distribuidoras - REBATE";
             this.Activated += new System.EventHandler(this.frmConsultaDistribuidorasRebate_Activated);
             this.Load += new System.EventHandler(this.frmConsultaDistribuidorasRebate_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaDistribuidorasRebate_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

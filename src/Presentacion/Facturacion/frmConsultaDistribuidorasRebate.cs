@@ -277,7 +277,7 @@ namespace Presentacion.Facturacion
         /// Escape steps back from a result tab to the tab it was opened from. On any tab not listed
         /// below, it closes the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaDistribuidorasRebate_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -860,7 +860,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Estadística Ventas Anuales x Artículo";
             this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxArticulos_Activated);
             this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxArticulos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaEstadisticaVtaAnualxArticulos_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -57,7 +57,7 @@ namespace Presentacion.Facturacion
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxArticulos_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Escape)) {
                 // Escape on the results tab goes back to the filters, and on the filters tab it

@@ -1180,7 +1180,7 @@ namespace Presentacion.Facturacion
             Text = "CONSULTAS - Estadística Ventas Anuales x Cliente";
             Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxClientes_Activated);
             Load += new System.EventHandler(this.frmConsultaEstadisticaVtaAnualxClientes_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaEstadisticaVtaAnualxClientes_KeyDown);
             tbcConsulta.ResumeLayout(false);
             tbpFiltros.ResumeLayout(false);
             tbpFiltros.PerformLayout();

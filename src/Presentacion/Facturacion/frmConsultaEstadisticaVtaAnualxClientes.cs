@@ -59,7 +59,7 @@ namespace Presentacion.Facturacion
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaEstadisticaVtaAnualxClientes_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

@@ -1104,7 +1104,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Estadística Ventas x Producto";
             this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaxArticulo_Activated);
             this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaxArticulo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaEstadisticaVtaxArticulo_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

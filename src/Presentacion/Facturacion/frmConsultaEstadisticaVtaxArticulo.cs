@@ -61,7 +61,7 @@ namespace Presentacion.Facturacion
         /// products, and products to filters. On the filters page it closes the form. This relies
         /// on KeyPreview being set in the designer.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaEstadisticaVtaxArticulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

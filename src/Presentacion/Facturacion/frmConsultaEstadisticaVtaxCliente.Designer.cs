@@ -1764,7 +1764,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Estadística Ventas x Cliente";
             this.Activated += new System.EventHandler(this.frmConsultaEstadisticaVtaxCliente_Activated);
             this.Load += new System.EventHandler(this.frmConsultaEstadisticaVtaxCliente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaEstadisticaVtaxCliente_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.tbpFiltros.PerformLayout();

@@ -188,7 +188,7 @@ namespace Presentacion.Facturacion
         {
             Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaEstadisticaVtaxCliente_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape) {
                 // Escape steps back one level: the customer summary returns to the filters, the

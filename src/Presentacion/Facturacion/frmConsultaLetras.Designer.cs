@@ -863,7 +863,7 @@ namespace Presentacion.Facturacion
             this.Text = "CONSULTAS - Letras";
             this.Activated += new System.EventHandler(this.frmConsultaLetras_Activated);
             this.Load += new System.EventHandler(this.frmConsultaLetras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConsultaLetras_KeyDown);
             this.tbcConsulta.ResumeLayout(false);
             this.tbpFiltros.ResumeLayout(false);
             this.gbFiltros.ResumeLayout(false);

@@ -45,7 +45,7 @@ namespace Presentacion.Facturacion
         /// filters, and from the filters it closes the form. The comparison is by tab name because
         /// only one page is attached at a time.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConsultaLetras_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -494,9 +494,9 @@ namespace Presentacion.Facturacion
             this.Name = "frmGirosCliente";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Giros Cliente";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmGirosCliente_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGirosCliente_FormClosing);
+            this.Load += new System.EventHandler(this.frmGirosCliente_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsBarra.ResumeLayout(false);
             this.tsBarra.PerformLayout();

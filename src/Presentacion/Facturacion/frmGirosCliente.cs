@@ -38,7 +38,7 @@ namespace Presentacion.Facturacion
         /// Activated fires every time the window regains focus, so the flag limits loading to the
         /// first activation. Later activations keep the current grid and selection.
         /// </summary>
-        public void frmempresas_Activated(System.Object sender, EventArgs e)
+        public void frmGirosCliente_Activated(System.Object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -181,7 +181,7 @@ namespace Presentacion.Facturacion
 
         private ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
 
-        private void frmempresas_Load(System.Object sender, EventArgs e)
+        private void frmGirosCliente_Load(System.Object sender, EventArgs e)
         {
             MaximizeBox = false;
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
@@ -685,7 +685,7 @@ namespace Presentacion.Facturacion
         {
         }
 
-        private void frmForm_FormClosing(Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmGirosCliente_FormClosing(Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
 
             if (!(u_n_opsel == GlobalesVariables._numerocero))

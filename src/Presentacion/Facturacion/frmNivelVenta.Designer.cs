@@ -66,7 +66,7 @@ namespace Presentacion.Facturacion
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmNivelVenta_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -193,7 +193,7 @@ namespace Presentacion.Facturacion
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmNivelVenta_Load(System.Object sender, System.EventArgs e)
         {
         }
 
@@ -605,7 +605,7 @@ namespace Presentacion.Facturacion
             global::Clases.Rutinas.U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNivelVenta_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -1133,9 +1133,9 @@ namespace Presentacion.Facturacion
             this.Name = "frmNivelVenta";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tipo Registro Ventas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmNivelVenta_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNivelVenta_FormClosing);
+            this.Load += new System.EventHandler(this.frmNivelVenta_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

@@ -184,7 +184,7 @@ namespace Presentacion.Facturacion
         /// <summary>
         /// Blocks closing while an add or edit is in progress. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRegistroRetencionesVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

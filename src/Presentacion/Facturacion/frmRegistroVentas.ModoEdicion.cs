@@ -353,7 +353,7 @@ namespace Presentacion.Facturacion
             this.Dispose();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRegistroVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while an add or edit is in progress.
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -3002,7 +3002,7 @@ namespace Presentacion.Facturacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmRegistroVentas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroVentas_FormClosing);
             this.Load += new System.EventHandler(this.frm_registro_compras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frm_registro_compras_KeyUp);

@@ -274,7 +274,7 @@ namespace Presentacion.Facturacion
             this.Text = "Reporte - Padrón Clientes x Zona";
             this.Activated += new System.EventHandler(this.frmReportPadronClientesZona_Activated);
             this.Load += new System.EventHandler(this.form_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportPadronClientesZona_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.gbOrden.ResumeLayout(false);

@@ -38,7 +38,7 @@ namespace Presentacion.Facturacion
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReportPadronClientesZona_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // The print key comes from a global setting. form_Load adds the same key to the

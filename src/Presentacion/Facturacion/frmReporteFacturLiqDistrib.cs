@@ -59,7 +59,7 @@ namespace Presentacion.Facturacion
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteFacturLiqDistrib_KeyDown(object sender, KeyEventArgs e)
         {
             // These keys reach the form before the focused control because KeyPreview is set.
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
@@ -533,7 +533,7 @@ namespace Presentacion.Facturacion
             this.Text = "Reporte Liquidación Distribuidoras";
             this.Activated += new System.EventHandler(this.frmReporteFacturLiqDistrib_Activated);
             this.Load += new System.EventHandler(this.frmReporteFacturLiqDistrib_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteFacturLiqDistrib_KeyDown);
             this.gbTotalizar.ResumeLayout(false);
             this.gbTotalizar.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

@@ -61,7 +61,7 @@ namespace Presentacion.Facturacion
             Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteGuiasFacturadas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Validar tecla escape
             if (e.KeyCode == Keys.Escape)
@@ -182,7 +182,7 @@ namespace Presentacion.Facturacion
         private void frmReporteGuiasFacturadas_Load(System.Object sender, System.EventArgs e)
         {
             // The tooltip is prefixed with the print key so users know the shortcut that
-            // frmFormulario_KeyDown handles.
+            // frmReporteGuiasFacturadas_KeyDown handles.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
         }
 
@@ -699,7 +699,7 @@ namespace Presentacion.Facturacion
             this.Text = "Reporte Guías Facturadas";
             this.Activated += new System.EventHandler(this.frmReporteGuiasFacturadas_Activated);
             this.Load += new System.EventHandler(this.frmReporteGuiasFacturadas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteGuiasFacturadas_KeyDown);
             this.gbTotalizar.ResumeLayout(false);
             this.gbTotalizar.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

@@ -69,7 +69,7 @@ namespace Presentacion.Facturacion
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReportePadronCtaCterVen_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -732,7 +732,7 @@ namespace Presentacion.Facturacion
             this.Text = "Padrón Cta.Cte. x RVEN";
             this.Activated += new EventHandler(this.frmReportePadronCtaCterVen_Activated);
             this.Load += new EventHandler(this.frmReportePadronCtaCterVen_Load);
-            this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmReportePadronCtaCterVen_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbDigemid.ResumeLayout(false);

@@ -277,7 +277,7 @@ namespace Presentacion.Facturacion
             this.Text = "Lista Precios Digemid";
             this.Activated += new System.EventHandler(this.frmReportePreciosDigemid_Activated);
             this.Load += new System.EventHandler(this.frmReportePreciosDigemid_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePreciosDigemid_KeyDown);
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
             this.GroupBox2.ResumeLayout(false);

@@ -317,7 +317,7 @@ namespace Presentacion.Facturacion
 			this.Text = "VENTAS - Ranking Clientes";
 			this.Activated += new System.EventHandler(this.frmReporteRankingClientes_Activated);
 			this.Load += new System.EventHandler(this.frmReporteRankingClientes_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteRankingClientes_KeyDown);
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();

@@ -26,7 +26,7 @@ namespace Presentacion.Facturacion
 			this.Close();
 		}
 
-		private void frmFormulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteRankingClientes_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == (Keys.Escape))
 				u_CerrarFormulario();

@@ -336,7 +336,7 @@ namespace Presentacion.Facturacion
             Text = "Reporte - Registro Ventas Anual";
             Activated += new global::System.EventHandler(frmReporteRegistroVentaAnual_Activated);
             Load += new global::System.EventHandler(frmReporteRegistroVentaAnual_Load);
-            KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmReporteRegistroVentaAnual_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();
             GroupBox4.ResumeLayout(false);

@@ -41,7 +41,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteRegistroVentaAnual_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -551,7 +551,7 @@ namespace Presentacion.Facturacion
             this.Text = "Libro Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmReporteRegistroVentas_Activated);
             this.Load += new System.EventHandler(this.frmReporteRegistroVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteRegistroVentas_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbTotalizar.ResumeLayout(false);

@@ -106,7 +106,7 @@ namespace Presentacion.Facturacion
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVendedorZonaRuta_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -969,7 +969,7 @@ namespace Presentacion.Facturacion
             Text = "Vendedor por Zona y Ruta";
             Activated += new EventHandler(frmReporteVendedorZonaRuta_Activated);
             Load += new EventHandler(frmReporteVendedorZonaRuta_Load);
-            KeyDown += new KeyEventHandler(frmFormulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmReporteVendedorZonaRuta_KeyDown);
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

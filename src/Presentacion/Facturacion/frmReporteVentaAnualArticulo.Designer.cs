@@ -402,7 +402,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas Anuales - Productos";
             this.Activated += new System.EventHandler(this.frmReporteVentaAnualArticulo_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentaAnualArticulo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentaAnualArticulo_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbTotalizar.ResumeLayout(false);

@@ -30,7 +30,7 @@ namespace Presentacion.Facturacion
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteVentaAnualArticulo_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -424,7 +424,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas Anuales - Cliente";
             this.Activated += new System.EventHandler(this.frmReporteVentaAnualCliente_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentaAnualCliente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentaAnualCliente_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

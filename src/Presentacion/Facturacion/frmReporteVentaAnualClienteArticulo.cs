@@ -83,7 +83,7 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentaAnualClienteArticulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -1063,7 +1063,7 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
             this.Text = "Ventas Anuales - Cliente / Productos";
             this.Activated += new System.EventHandler(this.frmReporteVentaAnualClienteArticulo_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentaAnualClienteArticulo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentaAnualClienteArticulo_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

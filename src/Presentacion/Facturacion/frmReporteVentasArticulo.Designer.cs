@@ -628,7 +628,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas x Producto";
             this.Activated += new System.EventHandler(this.frmReporteVentasArticulo_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasArticulo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasArticulo_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbModalidad.ResumeLayout(false);

@@ -87,7 +87,7 @@ namespace Presentacion.Facturacion
 
         #endregion
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasArticulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

@@ -81,7 +81,7 @@ namespace Presentacion.Facturacion
         {
             Close();
         }
-        private void frmFormulario_KeyDown(object sender,KeyEventArgs e)
+        private void frmReporteVentasArticulovsLote_KeyDown(object sender,KeyEventArgs e)
         {
             if(e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if(e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -1031,7 +1031,7 @@ namespace Presentacion.Facturacion
             this.Text = "Lista Productos vs Lote";
             this.Activated += new EventHandler(this.frmReporteVentasArticulovsLote_Activated);
             this.Load += new EventHandler(this.frmReporteVentasArticulovsLote_Load);
-            this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmReporteVentasArticulovsLote_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrden.ResumeLayout(false);
             this.gbOrden.PerformLayout();

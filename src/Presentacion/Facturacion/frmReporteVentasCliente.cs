@@ -92,7 +92,7 @@ namespace Presentacion.Facturacion
 			this.Close();
 		}
 		
-		private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteVentasCliente_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
 			if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -229,7 +229,7 @@ namespace Presentacion.Facturacion
 		private void frmReporteVentasCliente_Load(object sender, EventArgs e)
 		{
 			// Prefixes the tooltip with the print shortcut key, the same key that
-			// frmFormulario_KeyDown handles. That handler only sees keys because KeyPreview is
+			// frmReporteVentasCliente_KeyDown handles. That handler only sees keys because KeyPreview is
 			// true.
 			ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(this.btnImprimir));
 			this.MaximizeBox = false;
@@ -1114,7 +1114,7 @@ namespace Presentacion.Facturacion
 			this.Text = "Listado Ventas x Cliente";
 			this.Activated += new System.EventHandler(this.frmReporteVentasCliente_Activated);
 			this.Load += new System.EventHandler(this.frmReporteVentasCliente_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasCliente_KeyDown);
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();
 			this.GroupBox4.ResumeLayout(false);

@@ -137,7 +137,7 @@ namespace Presentacion.Facturacion
 		/// KeyPreview is on, so the form gets Escape and the print key even when a child control
 		/// has focus.
 		/// </summary>
-		private void frmFormulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteVentasClienteArticuloAnual_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape)
 			{
@@ -1194,7 +1194,7 @@ namespace Presentacion.Facturacion
 			((System.Windows.Forms.Control)this).Text = "Venta Cliente-Producto Anual";
 			((System.Windows.Forms.Form)this).Activated += new System.EventHandler(frmReporteVentasClienteArticuloAnual_Activated);
 			((System.Windows.Forms.Form)this).Load += new System.EventHandler(frmReporteVentasClienteArticuloAnual_Load);
-			((System.Windows.Forms.Control)this).KeyDown += new System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+			((System.Windows.Forms.Control)this).KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteVentasClienteArticuloAnual_KeyDown);
 			((System.Windows.Forms.Control)GroupBox1).ResumeLayout(false);
 			((System.Windows.Forms.Control)GroupBox1).PerformLayout();
 			((System.Windows.Forms.Control)GroupBox4).ResumeLayout(false);

@@ -454,7 +454,7 @@ namespace Presentacion.Facturacion
             this.Text = "Reporte - Clínicas";
             this.Activated += new System.EventHandler(this.frmReporteVentasClinicas_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasClinicas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasClinicas_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrdenarModalidad1.ResumeLayout(false);
             this.gbOrdenarModalidad1.PerformLayout();

@@ -35,7 +35,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void frmFormulario_KeyDown(System.Object eventSender, System.Windows.Forms.KeyEventArgs eventArgs)
+        private void frmReporteVentasClinicas_KeyDown(System.Object eventSender, System.Windows.Forms.KeyEventArgs eventArgs)
         {
             int KeyCode = (int)eventArgs.KeyCode;
             if (KeyCode == (int)System.Windows.Forms.Keys.Escape) u_CerrarFormulario();

@@ -575,7 +575,7 @@ namespace Presentacion.Facturacion
             this.Text = "Reporte - Ventas x Condición de Pago";
             this.Activated += new System.EventHandler(this.frmReporteVentasCondicionPago_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasCondicionPago_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasCondicionPago_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrdenarModalidad1.ResumeLayout(false);
             this.gbOrdenarModalidad1.PerformLayout();

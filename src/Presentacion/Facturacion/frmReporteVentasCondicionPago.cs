@@ -32,7 +32,7 @@ namespace Presentacion.Facturacion
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasCondicionPago_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // The form gets keys first because KeyPreview is on, so these shortcuts work from any

@@ -269,7 +269,7 @@ namespace Presentacion.Facturacion
             this.Text = "VENTAS - Directas x Vendedor";
             this.Activated += new System.EventHandler(this.frmReporteVentasDirectasxVendedor_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasDirectasxVendedor_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasDirectasxVendedor_KeyDown);
             this.MenuStrip1.ResumeLayout(false);
             this.MenuStrip1.PerformLayout();
             this.GroupBox2.ResumeLayout(false);

@@ -404,7 +404,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas x Giro Cliente";
             this.Activated += new global::System.EventHandler(frmReporteVentasGirosCliente_Activated);
             this.Load += new global::System.EventHandler(frmReporteVentasGirosCliente_Load);
-            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmFormulario_KeyDown);
+            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(frmReporteVentasGirosCliente_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();
             gbTotalizar.ResumeLayout(false);

@@ -29,7 +29,7 @@ namespace Presentacion.Facturacion
         /// KeyPreview is set, so these keys reach the form before the focused control. Escape
         /// closes the form and the configured print key emits the report from any field.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasGirosCliente_KeyDown(object sender, KeyEventArgs e)
             {
                 if (e.KeyCode == Keys.Escape)
                     u_CerrarFormulario();

@@ -414,7 +414,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas - Lote Producto";
             this.Activated += new System.EventHandler(this.frmReporteVentasLoteArticulo_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasLoteArticulo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasLoteArticulo_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbOrden.ResumeLayout(false);
             this.gbOrden.PerformLayout();

@@ -34,7 +34,7 @@ namespace Presentacion.Facturacion
         /// <summary>
         /// KeyPreview on the form lets these keys work whichever control has focus.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasLoteArticulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();

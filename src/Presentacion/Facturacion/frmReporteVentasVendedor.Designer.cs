@@ -424,7 +424,7 @@ namespace Presentacion.Facturacion
             Text = "VENTAS - Por Vendedor";
             Activated += frmReporteVentasVendedor_Activated;
             Load += frmReporteVentasVendedor_Load;
-            KeyDown += frmFormulario_KeyDown;
+            KeyDown += frmReporteVentasVendedor_KeyDown;
             GroupBox4.ResumeLayout(false);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

@@ -63,7 +63,7 @@ namespace Presentacion.Facturacion
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasVendedores_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
@@ -181,7 +181,7 @@ namespace Presentacion.Facturacion
         private void frmReporteVentasVendedores_Load(object sender, EventArgs e)
         {
             // The print hotkey is put in front of the designer tooltip text, for example "F5-..."
-            // if that is the key, so the shortcut handled in frmFormulario_KeyDown is shown on the
+            // if that is the key, so the shortcut handled in frmReporteVentasVendedores_KeyDown is shown on the
             // button.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
         }
@@ -752,7 +752,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ventas Detallado x Vendedor";
             this.Activated += new EventHandler(this.frmReporteVentasVendedores_Activated);
             this.Load += new EventHandler(this.frmReporteVentasVendedores_Load);
-            this.KeyDown += new KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmReporteVentasVendedores_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbTotalizar.ResumeLayout(false);

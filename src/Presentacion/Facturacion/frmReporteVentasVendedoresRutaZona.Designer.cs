@@ -439,7 +439,7 @@ namespace Presentacion.Facturacion
             this.Text = "VENTAS - Ruta -  Zona Vendedor";
             this.Activated += new System.EventHandler(this.frmReporteVentasVendedoresRutaZona_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasVendedoresRutaZona_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasVendedoresRutaZona_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

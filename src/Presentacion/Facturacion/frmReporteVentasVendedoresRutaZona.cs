@@ -37,7 +37,7 @@ namespace Presentacion.Facturacion
             Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasVendedoresRutaZona_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // KeyPreview is on, so these shortcuts work from any control on the form; the print
@@ -167,7 +167,7 @@ namespace Presentacion.Facturacion
         private void frmReporteVentasVendedoresRutaZona_Load(object sender, EventArgs e)
         {
             // Puts the print shortcut key at the front of the existing tooltip text, so the key
-            // shown always matches the one checked in frmFormulario_KeyDown.
+            // shown always matches the one checked in frmReporteVentasVendedoresRutaZona_KeyDown.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             MaximizeBox = false;
         }

@@ -497,7 +497,7 @@ namespace Presentacion.Facturacion
             this.Text = "VENTAS - Zona Geográfica";
             this.Activated += new System.EventHandler(this.frmReporteVentasVendedoresZonaGeografica_Activated);
             this.Load += new System.EventHandler(this.frmReporteVentasVendedoresZonaGeografica_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteVentasVendedoresZonaGeografica_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -77,7 +77,7 @@ namespace Presentacion.Facturacion
         {
             this.Close();
         }
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteVentasVendedoresZonaGeografica_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // KeyPreview is on, so this form-level handler sees these keys before the focused

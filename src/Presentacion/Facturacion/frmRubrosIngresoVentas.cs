@@ -24,7 +24,7 @@ namespace Presentacion.Facturacion
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmRubrosIngresoVentas_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form gets focus; the flag limits this block to the
             // first activation. Load has already run U_CargaDatos while the flag was still true,
@@ -112,7 +112,7 @@ namespace Presentacion.Facturacion
             {
                 dgvRegistros.DataSource = null;
                 IsHayError = true;
-                // During the first load the message is held back; frmempresas_Activated shows it
+                // During the first load the message is held back; frmRubrosIngresoVentas_Activated shows it
                 // once, using IsHayError.
                 if (!IsCargaFormulario)
                     Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
@@ -157,7 +157,7 @@ namespace Presentacion.Facturacion
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmRubrosIngresoVentas_Load(object sender, EventArgs e)
         {
             // These replace the tooltips set in InitializeComponent, so key hints come from
             // GlobalesVariables.
@@ -548,7 +548,7 @@ namespace Presentacion.Facturacion
             U_PintaIconoSorteoGrid(dgvRegistros, ListaOrdenar.NameColumnSort, ListaOrdenar.ModoSorteo);
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRubrosIngresoVentas_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing by any route is blocked until the add or edit is saved or cancelled.
             if (!(this.u_n_opsel == GlobalesVariables._numerocero))
@@ -1051,9 +1051,9 @@ namespace Presentacion.Facturacion
             this.Name = "frmRubrosIngresoVentas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rubros de Ingreso - Ventas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmRubrosIngresoVentas_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosIngresoVentas_FormClosing);
+            this.Load += new System.EventHandler(this.frmRubrosIngresoVentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);

@@ -1048,9 +1048,9 @@ namespace Presentacion.Facturacion
             this.Name = "frmVendedores";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Vendedores";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmVendedores_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVendedores_FormClosing);
+            this.Load += new System.EventHandler(this.frmVendedores_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tbPaginaDatos1.ResumeLayout(false);
             this.gbDatos.ResumeLayout(false);

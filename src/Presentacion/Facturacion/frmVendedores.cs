@@ -30,7 +30,7 @@ namespace Presentacion.Facturacion
 
         ReglaNegocio.BOCLogica ocapa = new ReglaNegocio.BOCLogica();
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmVendedores_Activated(object sender, System.EventArgs e)
         {
             // Load runs before the first Activated, so the grid has already been filled once by
             // this point. This pass loads again and then clears the startup flag.
@@ -168,7 +168,7 @@ namespace Presentacion.Facturacion
             dgvRegistros.AutoGenerateColumns = false;
             lbltotalregistros.Text = GlobalesVariables._mensajessinregistros;
 
-            // The error flag is reset before each query. frmempresas_Activated reads it to decide
+            // The error flag is reset before each query. frmVendedores_Activated reads it to decide
             // whether to show the startup error.
             IsHayError = false;
 
@@ -331,7 +331,7 @@ namespace Presentacion.Facturacion
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmVendedores_Load(object sender, EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -910,7 +910,7 @@ namespace Presentacion.Facturacion
         {
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmVendedores_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form will not close while a record is being added or edited. The user has to
             // save or cancel first.
