@@ -439,7 +439,7 @@ namespace Presentacion.Percepciones
             this.Activated += new System.EventHandler(this.rbapertura_CheckedChanged);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPercepcionesAsientoPago_FormClosing);
             this.Load += new System.EventHandler(this.frmPercepcionesAsientoPago_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPercepcionesAsientoPago_KeyDown);
             this.gbDatosAsiento.ResumeLayout(false);
             this.gbDatosAsiento.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();

@@ -51,7 +51,7 @@ namespace Presentacion.Percepciones
         /// <summary>
         /// KeyPreview is on, so these keys work from any control on the form.
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmPercepcionesAsientoPago_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaEscape)
                 u_CerrarFormulario();

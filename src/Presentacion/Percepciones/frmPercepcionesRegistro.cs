@@ -429,7 +429,7 @@ namespace Presentacion.Percepciones
         /// Closing is refused while a record is being added or edited, so unsaved lines are not
         /// lost without a word.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmPercepcionesRegistro_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -284,7 +284,7 @@ namespace Presentacion.Percepciones
             this.Text = "Consulta - PERCEPCIONES";
             this.Activated += new System.EventHandler(this.frmReportePercepciones_Activated);
             this.Load += new System.EventHandler(this.frmReportePercepciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePercepciones_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

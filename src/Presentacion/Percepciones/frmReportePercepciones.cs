@@ -49,7 +49,7 @@ namespace Presentacion.Percepciones
         /// <summary>
         /// Uso de teclas rapidas: Salir y imprimir
         /// </summary>
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReportePercepciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
             // The print key opens the same preview as the Vista Preliminar button.
