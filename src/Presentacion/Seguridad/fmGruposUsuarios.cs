@@ -531,7 +531,7 @@ namespace Presentacion.Seguridad
             this.Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void fmGruposUsuarios_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while in edit mode. This covers Escape, the exit button and the
             // window's close box alike.
@@ -985,7 +985,7 @@ namespace Presentacion.Seguridad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguridad - Grupos Usuarios";
             this.Activated += new System.EventHandler(this.fmGruposUsuarios_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fmGruposUsuarios_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

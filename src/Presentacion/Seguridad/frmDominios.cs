@@ -69,7 +69,7 @@ namespace Presentacion.Seguridad
         /// Activated fires every time the form regains focus, so the flag limits loading to the
         /// first time.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmDominios_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -214,7 +214,7 @@ namespace Presentacion.Seguridad
         }
 
         #region "Eventos_Controles"
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmDominios_Load(object sender, EventArgs e)
         {
 
 
@@ -650,7 +650,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmDominios_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an add or edit is open. The user has to save or cancel
             // first.
@@ -1156,9 +1156,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmDominios";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tabla de Dominios";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmDominios_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDominios_FormClosing);
+            this.Load += new System.EventHandler(this.frmDominios_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

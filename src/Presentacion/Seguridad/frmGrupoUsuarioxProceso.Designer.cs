@@ -361,7 +361,7 @@ namespace Presentacion.Seguridad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configurar Usuarios x Proceso";
             this.Activated += new System.EventHandler(this.frmGrupoUsuarioxProceso_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGrupoUsuarioxProceso_FormClosing);
             this.Load += new System.EventHandler(this.frmGrupoUsuarioxProceso_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

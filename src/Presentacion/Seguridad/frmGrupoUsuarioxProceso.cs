@@ -336,7 +336,7 @@ namespace Presentacion.Seguridad
             this.Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmGrupoUsuarioxProceso_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an edit is open; the user has to save or cancel first.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

@@ -24,7 +24,7 @@ namespace Presentacion.Seguridad
         private void u_CerrarFormulario()
         { this.Close(); }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteDiccionarioDatos_KeyDown(object sender, KeyEventArgs e)
         {
 
         }

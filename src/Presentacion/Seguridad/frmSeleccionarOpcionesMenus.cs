@@ -282,7 +282,7 @@ namespace Presentacion.Seguridad
             Close();
         }
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmSeleccionarOpcionesMenus_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing is refused while in edit mode. The user must save or cancel first.
             if (u_n_opsel != GlobalesVariables._numerocero)
@@ -875,7 +875,7 @@ namespace Presentacion.Seguridad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Seguridad - Generación de Menús";
             this.Activated += new System.EventHandler(this.frmSeleccionarOpcionesMenus_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSeleccionarOpcionesMenus_FormClosing);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();

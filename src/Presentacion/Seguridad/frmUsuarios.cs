@@ -41,7 +41,7 @@ namespace Presentacion.Seguridad
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmUsuarios_Activated(object sender, EventArgs e)
         {
             if (this.IsCargaFormulario)
             {
@@ -150,7 +150,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmUsuarios_Load(object sender, EventArgs e)
         {
             ListaOrdenar.NameColumnSort = "user_id";
             ListaOrdenar.SeteaModoOrden();
@@ -532,7 +532,7 @@ namespace Presentacion.Seguridad
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmUsuarios_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
