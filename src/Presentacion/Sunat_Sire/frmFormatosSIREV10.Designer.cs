@@ -253,7 +253,7 @@ namespace Presentacion.Sunat_Sire
             this.Text = "Generar Libros Electrónicos SIRE( versión 1.0.0)";
             this.Activated += new System.EventHandler(this.frmFormatosSIREV10_Activated);
             this.Load += new System.EventHandler(this.frmFormatosSIREV10_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormatosSIREV10_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtCarpeta.Properties)).EndInit();
             this.gbPeriodo.ResumeLayout(false);

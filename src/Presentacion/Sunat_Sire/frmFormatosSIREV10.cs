@@ -83,7 +83,7 @@ namespace Presentacion.Sunat_Sire
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFormatosSIREV10_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form whichever control has focus.
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
