@@ -561,9 +561,9 @@ namespace PresentacionArchivosGdh.Config
             this.Name = "frmConfigConceptosAfectosPensiones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® CALCULO - Configurar Conceptos Afectos Pensiones";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmConfigConceptosAfectosPensiones_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosAfectosPensiones_FormClosing);
+            this.Load += new System.EventHandler(this.frmConfigConceptosAfectosPensiones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -103,7 +103,7 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmConfigConceptosAfectosPensiones_Activated(System.Object sender, System.EventArgs e)
         {
             // The initial load runs only on the first activation. Later activations, such as
             // returning from a help dialog, must not reload and discard edits.
@@ -264,7 +264,7 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmConfigConceptosAfectosPensiones_Load(System.Object sender, System.EventArgs e)
         {
 
 
@@ -795,7 +795,7 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmForm_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmConfigConceptosAfectosPensiones_FormClosing(System.Object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing is refused while in add or edit mode, so unsaved rows cannot be lost by
             // closing the window.

@@ -565,9 +565,9 @@ namespace PresentacionArchivosGdh.Config
             this.Name = "frmConfigConceptosAportacionesEmpleador";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® TAREO - Configurar Afectaciones Conceptos Empleador";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmConfigConceptosAportacionesEmpleador_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosAportacionesEmpleador_FormClosing);
+            this.Load += new System.EventHandler(this.frmConfigConceptosAportacionesEmpleador_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -48,7 +48,7 @@ namespace PresentacionArchivosGdh.Config
             }
             string _nombreColumnaAyuda;
             bool IsProsigue;
-            public void frmempresas_Activated(object sender, EventArgs e)
+            public void frmConfigConceptosAportacionesEmpleador_Activated(object sender, EventArgs e)
             {
                 // The initial load happens on the first activation, not in Load, so the form is
                 // visible when the last saved record is fetched. The flag stays true until then so
@@ -168,7 +168,7 @@ namespace PresentacionArchivosGdh.Config
                     u_accion(GlobalesVariables._mantenimientoadicion);
                 }
                  
-                private void frmempresas_Load(object sender, EventArgs e)
+                private void frmConfigConceptosAportacionesEmpleador_Load(object sender, EventArgs e)
                 {
                     dgvRegistros.EnableHeadersVisualStyles = false;
                     dgvRegistros.BackgroundColor = Color.AliceBlue;
@@ -527,7 +527,7 @@ namespace PresentacionArchivosGdh.Config
                 {
                     U_RefrescaControles();
                 }
-                private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+                private void frmConfigConceptosAportacionesEmpleador_FormClosing(object sender, FormClosingEventArgs e)
                 {
                     // Closing is refused while an edit is pending, so unsaved rows are never
                     // discarded silently. The user must save or cancel first.

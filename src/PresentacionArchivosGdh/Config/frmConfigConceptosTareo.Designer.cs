@@ -577,9 +577,9 @@ namespace PresentacionArchivosGdh.Config
             this.Name = "frmConfigConceptosTareo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® TAREO - Configurar Conceptos Planilla";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmConfigConceptosTareo_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosTareo_FormClosing);
+            this.Load += new System.EventHandler(this.frmConfigConceptosTareo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -58,7 +58,7 @@ namespace PresentacionArchivosGdh.Config
         /// On the first activation, loads the last record, updates the buttons and then clears the
         /// loading flag. From then on, changing the header fields reloads the grid.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmConfigConceptosTareo_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -194,7 +194,7 @@ namespace PresentacionArchivosGdh.Config
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmConfigConceptosTareo_Load(object sender, EventArgs e)
         {
             dgvRegistros.EnableHeadersVisualStyles          = false;
             dgvRegistros.BackgroundColor                    = System.Drawing.Color.AliceBlue;
@@ -604,7 +604,7 @@ namespace PresentacionArchivosGdh.Config
         /// <summary>
         /// Closing is blocked while an edit is open, so the edit must be saved or cancelled first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConfigConceptosTareo_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

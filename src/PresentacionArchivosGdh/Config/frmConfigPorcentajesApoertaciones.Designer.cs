@@ -476,9 +476,9 @@ namespace PresentacionArchivosGdh.Config
             this.Name = "frmConfigPorcentajesApoertaciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® TAREO - Configurar Porcentajes Aportaciones Empleador";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmConfigPorcentajesApoertaciones_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigPorcentajesApoertaciones_FormClosing);
+            this.Load += new System.EventHandler(this.frmConfigPorcentajesApoertaciones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

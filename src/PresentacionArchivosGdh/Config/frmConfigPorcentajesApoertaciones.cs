@@ -54,7 +54,7 @@ namespace PresentacionArchivosGdh.Config
         #region Aqui controles y eventos
 
         //CARGA LAS CONFIGURACIONES DE LA CLASE ACTUAL DEL FORMULARIO
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmConfigPorcentajesApoertaciones_Activated(object sender, EventArgs e)
         {
             // This runs only on the first activation. The flag is still true from construction,
             // and it also stops Load's combo and month changes from triggering reloads before this
@@ -206,7 +206,7 @@ namespace PresentacionArchivosGdh.Config
         }
 
         //CARGA DATOS PARA MANTENIMIENTO
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmConfigPorcentajesApoertaciones_Load(object sender, EventArgs e)
         {
             dgvRegistros.EnableHeadersVisualStyles = false;
             dgvRegistros.BackgroundColor = System.Drawing.Color.AliceBlue;
@@ -481,7 +481,7 @@ namespace PresentacionArchivosGdh.Config
         {
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConfigPorcentajesApoertaciones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while an edit is open, so edits are never dropped silently.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

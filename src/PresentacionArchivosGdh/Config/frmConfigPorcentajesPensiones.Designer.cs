@@ -564,9 +564,9 @@ namespace PresentacionArchivosGdh.Config
             this.Name = "frmConfigPorcentajesPensiones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® TAREO - Configurar Porcentajes Pensiones";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmConfigPorcentajesPensiones_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigPorcentajesPensiones_FormClosing);
+            this.Load += new System.EventHandler(this.frmConfigPorcentajesPensiones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -71,7 +71,7 @@ namespace PresentacionArchivosGdh.Config
         /// Runs only on the first activation. It moves to the last stored period and month, and
         /// reports any error left by that load.
         /// </summary>
-        public void frmempresas_Activated(Object sender, EventArgs e)
+        public void frmConfigPorcentajesPensiones_Activated(Object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -185,7 +185,7 @@ namespace PresentacionArchivosGdh.Config
         /// Fills the period list first so the working period can be selected. The month code is
         /// then matched against the month list to show its name.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmConfigPorcentajesPensiones_Load(object sender, EventArgs e)
         {
             dgvRegistros.EnableHeadersVisualStyles = false;
             dgvRegistros.BackgroundColor = Color.AliceBlue;
@@ -464,7 +464,7 @@ namespace PresentacionArchivosGdh.Config
         /// <summary>
         /// The form cannot be closed while an edit is open. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmConfigPorcentajesPensiones_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel!=GlobalesVariables._numerocero)
             {
