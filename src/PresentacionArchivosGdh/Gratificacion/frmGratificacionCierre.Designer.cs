@@ -342,7 +342,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® CIERRE - ® GRATIFICACIONES : JULIO / DICIEMBRE";
             this.Activated += new System.EventHandler(this.frmGratificacionCierre_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGratificacionCierre_FormClosing);
             this.Load += new System.EventHandler(this.frmGratificacionCierre_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);

@@ -286,7 +286,7 @@ namespace PresentacionArchivosGdh.Gratificacion
 
 
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmGratificacionCierre_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing is refused while in edit mode. The user must first save or cancel.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

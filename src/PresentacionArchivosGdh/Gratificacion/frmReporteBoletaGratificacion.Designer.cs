@@ -411,9 +411,9 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.Name = "frmReporteBoletaGratificacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE DE BOLETAS - ® GRATIFICACIONES";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteBoletaGratificacion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBoletaGratificacion_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteBoletaGratificacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();

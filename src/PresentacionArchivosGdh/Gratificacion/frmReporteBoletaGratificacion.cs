@@ -56,7 +56,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         /// setup run only once, and it is set to false last so that the handlers guarded by it stay
         /// inactive until setup is finished.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteBoletaGratificacion_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -133,7 +133,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         /// The lookup combos are bound here. DataSource is assigned before ValueMember and
         /// DisplayMember in each case, and the period defaults to GlobalesVariables.Periodo.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteBoletaGratificacion_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.dtoParametros = new Entidades.BE_PARAMETROS();
@@ -220,7 +220,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         /// <summary>
         /// Closing is cancelled while u_n_opsel is non-zero. The user must finish the edit first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteBoletaGratificacion_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

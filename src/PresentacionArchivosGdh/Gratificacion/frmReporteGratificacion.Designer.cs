@@ -84,7 +84,7 @@ namespace PresentacionArchivosGdh.Gratificacion
 
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteGratificacion_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -160,7 +160,7 @@ namespace PresentacionArchivosGdh.Gratificacion
 			U_CargaDatos();
         }        
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteGratificacion_Load(object sender, EventArgs e)
         {
 			FormBorderStyle = FormBorderStyle.FixedSingle;
 	        // Combos
@@ -245,7 +245,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteGratificacion_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
@@ -726,9 +726,9 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.Name = "frmReporteGratificacion";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - ® GRATIFICACIONES : JULIO / DICIEMBRE";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteGratificacion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteGratificacion_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteGratificacion_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
