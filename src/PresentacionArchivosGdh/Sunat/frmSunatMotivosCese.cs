@@ -96,7 +96,7 @@ namespace PresentacionArchivosGdh.Sunat
         /// errors while IsCargaFormulario is true, so a load error is shown here, once, after the
         /// flag is cleared.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmSunatMotivosCese_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -206,7 +206,7 @@ namespace PresentacionArchivosGdh.Sunat
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmSunatMotivosCese_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
             dtoParametros = new BE_PARAMETROS();
@@ -754,7 +754,7 @@ namespace PresentacionArchivosGdh.Sunat
         /// <summary>
         /// Closing is refused while an add or edit is open. The user must save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatMotivosCese_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -1462,9 +1462,9 @@ namespace PresentacionArchivosGdh.Sunat
             this.Name = "frmSunatMotivosCese";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "®SUNAT - Motivos Cese Trabajador";
-            this.Activated += new EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new EventHandler(this.frmempresas_Load);
+            this.Activated += new EventHandler(this.frmSunatMotivosCese_Activated);
+            this.FormClosing += new FormClosingEventHandler(this.frmSunatMotivosCese_FormClosing);
+            this.Load += new EventHandler(this.frmSunatMotivosCese_Load);
             this.KeyDown += new KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
