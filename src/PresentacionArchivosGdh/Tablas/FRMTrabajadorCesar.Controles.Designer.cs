@@ -2563,10 +2563,10 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "FRMTrabajadorCesar";
             this.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Cese - Liquidaciones / Reingreso Trabajadores";
-            this.Activated += new global::System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.Activated += new global::System.EventHandler(this.FRMTrabajadorCesar_Activated);
+            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.FRMTrabajadorCesar_FormClosing);
             this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.FRMTrabajadorCesar_FormClosed);
-            this.Load += new global::System.EventHandler(this.frmempresas_Load);
+            this.Load += new global::System.EventHandler(this.FRMTrabajadorCesar_Load);
             this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

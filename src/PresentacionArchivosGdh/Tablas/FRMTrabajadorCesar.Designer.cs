@@ -300,7 +300,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         #region "Metodos.."
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void FRMTrabajadorCesar_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -492,7 +492,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// The form cannot close while an add or edit is in progress. The user is warned and must
         /// save or cancel first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void FRMTrabajadorCesar_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

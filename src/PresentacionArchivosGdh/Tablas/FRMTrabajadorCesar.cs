@@ -429,7 +429,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Sets up the form: a fixed border with no maximize button, new parameters, and tooltips
         /// that show the keyboard shortcut for each toolbar action.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void FRMTrabajadorCesar_Load(object sender, EventArgs e)
         {
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             dtoParametros = new Entidades.BE_PARAMETROS();

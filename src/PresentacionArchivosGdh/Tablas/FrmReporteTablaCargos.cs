@@ -61,7 +61,7 @@ namespace PresentacionArchivosGdh.Tablas
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteTablaCargos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the first-time
             // setup and error display to the first activation only.
@@ -135,7 +135,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmReporteTablaCargos_Load(object sender, System.EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
         }
@@ -199,7 +199,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteTablaCargos_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // Closing is refused while u_n_opsel is nonzero. With its initial value of zero,
@@ -506,9 +506,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmReporteTablaCargos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - Tabla Cargos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteTablaCargos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTablaCargos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteTablaCargos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();

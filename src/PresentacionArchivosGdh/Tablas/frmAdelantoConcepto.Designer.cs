@@ -1927,9 +1927,9 @@ namespace PresentacionArchivosGdh.Tablas
             Name = "frmAdelantoConcepto";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "®ADELANTO DE SUELDO DE PLANILLAS";
-            Activated += new System.EventHandler(this.frmempresas_Activated);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            Load += new System.EventHandler(this.frmempresas_Load);
+            Activated += new System.EventHandler(this.frmAdelantoConcepto_Activated);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAdelantoConcepto_FormClosing);
+            Load += new System.EventHandler(this.frmAdelantoConcepto_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();

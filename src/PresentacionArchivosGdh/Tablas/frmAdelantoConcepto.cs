@@ -203,7 +203,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// control refresh and concept-code lookups so later re-activations, such as returning from
         /// another window, do not repeat the database queries or reset the selected items.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmAdelantoConcepto_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -268,7 +268,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmAdelantoConcepto_Load(object sender, EventArgs e)
         {
             // This sets a shared global that other forms read as well, and it is set before the
             // column headers are initialized. Changing the value here also changes the column
@@ -435,7 +435,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();                
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAdelantoConcepto_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while an add or edit is in progress, so the user must save or
             // cancel first; otherwise unsaved grid changes would be lost.

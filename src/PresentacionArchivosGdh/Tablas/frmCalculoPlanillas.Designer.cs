@@ -285,9 +285,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmCalculoPlanillas";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®PROCESO DE PLANILLAS";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmCalculoPlanillas_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCalculoPlanillas_FormClosing);
+            this.Load += new System.EventHandler(this.frmCalculoPlanillas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -98,7 +98,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// to the first activation. The block loads the combos, sets the controls, and looks up the
         /// vacation and loan concept codes.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmCalculoPlanillas_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -158,7 +158,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Sets the global grid column limit to 10 and clears any earlier SqlError, so that checks
         /// made before the first query do not see a stale error.
         /// </summary>
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmCalculoPlanillas_Load(object sender, EventArgs e)
         {
             GlobalesVariables._topeColumnasGrid = 10;
 
@@ -265,7 +265,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// <summary>
         /// Closing is blocked while an edit is in progress, meaning whenever u_n_opsel is not zero.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCalculoPlanillas_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {

@@ -357,7 +357,7 @@ namespace PresentacionArchivosGdh.Tablas {
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® CIERRE - Cts Semestral";
             this.Activated += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCierreCuentasContablesFechasAdmin_FormClosing);
             this.Load += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
@@ -696,7 +696,7 @@ namespace PresentacionArchivosGdh.Tablas {
             Close();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCierreCuentasContablesFechasAdmin_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Verificar si en Proceso de Mantenimiento
             if (u_n_opsel != GlobalesVariables._numerocero)

@@ -172,7 +172,7 @@ namespace PresentacionArchivosGdh.Tablas
 			InitializeComponent();
 		}
 
-		public void frmempresas_Activated(object sender, EventArgs e)
+		public void frmConceptosPlanilla_Activated(object sender, EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -281,7 +281,7 @@ namespace PresentacionArchivosGdh.Tablas
 				SendKeys.Send("{tab}");
 		}
 
-		private void frmempresas_Load(object sender, EventArgs e)
+		private void frmConceptosPlanilla_Load(object sender, EventArgs e)
 		{
 			FormBorderStyle = FormBorderStyle.Fixed3D;
 			dtoParametros = new Entidades.BE_PARAMETROS();
@@ -795,7 +795,7 @@ namespace PresentacionArchivosGdh.Tablas
 			U_RefrescaControles();
 		}
 
-		private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmConceptosPlanilla_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (u_n_opsel != GlobalesVariables._numerocero)
 			{
@@ -1945,9 +1945,9 @@ namespace PresentacionArchivosGdh.Tablas
 			Name = "frmConceptosPlanilla";
 			StartPosition = FormStartPosition.CenterScreen;
 			Text = "®Conceptos Planilla";
-			Activated += new EventHandler(frmempresas_Activated);
-			FormClosing += new FormClosingEventHandler(frmForm_FormClosing);
-			Load += new EventHandler(frmempresas_Load);
+			Activated += new EventHandler(frmConceptosPlanilla_Activated);
+			FormClosing += new FormClosingEventHandler(frmConceptosPlanilla_FormClosing);
+			Load += new EventHandler(frmConceptosPlanilla_Load);
 			KeyDown += new KeyEventHandler(formulario_KeyDown);
 			tsMenu.ResumeLayout(false);
 			tsMenu.PerformLayout();

@@ -696,9 +696,9 @@ namespace PresentacionArchivosGdh.Tablas
 			this.Name = "frmCtsSemestral";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "® CTS SEMESTRAL";
-			this.Activated += frmempresas_Activated;
-			this.FormClosing += frmForm_FormClosing;
-			this.Load += frmempresas_Load;
+			this.Activated += frmCtsSemestral_Activated;
+			this.FormClosing += frmCtsSemestral_FormClosing;
+			this.Load += frmCtsSemestral_Load;
 			this.KeyDown += formulario_KeyDown;
 			this.tsMenu.ResumeLayout(false);
 			this.tsMenu.PerformLayout();

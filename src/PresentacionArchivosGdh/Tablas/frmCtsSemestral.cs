@@ -48,7 +48,7 @@ namespace PresentacionArchivosGdh.Tablas
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmCtsSemestral_Activated(object sender, System.EventArgs e)
         {
             // Loading runs on the first activation only, because the combo is filled in Load and
             // must be bound before its value can be read.
@@ -195,7 +195,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmCtsSemestral_Load(object sender, System.EventArgs e)
         {
             toolStripComboBox1.SelectedIndex = 0;
             this.Text = this.Text + " - PERIODO :" + GlobalesVariables.Periodo;
@@ -466,7 +466,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmCtsSemestral_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // The form cannot close while in add or edit mode. The user has to save or cancel
             // first.

@@ -289,7 +289,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// The form refuses to close while an add or edit is open. The user has to save or cancel
         /// first, so unsaved rows are not silently dropped.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCtsSemestralPagos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

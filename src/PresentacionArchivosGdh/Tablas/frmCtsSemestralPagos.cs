@@ -143,7 +143,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmCtsSemestralPagos_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus. This flag makes the data load only
             // once, on the first activation.
@@ -351,7 +351,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmCtsSemestralPagos_Load(object sender, EventArgs e)
         {
             // The toolbar combo starts on its first item, so it always has a selection.
             toolStripComboBox1.SelectedIndex = 0;

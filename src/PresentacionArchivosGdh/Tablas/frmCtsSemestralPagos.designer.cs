@@ -933,9 +933,9 @@ public partial class frmCtsSemestralPagos : Clases.FormulariosPadres.frmPadreRad
 		Name = "frmCtsSemestralPagos";
 		StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		Text = "® CTS SEMESTRAL - HOJA LIQUIDACION";
-		Activated += frmempresas_Activated;
-		FormClosing += frmForm_FormClosing;
-		Load += frmempresas_Load;
+		Activated += frmCtsSemestralPagos_Activated;
+		FormClosing += frmCtsSemestralPagos_FormClosing;
+		Load += frmCtsSemestralPagos_Load;
 		KeyDown += formulario_KeyDown;
 		tsMenu.ResumeLayout(false);
 		tsMenu.PerformLayout();

@@ -72,7 +72,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         #region FORMULARIO
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmDivisionPlanilla_Activated(object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -166,7 +166,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
         #region FORMULARIO
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmDivisionPlanilla_Load(object sender, System.EventArgs e)
         {
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             dtoParametros = new Entidades.BE_PARAMETROS();
@@ -586,7 +586,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             U_RefrescaControles();
         }
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmDivisionPlanilla_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -1224,9 +1224,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmDivisionPlanilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "®División Planillas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmDivisionPlanilla_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDivisionPlanilla_FormClosing);
+            this.Load += new System.EventHandler(this.frmDivisionPlanilla_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -753,9 +753,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmEstablecimientos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Establecimientos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmEstablecimientos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEstablecimientos_FormClosing);
+            this.Load += new System.EventHandler(this.frmEstablecimientos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -25,7 +25,7 @@ namespace PresentacionArchivosGdh.Tablas
         string vmAbreviatura = string.Empty;
         string vmCodigoColumna = string.Empty;
         Entidades.BE_PARAMETROS dtoParametros;
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmEstablecimientos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the data load to
             // the first activation.
@@ -188,7 +188,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
 
         #region INICIALIZA FORMULARIO
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmEstablecimientos_Load(object sender, System.EventArgs e)
         {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             dtoParametros = new Entidades.BE_PARAMETROS();
@@ -827,8 +827,8 @@ namespace PresentacionArchivosGdh.Tablas
         }
         #endregion
 
-        #region frmForm_FormClosing
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        #region frmEstablecimientos_FormClosing
+        private void frmEstablecimientos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while a record is being added or edited; the user must save or
             // cancel first.

@@ -53,7 +53,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 		BindingList<BE_TTIPO_EVENTO_PERMISO> lstTipoEvento = new BindingList<BE_TTIPO_EVENTO_PERMISO>();
 
-		public void frmempresas_Activated(Object sender, EventArgs e)
+		public void frmEventoPermiso_Activated(Object sender, EventArgs e)
 		{
 			// Activated fires every time the form regains focus, so this flag limits combo loading
 			// and the first data load to the first activation. A load error found then is only
@@ -154,7 +154,7 @@ namespace PresentacionArchivosGdh.Tablas
 			if (e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
 		}
 
-		void frmempresas_Load(Object sender, EventArgs e)
+		void frmEventoPermiso_Load(Object sender, EventArgs e)
 		{
 			this.FormBorderStyle = FormBorderStyle.Fixed3D;
 			dtoParametros = new BE_PARAMETROS();
@@ -568,7 +568,7 @@ namespace PresentacionArchivosGdh.Tablas
 			U_RefrescaControles();
 		}
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmEventoPermiso_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while adding or editing; the user has to save or cancel first.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

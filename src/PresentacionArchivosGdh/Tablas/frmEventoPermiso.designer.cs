@@ -623,9 +623,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmEventoPermiso";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Eventos Permisos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmEventoPermiso_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEventoPermiso_FormClosing);
+            this.Load += new System.EventHandler(this.frmEventoPermiso_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

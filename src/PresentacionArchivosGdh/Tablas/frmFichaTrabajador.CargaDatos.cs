@@ -371,7 +371,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmFichaTrabajador_Load(object sender, EventArgs e)
         {
             dgvContratos.AllowUserToResizeColumns = false;
             dgvContratos.AllowUserToResizeRows = false;

@@ -2415,10 +2415,10 @@ partial class frmFichaTrabajador
         Name = "frmFichaTrabajador";
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "®Ficha Trabajador";
-        Activated += frmempresas_Activated;
-        FormClosing += frmForm_FormClosing;
+        Activated += frmFichaTrabajador_Activated;
+        FormClosing += frmFichaTrabajador_FormClosing;
         FormClosed += frmFichaTrabajador_FormClosed;
-        Load += frmempresas_Load;
+        Load += frmFichaTrabajador_Load;
         KeyDown += formulario_KeyDown;
         tsMenu.ResumeLayout(false);
         tsMenu.PerformLayout();

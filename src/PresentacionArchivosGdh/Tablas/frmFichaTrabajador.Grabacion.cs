@@ -485,7 +485,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmFichaTrabajador_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while a record is being added or edited; the images are
             // released only when it actually closes.

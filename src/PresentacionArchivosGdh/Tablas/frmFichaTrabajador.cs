@@ -178,7 +178,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// first one. Later activations, such as returning from a child form or another window,
         /// leave the lists, the bank combos and the shown record as they are.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmFichaTrabajador_Activated(object sender, EventArgs e)
         {
             // IsCargaFormulario starts true and is set to false at the end of this block, so the
             // combos are bound and the record is shown only once for the form's lifetime. Because

@@ -465,7 +465,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmFichaTrabajadorEventual_Load(object sender, EventArgs e)
         {
 
             dgvContratos.AllowUserToResizeColumns = false;

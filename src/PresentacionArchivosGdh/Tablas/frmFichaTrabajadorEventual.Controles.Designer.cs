@@ -2463,10 +2463,10 @@ namespace PresentacionArchivosGdh.Tablas
             Name = "frmFichaTrabajadorEventual";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Ficha Trabajadores Eventuales";
-            Activated += frmempresas_Activated;
-            FormClosing += frmForm_FormClosing;
+            Activated += frmFichaTrabajadorEventual_Activated;
+            FormClosing += frmFichaTrabajadorEventual_FormClosing;
             FormClosed += frmFichaTrabajadorEventual_FormClosed;
-            Load += frmempresas_Load;
+            Load += frmFichaTrabajadorEventual_Load;
             KeyDown += formulario_KeyDown;
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();

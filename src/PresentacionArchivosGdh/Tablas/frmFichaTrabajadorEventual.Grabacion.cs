@@ -477,7 +477,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		U_RefrescaControles();
 	}
 
-	private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+	private void frmFichaTrabajadorEventual_FormClosing(object sender, FormClosingEventArgs e)
 	{
 		// Closing is cancelled while an add or edit is open; images are only released when the
 		// form actually closes.

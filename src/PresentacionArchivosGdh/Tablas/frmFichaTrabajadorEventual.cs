@@ -360,7 +360,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         //Evento que carga el formulario
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmFichaTrabajadorEventual_Activated(object sender, EventArgs e)
         {
             //Inicializa si el formulario está cargando por primera vez
             if (IsCargaFormulario)

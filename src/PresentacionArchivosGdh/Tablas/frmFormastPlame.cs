@@ -36,7 +36,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Close();
         }
 
-        private void frmFormulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFormastPlame_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }
@@ -447,7 +447,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Text = "Generar Archivos T-PLAME";
             this.Activated += new System.EventHandler(this.frmFormastPlame_Activated);
             this.Load += new System.EventHandler(this.frmFormastPlame_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormastPlame_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.gbPeriodo.ResumeLayout(false);
             this.gbPeriodo.PerformLayout();

@@ -52,7 +52,7 @@ namespace PresentacionArchivosGdh.Tablas {
         /// <summary>
         /// Evento que abre la pantalla y se ejecuta una sola vez
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e) {
+        public void frmMotivosCese_Activated(object sender, EventArgs e) {
             // Runs only on the first activation, so later re-activations do not reload. A load
             // error is shown here because U_CargaDatos stays silent while IsCargaFormulario is
             // still true.
@@ -155,7 +155,7 @@ namespace PresentacionArchivosGdh.Tablas {
             if(e.KeyChar == Convert.ToChar(Keys.Enter)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, EventArgs e) {
+        private void frmMotivosCese_Load(object sender, EventArgs e) {
 
             FormBorderStyle = FormBorderStyle.Fixed3D;
             dtoParametros = new BE_PARAMETROS();
@@ -541,7 +541,7 @@ namespace PresentacionArchivosGdh.Tablas {
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e) {
+        private void frmMotivosCese_FormClosing(object sender, FormClosingEventArgs e) {
             // The form cannot close during an add or edit; the user must save or cancel first.
             if(!(u_n_opsel == GlobalesVariables._numerocero)) {
                 TalriMex.UT_Alertas.Show(GlobalesVariables._finaliceedicion, GlobalesVariables._nombreaplicacion, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
@@ -1349,9 +1349,9 @@ namespace PresentacionArchivosGdh.Tablas {
             Name = "frmMotivosCese";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "® Motivos Cese";
-            Activated += new System.EventHandler(frmempresas_Activated);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
-            Load += new System.EventHandler(frmempresas_Load);
+            Activated += new System.EventHandler(frmMotivosCese_Activated);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMotivosCese_FormClosing);
+            Load += new System.EventHandler(frmMotivosCese_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();

@@ -806,9 +806,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmNumeradorPlanilla";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Planillas";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmNumeradorPlanilla_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorPlanilla_FormClosing);
+            this.Load += new System.EventHandler(this.frmNumeradorPlanilla_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -59,7 +59,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         //*************************************************************    Propiedades Formulario
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmNumeradorPlanilla_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form gets focus. The flag makes loading run only on
             // the first activation. A load error is reported here because U_CargaDatos stays
@@ -186,7 +186,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         //*******   Carga del formulario
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmNumeradorPlanilla_Load(object sender, EventArgs e)
         {
             Text = Text + " - PERIODO " + GlobalesVariables.Periodo;
             FormBorderStyle = FormBorderStyle.FixedSingle;
@@ -699,7 +699,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         //****************   valida datos antes de cerrar
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmNumeradorPlanilla_FormClosing(object sender, FormClosingEventArgs e)
         {
             //******           si está en modo de Edición de ingreso de datos
             if (!(u_n_opsel == GlobalesVariables._numerocero))

@@ -525,9 +525,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmReporteBoletaAdelantoSueldo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - Formato Boleta de Adelanto de Sueldo";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteBoletaAdelantoSueldo_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBoletaAdelantoSueldo_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteBoletaAdelantoSueldo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();

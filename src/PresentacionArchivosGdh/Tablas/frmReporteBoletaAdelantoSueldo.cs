@@ -55,7 +55,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
 
         #region "Eventos de Controles"
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmReporteBoletaAdelantoSueldo_Activated(System.Object sender, System.EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits setup to the
             // first activation. It also keeps the Leave validators and some CheckedChanged
@@ -183,7 +183,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteBoletaAdelantoSueldo_Load(System.Object sender, System.EventArgs e)
         {
             FormBorderStyle = FormBorderStyle.Fixed3D;
             // The period comes from the global setting and txtPeriodo is disabled, so every query
@@ -245,7 +245,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteBoletaAdelantoSueldo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled while u_n_opsel is nonzero.
             if (u_n_opsel != GlobalesVariables._numerocero)
@@ -359,7 +359,7 @@ namespace PresentacionArchivosGdh.Tablas
         private void chkCcosto_CheckedChanged(object sender, EventArgs e)
         {
             // These handlers skip refreshing while the form is still loading. The refresh runs
-            // once from frmempresas_Activated instead.
+            // once from frmReporteBoletaAdelantoSueldo_Activated instead.
             if (IsCargaFormulario==false) U_RefrescaControles();
         }
 

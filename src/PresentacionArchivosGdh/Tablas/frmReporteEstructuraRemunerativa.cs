@@ -137,7 +137,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Runs the first-time setup only once, because Activated fires again every time the form
         /// regains focus, for example after a help dialog or the report preview closes.
         /// </summary>
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmReporteEstructuraRemunerativa_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -228,7 +228,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Loads the business-unit combo. It is bound before the payroll type combo and before
         /// Activated runs setup.
         /// </summary>
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmReporteEstructuraRemunerativa_Load(object sender, System.EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
 
@@ -315,7 +315,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Cancels closing only while u_n_opsel is nonzero, which this form never sets, so closing
         /// always proceeds.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteEstructuraRemunerativa_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (!(u_n_opsel == GlobalesVariables._numerocero))
             {
@@ -1016,9 +1016,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmReporteEstructuraRemunerativa";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - Estructura Remunerativa";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteEstructuraRemunerativa_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteEstructuraRemunerativa_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteEstructuraRemunerativa_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();

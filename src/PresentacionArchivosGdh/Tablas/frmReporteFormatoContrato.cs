@@ -53,7 +53,7 @@ namespace PresentacionArchivosGdh.Tablas
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmReporteFormatoContrato_Activated(object sender, System.EventArgs e)
         {
             // Activated fires each time the form regains focus, so IsCargaFormulario limits this
             // setup to the first activation. Leave and checkbox handlers stay inactive until it
@@ -148,7 +148,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmReporteFormatoContrato_Load(object sender, System.EventArgs e)
         {
             // The export folder defaults to the user's documents folder until one is picked.
             txtDirectorioExportar.Text = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
@@ -227,7 +227,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmReporteFormatoContrato_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // Closing is refused while u_n_opsel is non-zero, so an edit in progress has to be
             // finished first.

@@ -417,9 +417,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmReportePermisos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - Permisos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReportePermisos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReportePermisos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReportePermisos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();

@@ -73,7 +73,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// later reactivations of the window do not reload the combos or reset the grouping choice.
         /// Load has already run by now, so the unit and event lists are bound.
         /// </summary>
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmReportePermisos_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -220,7 +220,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Runs once before the first Activated. It binds the business unit and permission event
         /// lists and sets the default date range.
         /// </summary>
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmReportePermisos_Load(object sender, System.EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
 
@@ -314,7 +314,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Closing is refused while u_n_opsel is non-zero; this form never changes it from 0, so
         /// closing goes through here.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReportePermisos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel == GlobalesVariables._numerocero)
             {

@@ -49,7 +49,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         #region "EVENTOS FORMULARIO"
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteTablaContratos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits loading to the
             // first activation, so returning from the preview window does not rerun it.
@@ -122,7 +122,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteTablaContratos_Load(object sender, EventArgs e)
         {
             FormBorderStyle = FormBorderStyle.FixedSingle;
         }
@@ -184,7 +184,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteTablaContratos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled, with a warning, whenever u_n_opsel is not zero.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

@@ -51,7 +51,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         #region "EVENTOS"
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteTablaPensiones_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus; the flag limits this loading to
             // the first activation.
@@ -117,7 +117,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteTablaPensiones_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
         }
@@ -179,7 +179,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
         #region "NDICADOR Y CTACORRIENTE"
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteTablaPensiones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled while u_n_opsel is not zero. This form never changes it from 0,
             // so this branch only matters if it is set elsewhere.
@@ -473,9 +473,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmReporteTablaPensiones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® REPORTE - Tabla Tipos Pensiones";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmReporteTablaPensiones_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTablaPensiones_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteTablaPensiones_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();

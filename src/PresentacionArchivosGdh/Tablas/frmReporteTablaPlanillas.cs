@@ -66,7 +66,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Activated fires every time the form regains focus. IsCargaFormulario limits the
         /// first-load work to the first activation, and it is cleared only after that work runs.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteTablaPlanillas_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -135,7 +135,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_CargaDatos();
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmReporteTablaPlanillas_Load(System.Object sender, System.EventArgs e)
         {
             FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 
@@ -210,7 +210,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Closing is blocked while u_n_opsel is not zero. This form never changes u_n_opsel from
         /// 0, so closing always goes ahead here.
         /// </summary>
-        private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmReporteTablaPlanillas_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -229,7 +229,7 @@ namespace PresentacionArchivosGdh.Tablas
         
         private void cmbDocumentoSunat_Enter(object sender, EventArgs e)
         {
-            // This skips reloading during the first activation, because frmempresas_Activated
+            // This skips reloading during the first activation, because frmReporteTablaPlanillas_Activated
             // already loads the combos then.
             if (!IsCargaFormulario)u_CargaCombos();
         }
@@ -320,7 +320,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         /// <summary>
         /// This handler is wired to chlDescripcion. It enables the filter box only after the first
-        /// load, and during that first load frmempresas_Activated refreshes the controls itself.
+        /// load, and during that first load frmReporteTablaPlanillas_Activated refreshes the controls itself.
         /// </summary>
         private void chkCcosto_CheckedChanged(object sender, EventArgs e)
         {
@@ -514,9 +514,9 @@ namespace PresentacionArchivosGdh.Tablas
             Name = "frmReporteTablaPlanillas";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "® REPORTE - Tabla Tipos de Planillas";
-            Activated += new System.EventHandler(frmempresas_Activated);
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
-            Load += new System.EventHandler(frmempresas_Load);
+            Activated += new System.EventHandler(frmReporteTablaPlanillas_Activated);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmReporteTablaPlanillas_FormClosing);
+            Load += new System.EventHandler(frmReporteTablaPlanillas_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             gbDiscapacitado.ResumeLayout(false);
             gbDiscapacitado.PerformLayout();

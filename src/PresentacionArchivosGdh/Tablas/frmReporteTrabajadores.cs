@@ -27,7 +27,7 @@ namespace PresentacionArchivosGdh.Tablas
             InitializeComponent();
         }
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteTrabajadores_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits this block to the
             // first activation, after Load has run.
@@ -119,7 +119,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         DataTable dtReporte;
 
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmReporteTrabajadores_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             dtoParametros = new BE_PARAMETROS();
@@ -198,7 +198,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteTrabajadores_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while u_n_opsel is non-zero, which marks an edit in progress.
             if ( ! ( u_n_opsel == GlobalesVariables._numerocero ))

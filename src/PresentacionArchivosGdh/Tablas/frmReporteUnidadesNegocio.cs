@@ -47,7 +47,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmReporteUnidadesNegocio_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so this flag makes the initial
             // setup and error display run only once.
@@ -104,7 +104,7 @@ namespace PresentacionArchivosGdh.Tablas
 		}
 
 
-		private void frmempresas_Load(object sender, EventArgs e)
+		private void frmReporteUnidadesNegocio_Load(object sender, EventArgs e)
 		{
 			FormBorderStyle = FormBorderStyle.Fixed3D;
 		}
@@ -153,7 +153,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteUnidadesNegocio_FormClosing(object sender, FormClosingEventArgs e)
         {
 			// The form cannot close while u_n_opsel is nonzero. The user is warned to finish
 			// editing first.
@@ -460,9 +460,9 @@ namespace PresentacionArchivosGdh.Tablas
 			Name = "frmReporteUnidadesNegocio";
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			Text = "® REPORTE - Tabla Unidades Negocio";
-			Activated += new System.EventHandler(frmempresas_Activated);
-			FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
-			Load += new System.EventHandler(frmempresas_Load);
+			Activated += new System.EventHandler(frmReporteUnidadesNegocio_Activated);
+			FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmReporteUnidadesNegocio_FormClosing);
+			Load += new System.EventHandler(frmReporteUnidadesNegocio_Load);
 			KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
 			gbDiscapacitado.ResumeLayout(false);
 			gbDiscapacitado.PerformLayout();

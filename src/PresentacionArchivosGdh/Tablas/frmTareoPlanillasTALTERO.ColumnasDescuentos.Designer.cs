@@ -348,8 +348,8 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTareoPlanillasTALTERO";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "®TAREO DE PLANILLAS";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
+            this.Activated += new System.EventHandler(this.frmTareoPlanillasTALTERO_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTareoPlanillasTALTERO_FormClosing);
             this.Load += new System.EventHandler(this.frmempresas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);

@@ -97,7 +97,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// flag is cleared before concepts load, so change handlers that check it react from then
         /// on.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmTareoPlanillasTALTERO_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -238,7 +238,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Closing is blocked while an add or edit is in progress. The user must save or cancel
         /// first.
         /// </summary>
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTareoPlanillasTALTERO_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

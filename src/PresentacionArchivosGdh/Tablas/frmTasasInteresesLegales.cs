@@ -25,7 +25,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        public void frmempresas_Activated(object sender, System.EventArgs e)
+        public void frmTasasInteresesLegales_Activated(object sender, System.EventArgs e)
         {
 
             // Data loads only on the first activation. Load errors are reported here once, because
@@ -108,7 +108,7 @@ namespace PresentacionArchivosGdh.Tablas
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmTasasInteresesLegales_Load(object sender, System.EventArgs e)
         {
 
             // The rate types are loaded before any record is painted, so the combo can resolve a
@@ -633,7 +633,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTasasInteresesLegales_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // The form cannot be closed while an add or edit is open. The user has to save or
@@ -1451,9 +1451,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTasasInteresesLegales";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "® Tasas Intereses Legales";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTasasInteresesLegales_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTasasInteresesLegales_FormClosing);
+            this.Load += new System.EventHandler(this.frmTasasInteresesLegales_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -589,9 +589,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTipoContrato";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Tipo Contrato";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTipoContrato_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoContrato_FormClosing);
+            this.Load += new System.EventHandler(this.frmTipoContrato_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

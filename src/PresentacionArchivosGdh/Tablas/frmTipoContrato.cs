@@ -46,7 +46,7 @@ namespace PresentacionArchivosGdh.Tablas
             InitializeComponent();
         }
         //  Evento Que  se ejecuta cuando el formulario ya se ha completado
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmTipoContrato_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario) { u_CargaCombos();
                U_CargaDatos();
@@ -161,7 +161,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) { SendKeys.Send("{tab}"); }
         }
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmTipoContrato_Load(object sender, EventArgs e)
         {
             FormBorderStyle = FormBorderStyle.Fixed3D;
             dtoParametros = new BE_PARAMETROS();
@@ -756,7 +756,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
         //   Validaciones de salida en caso de formualrios que pueden variar   Formulario padre 1
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTipoContrato_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

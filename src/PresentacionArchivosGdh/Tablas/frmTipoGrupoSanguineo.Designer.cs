@@ -481,9 +481,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTipoGrupoSanguineo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Grupo Sanguíneo";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTipoGrupoSanguineo_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoGrupoSanguineo_FormClosing);
+            this.Load += new System.EventHandler(this.frmTipoGrupoSanguineo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -55,7 +55,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmTipoGrupoSanguineo_Activated(object sender, EventArgs e)
         {
             // The data loads on the first activation only, not in Load, so errors can be shown
             // with the form as owner; later activations do nothing.
@@ -120,7 +120,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 u_BlanQuearGrid();
                 IsError = true;
-                // During the first load the error is held back, and frmempresas_Activated shows it
+                // During the first load the error is held back, and frmTipoGrupoSanguineo_Activated shows it
                 // once.
                 if (!IsCargaFormulario)
                     VerError.MostrarError("Error al Extraer Información" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, this.Text);
@@ -163,7 +163,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (e.KeyChar == Convert.ToChar(Keys.Enter))
                 SendKeys.Send("{tab}");
         }
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmTipoGrupoSanguineo_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             dtoParametros = new BE_PARAMETROS();
@@ -629,7 +629,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTipoGrupoSanguineo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while a record is being added or edited; the user must save or
             // cancel first.

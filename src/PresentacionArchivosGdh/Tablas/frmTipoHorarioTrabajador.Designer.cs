@@ -538,9 +538,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTipoHorarioTrabajador";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Tipos Horarios";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTipoHorarioTrabajador_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoHorarioTrabajador_FormClosing);
+            this.Load += new System.EventHandler(this.frmTipoHorarioTrabajador_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -62,7 +62,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// U_CargaDatos does not show errors itself; one message is shown here once loading has
         /// finished.
         /// </summary>
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmTipoHorarioTrabajador_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -182,7 +182,7 @@ namespace PresentacionArchivosGdh.Tablas
                 System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private  void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private  void frmTipoHorarioTrabajador_Load(System.Object sender, System.EventArgs e)
         {
             FormBorderStyle = FormBorderStyle.Fixed3D;
             dtoParametros = new BE_PARAMETROS();
@@ -722,7 +722,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Closing is blocked while adding or editing, so unsaved input must be saved or cancelled
         /// first.
         /// </summary>
-        private  void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private  void frmTipoHorarioTrabajador_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {

@@ -148,7 +148,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 	/// the form regains focus. Combos load first so that cbCodSunat has a source before any record
 	/// is shown, and a combo error skips the data load.
 	/// </summary>
-	public void frmempresas_Activated(object sender, EventArgs e)
+	public void frmTipoPensiones_Activated(object sender, EventArgs e)
 	{
 		if (IsCargaFormulario)
 		{
@@ -267,7 +267,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		}
 	}
 
-	private void frmempresas_Load(object sender, EventArgs e)
+	private void frmTipoPensiones_Load(object sender, EventArgs e)
 	{
 		base.FormBorderStyle = FormBorderStyle.Fixed3D;
 		dtoParametros = new Entidades.BE_PARAMETROS();
@@ -819,7 +819,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 	/// <summary>
 	/// The form cannot close during an add or edit. The user must save or cancel first.
 	/// </summary>
-	private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+	private void frmTipoPensiones_FormClosing(object sender, FormClosingEventArgs e)
 	{
 		if (u_n_opsel != GlobalesVariables._numerocero)
 		{
@@ -1511,9 +1511,9 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		base.Name = "frmTipoPensiones";
 		base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "®Tipos Régimen Pensionario";
-		base.Activated += new System.EventHandler(frmempresas_Activated);
-		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmForm_FormClosing);
-		base.Load += new System.EventHandler(frmempresas_Load);
+		base.Activated += new System.EventHandler(frmTipoPensiones_Activated);
+		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmTipoPensiones_FormClosing);
+		base.Load += new System.EventHandler(frmTipoPensiones_Load);
 		base.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
 		this.tsMenu.ResumeLayout(false);
 		this.tsMenu.PerformLayout();

@@ -547,9 +547,9 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		base.Name = "frmTipoPlanilla";
 		base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 		this.Text = "®Tipos de Planilla";
-		base.Activated += new System.EventHandler(this.frmempresas_Activated);
-		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-		base.Load += new System.EventHandler(this.frmempresas_Load);
+		base.Activated += new System.EventHandler(this.frmTipoPlanilla_Activated);
+		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoPlanilla_FormClosing);
+		base.Load += new System.EventHandler(this.frmTipoPlanilla_Load);
 		base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 		this.tsMenu.ResumeLayout(false);
 		this.tsMenu.PerformLayout();

@@ -64,7 +64,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 	/// stays true until the first load is done, so the error from that load is shown once, here,
 	/// and not from inside U_CargaDatos.
 	/// </summary>
-	public void frmempresas_Activated(object sender, System.EventArgs e)
+	public void frmTipoPlanilla_Activated(object sender, System.EventArgs e)
 	{
 		if (IsCargaFormulario)
 		{
@@ -177,7 +177,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		}
 	}
 
-	private void frmempresas_Load(object sender, System.EventArgs e)
+	private void frmTipoPlanilla_Load(object sender, System.EventArgs e)
 	{
 		base.FormBorderStyle = FormBorderStyle.Fixed3D;
 		dtoParametros = new BE_PARAMETROS();
@@ -720,7 +720,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 	/// <summary>
 	/// The form cannot close while adding or editing; the user must save or cancel first.
 	/// </summary>
-	private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+	private void frmTipoPlanilla_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 	{
 		if (u_n_opsel != GlobalesVariables._numerocero)
 		{

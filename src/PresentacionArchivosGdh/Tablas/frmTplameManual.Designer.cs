@@ -857,9 +857,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmTplameManual";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = " Ingreso Datos T-PLAME";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmTplameManual_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTplameManual_FormClosing);
+            this.Load += new System.EventHandler(this.frmTplameManual_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();

@@ -49,7 +49,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
             InitializeComponent();
         }
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmTplameManual_Activated(object sender, EventArgs e)
         {
             // Combo and data loading runs only on the first activation, after Load has filled the
             // period and month combos; later activations just bring the form forward. Errors from
@@ -155,7 +155,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (e.KeyChar == Convert.ToChar(Keys.Return)) SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmTplameManual_Load(System.Object sender, System.EventArgs e)
         {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             dtoParametros = new Entidades.BE_PARAMETROS();
@@ -598,7 +598,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmTplameManual_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while an add or edit is open; the user must save or cancel
             // first.

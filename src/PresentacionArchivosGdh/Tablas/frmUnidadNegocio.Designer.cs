@@ -467,9 +467,9 @@ namespace PresentacionArchivosGdh.Tablas
 			  this.Name = "frmUnidadNegocio";
 			  this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			  this.Text = "® Unidad Negocio";
-			  this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			  this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			  this.Load += new System.EventHandler(this.frmempresas_Load);
+			  this.Activated += new System.EventHandler(this.frmUnidadNegocio_Activated);
+			  this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmUnidadNegocio_FormClosing);
+			  this.Load += new System.EventHandler(this.frmUnidadNegocio_Load);
 			  this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			  this.tsMenu.ResumeLayout(false);
 			  this.tsMenu.PerformLayout();

@@ -27,7 +27,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
     
 
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmUnidadNegocio_Activated(object sender, EventArgs e)
          {
             // Activated fires every time the form regains focus. IsCargaFormulario makes the
             // initial load run only once.
@@ -140,7 +140,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         #endregion
         #region Formulario OnLoad
-        private void frmempresas_Load(object sender, EventArgs e)
+        private void frmUnidadNegocio_Load(object sender, EventArgs e)
         {
             this.FormBorderStyle = FormBorderStyle.Fixed3D;
         
@@ -673,7 +673,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmUnidadNegocio_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled while adding or editing, so unsaved input is not silently lost.
             if (!(u_n_opsel == GlobalesVariables._numerocero))

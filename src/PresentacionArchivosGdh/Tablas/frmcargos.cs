@@ -102,7 +102,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         #region event
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmCargos_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag limits the load to
             // the first activation.
@@ -221,7 +221,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (e.KeyChar == Convert.ToChar(Keys.Enter)) System.Windows.Forms.SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(System.Object sender, System.EventArgs e)
+        private void frmCargos_Load(System.Object sender, System.EventArgs e)
         {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             dtoParametros = new BE_PARAMETROS();
@@ -702,7 +702,7 @@ namespace PresentacionArchivosGdh.Tablas
             U_RefrescaControles();
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmCargos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot be closed while adding or editing. The user must save or cancel
             // first.
@@ -1613,9 +1613,9 @@ namespace PresentacionArchivosGdh.Tablas
             this.Name = "frmCargos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "®Cargos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmCargos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCargos_FormClosing);
+            this.Load += new System.EventHandler(this.frmCargos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
