@@ -612,7 +612,7 @@ namespace PresentacionArchivosGdh.Utilidades
             this.MinimumSize = new System.Drawing.Size(1262, 516);
             this.Name = "frmUtilidadAnual";
             this.Text = "Utilidades Anuales";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
+            this.Activated += new System.EventHandler(this.frmUtilidadAnual_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.PnlParametros)).EndInit();
             this.PnlParametros.ResumeLayout(false);
             this.PnlParametros.PerformLayout();

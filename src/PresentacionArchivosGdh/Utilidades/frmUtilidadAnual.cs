@@ -49,7 +49,7 @@ namespace PresentacionArchivosGdh.Utilidades
         /// after U_CargaDatos has finished, because the year combo's change handler relies on it to
         /// skip the reload raised by the initial SelectedIndex assignment.
         /// </summary>
-        public void frmempresas_Activated(object sender, EventArgs e)
+        public void frmUtilidadAnual_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
