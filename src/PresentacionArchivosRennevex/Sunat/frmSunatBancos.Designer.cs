@@ -80,7 +80,7 @@ namespace PresentacionArchivosRennevex.Sunat
 
         private System.ComponentModel.IContainer components = null;
 
-        public void frmempresas_Activated(System.Object sender, System.EventArgs e)
+        public void frmSunatBancos_Activated(System.Object sender, System.EventArgs e)
         {
             if (IsCargaFormulario == true)
             {
@@ -182,7 +182,7 @@ namespace PresentacionArchivosRennevex.Sunat
                 SendKeys.Send("{tab}");
         }
 
-        private void frmempresas_Load(object sender, System.EventArgs e)
+        private void frmSunatBancos_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;
@@ -557,7 +557,7 @@ namespace PresentacionArchivosRennevex.Sunat
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmSunatBancos_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel != GlobalesVariables._numerocero)
             {
@@ -1044,9 +1044,9 @@ namespace PresentacionArchivosRennevex.Sunat
             this.Name = "frmSunatBancos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SUNAT - Bancos";
-            this.Activated += new System.EventHandler(this.frmempresas_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-            this.Load += new System.EventHandler(this.frmempresas_Load);
+            this.Activated += new System.EventHandler(this.frmSunatBancos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatBancos_FormClosing);
+            this.Load += new System.EventHandler(this.frmSunatBancos_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
