@@ -83,7 +83,7 @@ namespace PresentacionArchivosRennevex.Tablas
 		/// Loads the data only on the first activation. U_CargaDatos shows no error while
 		/// IsCargaFormulario is true, so an error from the first load is shown here instead.
 		/// </summary>
-		public void frmempresas_Activated(object sender, System.EventArgs e)
+		public void frmSunatTipoDocIdentidad_Activated(object sender, System.EventArgs e)
 		{
 			if (IsCargaFormulario)
 			{
@@ -191,7 +191,7 @@ namespace PresentacionArchivosRennevex.Tablas
 				SendKeys.Send("{tab}");
 		}
 
-		private void frmempresas_Load(object sender, System.EventArgs e)
+		private void frmSunatTipoDocIdentidad_Load(object sender, System.EventArgs e)
 		{
 			this.FormBorderStyle = FormBorderStyle.FixedSingle;
 			dtoParametros = new BE_PARAMETROS();
@@ -684,7 +684,7 @@ namespace PresentacionArchivosRennevex.Tablas
 		/// The form cannot be closed while an add or edit is still pending. The user must save or
 		/// cancel first.
 		/// </summary>
-		private void frmForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+		private void frmSunatTipoDocIdentidad_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
 
 			if (u_n_opsel != GlobalesVariables._numerocero)
@@ -1391,9 +1391,9 @@ namespace PresentacionArchivosRennevex.Tablas
 			this.Name = "frmSunatTipoDocIdentidad";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "®SUNAT - Tipos Documentos Identidad";
-			this.Activated += new System.EventHandler(this.frmempresas_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmForm_FormClosing);
-			this.Load += new System.EventHandler(this.frmempresas_Load);
+			this.Activated += new System.EventHandler(this.frmSunatTipoDocIdentidad_Activated);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatTipoDocIdentidad_FormClosing);
+			this.Load += new System.EventHandler(this.frmSunatTipoDocIdentidad_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
 			this.tsMenu.ResumeLayout(false);
 			this.tsMenu.PerformLayout();
