@@ -264,7 +264,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaDivisionPlanilla_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box moves focus on with a Tab. Leaving the box then runs the
             // reload check.

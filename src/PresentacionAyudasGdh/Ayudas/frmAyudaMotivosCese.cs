@@ -268,7 +268,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 
-		private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e) {
+		private void frmAyudaMotivosCese_KeyPress(object sender, KeyPressEventArgs e) {
 			// Enter in the filter box moves focus on with Tab, which fires Leave and so runs the
 			// filtered reload.
 			if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Enter) && txtFiltroNombre.Focused == true)

@@ -274,7 +274,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaNumeradoresPlanilla_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box tabs away, which fires Leave and so runs the reload.
             if (e.KeyChar == Convert.ToChar(Keys.Enter) && txtFiltroNombre.Focused)

@@ -283,7 +283,7 @@ namespace PresentacionAyudasGdh.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTiposContratos_KeyPress(object sender, KeyPressEventArgs e)
         {
             // With KeyPreview on, Enter in the filter box moves focus on, which fires Leave and so
             // runs the filter.

@@ -303,7 +303,7 @@ namespace PresentacionAyudasGdh.Ayudas
             // This snapshot is compared on Leave to detect a real change to the filter text.
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
-        private void frmAyudaPlanContable_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmAyudaTiposPlanilla_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Enter in the filter box is turned into Tab. Moving focus fires Leave, which applies
             // the filter.
