@@ -305,7 +305,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaCargos_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

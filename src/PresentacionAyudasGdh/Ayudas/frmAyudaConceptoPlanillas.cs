@@ -336,7 +336,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaConceptoPlanillas_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape is also caught in KeyPress, and btnCancelar is the CancelButton. Only that
             // button path notifies the callback; these key paths just close the form.

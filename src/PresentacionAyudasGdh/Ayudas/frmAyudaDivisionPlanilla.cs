@@ -227,7 +227,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
             u_SeleccionaRegistro();
         }
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaDivisionPlanilla_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -338,7 +338,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
         }
 
-        private void frmempresas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaEstablecimientosPlanilla_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {

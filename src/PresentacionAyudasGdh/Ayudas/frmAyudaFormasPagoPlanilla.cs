@@ -337,7 +337,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaFormasPagoPlanilla_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();

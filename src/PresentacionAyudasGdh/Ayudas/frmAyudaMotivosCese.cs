@@ -240,7 +240,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 			u_SeleccionaRegistro();
 		}
 
-		private void frmempresas_KeyDown(object sender, KeyEventArgs e) {
+		private void frmAyudaMotivosCese_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();
 			if (e.KeyCode == Keys.F5)

@@ -234,7 +234,7 @@ namespace PresentacionAyudasGdh.Ayudas
             u_SeleccionaRegistro();
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaNumeradoresPlanilla_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

@@ -331,7 +331,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
         }
 
-        private void frmempresas_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaSunatCargos_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // KeyPreview is on for the form, so these keys reach the form from any focused
             // control. Escape closes the form without calling the delegate.

@@ -294,7 +294,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
 		}
 
-		private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+		private void frmAyudaSunatMotivosCese_KeyDown(object sender, KeyEventArgs e)
 		{
 
 			if (e.KeyCode == Keys.Escape)

@@ -254,7 +254,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaSunatTipoSuspension_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 u_CerrarFormulario();

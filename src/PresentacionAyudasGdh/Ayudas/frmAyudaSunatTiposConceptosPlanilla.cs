@@ -299,7 +299,7 @@ namespace PresentacionAyudasGdh.Ayudas
 
         }
 
-        private void frmempresas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAyudaSunatTiposConceptosPlanilla_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // KeyPreview is on, so the form sees Escape and F5 before the focused control does.
             if (e.KeyCode == Keys.Escape)

@@ -288,7 +288,7 @@ namespace PresentacionAyudasGdh.Ayudas
         {
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTipoAfp_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.u_CerrarFormulario();

@@ -249,7 +249,7 @@ namespace PresentacionAyudasGdh.Ayudas
             u_SeleccionaRegistro();
         }
 
-        private void frmempresas_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaTiposContratos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) { u_CerrarFormulario(); }
             if (e.KeyCode == Keys.F5) { U_CargaDatos(); }
