@@ -442,9 +442,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         bool u_ValidaCampos()
         {
-            bool Buu_devuelve = true;
-
-            return Buu_devuelve;
+            return true;
         }
 
         /// <summary>
@@ -629,7 +627,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void tsbImpresiones_Click(object sender, EventArgs e)
         {
-            bool Buu_reporteencontrado = false;
+            bool IsHayRegistros = false;
 
             if (!btnGrabar.Enabled)
             {
@@ -641,27 +639,27 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0)
                     VerError.MostrarError(ocapa.SqlError, this, Text);
                 else if (dtreporteDatos.Rows.Count > 0)
-                    Buu_reporteencontrado = true;
+                    IsHayRegistros = true;
                 else
                     UT_Alertas.Show(this, GlobalesVariables._nohayregistros, string.Empty, MessageBoxButtons.OK,
                         MessageBoxIcon.Warning);
 
                 tsbImpresiones.Enabled = true;
 
-                if (Buu_reporteencontrado)
+                if (IsHayRegistros)
                 {
 
-                    XtraReport xrConsignacion = new XtraReport();
-                    xrConsignacion = new crdSunatCostoVentaAnual();
-                    xrConsignacion.DisplayName = Text;
+                    XtraReport lpreport = new XtraReport();
+                    lpreport = new crdSunatCostoVentaAnual();
+                    lpreport.DisplayName = Text;
 
                     // Parameter prompts are turned off because the data is already bound.
                     // DataMember must match the table name so the report binds to it.
-                    xrConsignacion.RequestParameters = false;
-                    xrConsignacion.DataSource = dtreporteDatos;
-                    xrConsignacion.DataMember = dtreporteDatos.TableName;
-                    ReportPrintTool m = new ReportPrintTool(xrConsignacion, false);
-                    m.ShowRibbonPreview();
+                    lpreport.RequestParameters = false;
+                    lpreport.DataSource = dtreporteDatos;
+                    lpreport.DataMember = dtreporteDatos.TableName;
+                    ReportPrintTool printTool = new ReportPrintTool(lpreport, false);
+                    printTool.ShowRibbonPreview();
 
                  
 
