@@ -240,7 +240,7 @@ namespace Presentacion.Contabilidad
                            // Looks up anything that still refers to this entry, keyed by company,
                            // period, type and number of the reloaded header. Any row returned
                            // blocks deletion, and the rows' "relacion" values explain why.
-                           var listarelcliente = ocapa.USP_IR_TRCOMPRAS_CAB(TablaCabecera[0].trc_empresa, TablaCabecera[0].trc_periodo, TablaCabecera[0].trc_tipo, TablaCabecera[0].trc_registro);
+                           var dtRelaciones = ocapa.USP_IR_TRCOMPRAS_CAB(TablaCabecera[0].trc_empresa, TablaCabecera[0].trc_periodo, TablaCabecera[0].trc_tipo, TablaCabecera[0].trc_registro);
                             if (ocapa.SqlError.Length > 0)
                             {
                                 Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -250,15 +250,15 @@ namespace Presentacion.Contabilidad
                             // An empty result is the only case where deletion is offered.
                             // Otherwise the user is told which records depend on the entry and the
                             // method ends without deleting.
-                            if (listarelcliente.Rows.Count == 0)
+                            if (dtRelaciones.Rows.Count == 0)
                                 osi_eliminar = true;
                             else
                             {
                                 osi_eliminar = false;
                                 string orelacion = string.Empty;
-                                for (int i = 0; i < listarelcliente.Rows.Count; i++)
+                                for (int i = 0; i < dtRelaciones.Rows.Count; i++)
                                 {
-                                    orelacion = orelacion + listarelcliente.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
+                                    orelacion = orelacion + dtRelaciones.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                                     // Only the first seventeen dependent rows (i from 0 to 16) are
                                     // gathered into the message, so a long dependency list cannot
                                     // make the alert unreadably tall.
@@ -270,7 +270,7 @@ namespace Presentacion.Contabilidad
 
                                 // The "descripcion" of the first row heads the message, followed
                                 // by the collected relations.
-                                _ = UT_Alertas.Show(this, GlobalesVariables._saltolinea + listarelcliente.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + orelacion, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                _ = UT_Alertas.Show(this, GlobalesVariables._saltolinea + dtRelaciones.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + orelacion, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
 
                             if (osi_eliminar)

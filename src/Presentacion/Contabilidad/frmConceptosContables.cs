@@ -326,18 +326,18 @@ namespace Presentacion.Contabilidad
                     }
                     if (dt.Rows.Count != 0)
                     {
-                        string x = string.Empty;
+                        string lStrRelaciones = string.Empty;
                         // At most 12 relations are listed (n = 0 to 11): the break runs after row
                         // 11 has been added, which keeps the message box a readable size.
                         for (int n = 0; n < dt.Rows.Count; n++)
                         {
-                            x = x + dt.Rows[n]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
+                            lStrRelaciones = lStrRelaciones + dt.Rows[n]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                             if (n > 10)
                                 break;
                         }
                         // Editing a concept that has related records is allowed once the user
                         // confirms; No is the default button.
-                        IsOKEdicion = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + x + GlobalesVariables._saltolinea + "Tener Cuidado en Modificar demasiado las descripciones" + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición?", string.Empty,
+                        IsOKEdicion = UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + "Tener Cuidado en Modificar demasiado las descripciones" + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición?", string.Empty,
                                     MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
                     }
                     else
@@ -378,14 +378,14 @@ namespace Presentacion.Contabilidad
                     }
                     if (dt.Rows.Count != 0)
                     {
-                        string x = string.Empty;
+                        string lStrRelaciones = string.Empty;
                         for (int n = 0; n < dt.Rows.Count; n++)
                         {
-                            x = x + dt.Rows[n]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
+                            lStrRelaciones = lStrRelaciones + dt.Rows[n]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                             if (n > 10)
                                 break;
                         }
-                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + x + GlobalesVariables._saltolinea + GlobalesVariables._mensajeimposibleeliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lStrRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._mensajeimposibleeliminar, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         IsOKEdicion = false;
                     }
                     else

@@ -189,17 +189,17 @@ namespace Presentacion.Contabilidad
                                 IsTabladt = true;
                             }else{
                                 IsTabladt = false;
-                                string progra = string.Empty;
+                                string lStrRelaciones = string.Empty;
                                 for (int i = 0; i < dt.Rows.Count; i++)
                                 {
                                     // Gathers the "relacion" text of up to 17 rows (indexes 0 to
                                     // 16), one per line. The break runs after the append, so the
                                     // row at index 16 is included. This keeps the message box
                                     // short when many linked records exist.
-                                    progra += dt.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
+                                    lStrRelaciones += dt.Rows[i]["relacion"]?.ToString() + GlobalesVariables._saltolinea;
                                     if (i > 15) { break; }
                                 }
-                                TalriMex.UT_Alertas.Show(this, GlobalesVariables._saltolinea + dt.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + progra, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                TalriMex.UT_Alertas.Show(this, GlobalesVariables._saltolinea + dt.Rows[0]["descripcion"]?.ToString() + GlobalesVariables._saltolinea + lStrRelaciones, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                             if (IsTabladt)
                             {
