@@ -21,7 +21,7 @@ namespace Presentacion.Contabilidad
         {
             if(u_ValidaDatosVoucher())
             {
-                int vgiculquiernumero = 0;
+                int vlGlosaAutomatico = 0;
                 // Exchange-difference accounts for the company. Only the first entry is read
                 // later, and only when the foreign-currency totals do not balance.
                 List<DTOCuentasDiferenciaCambio> lstcuentdif = ocapa.USP_CUENTAS_DIFERENCIA_CAMBIO(GlobalesVariables.company);
@@ -65,7 +65,7 @@ namespace Presentacion.Contabilidad
                 {
                     if(lstglosas[i].gls_digitar == 1)
                     {
-                        vgiculquiernumero = lstglosas[i].gls_id;
+                        vlGlosaAutomatico = lstglosas[i].gls_id;
                         break;
                     }
                 }
@@ -388,7 +388,7 @@ namespace Presentacion.Contabilidad
                     // The month, padded to two digits, comes from the issue date, not the period.
                     // It prefixes the register number and scopes the number search.
                     regContableCab.mcc_mes = Rutinas.Padl(dtpFemision.Value.Month.ToString(), 2, "0");
-                    regContableCab.mcc_idglosa = vgiculquiernumero;
+                    regContableCab.mcc_idglosa = vlGlosaAutomatico;
                     lstMovContableCab.Add(regContableCab);
                     
                     int nrointentos = 0;
