@@ -96,18 +96,18 @@ namespace Presentacion.Contabilidad
                 return;
             // Dates are built as year + two-digit month + day text, e.g. period 2024 and month
             // "02" give "20240201". The month value is the padded mes_cod from the combo.
-            string fec3n1 = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01";
+            string fecIni = txtPeriodo.Text + cbMes.SelectedValue.ToString() + "01";
             int mes = Convert.ToInt32(cbMes.SelectedValue.ToString());
             int anio = Convert.ToInt32(txtPeriodo.Text);
             // Uses the real last day so February and leap years come out right, e.g. 2024 and 2
             // give 29, so the end date is "20240229".
             int diafinal = Rutinas.UltimoDiaMes(anio, mes);
-            string fecf3n1 = txtPeriodo.Text + cbMes.SelectedValue.ToString() + Rutinas.Padl(diafinal.ToString(), 2, "0");
+            string fecFin = txtPeriodo.Text + cbMes.SelectedValue.ToString() + Rutinas.Padl(diafinal.ToString(), 2, "0");
             // Disabled during the call so a second click cannot start a duplicate generation while
             // this one runs.
             btnGenerar.Enabled = false;
             bool _ok = ocapa.USP_PROVISIONA_RVENTAS(GlobalesVariables.company, txtPeriodo.Text, string.Empty, string.Empty, string.Empty,
-                GlobalesVariables._LoginUsuario, fec3n1, fecf3n1, 0);
+                GlobalesVariables._LoginUsuario, fecIni, fecFin, 0);
             
             btnGenerar.Enabled = true;
             // On failure the database error text kept by the business layer is shown.

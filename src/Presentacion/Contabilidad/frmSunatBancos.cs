@@ -240,11 +240,11 @@ namespace Presentacion.Contabilidad
                     return;
                 }
 
-                string XYZclaveubigeo = string.Empty;
+                string lStrCodigo = string.Empty;
                 // The mode is set before painting so u_PintaRegistros does not take the code from
                 // the selected row.
                 u_n_opsel = GlobalesVariables._mantenimientoadicion;
-                u_PintaRegistros(XYZclaveubigeo);
+                u_PintaRegistros(lStrCodigo);
                 U_RefrescaControles();
                 // The code box is cleared explicitly, whatever the lookup filled in.
                 txtCodigo.Text = string.Empty;
