@@ -291,7 +291,7 @@ namespace Presentacion.Contabilidad
 
             if (nproceso == GlobalesVariables._mantenimientoedicion)
             {
-                bool lperitirvariable = true;
+                bool IsOKEdicion = true;
                 if (dgvRegistros.CurrentRow != null)
                 {
                     DataTable xt_datos = ocapa.USP_IR_TTIPO_COMPRA(GlobalesVariables.company, Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value));
@@ -313,12 +313,12 @@ namespace Presentacion.Contabilidad
                         }
                         // No is the default button, so an accidental Enter does not start the
                         // edit.
-                        lperitirvariable = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lcad + GlobalesVariables._saltolinea + "Tener Cuidado al alterar en demasía las descripciones" + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes;
+                        IsOKEdicion = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + lcad + GlobalesVariables._saltolinea + "Tener Cuidado al alterar en demasía las descripciones" + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes;
                     }
                     else
-                        lperitirvariable = true;
+                        IsOKEdicion = true;
 
-                    if (lperitirvariable)
+                    if (IsOKEdicion)
                     {
                         u_PintaRegistros(Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcomp_codigo"].Value));
                         u_n_opsel = GlobalesVariables._mantenimientoedicion;
