@@ -29,13 +29,13 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tdocumentos> x = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vmTdoc, String.Empty, String.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, String.Empty);
+                List<Entidades.Tdocumentos> lstDocumentos = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, vmTdoc, String.Empty, String.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, String.Empty);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (x.Count > 0)
+                    if (lstDocumentos.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value = x[0].tdoc_codigo;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dtdoc"].Value = x[0].tdoc_descripcion;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_tdoc"].Value = lstDocumentos[0].tdoc_codigo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dtdoc"].Value = lstDocumentos[0].tdoc_descripcion;
                     }
                     else
                     {
@@ -291,15 +291,15 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tctacte> x = new List<Entidades.Tctacte>();
+                List<Entidades.Tctacte> lstCtaCte = new List<Entidades.Tctacte>();
 
                 if (global::Clases.Rutinas.IsNumeric(vmCodigoName))
                 {
                     // Busca por Codigo      
-                    x = ocapa.USP_TCTACTE_CONSULTA(String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, String.Empty, vmCodigoName, String.Empty);
+                    lstCtaCte = ocapa.USP_TCTACTE_CONSULTA(String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, String.Empty, 0, String.Empty, vmCodigoName, String.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (x.Count > 1)
+                        if (lstCtaCte.Count > 1)
                         {
                             String vxCodigoName = vmCodigoName;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
@@ -312,10 +312,10 @@ namespace Presentacion.Contabilidad
                 else
                 {
                     // Busca por Razon Social      
-                    x = ocapa.USP_TCTACTE_CONSULTA(String.Empty,String.Empty, String.Empty, vmCodigoName, String.Empty, String.Empty, 0, String.Empty, String.Empty, String.Empty);
+                    lstCtaCte = ocapa.USP_TCTACTE_CONSULTA(String.Empty,String.Empty, String.Empty, vmCodigoName, String.Empty, String.Empty, 0, String.Empty, String.Empty, String.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (x.Count > 1)
+                        if (lstCtaCte.Count > 1)
                         {
                             String vxCodigoName = vmCodigoName;
                             dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = j_c_ctacte;
@@ -326,7 +326,7 @@ namespace Presentacion.Contabilidad
                 }
 
                 // Busca por Codigo
-                x = ocapa.USP_TCTACTE_CONSULTA(String.Empty, vmCodigoName, String.Empty, String.Empty, String.Empty, String.Empty, 0, String.Empty, String.Empty, String.Empty);
+                lstCtaCte = ocapa.USP_TCTACTE_CONSULTA(String.Empty, vmCodigoName, String.Empty, String.Empty, String.Empty, String.Empty, 0, String.Empty, String.Empty, String.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -334,11 +334,11 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstCtaCte.Count > 0)
                     {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = x[0].id_ctacte;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = x[0].c_ctacte;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = x[0].t_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_IdDetalle"].Value = lstCtaCte[0].id_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value = lstCtaCte[0].c_ctacte;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["t_razon_social"].Value = lstCtaCte[0].t_ctacte;
                     }
                     else
                     {
@@ -447,18 +447,18 @@ namespace Presentacion.Contabilidad
             btnGenerarPendientes.Enabled = false;
             if (txtCuenta.Text.Trim().Length > 0 && txtCuenta.Enabled)
             {
-                List<Entidades.Tplancontable> x = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, String.Empty, 0, String.Empty, txtCuenta.Text,1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, String.Empty, 0, String.Empty, txtCuenta.Text,1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
                     return;
                 }
 
-                if (x.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
                     // A non-posting (parent) account is moved out of the exact-account filter and
                     // kept as the parent prefix instead.
-                    if (x[0].plc_imputable == false)
+                    if (lstCuentas[0].plc_imputable == false)
                     {
                         vxy_CtaPadre = txtCuenta.Text;
                         vxz_Cuenta = txtCuenta.Text;

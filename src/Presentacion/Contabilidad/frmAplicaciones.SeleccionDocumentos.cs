@@ -149,15 +149,15 @@ namespace Presentacion.Contabilidad
             else
             {
                 txtFormaPago.Text = global::Clases.Rutinas.Padl(txtFormaPago.Text.Trim(), 3, "0");
-                List<Tforma_Pago> x = ocapa.USP_TFORMA_PAGO_CONSULTA(String.Empty, txtFormaPago.Text, string.Empty, 0, 0, string.Empty);
+                List<Tforma_Pago> lstFormasPago = ocapa.USP_TFORMA_PAGO_CONSULTA(String.Empty, txtFormaPago.Text, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) txtFormaPago.Text = j_txtFormaPago;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstFormasPago.Count > 0)
                     {
-                        txtFormaPago.Text = x[0].c_forma_pago;
-                        txtNomFormaPago.Text = x[0].t_forma_pago;
-                        txtIdFormaPago.Text = x[0].id_forma_pago_cadena;
+                        txtFormaPago.Text = lstFormasPago[0].c_forma_pago;
+                        txtNomFormaPago.Text = lstFormasPago[0].t_forma_pago;
+                        txtIdFormaPago.Text = lstFormasPago[0].id_forma_pago_cadena;
                     }
                     else txtFormaPago.Text = j_txtFormaPago;
                 }
@@ -215,17 +215,17 @@ namespace Presentacion.Contabilidad
             else
             {
                 txtCodSubDiario.Text = global::Clases.Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
-                List<Tasientos> x = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, txtCodSubDiario.Text, String.Empty, String.Empty, 0, 0, string.Empty);
+                List<Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, txtCodSubDiario.Text, String.Empty, String.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) txtCodSubDiario.Text = j_txtCodSubDiario;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
-                        if (x[0].tas_tipo == GlobalesVariables._TipoAsientoProvisionesDiversas)
+                        if (lstAsientos[0].tas_tipo == GlobalesVariables._TipoAsientoProvisionesDiversas)
                         {
-                            txtCodSubDiario.Text = x[0].tas_codigo;
-                            txtNomSubDiario.Text = x[0].tas_descripcion;
-                            txtIdSubDiario.Text = x[0].tas_did;
+                            txtCodSubDiario.Text = lstAsientos[0].tas_codigo;
+                            txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                            txtIdSubDiario.Text = lstAsientos[0].tas_did;
                             u_ExtraInfoAsientoTesoreria();
                         }
                         else

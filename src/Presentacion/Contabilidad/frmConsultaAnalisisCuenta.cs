@@ -582,13 +582,13 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> l = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
                                                         txtCuentaIni.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Restoring the previous text before opening the help means that cancelling
                     // the help leaves the box as it was, not holding a partial code.
-                    if (l.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string vmCuenta = txtCuentaIni.Text;
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -601,10 +601,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaIni.Text = j_txtCuentaIni;
                 else
                 {
-                    if (l.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaIni.Text = l[0].plc_cuenta;
-                        txtNomCuentaIni.Text = l[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -673,11 +673,11 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> l = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
                                                         txtCuentaFin.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (l.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string vmCuenta = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -690,10 +690,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaFin.Text = j_txtCuentaFin;
                 else
                 {
-                    if (l.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaFin.Text = l[0].plc_cuenta;
-                        txtNomCuentaFin.Text = l[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaFin.Text = j_txtCuentaFin;

@@ -29,11 +29,11 @@ namespace Presentacion.Contabilidad
                 if (txtCodSubDiario.Text.Trim().Length > 0) codsubdiario = txtCodSubDiario.Text;
                 // An empty result means the entry type code does not exist for the company. A
                 // query error is shown but does not stop validation.
-                List<Tasientos> x1 = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, codsubdiario, string.Empty, string.Empty, 0, 0, string.Empty);
+                List<Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, codsubdiario, string.Empty, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
                 else
                 {
-                    if (x1.Count == 0) { cadena += "Tipo de Asiento No Existe.." + GlobalesVariables._saltolinea; this.tbcCancelaciones.SelectedTab = this.tbpFiltros; this.txtCodSubDiario.Focus(); }
+                    if (lstAsientos.Count == 0) { cadena += "Tipo de Asiento No Existe.." + GlobalesVariables._saltolinea; this.tbcCancelaciones.SelectedTab = this.tbpFiltros; this.txtCodSubDiario.Focus(); }
                 }
             }
             if (cadena.Trim().Length == 0)
@@ -46,11 +46,11 @@ namespace Presentacion.Contabilidad
                 if (txtCuentaBanco.Text.Trim().Length > 0) codsubdiario = txtCuentaBanco.Text;
                 // The final argument 1 is passed the same way as in the bank account lookup. Zero
                 // rows means the account is rejected.
-                List<Tplancontable> x1 = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, string.Empty, 0, String.Empty, codsubdiario, 1);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, string.Empty, 0, String.Empty, codsubdiario, 1);
                 if (ocapa.SqlError.Length > 0) Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
                 else
                 {
-                    if (x1.Count == 0)
+                    if (lstCuentas.Count == 0)
                     {
                         cadena += "Cuenta No Existe" + GlobalesVariables._saltolinea; this.tbcCancelaciones.SelectedTab = this.tbpFiltros; this.txtCuentaBanco.Focus();
                     }
@@ -247,12 +247,12 @@ namespace Presentacion.Contabilidad
                 this.txtNomCuentaBanco.Text = string.Empty;
                 return;
             }
-            List<Tplancontable> x1 = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, string.Empty, 0, String.Empty, this.txtCuentaBanco.Text, 1);
+            List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, String.Empty, string.Empty, 0, String.Empty, this.txtCuentaBanco.Text, 1);
             if (ocapa.SqlError.Length == 0)
             {
                 // Several matches mean the typed text is a partial code. The previous code is
                 // restored and the help window opens, filtered by what was typed.
-                if (x1.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     string cadena = this.txtCuentaBanco.Text.Trim();
                     this.txtCuentaBanco.Text = this.j_txtCuentaBanco;
@@ -265,9 +265,9 @@ namespace Presentacion.Contabilidad
             if (ocapa.SqlError.Length > 0) this.txtCuentaBanco.Text = this.j_txtCuentaBanco;
             else
             {
-                if (x1.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
-                    this.txtNomCuentaBanco.Text = x1[0].plc_descripcion;
+                    this.txtNomCuentaBanco.Text = lstCuentas[0].plc_descripcion;
                 }
                 else this.txtCuentaBanco.Text = this.j_txtCuentaBanco;
             }

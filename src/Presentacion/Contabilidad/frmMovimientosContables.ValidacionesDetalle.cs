@@ -113,8 +113,8 @@ public partial class frmMovimientosContables : frmPadreRadForm
         var IsValida = false;
         if (k_moneda.Trim().Length > 0)
         {
-            List<Tmonedas> l = new();
-            l = ocapa.USP_TMONEDAS_CONSULTA(k_moneda, 0, 0, string.Empty);
+            List<Tmonedas> lstMonedas = new();
+            lstMonedas = ocapa.USP_TMONEDAS_CONSULTA(k_moneda, 0, 0, string.Empty);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -124,12 +124,12 @@ public partial class frmMovimientosContables : frmPadreRadForm
             }
             else
             {
-                if (l.Count > 0)
+                if (lstMonedas.Count > 0)
                 {
                     // The code is rewritten from the stored record so the cell holds its stored
                     // form. The abbreviation fills the description column.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_moneda"].Value = l[0].mnd_cod;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dmoneda"].Value = l[0].mnd_abrev;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_moneda"].Value = lstMonedas[0].mnd_cod;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dmoneda"].Value = lstMonedas[0].mnd_abrev;
                     IsValida = true;
                 }
                 else
@@ -179,8 +179,8 @@ public partial class frmMovimientosContables : frmPadreRadForm
         var k_codigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_ccosto"].Value.ToString().Trim();
         if (k_codigo.Trim().Length > 0)
         {
-            List<TCENTRO_COSTO> l = new();
-            l = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, k_codigo, string.Empty, 0,
+            List<TCENTRO_COSTO> lstCentrosCosto = new();
+            lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, k_codigo, string.Empty, 0,
                 string.Empty);
             if (ocapa.SqlError.Length > 0)
             {
@@ -189,11 +189,11 @@ public partial class frmMovimientosContables : frmPadreRadForm
             }
             else
             {
-                if (l.Count > 0)
+                if (lstCentrosCosto.Count > 0)
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_ccosto"].Value = l[0].c_centro_costo;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dcosto"].Value = l[0].t_centro_costo;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(l[0].id_centro_costo);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_ccosto"].Value = lstCentrosCosto[0].c_centro_costo;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dcosto"].Value = lstCentrosCosto[0].t_centro_costo;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(lstCentrosCosto[0].id_centro_costo);
                 }
                 else
                 {

@@ -227,17 +227,17 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                var l = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCuentaIni.Text, string.Empty, 0, string.Empty);
+                var lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCuentaIni.Text, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     txtCuentaIni.Text = j_txtCuentaIni;
                 }
                 else
                 {
-                    if (l.Count > 0)
+                    if (lstCentrosCosto.Count > 0)
                     {
-                        txtCuentaIni.Text = l[0].c_centro_costo;
-                        txtNomCuentaIni.Text = l[0].t_centro_costo;
+                        txtCuentaIni.Text = lstCentrosCosto[0].c_centro_costo;
+                        txtNomCuentaIni.Text = lstCentrosCosto[0].t_centro_costo;
                     }
                     else
                     {
@@ -309,17 +309,17 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                var l = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCuentaFin.Text, string.Empty, 0, string.Empty);
+                var lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCuentaFin.Text, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     txtCuentaFin.Text = j_txtCuentaFin;
                 }
                 else
                 {
-                    if (l.Count > 0)
+                    if (lstCentrosCosto.Count > 0)
                     {
-                        txtCuentaFin.Text = l[0].c_centro_costo;
-                        txtNomCuentaFin.Text = l[0].t_centro_costo;
+                        txtCuentaFin.Text = lstCentrosCosto[0].c_centro_costo;
+                        txtNomCuentaFin.Text = lstCentrosCosto[0].t_centro_costo;
                     }
                     else
                     {

@@ -288,13 +288,13 @@ namespace Presentacion.Contabilidad
             {
                 // Matches by account code; more than one match opens the lookup dialog filtered by
                 // the typed text instead of guessing.
-                List<Tplancontable> Lbc = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty,
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty,
                     string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
 
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Verificamos Si Hay mas de Uno
-                    if (Lbc.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string lp_cuenta = txtCuentaIni.Text;
                         // The previous value is restored before the dialog opens, so cancelling
@@ -311,10 +311,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaIni.Text = j_txtCuentaIni;
                 else
                 {
-                    if (Lbc.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaIni.Text = Lbc[0].plc_cuenta;
-                        txtNomCuentaIni.Text = Lbc[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -385,13 +385,13 @@ namespace Presentacion.Contabilidad
             {
                 // Same rules as the start account: several matches open the filtered lookup, and
                 // an error or no match restores the value from Enter.
-                List<Tplancontable> Lbc = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty,
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty,
                     string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
 
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Verificamos Si Hay mas de Uno
-                    if (Lbc.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string lp_cuenta = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -404,10 +404,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaFin.Text = j_txtCuentaFin;
                 else
                 {
-                    if (Lbc.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaFin.Text = Lbc[0].plc_cuenta;
-                        txtNomCuentaFin.Text = Lbc[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -473,17 +473,17 @@ namespace Presentacion.Contabilidad
             {
                 // Summary account is matched on its own parameters; unlike the range boxes,
                 // several matches simply take the first one without a dialog.
-                List<Tplancontable> Lbc = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayor.Text,
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayor.Text,
                    string.Empty, 0, txtCuentaMayor.Text, string.Empty, 0);
 
                 if (ocapa.SqlError.Length > 0)
                     txtCuentaMayor.Text = j_txtCuentaMayor;
                 else
                 {
-                    if (Lbc.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaMayor.Text = Lbc[0].plc_cuenta;
-                        txtNomCuentaMayor.Text = Lbc[0].plc_descripcion;
+                        txtCuentaMayor.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaMayor.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaMayor.Text = j_txtCuentaMayor;

@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<TCENTRO_COSTO> x = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoIni.Text, string.Empty, 2, string.Empty);
+                List<TCENTRO_COSTO> lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoIni.Text, string.Empty, 2, string.Empty);
 
                 // On a query error or no match, the box reverts to its value at Enter. On a match
                 // it takes the stored code and name from the first row.
@@ -353,10 +353,10 @@ namespace Presentacion.Contabilidad
                     txtCcostoIni.Text = j_txtCcostoIni;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstCentrosCosto.Count > 0)
                     {
-                        txtCcostoIni.Text = x[0].c_centro_costo;
-                        txtNomCostoIni.Text = x[0].t_centro_costo;
+                        txtCcostoIni.Text = lstCentrosCosto[0].c_centro_costo;
+                        txtNomCostoIni.Text = lstCentrosCosto[0].t_centro_costo;
                     }
                     else
                         txtCcostoIni.Text = j_txtCcostoIni;
@@ -422,7 +422,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<TCENTRO_COSTO> x = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoFin.Text, string.Empty, 2, string.Empty);
+                List<TCENTRO_COSTO> lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, txtCcostoFin.Text, string.Empty, 2, string.Empty);
 
                 // On a query error or no match, the box reverts to its value at Enter. On a match
                 // it takes the stored code and name from the first row.
@@ -430,10 +430,10 @@ namespace Presentacion.Contabilidad
                     txtCcostoFin.Text = j_txtCcostoFin;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstCentrosCosto.Count > 0)
                     {
-                        txtCcostoFin.Text = x[0].c_centro_costo;
-                        txtNomCostoFin.Text = x[0].t_centro_costo;
+                        txtCcostoFin.Text = lstCentrosCosto[0].c_centro_costo;
+                        txtNomCostoFin.Text = lstCentrosCosto[0].t_centro_costo;
                     }
                     else
                         txtCcostoFin.Text = j_txtCcostoFin;
@@ -500,13 +500,13 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> x = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Several matching accounts: the box is reset to its value at Enter and the
                     // help dialog opens, filtered by the typed text, so a pick comes from the
                     // dialog rather than from the first match.
-                    if (x.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string _Cuenta = txtCuentaIni.Text;
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -518,10 +518,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaIni.Text = j_txtCuentaIni;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaIni.Text = x[0].plc_cuenta;
-                        txtNomCuentaIni.Text = x[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -588,13 +588,13 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> x = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Several matching accounts: the box is reset to its value at Enter and the
                     // help dialog opens, filtered by the typed text, so a pick comes from the
                     // dialog rather than from the first match.
-                    if (x.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string _Cuenta = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -606,10 +606,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaFin.Text = j_txtCuentaFin;
                 else
                 {
-                    if (x.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaFin.Text = x[0].plc_cuenta;
-                        txtNomCuentaFin.Text = x[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaFin.Text = j_txtCuentaFin;

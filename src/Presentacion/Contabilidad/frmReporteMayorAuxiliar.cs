@@ -479,10 +479,10 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> ocional = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
                 if ((ocapa.SqlError.Length == 0))
                 {
-                    if ((ocional.Count > 1))
+                    if ((lstCuentas.Count > 1))
                     {
                         var NroCuenta = txtCuentaIni.Text;
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -495,10 +495,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaIni.Text = j_txtCuentaIni;
                 else
                 {
-                    if ((ocional.Count > 0))
+                    if ((lstCuentas.Count > 0))
                     {
-                        txtCuentaIni.Text = ocional[0].plc_cuenta;
-                        txtNomCuentaIni.Text = ocional[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -556,10 +556,10 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> ocional = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
                 if ((ocapa.SqlError.Length == 0))
                 {
-                    if ((ocional.Count > 1))
+                    if ((lstCuentas.Count > 1))
                     {
                         var NroCuenta = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -572,10 +572,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaFin.Text = j_txtCuentaFin;
                 else
                 {
-                    if ((ocional.Count > 0))
+                    if ((lstCuentas.Count > 0))
                     {
-                        txtCuentaFin.Text = ocional[0].plc_cuenta;
-                        txtNomCuentaFin.Text = ocional[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaFin.Text = j_txtCuentaFin;
