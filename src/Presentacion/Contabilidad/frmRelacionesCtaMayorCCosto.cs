@@ -414,15 +414,15 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaCuentaBancos(string lpFiltroCuenta)
         {
-            Presentacion.Ayudas.frmAyudaPlanContable x = new Presentacion.Ayudas.frmAyudaPlanContable();
-            x.Owner = this;
+            Presentacion.Ayudas.frmAyudaPlanContable frm = new Presentacion.Ayudas.frmAyudaPlanContable();
+            frm.Owner = this;
             // The account lookup runs as a modal dialog owned by this form. The chosen value comes
             // back through RecibeCuentaBancos, which writes the code into the current row and so
             // triggers validation.
-            x._SeleccionaTodos = true;
-            x._FiltroCuentaMayor = lpFiltroCuenta;
-            x.ParametroDelegado += new Presentacion.Ayudas.frmAyudaPlanContable._PasaCuentaDelegado(RecibeCuentaBancos);
-            x.ShowDialog();
+            frm._SeleccionaTodos = true;
+            frm._FiltroCuentaMayor = lpFiltroCuenta;
+            frm.ParametroDelegado += new Presentacion.Ayudas.frmAyudaPlanContable._PasaCuentaDelegado(RecibeCuentaBancos);
+            frm.ShowDialog();
         }
 
         private void RecibeCuentaBancos(string codigo, string nombre, bool IsSelecciona)
@@ -436,7 +436,7 @@ namespace Presentacion.Contabilidad
 
         private void u_ValidaCuentabanco()
         {
-            List<Tplancontable> x = new List<Tplancontable>();
+            List<Tplancontable> lstCuentas = new List<Tplancontable>();
             string lpPlccuenta = string.Empty;
             if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value).ToString().Trim().Length > 0)  lpPlccuenta = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value.ToString().Trim();
            // An empty code clears both the account and its description, so the row never shows a
@@ -447,7 +447,7 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                x = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, lpPlccuenta, string.Empty, 0, lpPlccuenta, string.Empty, 0);
+                lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, lpPlccuenta, string.Empty, 0, lpPlccuenta, string.Empty, 0);
                 // On a query error or no unique match, the previous account code is restored. The
                 // description is left unchanged, so it still matches that earlier code.
                 if (ocapa.SqlError.Length > 0)  dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value = j_plc_cuenta;
@@ -455,10 +455,10 @@ namespace Presentacion.Contabilidad
                 {
                     // Only an exact single match is accepted. Zero matches, or several accounts
                     // matching the typed text, both revert the cell.
-                    if (x.Count() == 1)
+                    if (lstCuentas.Count() == 1)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value = x[0].plc_cuenta;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_descripcion"].Value =x[0].plc_descripcion;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value = lstCuentas[0].plc_cuenta;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_descripcion"].Value =lstCuentas[0].plc_descripcion;
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value = j_plc_cuenta;
                 }
@@ -493,10 +493,10 @@ namespace Presentacion.Contabilidad
 
         private void u_AyudaCentroCostos(string lpFiltroCuenta)
         {
-            Presentacion.Ayudas.frmAyudaCentroCosto x = new Presentacion.Ayudas.frmAyudaCentroCosto();
-            x.Owner = this;
-            x.ParametroDelegado += new Presentacion.Ayudas.frmAyudaCentroCosto._PasaCuentaDelegado(RecibeCentroCosto);
-            x.ShowDialog();
+            Presentacion.Ayudas.frmAyudaCentroCosto frm = new Presentacion.Ayudas.frmAyudaCentroCosto();
+            frm.Owner = this;
+            frm.ParametroDelegado += new Presentacion.Ayudas.frmAyudaCentroCosto._PasaCuentaDelegado(RecibeCentroCosto);
+            frm.ShowDialog();
         }
 
         private void RecibeCentroCosto(int id, string codigo, string nombre, bool IsSelecciona)
@@ -509,7 +509,7 @@ namespace Presentacion.Contabilidad
 
         private void u_ValidaCentroCosto()
         {
-            List<TCENTRO_COSTO> x = new List<TCENTRO_COSTO>();
+            List<TCENTRO_COSTO> lstCentrosCosto = new List<TCENTRO_COSTO>();
             string lpCodigo = string.Empty;
             if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value).ToString().Trim().Length > 0)  lpCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value.ToString().Trim();
             if (lpCodigo.Trim().Length == 0)
@@ -524,17 +524,17 @@ namespace Presentacion.Contabilidad
             {
                 // Search by code for the current company. A database error is reported through
                 // ocapa.SqlError rather than thrown.
-                x = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, lpCodigo, string.Empty, 0, string.Empty);
+                lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, lpCodigo, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)  dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = j_c_centro_costo;
                 else
                 {
                     // The code, the text and the hidden id_centro_costo are written together from
                     // the same match, so all three always describe one cost centre.
-                    if (x.Count() == 1)
+                    if (lstCentrosCosto.Count() == 1)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = x[0].c_centro_costo;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_centro_costo"].Value = x[0].t_centro_costo;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = Convert.ToInt32(x[0].id_centro_costo);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = lstCentrosCosto[0].c_centro_costo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_centro_costo"].Value = lstCentrosCosto[0].t_centro_costo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value = Convert.ToInt32(lstCentrosCosto[0].id_centro_costo);
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = j_c_centro_costo;
                 }
