@@ -33,7 +33,7 @@ namespace Presentacion.Contabilidad {
                 j_mcd_tdoc = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value.ToString();
             // This check uses e.ColumnIndex while the others use the current cell; both point at
             // the cell about to be edited.
-            if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_ctacte".ToUpper()) j_c_ctacte = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value).ToString();
+            if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_ctacte".ToUpper()) j_c_ctacte = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value);
         }
         private void dgvGastos_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
             if (dgvGastos.CurrentRow == null) return;
@@ -289,7 +289,7 @@ namespace Presentacion.Contabilidad {
                 if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_tdoc".ToUpper())
                     txtGastosGlosa.Text = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dtdoc"].Value.ToString();
                 if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "c_ctacte".ToUpper())
-                    txtGastosGlosa.Text = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value).ToString();
+                    txtGastosGlosa.Text = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_ctacte"].Value);
             }
         }
         private void dgvGastos_CellContentClick(object sender, DataGridViewCellEventArgs e) {

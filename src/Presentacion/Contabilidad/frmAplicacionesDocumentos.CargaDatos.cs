@@ -380,8 +380,8 @@ namespace Presentacion.Contabilidad
             dtpFemision.Value = TablaCabecera[0].Femision ?? DateTime.Now; // the date itself (none: today, as an empty Text gives): Mono's picker reads Text only in its display format
             txtTcambio.Text = TablaCabecera[0].Tcambio.ToString();
             txtIdFormaPago.Text = TablaCabecera[0].IdFormaPago.ToString();
-            txtFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_codigo).ToString();
-            txtNomFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_descripcion).ToString();
+            txtFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_codigo);
+            txtNomFormaPago.Text = Rutinas.aString(TablaCabecera[0].tsmp_descripcion);
             txtNumPago.Text = TablaCabecera[0].NumPago;
             dtpOperacion.Value = TablaCabecera[0].Operacion ?? DateTime.Now;
             txtGlosa.Text = TablaCabecera[0].Glosa;

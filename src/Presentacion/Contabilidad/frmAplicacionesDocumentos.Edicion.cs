@@ -415,7 +415,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_ValidaTipoCobranzaPagoGasto()
         {
-            string lp_codigo = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value).ToString().Trim();
+            string lp_codigo = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value).Trim();
             // An empty code clears the expense type, setting its id to 0.
             if (lp_codigo.Trim().Length == 0)
             {

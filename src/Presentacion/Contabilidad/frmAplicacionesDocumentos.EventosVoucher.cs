@@ -539,16 +539,16 @@ namespace Presentacion.Contabilidad
                 // editing, so later handlers can compare against it.
                 _nombreColumnaAyuda = Rutinas.aString(dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name).ToUpper();
 
-                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper()) j_mcd_cuenta = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value).ToString();
-                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_codh".ToUpper()) j_mcd_codh = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value).ToString();
-                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_moneda".ToUpper()) j_mcd_moneda = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value).ToString();
-                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_ccosto".ToUpper()) j_mcd_ccosto = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value).ToString();
-                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_tdoc".ToUpper()) j_mcd_tdoc = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value).ToString();
+                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_cuenta".ToUpper()) j_mcd_cuenta = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value);
+                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_codh".ToUpper()) j_mcd_codh = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value);
+                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_moneda".ToUpper()) j_mcd_moneda = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value);
+                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_ccosto".ToUpper()) j_mcd_ccosto = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value);
+                if (dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name.ToUpper() == "mcd_tdoc".ToUpper()) j_mcd_tdoc = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[dgvGastos.CurrentCell.ColumnIndex].Name].Value);
 
                 // These two columns are found by the event's column index, while the ones above
                 // are found through the current cell.
-                if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_ctacte".ToUpper()) j_c_ctacte = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value).ToString();
-                if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_cobranzapago_gasto".ToUpper()) j_c_cobranzapago_gasto = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value).ToString();
+                if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_ctacte".ToUpper()) j_c_ctacte = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value);
+                if (dgvGastos.Columns[e.ColumnIndex].Name.ToUpper() == "c_cobranzapago_gasto".ToUpper()) j_c_cobranzapago_gasto = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells[dgvGastos.Columns[e.ColumnIndex].Name].Value);
             }
         }
         #endregion

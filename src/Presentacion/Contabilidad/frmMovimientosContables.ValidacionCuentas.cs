@@ -97,7 +97,7 @@ namespace Presentacion.Contabilidad
                 {
                     // Rutinas.aString is used here rather than Value.ToString(), so an empty cell
                     // does not throw on this branch.
-                    if (Rutinas.aString(dgvRegistros.Rows[vmFila].Cells["mcd_c_ctacte"].Value).ToString().Trim().Length > 0)
+                    if (Rutinas.aString(dgvRegistros.Rows[vmFila].Cells["mcd_c_ctacte"].Value).Trim().Length > 0)
                     {
                         UT_Alertas.Show("Cuenta " + dgvRegistros.Rows[vmFila].Cells["mcd_cuenta"].Value.ToString() + GlobalesVariables._saltolinea
                           + "no configurada para leer cuenta corriente", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Warning);

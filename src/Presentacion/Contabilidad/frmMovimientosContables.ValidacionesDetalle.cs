@@ -279,7 +279,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
         // The cell is first normalised to a trimmed string, so the empty check and the lookups all
         // see the same text.
         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value =
-            Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value).ToString()
+            Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value)
                 .Trim();
         List<Tctacte> query;
         var k_ctacte_codigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value.ToString();

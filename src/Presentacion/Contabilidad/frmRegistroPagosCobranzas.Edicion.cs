@@ -309,7 +309,7 @@ namespace Presentacion.Contabilidad
 
         private void u_ValidaTipoCobranzaPagoGasto() {
             // Rutinas.aString lets an empty cell read as text instead of failing on a null value.
-            string ingreso = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value).ToString().Trim();
+            string ingreso = Rutinas.aString(dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["c_cobranzapago_gasto"].Value).Trim();
             if(ingreso.Trim().Length == 0) {
                 // Clearing the code also resets the expense-type id and description.
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcpg"].Value = 0;

@@ -234,7 +234,7 @@ namespace Presentacion.Contabilidad
                 else
                 {
 
-                    if ((Rutinas.aString(this.dgvGastos.Rows[vmFila].Cells["c_ctacte"].Value).ToString()).Trim().Length > 0)
+                    if ((Rutinas.aString(this.dgvGastos.Rows[vmFila].Cells["c_ctacte"].Value)).Trim().Length > 0)
                     {
                         UT_Alertas.Show("Cuenta " + this.dgvGastos.Rows[vmFila].Cells["mcd_cuenta"].Value.ToString() + GlobalesVariables._saltolinea +
                                         "no configurada para leer cuenta corriente",

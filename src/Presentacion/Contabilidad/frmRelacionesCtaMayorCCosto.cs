@@ -438,7 +438,7 @@ namespace Presentacion.Contabilidad
         {
             List<Tplancontable> lstCuentas = new List<Tplancontable>();
             string lpPlccuenta = string.Empty;
-            if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value).ToString().Trim().Length > 0)  lpPlccuenta = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value.ToString().Trim();
+            if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value).Trim().Length > 0)  lpPlccuenta = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["plc_cuenta"].Value.ToString().Trim();
            // An empty code clears both the account and its description, so the row never shows a
            // description without an account.
            if (lpPlccuenta.Trim().Length == 0) {
@@ -511,7 +511,7 @@ namespace Presentacion.Contabilidad
         {
             List<TCENTRO_COSTO> lstCentrosCosto = new List<TCENTRO_COSTO>();
             string lpCodigo = string.Empty;
-            if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value).ToString().Trim().Length > 0)  lpCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value.ToString().Trim();
+            if (Rutinas.aString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value).Trim().Length > 0)  lpCodigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value.ToString().Trim();
             if (lpCodigo.Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value = string.Empty;
