@@ -450,7 +450,7 @@ namespace Presentacion.Contabilidad
                     // data layer.
                     if (u_n_opsel == GlobalesVariables._mantenimientoedicion)
                     {
-                        vlNumeroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);
+                        vlNumeroRegistro = txtVoucherGenerado.Text.Substring(txtVoucherGenerado.Text.Length - 6, 6);
                     }
                     else
                     {

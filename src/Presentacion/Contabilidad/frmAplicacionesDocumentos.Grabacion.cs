@@ -47,7 +47,7 @@ namespace Presentacion.Contabilidad
 
             ireg.trc_empresa = GlobalesVariables.company;
             ireg.trc_periodo = GlobalesVariables.Periodo;
-            ireg.trc_tipo = txtIdSubDiario.Text.ToString();
+            ireg.trc_tipo = txtIdSubDiario.Text;
             // The registro key is the month followed by the zero-padded correlative, for example
             // month "03" and correlative "00012" give "0300012". The same value is repeated on
             // every detail and expense line.

@@ -356,7 +356,7 @@ namespace Presentacion.Contabilidad
                     if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                         _XNroRegistro = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tTMovContablesCab.mcc_empresa, tTMovContablesCab.mcc_periodo, tTMovContablesCab.mcc_idsubdiario.ToString(), tTMovContablesCab.mcc_mes);
                     else
-                        _XNroRegistro = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.Length - 6, 6);
+                        _XNroRegistro = txtVoucherGenerado.Text.Substring(txtVoucherGenerado.Text.Length - 6, 6);
                     if (ocapa.SqlError.Length > 0)
                     {
                         Clases.VerError.MostrarError("Error al generar número de Registro" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);

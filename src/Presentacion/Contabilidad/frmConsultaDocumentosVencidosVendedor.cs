@@ -836,8 +836,8 @@ namespace Presentacion.Contabilidad
             // empty code on an enabled box and a final code below the initial one.
             if (chkVendedor.Checked)
             {
-                pvagenteini = txtCodVendedorIni.Text.ToString();
-                pvagentefin = txtCodVendedorFin.Text.ToString();
+                pvagenteini = txtCodVendedorIni.Text;
+                pvagentefin = txtCodVendedorFin.Text;
             }
 
             int pnOrigen = 1;

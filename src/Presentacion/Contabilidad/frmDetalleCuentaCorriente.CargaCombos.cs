@@ -425,7 +425,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private async void u_ExtraerSunat()
         {
-            if (this.txtCodigo.Text.ToString().Trim().Length == 0) return;
+            if (this.txtCodigo.Text.Trim().Length == 0) return;
             IEnumerable<ENT_SUNAT> lLisSUNAT_RUC = await LN_SUNAT.getDatosSunat(this.txtCodigo.Text);
 
             String[] lStrIdentidad;
@@ -510,7 +510,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private async void u_ExtraerReniec()
         {
-            if (this.txtDni.Text.ToString().Trim().Length == 0) return;
+            if (this.txtDni.Text.Trim().Length == 0) return;
             IEnumerable<ENT_RENIEC> lLisENT_RENIEC = await LN_RENIEC.getDatosDNI(this.txtDni.Text);
 
             String[] lStrIdentidad;

@@ -83,10 +83,10 @@ namespace Presentacion.Contabilidad
                 // The month start is built as "01/<month>/<year>" text and parsed with the current
                 // culture, so it only lands on day 1 of the chosen month when that culture reads
                 // day first; month codes from cbmes are used as the middle field as they stand.
-                fecha_ini = Rutinas.Dtos(Convert.ToDateTime("01/" + cbmes.SelectedValue.ToString() + "/" + txtPeriodo.Text.ToString()));
+                fecha_ini = Rutinas.Dtos(Convert.ToDateTime("01/" + cbmes.SelectedValue.ToString() + "/" + txtPeriodo.Text));
                 // Adding one month and stepping back one day gives the last day of the month
                 // whatever its length, e.g. 01/02/2024 becomes 01/03/2024 and then 29/02/2024.
-                DateTime lFecha = Convert.ToDateTime("01/" + cbmes.SelectedValue.ToString() + "/" + txtPeriodo.Text.ToString()).AddMonths(1).AddDays(-1);
+                DateTime lFecha = Convert.ToDateTime("01/" + cbmes.SelectedValue.ToString() + "/" + txtPeriodo.Text).AddMonths(1).AddDays(-1);
                 fecha_fin = Rutinas.Dtos(lFecha);
             }
             string l_cta_ini = string.Empty;

@@ -387,7 +387,7 @@ namespace Presentacion.Contabilidad
                         if (u_n_opsel != GlobalesVariables._mantenimientoedicion)
                             Regi = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(RegMcontableCab.mcc_empresa, RegMcontableCab.mcc_periodo, RegMcontableCab.mcc_idsubdiario.ToString(), RegMcontableCab.mcc_mes);
                         else
-                            Regi = txtVoucherGenerado.Text.ToString().Substring(txtVoucherGenerado.Text.ToString().LastIndexOf('/') + 1);
+                            Regi = txtVoucherGenerado.Text.Substring(txtVoucherGenerado.Text.LastIndexOf('/') + 1);
                         if (ocapa.SqlError.Length > 0)
                         {
                             VerError.MostrarError("Error al generar número de Registro" + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);

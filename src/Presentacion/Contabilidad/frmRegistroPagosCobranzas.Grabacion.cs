@@ -58,7 +58,7 @@ namespace Presentacion.Contabilidad
             TablaCabecera = new List<TRCOBRANZAPAGO_CAB>();
             TregDiarioVouchesPagoCobranzaCab.trc_empresa = GlobalesVariables.company;
             TregDiarioVouchesPagoCobranzaCab.trc_periodo = GlobalesVariables.Periodo;
-            TregDiarioVouchesPagoCobranzaCab.trc_tipo = txtIdSubDiario.Text.ToString();
+            TregDiarioVouchesPagoCobranzaCab.trc_tipo = txtIdSubDiario.Text;
             // Header, detail and expense lines all share this same month plus correlative key, so
             // they stay linked under one record.
             TregDiarioVouchesPagoCobranzaCab.trc_registro = txtMes.Text + txtCorrelativoTipo.Text;

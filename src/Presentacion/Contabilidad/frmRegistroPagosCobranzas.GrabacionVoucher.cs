@@ -546,11 +546,11 @@ namespace Presentacion.Contabilidad
                         dir = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tmpCab.mcc_empresa, tmpCab.mcc_periodo, tmpCab.mcc_idsubdiario.ToString(), tmpCab.mcc_mes);
                     else
                     {
-                        if (txtVoucherGenerado.Text.ToString().Trim() == "")
+                        if (txtVoucherGenerado.Text.Trim() == "")
                             dir = ocapa.UFC_MCONTABLE_MAXIMO_REGISTRO(tmpCab.mcc_empresa, tmpCab.mcc_periodo, tmpCab.mcc_idsubdiario.ToString(), tmpCab.mcc_mes);
                         else
                         {
-                            string voucherTexto = txtVoucherGenerado.Text.ToString().Trim();
+                            string voucherTexto = txtVoucherGenerado.Text.Trim();
                             dir = voucherTexto.Contains("/") ? voucherTexto.Substring(voucherTexto.LastIndexOf('/') + 1) : voucherTexto.Substring(2, 6);
                         }
                     }

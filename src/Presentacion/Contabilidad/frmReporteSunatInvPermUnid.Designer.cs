@@ -107,7 +107,7 @@ namespace Presentacion.Contabilidad
 			if (OptEstaFecha.Checked)
 			{
 				FechaAImprimir = Convert.ToString(DtpFecha.Value);
-				HoraAImprimir = Convert.ToString(TxtHora.Text);
+				HoraAImprimir = TxtHora.Text;
 			}
 			else if (OptFechaSistema.Checked)
 			{
