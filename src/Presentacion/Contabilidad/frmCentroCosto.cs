@@ -254,7 +254,7 @@ namespace Presentacion.Contabilidad
         }
         private void u_accion(int nproceso)
         {
-            string xanulado = "N";
+            string xCentroCosto = "N";
             if (nproceso == GlobalesVariables._mantenimientoadicion)
             {
                 if (dgvRegistros.DataSource == null)
@@ -279,8 +279,8 @@ namespace Presentacion.Contabilidad
             {
                 if (dgvRegistros.CurrentRow != null)
                 {
-                    xanulado = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[c_centro_costo.Name].Value);
-                    u_PintaRegistros(Convert.ToString(xanulado));
+                    xCentroCosto = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[c_centro_costo.Name].Value);
+                    u_PintaRegistros(xCentroCosto);
                     u_n_opsel = GlobalesVariables._mantenimientoedicion;
                     U_RefrescaControles();
                     tbctabcontrol.SelectedTab = tabcpaginadatos;
