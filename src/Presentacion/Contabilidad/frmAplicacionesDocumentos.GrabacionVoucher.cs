@@ -371,7 +371,7 @@ namespace Presentacion.Contabilidad
                     // XNroVueltas is always 1 at this point, so the limit alert is never shown as
                     // the code stands.
                     XNroVueltas++;
-                    if (Convert.ToString(_XNroRegistro) == "999999" && XNroVueltas > 1)
+                    if (_XNroRegistro == "999999" && XNroVueltas > 1)
                     {
                         UT_Alertas.Show(this, "Se ha alcanzado máximo número de Registro" + GlobalesVariables._saltolinea + "Consulte con Dpto. Sistema o Proveedor del Software", string.Empty, MessageBoxButtons.OK);
                         return false;

@@ -111,8 +111,8 @@ namespace Presentacion.Contabilidad
 			}
 			else if (OptFechaSistema.Checked)
 			{
-				FechaAImprimir = Convert.ToString(System.DateTime.Now.ToString("dd/MM/yyyy"));
-				HoraAImprimir = Convert.ToString(System.DateTime.Now.ToString("HH:mm:ss "));
+				FechaAImprimir = System.DateTime.Now.ToString("dd/MM/yyyy");
+				HoraAImprimir = System.DateTime.Now.ToString("HH:mm:ss ");
 			}
 			else if (OptFechaSistema.Checked)
 			{
