@@ -309,12 +309,11 @@ public partial class frmMovimientosContables : frmPadreRadForm
                 if (ocapa.SqlError.Length == 0)
                     if (query.Count > 1)
                     {
-                        var f = k_ctacte_codigo;
                         // The cell is restored to its value on entry before the lookup opens. If
                         // the user closes the list without choosing, the ambiguous text does not
                         // stay in the cell.
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value = j_mcd_c_ctacte;
-                        u_AyudaCtaCte(f, string.Empty);
+                        u_AyudaCtaCte(k_ctacte_codigo, string.Empty);
 
                         // Returning here skips the exact-code query below. The lookup's selection
                         // callback performs its own validation.
@@ -328,9 +327,8 @@ public partial class frmMovimientosContables : frmPadreRadForm
                 if (ocapa.SqlError.Length == 0)
                     if (query.Count > 1)
                     {
-                        var f = k_ctacte_codigo;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_ctacte"].Value = j_mcd_c_ctacte;
-                        u_AyudaCtaCte(string.Empty, f);
+                        u_AyudaCtaCte(string.Empty, k_ctacte_codigo);
 
                         return;
                     }
