@@ -684,9 +684,9 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_FechaVoucher()
         {
-            int x            = Rutinas.UltimoDiaMes(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(
+            int diafinal     = Rutinas.UltimoDiaMes(Convert.ToInt32(GlobalesVariables.Periodo), Convert.ToInt32(Rutinas.StringtoDecimal(Rutinas.ValorComboBox(
                                cbMes))));
-            xFechaVoucher    = GlobalesVariables.Periodo + Rutinas.ValorComboBox(cbMes) + Rutinas.Padl(x.ToString(), 2, "0");
+            xFechaVoucher    = GlobalesVariables.Periodo + Rutinas.ValorComboBox(cbMes) + Rutinas.Padl(diafinal.ToString(), 2, "0");
         }
 
         private void chkTipoCambio_CheckedChanged(object sender, EventArgs e)

@@ -696,14 +696,14 @@ namespace Presentacion.Contabilidad
             /*--------inicio varios documentos * un unico documento*/
             if (LstCtaCte != null)
             {
-                foreach (var temp in LstCtaCte)
+                foreach (var regCtaCte in LstCtaCte)
                 {
                     item = new TRCOBRANZAPAGO_DET();
-                    item.detalle = temp.c_ctacte;
-                    item.id_detalle= Convert.ToInt32(temp.id_ctacte);
-                    item.nomdetalle = temp.t_ctacte;
-                    item.cod_documento = temp.TipoDocumentoCompraVenta;
-                    item.nro_documento = temp.SerieDocumentoCompraVenta + "-" + temp.NumerDocumentoCompraVenta;
+                    item.detalle = regCtaCte.c_ctacte;
+                    item.id_detalle= Convert.ToInt32(regCtaCte.id_ctacte);
+                    item.nomdetalle = regCtaCte.t_ctacte;
+                    item.cod_documento = regCtaCte.TipoDocumentoCompraVenta;
+                    item.nro_documento = regCtaCte.SerieDocumentoCompraVenta + "-" + regCtaCte.NumerDocumentoCompraVenta;
                     lstTemp.Add(item); 
                 }
             }

@@ -112,7 +112,7 @@ namespace Presentacion.Contabilidad
         }
         public void U_CargaDatos()
         {
-            string c = String.Empty;
+            string lpFiltroNombre = String.Empty;
             string j_codigoordenamiento = string.Empty;
             string j_nombresordenados = string.Empty;
             string ttd_codigo = string.Empty;
@@ -135,9 +135,9 @@ namespace Presentacion.Contabilidad
             // CODIGO FILTRO
             if (!string.IsNullOrEmpty(txtfiltronombre.Text))
                 if (txtfiltronombre.Enabled == true)
-                    c = txtfiltronombre.Text;
+                    lpFiltroNombre = txtfiltronombre.Text;
 
-            lstTdocumentos = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, j_codigoordenamiento, string.Empty, c, 1, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+            lstTdocumentos = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, j_codigoordenamiento, string.Empty, lpFiltroNombre, 1, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
             IsHayError = false;
 
 
