@@ -253,10 +253,10 @@ namespace Presentacion.Contabilidad
             {
                 if (Rutinas.IsNumeric(txtDetalle.Text))
                 {
-                    List<Entidades.Tctacte> usercol = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
+                    List<Entidades.Tctacte> lstCtaCteBusqueda = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (usercol.Count > 1)
+                        if (lstCtaCteBusqueda.Count > 1)
                         {
                             //Abre ayuda
                             string pFiltro = txtDetalle.Text;
@@ -270,10 +270,10 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    List<Entidades.Tctacte> usercol = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                    List<Entidades.Tctacte> lstCtaCteBusqueda = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (usercol.Count > 1)
+                        if (lstCtaCteBusqueda.Count > 1)
                         {
                             //Abre ayuda
                             string pFiltro = txtDetalle.Text;
@@ -281,27 +281,27 @@ namespace Presentacion.Contabilidad
                             u_AyudaCtaCte(string.Empty, pFiltro);
                             return;
                         }
-                        else if (usercol.Count == 1)
+                        else if (lstCtaCteBusqueda.Count == 1)
                         {
                             // A single match by name replaces the typed text with its code, which
                             // the exact lookup below then resolves.
-                            txtDetalle.Text = usercol[0].c_ctacte;
+                            txtDetalle.Text = lstCtaCteBusqueda[0].c_ctacte;
                         }
                     }
                 }
 
                 //primero busca si existe registro con el codigo parametrizado
-                List<Entidades.Tctacte> userCtacte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetalle.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                List<Entidades.Tctacte> lstCtaCteCodigo = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetalle.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                     txtDetalle.Text = j_txtDetalle;
                 else
                 {
-                    if (userCtacte.Count > 0)
+                    if (lstCtaCteCodigo.Count > 0)
                     {
-                        txtDetalle.Text = userCtacte[0].c_ctacte;
-                        txtnomdetalle.Text = userCtacte[0].t_ctacte;
-                        txtIdDetalle.Text = userCtacte[0].id_ctacte.ToString();
-                        txtGirado.Text = userCtacte[0].t_ctacte;
+                        txtDetalle.Text = lstCtaCteCodigo[0].c_ctacte;
+                        txtnomdetalle.Text = lstCtaCteCodigo[0].t_ctacte;
+                        txtIdDetalle.Text = lstCtaCteCodigo[0].id_ctacte.ToString();
+                        txtGirado.Text = lstCtaCteCodigo[0].t_ctacte;
                     }
                     else
                         txtDetalle.Text = j_txtDetalle;
@@ -480,7 +480,7 @@ namespace Presentacion.Contabilidad
                 txtCodSubDiario.Text = Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
                 txtCodSubDiario_2.Text = Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
                 //primero busca si existe registro con el codigo parametrizado
-                List<Entidades.Tasientos> userTas = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, 0, 0, string.Empty);
+                List<Entidades.Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     txtCodSubDiario.Text = j_txtCodSubDiario;
@@ -488,15 +488,15 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (userTas.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
-                        if (userTas[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
+                        if (lstAsientos[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
                         {
-                            txtCodSubDiario.Text = userTas[0].tas_codigo;
-                            txtCodSubDiario_2.Text = userTas[0].tas_codigo;
-                            txtNomSubDiario.Text = userTas[0].tas_descripcion;
-                            txtIdSubDiario.Text = userTas[0].tas_did;
-                            cbTipoCompra.SelectedValue = userTas[0].tas_codigo;
+                            txtCodSubDiario.Text = lstAsientos[0].tas_codigo;
+                            txtCodSubDiario_2.Text = lstAsientos[0].tas_codigo;
+                            txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                            txtIdSubDiario.Text = lstAsientos[0].tas_did;
+                            cbTipoCompra.SelectedValue = lstAsientos[0].tas_codigo;
                             u_PrimerRegistro(txtIdSubDiario.Text);
                             u_GeneraRegistroCAB();
                             u_ExtraInfoAsientoTesoreria();
@@ -552,11 +552,11 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_PrimerRegistro(string lStrIDSubDiario)
         {
-            List<Entidades.TRCOBRANZAPAGO_CAB> userTas = new List<Entidades.TRCOBRANZAPAGO_CAB>();
-            userTas = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lStrIDSubDiario, string.Empty, GlobalesVariables._MesTrabajo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+            List<Entidades.TRCOBRANZAPAGO_CAB> lstCobranzasPagos = new List<Entidades.TRCOBRANZAPAGO_CAB>();
+            lstCobranzasPagos = ocapa.USP_TRCOBRANZAPAGO_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, lStrIDSubDiario, string.Empty, GlobalesVariables._MesTrabajo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
             // The order is by string, which matches numeric order only while every register has
             // the same fixed width.
-            var filas = userTas.OrderByDescending(LE => LE.trc_registro);
+            var filas = lstCobranzasPagos.OrderByDescending(LE => LE.trc_registro);
             if (filas != null)
             {
                 if (filas.ToList().Count > 0)
@@ -597,16 +597,16 @@ namespace Presentacion.Contabilidad
                 // Bank codes are padded to two digits, so "7" becomes "07" before the lookup.
                 txtCodBanco.Text = Rutinas.Padl(txtCodBanco.Text.Trim(), 2, "0");
                 //primero busca si existe registro con el codigo parametrizado
-                List<Entidades.Tbanco> userTas = ocapa.USP_TBANCO_CONSULTA(string.Empty, txtCodBanco.Text, string.Empty, 0, 0);
+                List<Entidades.Tbanco> lstBancos = ocapa.USP_TBANCO_CONSULTA(string.Empty, txtCodBanco.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0)
                     txtCodBanco.Text = J_txtCodBanco;
                 else
                 {
-                    if (userTas.Count > 0)
+                    if (lstBancos.Count > 0)
                     {
-                        txtCodBanco.Text = userTas[0].c_banco;
-                        txtNomBanco.Text = userTas[0].t_banco;
-                        txtIdBanco.Text = userTas[0].id_banco.ToString();
+                        txtCodBanco.Text = lstBancos[0].c_banco;
+                        txtNomBanco.Text = lstBancos[0].t_banco;
+                        txtIdBanco.Text = lstBancos[0].id_banco.ToString();
                     }
                     else
                         txtCodBanco.Text = J_txtCodBanco;
