@@ -382,8 +382,8 @@ namespace Presentacion.Contabilidad
                     // refreshes the displayed due date.
                     if (dgvLetras.Columns[dgvLetras.CurrentCell.ColumnIndex].Name.ToUpper() == "let_n_dias".ToUpper())
                     {
-                        double v = Convert.ToDouble(Rutinas.StringtoDecimal(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_n_dias"].Value.ToString()));
-                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_fvencimiento"].Value = Convert.ToDateTime(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfemision"].Value).AddDays(v);
+                        double nDias = Convert.ToDouble(Rutinas.StringtoDecimal(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_n_dias"].Value.ToString()));
+                        dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_fvencimiento"].Value = Convert.ToDateTime(dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfemision"].Value).AddDays(nDias);
                         dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_dfvencimiento"].Value = dgvLetras.Rows[dgvLetras.CurrentRow.Index].Cells["let_fvencimiento"].Value.ToString().Substring(0, 10);
                     }
                     IsCambiaCelda = false;

@@ -393,9 +393,9 @@ namespace Presentacion.Contabilidad
                             VerError.MostrarError("Error al generar número de Registro" + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
                             return false;
                         }
-                        // The query result m is not used afterwards. Only SqlError from this call
+                        // The query result lstMovContableCab is not used afterwards. Only SqlError from this call
                         // is checked.
-                        List<TMOVCONTABLES_CAB> m = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA(RegMcontableCab.mcc_empresa, RegMcontableCab.mcc_periodo, RegMcontableCab.mcc_idsubdiario.ToString(), string.Empty, string.Empty, Regi, string.Empty, string.Empty);
+                        List<TMOVCONTABLES_CAB> lstMovContableCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA(RegMcontableCab.mcc_empresa, RegMcontableCab.mcc_periodo, RegMcontableCab.mcc_idsubdiario.ToString(), string.Empty, string.Empty, Regi, string.Empty, string.Empty);
                         if (ocapa.SqlError.Length > 0)
                         {
                             VerError.MostrarError("Error al Validar número de Registro Unico" + GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
@@ -403,7 +403,7 @@ namespace Presentacion.Contabilidad
                         }
                         _lc_nu++;
                         // _lc_nu is always 1 at this point, so this check never stops the run.
-                        // Regi is returned unchanged even when m already holds a voucher with that
+                        // Regi is returned unchanged even when lstMovContableCab already holds a voucher with that
                         // number.
                         if (Regi == "999999" && _lc_nu > 1)
                         {

@@ -21,9 +21,9 @@ namespace Presentacion.Contabilidad
         {
             if (IstxtMontoPago == true || txtMontoPago.Text != j_txtMontoPago)
             {
-                decimal t1 = Rutinas.StringtoDecimal(txtMontoPago.Text);
+                decimal nMontoPago = Rutinas.StringtoDecimal(txtMontoPago.Text);
 
-                if (t1 != Decimal.Zero) txtMontoPago.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, t1);
+                if (nMontoPago != Decimal.Zero) txtMontoPago.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, nMontoPago);
                 else txtMontoPago.Text = string.Empty;
             }
         }
