@@ -131,54 +131,54 @@ namespace Presentacion.Contabilidad
                 // already fetched.
                 if (radioButton3.Checked)
                 {
-                    CapaPresentaciones.Reportes.crd_GastosCentroCosto3 c = new CapaPresentaciones.Reportes.crd_GastosCentroCosto3();
-                    c.DataSource = dtReporte;
+                    CapaPresentaciones.Reportes.crd_GastosCentroCosto3 rpt = new CapaPresentaciones.Reportes.crd_GastosCentroCosto3();
+                    rpt.DataSource = dtReporte;
                     // RequestParameters is set to false so the preview opens without a parameter
                     // prompt; filters are already applied in the query.
-                    c.RequestParameters = false;
-                    c.DisplayName = this.Text;
-                    c.DataMember = string.Empty;
+                    rpt.RequestParameters = false;
+                    rpt.DisplayName = this.Text;
+                    rpt.DataMember = string.Empty;
 
-                    ReportPrintTool p = new ReportPrintTool(c);
-                    p.ShowRibbonPreview();
+                    ReportPrintTool printTool = new ReportPrintTool(rpt);
+                    printTool.ShowRibbonPreview();
 
                 }
                 else if (radioButton1.Checked)
                 {
-                    CapaPresentaciones.Reportes.crd_GastosCentroCosto c = new CapaPresentaciones.Reportes.crd_GastosCentroCosto();
-                    c.DataSource = dtReporte;
-                    c.RequestParameters = false;
-                    c.DisplayName = this.Text;
-                    c.DataMember = string.Empty;
+                    CapaPresentaciones.Reportes.crd_GastosCentroCosto rpt = new CapaPresentaciones.Reportes.crd_GastosCentroCosto();
+                    rpt.DataSource = dtReporte;
+                    rpt.RequestParameters = false;
+                    rpt.DisplayName = this.Text;
+                    rpt.DataMember = string.Empty;
 
-                    ReportPrintTool p = new ReportPrintTool(c);
-                    p.ShowRibbonPreview();
+                    ReportPrintTool printTool = new ReportPrintTool(rpt);
+                    printTool.ShowRibbonPreview();
 
                 }
                 else if (radioButton2.Checked)
                 {
-                    CapaPresentaciones.Reportes.crd_GastosCentroCosto2 c = new CapaPresentaciones.Reportes.crd_GastosCentroCosto2();
-                    c.DataSource = dtReporte;
-                    c.RequestParameters = false;
-                    c.DisplayName = this.Text;
-                    c.DataMember = string.Empty;
+                    CapaPresentaciones.Reportes.crd_GastosCentroCosto2 rpt = new CapaPresentaciones.Reportes.crd_GastosCentroCosto2();
+                    rpt.DataSource = dtReporte;
+                    rpt.RequestParameters = false;
+                    rpt.DisplayName = this.Text;
+                    rpt.DataMember = string.Empty;
 
-                    ReportPrintTool p = new ReportPrintTool(c);
-                    p.ShowRibbonPreview();
+                    ReportPrintTool printTool = new ReportPrintTool(rpt);
+                    printTool.ShowRibbonPreview();
 
                 }
                 else if (Rbt_Periodo.Checked)
                 {
                     // The summary layout reads the table from USP_GASTOS_CENTRO_COSTO_RESUMEN;
                     // u_obtendata picks that query from the same radio button.
-                    CapaPresentaciones.Reportes.crd_GoastosCentroCosto_Resumen c = new CapaPresentaciones.Reportes.crd_GoastosCentroCosto_Resumen();
-                    c.DataSource = dtReporte;
-                    c.RequestParameters = false;
-                    c.DisplayName = this.Text;
-                    c.DataMember = string.Empty;
+                    CapaPresentaciones.Reportes.crd_GoastosCentroCosto_Resumen rpt = new CapaPresentaciones.Reportes.crd_GoastosCentroCosto_Resumen();
+                    rpt.DataSource = dtReporte;
+                    rpt.RequestParameters = false;
+                    rpt.DisplayName = this.Text;
+                    rpt.DataMember = string.Empty;
 
-                    ReportPrintTool p = new ReportPrintTool(c);
-                    p.ShowRibbonPreview();
+                    ReportPrintTool printTool = new ReportPrintTool(rpt);
+                    printTool.ShowRibbonPreview();
                 }
             }
         }
