@@ -535,7 +535,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
 
     private void u_ValidaBanco()
     {
-        List<Tbanco> l;
+        List<Tbanco> lstBancos;
         var k_codigo = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_banco"].Value.ToString();
         if (k_codigo.Trim().Length == 0)
         {
@@ -549,7 +549,7 @@ public partial class frmMovimientosContables : frmPadreRadForm
         {
             // Bank codes are zero-padded to two characters, so "7" is looked up as "07".
             k_codigo = k_codigo.Padl(2, "0");
-            l = ocapa.USP_TBANCO_CONSULTA(string.Empty, k_codigo, string.Empty, 0, 0);
+            lstBancos = ocapa.USP_TBANCO_CONSULTA(string.Empty, k_codigo, string.Empty, 0, 0);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, "Validación");
@@ -557,12 +557,12 @@ public partial class frmMovimientosContables : frmPadreRadForm
             }
             else
             {
-                if (l.Count > 0)
+                if (lstBancos.Count > 0)
                 {
                     // The id, code and name are taken from the first matching record.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idbanco"].Value = l[0].id_banco;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_banco"].Value = l[0].c_banco;
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_banco"].Value = l[0].t_banco;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_idbanco"].Value = lstBancos[0].id_banco;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_c_banco"].Value = lstBancos[0].c_banco;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_t_banco"].Value = lstBancos[0].t_banco;
                 }
                 else
                 {

@@ -279,13 +279,13 @@ namespace Presentacion.Contabilidad
             else
             {
                 //Validar si la cuenta existe
-                System.Collections.Generic.List<Tplancontable> DT = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
+                System.Collections.Generic.List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Several accounts match the typed text. The box goes back to its previous
                     // value, and the help dialog opens filtered by what was typed. The return
                     // keeps the later branches from overwriting the dialog's selection.
-                    if (DT.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string cta = txtCuentaIni.Text;
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -299,12 +299,12 @@ namespace Presentacion.Contabilidad
                     txtCuentaIni.Text = j_txtCuentaIni;
                 else
                 {
-                    if (DT.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
                         // A single match replaces the typed text with the stored account code and
                         // fills in its description.
-                        txtCuentaIni.Text = DT[0].plc_cuenta;
-                        txtNomCuentaIni.Text = DT[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -372,12 +372,12 @@ namespace Presentacion.Contabilidad
             else
             {
                 //Validar si la cuenta existe
-                System.Collections.Generic.List<Tplancontable> DT = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
+                System.Collections.Generic.List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 0);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // Several matches restore the previous value and open the filtered help
                     // dialog. The return preserves whatever the dialog sets.
-                    if (DT.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string cta = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -390,10 +390,10 @@ namespace Presentacion.Contabilidad
                     txtCuentaFin.Text = j_txtCuentaFin;
                 else
                 {
-                    if (DT.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaFin.Text = DT[0].plc_cuenta;
-                        txtNomCuentaFin.Text = DT[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else
                         txtCuentaFin.Text = j_txtCuentaFin;

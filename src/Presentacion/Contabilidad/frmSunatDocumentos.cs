@@ -288,14 +288,14 @@ namespace Presentacion.Contabilidad
 
 
             lstTempTabla.Clear(); lstTempTabla.Add(parametros);
-            List<Entidades.Tsunat_Documentos> tt = new List<Entidades.Tsunat_Documentos>();
+            List<Entidades.Tsunat_Documentos> lstDocumentosSunat = new List<Entidades.Tsunat_Documentos>();
             // Validation gets the full unfiltered list from the database, not the filtered rows
             // shown in the grid.
-            tt = ocapa.USP_TSUNAT_DOCUMENTOS_CONSULTA(String.Empty, String.Empty, 0, 0);
+            lstDocumentosSunat = ocapa.USP_TSUNAT_DOCUMENTOS_CONSULTA(String.Empty, String.Empty, 0, 0);
 
             // The same update call is used for add and edit, and the mode is passed to the
             // validator. If validation or the update fails, the form stays in edit mode.
-            if (ValidacionesDatos.IsValidaTdocumentosSunat(lstTempTabla, tt, u_n_opsel))
+            if (ValidacionesDatos.IsValidaTdocumentosSunat(lstTempTabla, lstDocumentosSunat, u_n_opsel))
                 if (ocapa.USP_TSUNAT_DOCUMENTOS_UPDATE(lstTempTabla))
                     u_CancelarEdicion(true);
                 else Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);

@@ -294,12 +294,12 @@ namespace Presentacion.Contabilidad
             // record.
             lstTempTabla.Clear();
             lstTempTabla.Add(hDatos);
-            List<Entidades.Tsunat_documentosidentidad> L = new List<Entidades.Tsunat_documentosidentidad>();
+            List<Entidades.Tsunat_documentosidentidad> lstDocumentosIdentidad = new List<Entidades.Tsunat_documentosidentidad>();
             // Validation is checked against the full unfiltered list, not the filtered grid. This
             // means a code hidden by the description filter still counts.
-            L = ocapa.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(string.Empty, string.Empty, 0, 0);
+            lstDocumentosIdentidad = ocapa.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(string.Empty, string.Empty, 0, 0);
 
-            if (ValidacionesDatos.IsValidaTsunat_documentosidentidad(lstTempTabla, L, u_n_opsel) == true)
+            if (ValidacionesDatos.IsValidaTsunat_documentosidentidad(lstTempTabla, lstDocumentosIdentidad, u_n_opsel) == true)
             {
                 // The same call stores both additions and edits; only the record list is passed,
                 // not the mode.
