@@ -94,12 +94,12 @@ namespace Presentacion.Contabilidad
 			
 			string d_fInicial = string.Empty;
 			string d_ffinal = string.Empty;
-			int nRecepciones = 0;
+			int nIncluirSinMov = 0;
 			if (chkIncSinMovimiento.Checked)
-				nRecepciones = 1;
+				nIncluirSinMov = 1;
 			
-			int nDetalle = 1;
-			int nIncRetenciani = 0;
+			int nMoneda = 1;
+			int nVerResumen = 0;
 			
 			string CodPeriodo = global::Clases.Rutinas.ValorComboBox(cbPeriodo);
 			string CodMes = global::Clases.Rutinas.ValorComboBox(cbMes);
@@ -120,7 +120,7 @@ namespace Presentacion.Contabilidad
 				HoraAImprimir = string.Empty;
 			}
 			
-			dtReporte = ocapa.USP_REPORTEKARDEXITEMVALORIZADO(GlobalesVariables.company, d_fInicial, d_ffinal, c_RangoArticuloD, c_RangoArticuloH, nRecepciones, nDetalle, CodPeriodo, CodMes, nFormatoSunat, nIncRetenciani, FechaAImprimir, HoraAImprimir);
+			dtReporte = ocapa.USP_REPORTEKARDEXITEMVALORIZADO(GlobalesVariables.company, d_fInicial, d_ffinal, c_RangoArticuloD, c_RangoArticuloH, nIncluirSinMov, nMoneda, CodPeriodo, CodMes, nFormatoSunat, nVerResumen, FechaAImprimir, HoraAImprimir);
 			
 			btnImprimir.Enabled = true;
 			btnexcel.Enabled = true;
