@@ -321,11 +321,11 @@ namespace Presentacion.Contabilidad {
             else {
                 string _cMoneda = "...";
                 if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value != null) _cMoneda = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value.ToString();
-                List<Tmonedas> lc = ocapa.USP_TMONEDAS_CONSULTA(_cMoneda, 0, 0, string.Empty);
+                List<Tmonedas> lstMonedas = ocapa.USP_TMONEDAS_CONSULTA(_cMoneda, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length == 0) {
-                    if (lc.Count > 0) {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value = lc[0].mnd_cod;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dmoneda"].Value = lc[0].mnd_des;
+                    if (lstMonedas.Count > 0) {
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value = lstMonedas[0].mnd_cod;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dmoneda"].Value = lstMonedas[0].mnd_des;
                     }
                     else dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_moneda"].Value = j_mcd_moneda;
                 }

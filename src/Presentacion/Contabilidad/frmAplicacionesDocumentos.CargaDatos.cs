@@ -94,19 +94,19 @@ namespace Presentacion.Contabilidad
         {
             // Looks up the bank data linked to the subdiary code typed in the header. On a SQL
             // error nothing is changed, and the text boxes keep their old values.
-            BindingList<DTOTrelaciones_asientos_tesoreria> tm = ocapa.USP_TRELACIONES_ASIENTOS_TESORERIA_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, string.Empty);
+            BindingList<DTOTrelaciones_asientos_tesoreria> lstRelaciones = ocapa.USP_TRELACIONES_ASIENTOS_TESORERIA_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, string.Empty);
             if (ocapa.SqlError.Length == 0)
             {
-                if (tm.Count > 0)
+                if (lstRelaciones.Count > 0)
                 {
                     // Only the first matching relation is used. The currency combo is set from it,
                     // so the payment rules above follow the bank account's currency.
-                    txtCodBanco.Text = tm[0].trrv_codbanco;
-                    txtNomBanco.Text = tm[0].trrv_nombanco;
-                    txtIdBanco.Text = tm[0].trrv_id_banco.ToString();
-                    txtCuentaBanco.Text = tm[0].trrv_cuenta;
-                    txtNomCuentaBanco.Text = tm[0].trrv_nomcuenta;
-                    cbMoneda.SelectedValue = tm[0].trrv_moneda;
+                    txtCodBanco.Text = lstRelaciones[0].trrv_codbanco;
+                    txtNomBanco.Text = lstRelaciones[0].trrv_nombanco;
+                    txtIdBanco.Text = lstRelaciones[0].trrv_id_banco.ToString();
+                    txtCuentaBanco.Text = lstRelaciones[0].trrv_cuenta;
+                    txtNomCuentaBanco.Text = lstRelaciones[0].trrv_nomcuenta;
+                    cbMoneda.SelectedValue = lstRelaciones[0].trrv_moneda;
                 }
                 else
                 {
@@ -583,12 +583,12 @@ namespace Presentacion.Contabilidad
                 else
                     lpRegistroBusqueda = txtMes.Text + txtRegistro.Text;
 
-                List<Trelaciones_Subdiario_Rcompras> tm = ocapa.USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, txtIdSubDiario.Text, string.Empty);
+                List<Trelaciones_Subdiario_Rcompras> lstRelaciones = ocapa.USP_TRELACIONES_SUBDIARIO_RCOMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, txtIdSubDiario.Text, string.Empty);
                 if (ocapa.SqlError.Length == 0)
                 {
                     // With no subdiary relation the asiento id stays "0".
-                    if (tm.Count > 0)
-                        lpIdAsiento = tm[0].trrc_idasiento.ToString();
+                    if (lstRelaciones.Count > 0)
+                        lpIdAsiento = lstRelaciones[0].trrc_idasiento.ToString();
                     //datasource
                     DataTable dtx = ocapa.USP_VOUCHERCONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, lpIdAsiento, string.Empty, lpRegistroBusqueda, lpRegistroBusqueda);
 

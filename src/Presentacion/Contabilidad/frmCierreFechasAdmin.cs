@@ -390,25 +390,25 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tasientos> tl = new List<Tasientos>();
+                List<Tasientos> lstAsientos = new List<Tasientos>();
                 // The entered code is left-padded with zeros to three characters before lookup.
                 // For example, "7" becomes "007".
-                tl = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim(), 3, "0"), String.Empty, String.Empty, GlobalesVariables._numerocero, GlobalesVariables._numerocero,String.Empty);
+                lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, String.Empty, Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value.ToString().Trim(), 3, "0"), String.Empty, String.Empty, GlobalesVariables._numerocero, GlobalesVariables._numerocero,String.Empty);
                 // On a query error or no match, the cell goes back to the value it had on Enter.
                 // One match fills code, name and id. More than one match opens the picker.
                 if (ocapa.SqlError.Length > 0)
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = j_trrc_codasiento;
                 else
                 {
-                    if (tl.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
                         string j_nombre = string.Empty;
-                        if (tl.Count == 1)
+                        if (lstAsientos.Count == 1)
                         {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = tl[0].tas_codigo;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = tl[0].tas_descripcion;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = tl[0].tas_id;
-                            j_trrc_codasiento = tl[0].tas_codigo;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_codasiento"].Value = lstAsientos[0].tas_codigo;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_nomasiento"].Value = lstAsientos[0].tas_descripcion;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrc_idasiento"].Value = lstAsientos[0].tas_id;
+                            j_trrc_codasiento = lstAsientos[0].tas_codigo;
                         }
                         else
                         {

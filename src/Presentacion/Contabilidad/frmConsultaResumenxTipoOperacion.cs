@@ -446,13 +446,13 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnImprimir_Click_1(object sender, EventArgs e)
         {
-            XtraReport dr = new crd_ResumenTipoOperacion();
-            dr.DataSource = dtReporte;
-            dr.DataMember = dtReporte.TableName;
-            dr.RequestParameters = false;
-            dr.DisplayName = this.Text;
+            XtraReport rpt = new crd_ResumenTipoOperacion();
+            rpt.DataSource = dtReporte;
+            rpt.DataMember = dtReporte.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
 
-            ReportPrintTool pt = new ReportPrintTool(dr, false);
+            ReportPrintTool pt = new ReportPrintTool(rpt, false);
             pt.ShowRibbonPreview();
         }
         internal Button btnRet;

@@ -362,14 +362,14 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tplancontable> lt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaIni.Text, 1);
 
                 if (ocapa.SqlError.Length == 0)
                 {
                     // More than one match means the entry is only a prefix. The box goes back to
                     // the text it had on entry, and the help dialog opens filtered by what was
                     // typed, so the user picks one account.
-                    if (lt.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string lp_buscar = txtCuentaIni.Text;
                         txtCuentaIni.Text = j_txtCuentaIni;
@@ -387,11 +387,11 @@ namespace Presentacion.Contabilidad
                 else
                 {
 
-                    if (lt.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
 
-                        txtCuentaIni.Text = lt[0].plc_cuenta;
-                        txtNomCuentaIni.Text = lt[0].plc_descripcion;
+                        txtCuentaIni.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaIni.Text = lstCuentas[0].plc_descripcion;
 
 
                     }
@@ -475,11 +475,11 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tplancontable> lt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuentaFin.Text, 1);
 
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (lt.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string lp_buscar = txtCuentaFin.Text;
                         txtCuentaFin.Text = j_txtCuentaFin;
@@ -494,11 +494,11 @@ namespace Presentacion.Contabilidad
                 else
                 {
 
-                    if (lt.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
 
-                        txtCuentaFin.Text = lt[0].plc_cuenta;
-                        txtNomCuentaFin.Text = lt[0].plc_descripcion;
+                        txtCuentaFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaFin.Text = lstCuentas[0].plc_descripcion;
 
 
                     }
@@ -582,18 +582,18 @@ namespace Presentacion.Contabilidad
             else
             {
 
-                List<Entidades.Tplancontable> lt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayor.Text, string.Empty, 0, txtCuentaMayor.Text, string.Empty, 0);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayor.Text, string.Empty, 0, txtCuentaMayor.Text, string.Empty, 0);
 
                 if (ocapa.SqlError.Length > 0)
                     txtCuentaMayor.Text = j_txtCuentaMayor;
                 else
                 {
 
-                    if (lt.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
 
-                        txtCuentaMayor.Text = lt[0].plc_cuenta;
-                        txtNomCuentaMayor.Text = lt[0].plc_descripcion;
+                        txtCuentaMayor.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaMayor.Text = lstCuentas[0].plc_descripcion;
 
 
                     }
@@ -695,7 +695,7 @@ namespace Presentacion.Contabilidad
             {
                 // The typed code is padded with "0" up to the box's MaxLength before the lookup.
                 // With MaxLength 3, "7" becomes "007", so short entries match stored codes.
-                List<Entidades.Tasientos> lt = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, Rutinas.Padl(txtSubDiario.Text.Trim(), txtSubDiario.MaxLength, "0"), string.Empty, string.Empty, 2, 0, string.Empty);
+                List<Entidades.Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, Rutinas.Padl(txtSubDiario.Text.Trim(), txtSubDiario.MaxLength, "0"), string.Empty, string.Empty, 2, 0, string.Empty);
 
                 if (ocapa.SqlError.Length > 0)
                     txtSubDiario.Text = j_txtSubDiario;
@@ -704,12 +704,12 @@ namespace Presentacion.Contabilidad
 
                     // A match fills the code, the name and the hidden id together. On error or no
                     // match only the code is restored, so the earlier id and name stay in place.
-                    if (lt.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
 
-                        txtSubDiario.Text = lt[0].tas_codigo;
-                        txtNomSubDiario.Text = lt[0].tas_descripcion;
-                        txtIdSubDiario.Text = lt[0].tas_id.ToString();
+                        txtSubDiario.Text = lstAsientos[0].tas_codigo;
+                        txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                        txtIdSubDiario.Text = lstAsientos[0].tas_id.ToString();
 
 
                     }

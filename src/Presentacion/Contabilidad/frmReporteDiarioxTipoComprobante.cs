@@ -586,21 +586,21 @@ namespace Presentacion.Contabilidad
             {
                 // The code is left-padded with zeros to the box MaxLength (3) before lookup, so
                 // typing 5 searches for 005.
-                List<Tasientos> lc = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty,
+                List<Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty,
                     Rutinas.Padl(txtSubDiario.Text.Trim(),txtSubDiario.MaxLength,"0"),string.Empty,string.Empty,2,
                     0,string.Empty);
                 if (ocapa.SqlError.Length > 0)
                     txtSubDiario.Text = j_txtSubDiario;
                 else
                 {
-                    if (lc.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
                         // Setting the code text here raises TextChanged and sets IstxtSubDiario
                         // again, which does not matter because focus has already left.
-                        txtSubDiario.Text = lc[0].tas_codigo;
-                        txtNomSubDiario.Text = lc[0].tas_descripcion;
+                        txtSubDiario.Text = lstAsientos[0].tas_codigo;
+                        txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
                         // The id kept here is what u_obtendata sends as the sub-journal filter.
-                        txtIdSubDiario.Text = lc[0].tas_id.ToString();
+                        txtIdSubDiario.Text = lstAsientos[0].tas_id.ToString();
                     }
                     else
                         txtSubDiario.Text = j_txtSubDiario;

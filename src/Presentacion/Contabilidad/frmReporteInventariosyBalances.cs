@@ -253,14 +253,14 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> lt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorIni.Text, string.Empty, 0, txtCuentaMayorIni.Text, string.Empty, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorIni.Text, string.Empty, 0, txtCuentaMayorIni.Text, string.Empty, 0);
                 if (ocapa.SqlError.Length > 0) txtCuentaMayorIni.Text  = j_txtCuentaMayor;
                 else
                 {
-                    if (lt.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaMayorIni.Text  = lt[0].plc_cuenta;
-                        txtNomCuentaMayorIni.Text = lt[0].plc_descripcion;
+                        txtCuentaMayorIni.Text  = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaMayorIni.Text = lstCuentas[0].plc_descripcion;
                     }
                     else txtCuentaMayorIni.Text = j_txtCuentaMayor;
                     
@@ -340,14 +340,14 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> lt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorFin.Text, string.Empty, 0, txtCuentaMayorFin.Text, string.Empty, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorFin.Text, string.Empty, 0, txtCuentaMayorFin.Text, string.Empty, 0);
                 if (ocapa.SqlError.Length > 0) txtCuentaMayorFin.Text = j_txtCuentaMayorFin;
                 else
                 {
-                    if (lt.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        txtCuentaMayorFin.Text = lt[0].plc_cuenta;
-                        txtNomCuentaMayorFin.Text = lt[0].plc_descripcion;
+                        txtCuentaMayorFin.Text = lstCuentas[0].plc_cuenta;
+                        txtNomCuentaMayorFin.Text = lstCuentas[0].plc_descripcion;
                     }
                     else txtCuentaMayorFin.Text = j_txtCuentaMayorFin;
                 }
