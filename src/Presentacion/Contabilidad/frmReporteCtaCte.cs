@@ -49,7 +49,7 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private bool u_obtendata()
         {
-            bool lnRetorno = false;
+            bool lbRetorno = false;
             int lnFiltroCuentaCorriente = 0;
             string lpCuentaMayorIni = string.Empty;
             string lpCuentaMayorFin = string.Empty;
@@ -118,7 +118,7 @@ namespace Presentacion.Contabilidad
             {
                 if (dtReporte.Rows.Count > 0)
                 {
-                    lnRetorno = true;
+                    lbRetorno = true;
                 }
                 else
                     UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
@@ -128,7 +128,7 @@ namespace Presentacion.Contabilidad
             // Returns true only when the query raised no SQL error and returned at least one row.
             // Every caller skips the preview or export otherwise, and the user has already seen an
             // alert.
-            return lnRetorno;
+            return lbRetorno;
         }
 
         /// <summary>

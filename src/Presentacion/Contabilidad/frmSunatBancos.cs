@@ -179,14 +179,14 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            bool nConsultaRespuesta;
+            bool IsCancelar;
 
             if (IsNoPideConfirmacion)
-                nConsultaRespuesta = true;
+                IsCancelar = true;
             else
-                nConsultaRespuesta = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                IsCancelar = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 
-            if (nConsultaRespuesta)
+            if (IsCancelar)
             {
                 // The mode must return to zero before the reload. In browse mode, u_PintaRegistros
                 // takes the code from the selected row, so the boxes show the stored record rather

@@ -724,19 +724,19 @@ namespace Presentacion.Contabilidad
         //Cargar Combobox
         private void u_CargaCombos()
         {
-            string IsValorselect;
+            string lStrValorCombo;
             try
             {
                 // SelectedValue is null before a list is bound, and the exception then leaves
                 // nothing to restore.
                 if (cmbDocumentoSunat.SelectedValue.ToString().Trim().Length > 0)
-                    IsValorselect = cmbDocumentoSunat.SelectedValue.ToString();
+                    lStrValorCombo = cmbDocumentoSunat.SelectedValue.ToString();
                 else
-                    IsValorselect = string.Empty;
+                    lStrValorCombo = string.Empty;
             }
             catch
             {
-                IsValorselect = string.Empty;
+                lStrValorCombo = string.Empty;
             }
 
             // After loading, the list is fetched again on each entry into the combo, and the
@@ -746,8 +746,8 @@ namespace Presentacion.Contabilidad
             cmbDocumentoSunat.ValueMember = "tstdc_codigo";
             cmbDocumentoSunat.DisplayMember = "tstdc_descripcion";
 
-            if (IsValorselect.Trim().Length > 0)
-                cmbDocumentoSunat.SelectedValue = IsValorselect;
+            if (lStrValorCombo.Trim().Length > 0)
+                cmbDocumentoSunat.SelectedValue = lStrValorCombo;
 
         }
 
