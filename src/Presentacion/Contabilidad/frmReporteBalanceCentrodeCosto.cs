@@ -78,10 +78,10 @@ namespace Presentacion.Contabilidad
             btnImprimir.Enabled = false;
             btnexcel.Enabled = false;
 
-            string nMesIni = string.Empty;
-            string nMoneda = string.Empty;
-            string nCuentaIni = string.Empty;
-            string nCuentaFin = string.Empty;
+            string lpMesIni = string.Empty;
+            string lpMoneda = string.Empty;
+            string lpCuentaIni = string.Empty;
+            string lpCuentaFin = string.Empty;
             
 
             // A disabled filter is sent as an empty string. Month and currency are always enabled
@@ -89,28 +89,28 @@ namespace Presentacion.Contabilidad
             // checked.
             if (this.cbmes.Enabled)
             {
-                nMesIni = this.cbmes.SelectedValue.ToString();
+                lpMesIni = this.cbmes.SelectedValue.ToString();
             }
             
 
             if (cbMoneda.Enabled)
             {
-                nMoneda = cbMoneda.SelectedValue.ToString();
+                lpMoneda = cbMoneda.SelectedValue.ToString();
             }
-            string nChkCcostos = "";
-            string nChkCcostof = "";
+            string lpCcostoIni = "";
+            string lpCcostoFin = "";
             // The cost-center range is sent only while the check is on; otherwise both bounds go
             // out empty even if the boxes still hold text.
             if (chkCcosto.Checked) {
-                nChkCcostos = this.txtCcostoIni.Text;
-                nChkCcostof = this.txtCcostoFin.Text;
+                lpCcostoIni = this.txtCcostoIni.Text;
+                lpCcostoFin = this.txtCcostoFin.Text;
             }
             
             if (this.txtCuentaIni.Enabled)
-                nCuentaIni = this.txtCuentaIni.Text;
+                lpCuentaIni = this.txtCuentaIni.Text;
 
             if (this.txtCuentaFin.Enabled)
-                nCuentaFin = this.txtCuentaFin.Text;
+                lpCuentaFin = this.txtCuentaFin.Text;
 
             // The procedure takes the radio choices as 0/1 flags: 1 means include current-account
             // detail, and for the level filter 1 means "only this number of digits" versus "up to"
@@ -123,7 +123,7 @@ namespace Presentacion.Contabilidad
 
             // The level comes from cbDigitos and the print date from the hidden date picker, so
             // the date is whatever the picker holds, which is its default unless set elsewhere.
-            dtReporte = ocapa.USP_BALANCE_CENTRO_COSTO(GlobalesVariables.company, GlobalesVariables.Periodo, nMesIni, nMoneda, nCuentaIni, nCuentaFin, nChkCcostos, nChkCcostof, Rutinas.ValorComboBox(this.cbDigitos), Rutinas.Dtos(this.dtpFechaImpresion.Value), pVerCtaCteSiNo, pEstadoVoucher);
+            dtReporte = ocapa.USP_BALANCE_CENTRO_COSTO(GlobalesVariables.company, GlobalesVariables.Periodo, lpMesIni, lpMoneda, lpCuentaIni, lpCuentaFin, lpCcostoIni, lpCcostoFin, Rutinas.ValorComboBox(this.cbDigitos), Rutinas.Dtos(this.dtpFechaImpresion.Value), pVerCtaCteSiNo, pEstadoVoucher);
             btnImprimir.Enabled = true;
             btnexcel.Enabled = true;
             // SqlError is checked after the call, so a failed query is reported as an error and
