@@ -133,9 +133,9 @@ namespace Presentacion.Contabilidad {
             // The placeholder is searched when the cell is null.
             string _cCuenta = "...";
             if (dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value != null) _cCuenta = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value.ToString();
-            List<Tplancontable> lc1 = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, _cCuenta, 1);
+            List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, _cCuenta, 1);
             if (ocapa.SqlError.Length == 0) {
-                if (lc1.Count > 1) {
+                if (lstCuentas.Count > 1) {
                     string _strToFind = dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value.ToString();
                     dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = j_mcd_cuenta;
                     u_AyudaCuentaGastos(_strToFind);
@@ -145,9 +145,9 @@ namespace Presentacion.Contabilidad {
             // SqlError is checked after every call; on failure the previous account is restored
             // before the message is shown.
             if (ocapa.SqlError.Length == 0) {
-                if (lc1.Count > 0) {
-                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lc1[0].plc_cuenta;
-                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dcuenta"].Value = lc1[0].plc_descripcion;
+                if (lstCuentas.Count > 0) {
+                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstCuentas[0].plc_cuenta;
+                    dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_dcuenta"].Value = lstCuentas[0].plc_descripcion;
                 }
                 else
                     dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_cuenta"].Value = j_mcd_cuenta;
@@ -367,12 +367,12 @@ namespace Presentacion.Contabilidad {
                 dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = string.Empty;
             }
             else {
-                List<TCENTRO_COSTO> len = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, _ccosto, string.Empty, 0, string.Empty);
+                List<TCENTRO_COSTO> lstCentrosCosto = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, _ccosto, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length == 0) {
-                    if (len.Count > 0) {
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(len[0].id_centro_costo);
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = len[0].c_centro_costo;
-                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = len[0].t_centro_costo;
+                    if (lstCentrosCosto.Count > 0) {
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_idcosto"].Value = Convert.ToInt32(lstCentrosCosto[0].id_centro_costo);
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = lstCentrosCosto[0].c_centro_costo;
+                        dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["gasto_mcd_dcosto"].Value = lstCentrosCosto[0].t_centro_costo;
                     }
                     else dgvGastos.Rows[dgvGastos.CurrentRow.Index].Cells["mcd_ccosto"].Value = j_mcd_ccosto;
                 }

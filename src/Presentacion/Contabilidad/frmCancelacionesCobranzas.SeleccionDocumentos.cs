@@ -57,20 +57,20 @@ namespace Presentacion.Contabilidad
             else
             {
                 txtCodSubDiario.Text = Rutinas.Padl(txtCodSubDiario.Text.Trim(), 3, "0");
-                List<Entidades.Tasientos> osql = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, 0, 0, string.Empty);
+                List<Entidades.Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, txtCodSubDiario.Text, string.Empty, string.Empty, 0, 0, string.Empty);
                 // Any text in SqlError counts as a failed lookup.
                 if (ocapa.SqlError.Length > 0) txtCodSubDiario.Text = j_txtCodSubDiario;
                 else
                 {
-                    if (osql.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
                         // Only bank-type journals are accepted, matching the filter
                         // u_AyudaSubDiario gives the help window.
-                        if (osql[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
+                        if (lstAsientos[0].tas_tipo == GlobalesVariables._TipoAsientoBancos)
                         {
-                            txtCodSubDiario.Text = osql[0].tas_codigo;
-                            txtNomSubDiario.Text = osql[0].tas_descripcion;
-                            txtIdSubDiario.Text = osql[0].tas_did;
+                            txtCodSubDiario.Text = lstAsientos[0].tas_codigo;
+                            txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                            txtIdSubDiario.Text = lstAsientos[0].tas_did;
                             u_ExtraInfoAsientoTesoreria();
                         }
                         else
@@ -133,15 +133,15 @@ namespace Presentacion.Contabilidad
             else
             {
                 txtCodBanco.Text = Rutinas.Padl(txtCodBanco.Text.Trim(), 2, "0");
-                List<Entidades.Tbanco> osql = ocapa.USP_TBANCO_CONSULTA(string.Empty, txtCodBanco.Text, string.Empty, 0, 0);
+                List<Entidades.Tbanco> lstBancos = ocapa.USP_TBANCO_CONSULTA(string.Empty, txtCodBanco.Text, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0) txtCodBanco.Text = J_txtCodBanco;
                 else
                 {
-                    if (osql.Count > 0)
+                    if (lstBancos.Count > 0)
                     {
-                        txtCodBanco.Text = osql[0].c_banco;
-                        txtNomBanco.Text = osql[0].t_banco;
-                        txtIdBanco.Text = osql[0].id_banco.ToString();
+                        txtCodBanco.Text = lstBancos[0].c_banco;
+                        txtNomBanco.Text = lstBancos[0].t_banco;
+                        txtIdBanco.Text = lstBancos[0].id_banco.ToString();
                     }
                     else txtCodBanco.Text = J_txtCodBanco;
                 }

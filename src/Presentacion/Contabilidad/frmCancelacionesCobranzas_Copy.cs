@@ -195,7 +195,7 @@ namespace Presentacion.Contabilidad
                 // The last argument 1 differs from the 0 used when the account box is validated;
                 // this lookup only needs the first row's imputable flag to decide how the account
                 // is filtered.
-                List<Entidades.Tplancontable> dt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
@@ -203,12 +203,12 @@ namespace Presentacion.Contabilidad
                     return false;
                 }
 
-                if (dt.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
                     // A non-imputable account cannot receive entries directly, so it is moved from
                     // the specific-account filter to the debit and credit filters, where it
                     // selects every item booked under it rather than one exact account.
-                    if (dt[0].plc_imputable == false)
+                    if (lstCuentas[0].plc_imputable == false)
                     {
                         lpFiltroCtaContableHaber = txtCuenta.Text;
                         lpFiltroCtaContableDebe = txtCuenta.Text;
@@ -432,10 +432,10 @@ namespace Presentacion.Contabilidad
 
             if (Rutinas.IsNumeric(txtDetalle.Text))
             {
-                List<Entidades.Tctacte> dt = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
+                List<Entidades.Tctacte> lstCtaCte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (dt.Count > 1)
+                    if (lstCtaCte.Count > 1)
                     {
                         lpFiltroCodigo = txtDetalle.Text;
                         // The previous text is put back before the dialog opens, so cancelling the
@@ -448,21 +448,21 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tctacte> dt = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                List<Entidades.Tctacte> lstCtaCte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (dt.Count > 1)
+                    if (lstCtaCte.Count > 1)
                     {
                         lpFiltroCodigo = txtDetalle.Text;
                         txtDetalle.Text = j_txtDetalle;
                         u_AyudaCtaCte(string.Empty, lpFiltroCodigo);
                         return;
                     }
-                    else if (dt.Count == 1)
+                    else if (lstCtaCte.Count == 1)
                     {
                         // A single match by name is replaced by its code, so the lookup by code
                         // below finds it.
-                        txtDetalle.Text = dt[0].c_ctacte;
+                        txtDetalle.Text = lstCtaCte[0].c_ctacte;
                     }
                 }
             }
@@ -517,10 +517,10 @@ namespace Presentacion.Contabilidad
                 return;
             }
 
-            List<Entidades.Tplancontable> dt = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text.Trim(), 0);
+            List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text.Trim(), 0);
             if (ocapa.SqlError.Length == 0)
             {
-                if (dt.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     string lpFiltroCuenta = txtCuenta.Text;
                     txtCuenta.Text = j_txtCuenta;
@@ -529,15 +529,15 @@ namespace Presentacion.Contabilidad
                 }
             }
 
-            // If dt came back null on error, this check runs before it is dereferenced.
+            // If lstCuentas came back null on error, this check runs before it is dereferenced.
             if (ocapa.SqlError.Length > 0)
                 txtCuenta.Text = j_txtCuenta;
             else
             {
-                if (dt.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
-                    txtCuenta.Text = dt[0].plc_cuenta;
-                    txtdcuenta.Text = dt[0].plc_descripcion;
+                    txtCuenta.Text = lstCuentas[0].plc_cuenta;
+                    txtdcuenta.Text = lstCuentas[0].plc_descripcion;
                 }
                 else
                     txtCuenta.Text = j_txtCuenta;

@@ -429,19 +429,19 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tasientos> iRetorno = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, global::Clases.Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim(), 3, "0"), string.Empty, string.Empty, 0, 0, string.Empty);
+                List<Entidades.Tasientos> lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, global::Clases.Rutinas.Padl(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value.ToString().Trim(), 3, "0"), string.Empty, string.Empty, 0, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = j_trrc_codasiento;
                 else
                 {
-                    if (iRetorno.Count > 0)
+                    if (lstAsientos.Count > 0)
                     {
-                        if (iRetorno.Count == 1)
+                        if (lstAsientos.Count == 1)
                         {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = iRetorno[0].tas_codigo;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = iRetorno[0].tas_descripcion;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = iRetorno[0].tas_id;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codasiento"].Value = lstAsientos[0].tas_codigo;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomasiento"].Value = lstAsientos[0].tas_descripcion;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_asiento"].Value = lstAsientos[0].tas_id;
                             // Remembers the accepted code, so later failed lookups restore it.
-                            j_trrc_codasiento = iRetorno[0].tas_codigo;
+                            j_trrc_codasiento = lstAsientos[0].tas_codigo;
                         }
                         else
                         {
@@ -546,10 +546,10 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tplancontable> iRetorno = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, xcuenta.Trim(), 1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, xcuenta.Trim(), 1);
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (iRetorno.Count > 1)
+                    if (lstCuentas.Count > 1)
                     {
                         string lStrCuentaDigitada = xcuenta;
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_cuenta"].Value = j_trrv_cuenta;
@@ -563,14 +563,14 @@ namespace Presentacion.Contabilidad
                 if (ocapa.SqlError.Length > 0) xcuenta = j_trrv_cuenta;
                 else
                 {
-                    if (iRetorno.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
                         // Only accounts whose code starts with "10" are accepted. Any other
                         // account is rejected with a warning and the previous value is restored.
-                        if (iRetorno[0].plc_cuenta.Substring(0, 2) == "10")
+                        if (lstCuentas[0].plc_cuenta.Substring(0, 2) == "10")
                         {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_cuenta"].Value = iRetorno[0].plc_cuenta;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomcuenta"].Value = iRetorno[0].plc_descripcion;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_cuenta"].Value = lstCuentas[0].plc_cuenta;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nomcuenta"].Value = lstCuentas[0].plc_descripcion;
                         }
                         else
                         {
@@ -619,15 +619,15 @@ namespace Presentacion.Contabilidad
             else
             {
                 xcodbanco = global::Clases.Rutinas.Padl(xcodbanco.Trim(), 2, "0");
-                List<Entidades.Tbanco> iRetorno = ocapa.USP_TBANCO_CONSULTA(string.Empty, xcodbanco, string.Empty, 0, 0);
+                List<Entidades.Tbanco> lstBancos = ocapa.USP_TBANCO_CONSULTA(string.Empty, xcodbanco, string.Empty, 0, 0);
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = j_trrv_codbanco;
                 else
                 {
-                    if (iRetorno.Count > 0)
+                    if (lstBancos.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = iRetorno[0].c_banco;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value = iRetorno[0].t_banco;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = iRetorno[0].id_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = lstBancos[0].c_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value = lstBancos[0].t_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value = lstBancos[0].id_banco;
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value = j_trrv_codbanco;
                 }
@@ -669,15 +669,15 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Entidades.Tmonedas> iRetorno = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 0, 0, xmoneda);
+                List<Entidades.Tmonedas> lstMonedas = ocapa.USP_TMONEDAS_CONSULTA(string.Empty, 0, 0, xmoneda);
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = j_trrv_dmoneda;
                 else
                 {
-                    if (iRetorno.Count > 0)
+                    if (lstMonedas.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_moneda"].Value = iRetorno[0].mnd_cod;
-                        if (iRetorno[0].mnd_sigla.Trim().Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = iRetorno[0].mnd_sigla;
-                        else                                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = iRetorno[0].mnd_des;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_moneda"].Value = lstMonedas[0].mnd_cod;
+                        if (lstMonedas[0].mnd_sigla.Trim().Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = lstMonedas[0].mnd_sigla;
+                        else                                           dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = lstMonedas[0].mnd_des;
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_dmoneda"].Value = j_trrv_dmoneda;
                 }
@@ -721,18 +721,18 @@ namespace Presentacion.Contabilidad
             else
             {
                 xcta_banco = global::Clases.Rutinas.Padl(xcta_banco.Trim(), 2, "0");
-                List<Entidades.TCUENTA_BANCOS> iRetorno = ocapa.USP_TCUENTA_BANCOS_CONSULTA(string.Empty, string.Empty, 0, 0, string.Empty, xcta_banco);
+                List<Entidades.TCUENTA_BANCOS> lstCuentasBanco = ocapa.USP_TCUENTA_BANCOS_CONSULTA(string.Empty, string.Empty, 0, 0, string.Empty, xcta_banco);
                 if (ocapa.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value = j_cod_cta_banco;
                 else
                 {
-                    if (iRetorno.Count > 0)
+                    if (lstCuentasBanco.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value    = iRetorno[0].id_cuenta_bancos;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value   = iRetorno[0].c_cuenta_bancos;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nom_cta_banco"].Value   = iRetorno[0].descripcion_cuenta;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value   = iRetorno[0].id_banco;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value   = iRetorno[0].cod_banco;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value   = iRetorno[0].t_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_cta_banco"].Value    = lstCuentasBanco[0].id_cuenta_bancos;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value   = lstCuentasBanco[0].c_cuenta_bancos;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["nom_cta_banco"].Value   = lstCuentasBanco[0].descripcion_cuenta;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_id_banco"].Value   = lstCuentasBanco[0].id_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_codbanco"].Value   = lstCuentasBanco[0].cod_banco;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrv_nombanco"].Value   = lstCuentasBanco[0].t_banco;
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_cta_banco"].Value = j_cod_cta_banco;
                 }

@@ -162,16 +162,16 @@ namespace Presentacion.Contabilidad
             // returns the balances of its child accounts instead.
             if (txtCuenta.Text.Trim().Length > 0 && txtCuenta.Enabled)
             {
-                List<Entidades.Tplancontable> LETT = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
+                List<Entidades.Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, txtCuenta.Text, 1);
                 if (ocapa.SqlError.Length > 0)
                 {
                     VerError.MostrarError(ocapa.SqlError, this, "Error al Validar Cuenta Contable");
                     btnGenerarPendientes.Enabled = true;
                     return false;
                 }
-                if (LETT.Count > 0)
+                if (lstCuentas.Count > 0)
                 {
-                    if (!LETT[0].plc_imputable)
+                    if (!lstCuentas[0].plc_imputable)
                     {
                         LpCriterioFiltroTodoLasHijas = txtCuenta.Text;
                         LpCriterioFiltroSoloHijaCodigo = txtCuenta.Text;

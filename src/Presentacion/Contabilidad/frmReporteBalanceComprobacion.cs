@@ -256,17 +256,17 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> obe = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorIni.Text, string.Empty, 0, txtCuentaMayorIni.Text, string.Empty, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorIni.Text, string.Empty, 0, txtCuentaMayorIni.Text, string.Empty, 0);
                 // On a query error or an unknown account, the value from when the field was
                 // entered is put back. The name box is left as it was.
                 if (ocapa.SqlError.Length > 0)
                     txtCuentaMayorIni.Text = j_txtCuentaMayor;
-                else if (obe.Count > 0)
+                else if (lstCuentas.Count > 0)
                 {
                     // The text is replaced with the account code as stored in the chart of
                     // accounts, not as typed.
-                    txtCuentaMayorIni.Text = obe[0].plc_cuenta;
-                    txtNomCuentaMayorIni.Text = obe[0].plc_descripcion;
+                    txtCuentaMayorIni.Text = lstCuentas[0].plc_cuenta;
+                    txtNomCuentaMayorIni.Text = lstCuentas[0].plc_descripcion;
                 }
                 else
                     txtCuentaMayorIni.Text = j_txtCuentaMayor;
@@ -351,15 +351,15 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                List<Tplancontable> obe = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorFin.Text, string.Empty, 0, txtCuentaMayorFin.Text, string.Empty, 0);
+                List<Tplancontable> lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, txtCuentaMayorFin.Text, string.Empty, 0, txtCuentaMayorFin.Text, string.Empty, 0);
                 // On an error or an unknown account, the value held on Enter is restored and the
                 // name is kept.
                 if (ocapa.SqlError.Length > 0)
                     txtCuentaMayorFin.Text = j_txtCuentaMayorFin;
-                else if (obe.Count > 0)
+                else if (lstCuentas.Count > 0)
                 {
-                    txtCuentaMayorFin.Text = obe[0].plc_cuenta;
-                    txtNomCuentaMayorFin.Text = obe[0].plc_descripcion;
+                    txtCuentaMayorFin.Text = lstCuentas[0].plc_cuenta;
+                    txtNomCuentaMayorFin.Text = lstCuentas[0].plc_descripcion;
                 }
                 else
                     txtCuentaMayorFin.Text = j_txtCuentaMayorFin;
