@@ -120,24 +120,24 @@ namespace Presentacion.Contabilidad
         /// </summary>
         bool u_obtendata()
         {
-            bool webok = false;
+            bool lbRetorno = false;
             string vmmoneda = vmCodMoneda;
-            string vmcuenta_fin1 = string.Empty;
+            string vmcuentafin = string.Empty;
 
-            string vmdetallado = string.Empty;
+            string vmcuentaini = string.Empty;
             // The account range applies only when the Cuentas check box has enabled the boxes and
             // a start account was typed. Otherwise both bounds go as empty strings.
             if (txtCuentaIni.Enabled && txtCuentaIni.Text.Trim().Length >0)
-            { vmdetallado = txtCuentaIni.Text; vmcuenta_fin1 = txtCuentaFin.Text; }
+            { vmcuentaini = txtCuentaIni.Text; vmcuentafin = txtCuentaFin.Text; }
 
             int tipoIndex = 1;
             if (rbSaldoPendientes.Checked == true) tipoIndex = 2;
             if (rbSaldoCancelados.Checked == true) tipoIndex = 3;
 
             dtReporte = ocapa.USP_ANALISIS_CUENTA_CONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo,
-                                        vmCodigoMesIni, vmCodigoMesFin, vmmoneda, vmdetallado, vmcuenta_fin1,
+                                        vmCodigoMesIni, vmCodigoMesFin, vmmoneda, vmcuentaini, vmcuentafin,
                                         1, tipoIndex, global::Clases.Rutinas.Dtos(  dtpFechaImpresion.Value ), string.Empty, string.Empty);
-            return webok;
+            return lbRetorno;
         }
         #endregion
         /// <summary>
