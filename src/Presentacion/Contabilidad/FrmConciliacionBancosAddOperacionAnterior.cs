@@ -492,13 +492,13 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void u_CancelarEdicionDatos(bool IsNoPideConfirmacion)
         {
-            bool _ok = false;
+            bool IsCancelar = false;
             if (IsNoPideConfirmacion)
-                _ok = true;
+                IsCancelar = true;
             else
-                _ok = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty,
+                IsCancelar = TalriMex.UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty,
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
-            if (_ok)
+            if (IsCancelar)
             {
                 u_n_Opsel = GlobalesVariables._numerocero;
                 u_RefrescaControles();
