@@ -338,9 +338,7 @@ namespace Presentacion.Contabilidad
 
         private bool u_ValidaParametros()
         {
-            bool vlSalida = true;
-
-            return vlSalida;
+            return true;
         }
         private void u_RegresarPanelResumen()
         {
