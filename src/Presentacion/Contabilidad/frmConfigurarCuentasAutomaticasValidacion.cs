@@ -261,8 +261,8 @@ namespace Presentacion.Contabilidad
 		/// </summary>
 		private void u_CancelarEdicion(bool IsNoPideConfirmacion)
 		{
-			bool flag = IsNoPideConfirmacion ? true : ((UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) ? true : false);
-			if (flag)
+			bool IsCancelar = IsNoPideConfirmacion ? true : ((UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes) ? true : false);
+			if (IsCancelar)
 			{
 				u_n_opsel = GlobalesVariables._numerocero;
 				U_RefrescaControles();
