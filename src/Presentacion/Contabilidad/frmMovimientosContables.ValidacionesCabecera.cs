@@ -284,8 +284,8 @@ namespace Presentacion.Contabilidad
             // The code is zero-padded to the box MaxLength before lookup. With MaxLength 2, "5" is
             // searched as "05".
             string ValorBusqueda = global::Clases.Rutinas.Padl(txtTipoOperacionContable.Text.Trim(), txtTipoOperacionContable.MaxLength, "0");
-            List<TTIPO_OPERACION_CONTABLE> List = new List<TTIPO_OPERACION_CONTABLE>();
-            List = ocapa.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(ValorBusqueda, 0);
+            List<TTIPO_OPERACION_CONTABLE> lstTiposOperacion = new List<TTIPO_OPERACION_CONTABLE>();
+            lstTiposOperacion = ocapa.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(ValorBusqueda, 0);
 
             // On a database error, or when the code is not found, the text reverts to the value
             // held on Enter. The description box is left unchanged in those cases.
@@ -297,10 +297,10 @@ namespace Presentacion.Contabilidad
             else
             {
 
-                if (List.Count > 0)
+                if (lstTiposOperacion.Count > 0)
                 {
-                    txtTipoOperacionContable.Text = List[0].tip_codigo;
-                    txtNomOperacionContable.Text = List[0].tip_descripcion;
+                    txtTipoOperacionContable.Text = lstTiposOperacion[0].tip_codigo;
+                    txtNomOperacionContable.Text = lstTiposOperacion[0].tip_descripcion;
                 }
                 else
                     txtTipoOperacionContable.Text = j_txtTipoOperacionContable;
@@ -363,8 +363,8 @@ namespace Presentacion.Contabilidad
             int n_sw;
             string ValorBusqueda = txtCuentaCajabanco.Text.Trim();
 
-            List<Tplancontable> List = new List<Tplancontable>();
-            List = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0,
+            List<Tplancontable> lstCuentas = new List<Tplancontable>();
+            lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0,
                                     GlobalesVariables._CuentaMayorBancos, ValorBusqueda, 0);
 
             // n_sw is set to 1 when the help window has already handled the input. That skips the
@@ -372,7 +372,7 @@ namespace Presentacion.Contabilidad
             n_sw = 0;
             if (ocapa.SqlError.Length == 0)
             {
-                if (List.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     txtCuentaCajabanco.Text = J_txtCuentaCajabanco;
                     u_AyudaCuentaBanco(ValorBusqueda);
@@ -389,15 +389,15 @@ namespace Presentacion.Contabilidad
                 }
                 else
                 {
-                    if (List.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
                         // Accepts the account when its first two characters equal the bank ledger
                         // prefix or it is postable. This assumes plc_cuenta has at least two
                         // characters, since Substring would throw otherwise.
-                        if (List[0].plc_cuenta.Substring(0, 2) == GlobalesVariables._CuentaMayorBancos || List[0].plc_imputable)
+                        if (lstCuentas[0].plc_cuenta.Substring(0, 2) == GlobalesVariables._CuentaMayorBancos || lstCuentas[0].plc_imputable)
                         {
-                            txtCuentaCajabanco.Text = List[0].plc_cuenta;
-                            txtNomCuentaCajabanco.Text = List[0].plc_descripcion;
+                            txtCuentaCajabanco.Text = lstCuentas[0].plc_cuenta;
+                            txtNomCuentaCajabanco.Text = lstCuentas[0].plc_descripcion;
                         }
                         else
                         {
@@ -442,8 +442,8 @@ namespace Presentacion.Contabilidad
         {
             string ValorBusqueda = global::Clases.Rutinas.Padl(txtTipoComprobante.Text.Trim(), txtTipoComprobante.MaxLength, "0");
 
-            List<TTIPO_COMPROBANTE_CONTABLE> List = new List<TTIPO_COMPROBANTE_CONTABLE>();
-            List = ocapa.USP_TTIPO_COMPROBANTE_CONTABLE_CONSULTA(ValorBusqueda, 0);
+            List<TTIPO_COMPROBANTE_CONTABLE> lstTiposComprobante = new List<TTIPO_COMPROBANTE_CONTABLE>();
+            lstTiposComprobante = ocapa.USP_TTIPO_COMPROBANTE_CONTABLE_CONSULTA(ValorBusqueda, 0);
 
             if (ocapa.SqlError.Length > 0)
             {
@@ -452,10 +452,10 @@ namespace Presentacion.Contabilidad
             }
             else
             {
-                if (List.Count > 0)
+                if (lstTiposComprobante.Count > 0)
                 {
-                    txtTipoComprobante.Text = List[0].tcc_codigo;
-                    txtNomTipoComprobante.Text = List[0].tcc_descripcion;
+                    txtTipoComprobante.Text = lstTiposComprobante[0].tcc_codigo;
+                    txtNomTipoComprobante.Text = lstTiposComprobante[0].tcc_descripcion;
                 }
                 else
                     txtTipoComprobante.Text = j_txtTipoComprobante;
@@ -546,14 +546,14 @@ namespace Presentacion.Contabilidad
         {
             int n_sw;
             string ValorBusqueda = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_cuenta"].Value.ToString();
-            List<Tplancontable> List = new List<Tplancontable>();
-            List = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
+            List<Tplancontable> lstCuentas = new List<Tplancontable>();
+            lstCuentas = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty,
                                     ValorBusqueda, 0);
 
             n_sw = 0;
             if (ocapa.SqlError.Length == 0)
             {
-                if (List.Count > 1)
+                if (lstCuentas.Count > 1)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_cuenta"].Value = j_mcd_cuenta; ;
                     u_AyudaCuenta(ValorBusqueda);
@@ -571,12 +571,12 @@ namespace Presentacion.Contabilidad
                 else
                 {
 
-                    if (List.Count > 0)
+                    if (lstCuentas.Count > 0)
                     {
-                        if (List[0].plc_imputable)
+                        if (lstCuentas[0].plc_imputable)
                         {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_cuenta"].Value = List[0].plc_cuenta;
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dcuenta"].Value = List[0].plc_descripcion;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_cuenta"].Value = lstCuentas[0].plc_cuenta;
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["mcd_dcuenta"].Value = lstCuentas[0].plc_descripcion;
                         }
                         else
                         {
