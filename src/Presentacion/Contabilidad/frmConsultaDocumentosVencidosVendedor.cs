@@ -92,16 +92,16 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnImprimir_Click_1(object sender, EventArgs e)
         {
-            XtraReport wr;
+            XtraReport rpt;
 
-            wr = new crdEstadoCuentaCteFvencResumen();
-            wr.DataSource = dtResumen;
-            wr.DataMember = dtResumen.TableName;
-            wr.RequestParameters = false;
-            wr.DisplayName = this.Text;
+            rpt = new crdEstadoCuentaCteFvencResumen();
+            rpt.DataSource = dtResumen;
+            rpt.DataMember = dtResumen.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
 
 
-            ReportPrintTool printTool = new ReportPrintTool(wr);
+            ReportPrintTool printTool = new ReportPrintTool(rpt);
             printTool.ShowRibbonPreview();
         }
 
@@ -313,16 +313,16 @@ namespace Presentacion.Contabilidad
 
         private void btnImprimeMovimientos_Click(object sender, EventArgs e)
         {
-            XtraReport wr;
+            XtraReport rpt;
 
-            wr = new crdDocusVencidosVendedorMovimientos();
-            wr.DataSource = dtMovimientos;
-            wr.DataMember = dtMovimientos.TableName;
-            wr.RequestParameters = false;
-            wr.DisplayName = this.Text;
+            rpt = new crdDocusVencidosVendedorMovimientos();
+            rpt.DataSource = dtMovimientos;
+            rpt.DataMember = dtMovimientos.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
 
 
-            ReportPrintTool printTool = new ReportPrintTool(wr);
+            ReportPrintTool printTool = new ReportPrintTool(rpt);
             printTool.ShowRibbonPreview();
         }
 
@@ -467,15 +467,15 @@ namespace Presentacion.Contabilidad
 
         private void btnListadoxFechaVenc_Click(object sender, EventArgs e)
         {
-            XtraReport wr;
-            wr = new crdDocusVencidosVendedorResumen();
-            wr.DataSource = dtResumen;
-            wr.DataMember = dtResumen.TableName;
-            wr.RequestParameters = false;
-            wr.DisplayName = this.Text;
+            XtraReport rpt;
+            rpt = new crdDocusVencidosVendedorResumen();
+            rpt.DataSource = dtResumen;
+            rpt.DataMember = dtResumen.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
 
 
-            ReportPrintTool printTool = new ReportPrintTool(wr);
+            ReportPrintTool printTool = new ReportPrintTool(rpt);
             printTool.ShowRibbonPreview();
         }
         
@@ -745,15 +745,15 @@ namespace Presentacion.Contabilidad
 
         private void btnListadoResumenDocumentosUnVendedor_Click(object sender, EventArgs e)
         {
-            XtraReport wr;
-            wr = new crdDocusVencidosVendedorResumenDocumentos();
-            wr.DataSource = dtDocumentos;
-            wr.DataMember = dtDocumentos.TableName;
-            wr.RequestParameters = false;
-            wr.DisplayName = this.Text;
+            XtraReport rpt;
+            rpt = new crdDocusVencidosVendedorResumenDocumentos();
+            rpt.DataSource = dtDocumentos;
+            rpt.DataMember = dtDocumentos.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
 
 
-            ReportPrintTool printTool = new ReportPrintTool(wr);
+            ReportPrintTool printTool = new ReportPrintTool(rpt);
             printTool.ShowRibbonPreview();
         }
 

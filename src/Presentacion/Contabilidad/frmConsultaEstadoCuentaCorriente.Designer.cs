@@ -722,13 +722,13 @@ namespace Presentacion.Contabilidad
         {
             if (dgvMovimientos.CurrentRow != null)
             {
-               frmMovimientosContables ox = new frmMovimientosContables();
-               ox.Owner = this;
-               ox._IsModoConsulta = true;
-               ox._lpCodSubDiario = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
-               ox._lpIdSubDiario = System.Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
-               ox._lpRegistro = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
-               ox.ShowDialog();
+               frmMovimientosContables frm = new frmMovimientosContables();
+               frm.Owner = this;
+               frm._IsModoConsulta = true;
+               frm._lpCodSubDiario = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
+               frm._lpIdSubDiario = System.Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
+               frm._lpRegistro = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
+               frm.ShowDialog();
             }
             else
                 TalriMex.UT_Alertas.Show(this, "Seleccione Movimiento", Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information, System.Windows.Forms.MessageBoxDefaultButton.Button1);
@@ -746,12 +746,12 @@ namespace Presentacion.Contabilidad
                 return;
             if (dgvMovimientos.CurrentRow != null)
             {
-               frmMovimientosContables ox = new frmMovimientosContables();
-               ox.Owner = this;
-               ox._lpCodSubDiario = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
-               ox._lpIdSubDiario = System.Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
-               ox._lpRegistro = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
-               ox.ShowDialog();
+               frmMovimientosContables frm = new frmMovimientosContables();
+               frm.Owner = this;
+               frm._lpCodSubDiario = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
+               frm._lpIdSubDiario = System.Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
+               frm._lpRegistro = System.Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
+               frm.ShowDialog();
                IsVoucherVisto = true;
                BeginInvoke(new Action(() => IsVoucherVisto = false));
             }

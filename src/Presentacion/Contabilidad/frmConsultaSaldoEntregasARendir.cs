@@ -372,12 +372,12 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnImprimir_Click_1(object sender,EventArgs e)
         {
-            crdSaldoCtaCteResumen o = new crdSaldoCtaCteResumen();
-            o.DataSource = dtReporte;
-            o.DataMember = dtReporte.TableName;
-            o.RequestParameters = false;
-            o.DisplayName = this.Text;
-            ReportPrintTool ot = new ReportPrintTool(o,false); ot.ShowRibbonPreview();
+            crdSaldoCtaCteResumen rpt = new crdSaldoCtaCteResumen();
+            rpt.DataSource = dtReporte;
+            rpt.DataMember = dtReporte.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
+            ReportPrintTool printTool = new ReportPrintTool(rpt,false); printTool.ShowRibbonPreview();
         }
         /// <summary>
         /// Adds the soles and dollar balances of every summary row. Each cell goes through
@@ -620,12 +620,12 @@ namespace Presentacion.Contabilidad
         /// </summary>
         private void btnImprimeMovimientos_Click(object sender,EventArgs e)
         {
-            crdEstadoCuentaCteDetallado o = new crdEstadoCuentaCteDetallado();
-            o.DataSource = dtMovimientos;
-            o.DataMember = dtMovimientos.TableName;
-            o.RequestParameters = false;
-            o.DisplayName = this.Text;
-            ReportPrintTool ot = new ReportPrintTool(o,false); ot.ShowRibbonPreview();
+            crdEstadoCuentaCteDetallado rpt = new crdEstadoCuentaCteDetallado();
+            rpt.DataSource = dtMovimientos;
+            rpt.DataMember = dtMovimientos.TableName;
+            rpt.RequestParameters = false;
+            rpt.DisplayName = this.Text;
+            ReportPrintTool printTool = new ReportPrintTool(rpt,false); printTool.ShowRibbonPreview();
         }
 
         private void btnExcelMovimientos_Click(object sender,EventArgs e)
@@ -849,14 +849,14 @@ namespace Presentacion.Contabilidad
             if (dgvMovimientos.CurrentRow != null)
             {
 
-                frmMovimientosContables o = new frmMovimientosContables();
-                o.Owner = this;
+                frmMovimientosContables frm = new frmMovimientosContables();
+                frm.Owner = this;
 
-                o._IsModoConsulta = true;
-                o._lpCodSubDiario = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
-                o._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
-                o._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
-                o.ShowDialog();
+                frm._IsModoConsulta = true;
+                frm._lpCodSubDiario = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["cod_asiento"].Value);
+                frm._lpIdSubDiario = Convert.ToInt32(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["id_asiento"].Value);
+                frm._lpRegistro = Convert.ToString(dgvMovimientos.Rows[dgvMovimientos.CurrentRow.Index].Cells["registro_asiento"].Value);
+                frm.ShowDialog();
                 IsVoucherVisto = true;
                 BeginInvoke(new Action(() => IsVoucherVisto = false));
             }
