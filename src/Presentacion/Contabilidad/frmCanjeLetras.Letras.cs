@@ -119,22 +119,22 @@ namespace Presentacion.Contabilidad
                 else
                     importeunidadcambio = Math.Round(redondeounidad * tipocambio, 2);
             }
-            int ccostoPago = 0;
-            string descripcionPago = string.Empty;
-            string ctartPago = string.Empty;
+            int idCtaCtePago = 0;
+            string codCtaCtePago = string.Empty;
+            string nomCtaCtePago = string.Empty;
             // The account written on every bill comes from whichever detail option is checked. If
             // neither is checked, the id stays 0 and the texts stay empty.
             if (rbDetalle.Checked)
             {
-                ccostoPago = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdDetalle.Text));
-                descripcionPago = txtDetalle.Text;
-                ctartPago = txtnomdetalle.Text;
+                idCtaCtePago = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdDetalle.Text));
+                codCtaCtePago = txtDetalle.Text;
+                nomCtaCtePago = txtnomdetalle.Text;
             }
             if (rbMultiplesDetalles.Checked)
             {
-                ccostoPago = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCteMultiple.Text));
-                descripcionPago = txtCtaCteMultiple.Text;
-                ctartPago = txtCtaCteNomMultiple.Text;
+                idCtaCtePago = Convert.ToInt32(Rutinas.StringtoDecimal(txtIdCtaCteMultiple.Text));
+                codCtaCtePago = txtCtaCteMultiple.Text;
+                nomCtaCtePago = txtCtaCteNomMultiple.Text;
             }
             // The grid is unbound before the list is rebuilt, so it never shows a half-built
             // collection.
@@ -184,9 +184,9 @@ namespace Presentacion.Contabilidad
                 // padded number gives "serie-number", or just the number without a series.
                 regLetraCanjear.let_nroletra = regLetraCanjear.let_nroletra + Rutinas.Padl((nronumeroinicial + x).ToString(), txtLetNroInicial.MaxLength, "0");
                 regLetraCanjear.let_dtdoc = vmNombreDocumentoLetra;
-                regLetraCanjear.let_id_ctacte = ccostoPago;
-                regLetraCanjear.let_c_ctacte = descripcionPago;
-                regLetraCanjear.let_t_ctacte = ctartPago;
+                regLetraCanjear.let_id_ctacte = idCtaCtePago;
+                regLetraCanjear.let_c_ctacte = codCtaCtePago;
+                regLetraCanjear.let_t_ctacte = nomCtaCtePago;
                 lstLetraCanjear.Add(regLetraCanjear);
             }
             // Only the last bill absorbs the remainder, in both the working and the converted
