@@ -455,19 +455,19 @@ namespace Presentacion.Contabilidad
             // The rate comes from the row, not from txtTcambio. Each document converts at its own
             // rate.
             decimal tc = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcambio"].Value);
-            decimal vlryfcpago = 0;
+            decimal vlMontoPago = 0;
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagosoles".ToUpper())
             {
-                vlryfcpago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
+                vlMontoPago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value);
                 // A zero rate sets the derived amount to 0 instead of throwing a division by zero.
                 if (tc == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = 0;
-                else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round((vlryfcpago / tc), 2);
+                else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value = Math.Round((vlMontoPago / tc), 2);
             }
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "pagodolares".ToUpper())
             {
-                vlryfcpago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
+                vlMontoPago = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagodolares"].Value);
                 if (tc == 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = 0;
-                else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = Math.Round((vlryfcpago * tc), 2);
+                else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["pagosoles"].Value = Math.Round((vlMontoPago * tc), 2);
             }
         }
         #endregion
@@ -495,8 +495,8 @@ namespace Presentacion.Contabilidad
         {
             if (IstxtMontoPago || txtMontoPago.Text != j_txtMontoPago)
             {
-                decimal xiphstotal = Rutinas.StringtoDecimal(txtMontoPago.Text); 
-                if (xiphstotal != 0) txtMontoPago.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, xiphstotal);
+                decimal nMontoPago = Rutinas.StringtoDecimal(txtMontoPago.Text); 
+                if (nMontoPago != 0) txtMontoPago.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, nMontoPago);
                 else txtMontoPago.Text = String.Empty;
             }
         }

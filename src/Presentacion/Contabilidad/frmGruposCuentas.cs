@@ -691,17 +691,17 @@ namespace Presentacion.Contabilidad
 
             // The account cell is read right after an edit ends; the code value is expected to be
             // non-null here because CellValueChanged only calls this for the account column.
-            string xciafuente = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tgcta_cuenta"].Value.ToString();
+            string xCuenta = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tgcta_cuenta"].Value.ToString();
 
 
             // An empty code is replaced by a pattern that should match no account, so the exact
             // lookup finds nothing and the flow falls through to the search step.
-            if (xciafuente.Trim().Length == 0)
-                xciafuente = ".#)(#=#)(";
+            if (xCuenta.Trim().Length == 0)
+                xCuenta = ".#)(#=#)(";
 
             // First lookup: exact match on the code. Only a single hit that is postable is
             // accepted; a non-postable hit restores the value saved in CellBeginEdit.
-            TablaPlanContable = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, xciafuente, string.Empty, 0, string.Empty, string.Empty, 1);
+            TablaPlanContable = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, xCuenta, string.Empty, 0, string.Empty, string.Empty, 1);
 
             if (ocapa.SqlError.Length > 0)
             {
@@ -730,7 +730,7 @@ namespace Presentacion.Contabilidad
                     // cell and re-runs this method, so that account still goes through the
                     // postable check; several hits open the help list filtered by the text, and no
                     // hit opens it unfiltered.
-                    TablaPlanContable = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, xciafuente, 0);
+                    TablaPlanContable = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, string.Empty, string.Empty, 0, string.Empty, xCuenta, 0);
 
                     if (ocapa.SqlError.Length > 0)
                     {
@@ -750,9 +750,9 @@ namespace Presentacion.Contabilidad
                         else
                         {
                             if (TablaPlanContable.Count == 0)
-                                xciafuente = string.Empty;
+                                xCuenta = string.Empty;
 
-                            u_AyudaPlanContable(xciafuente);
+                            u_AyudaPlanContable(xCuenta);
                         }
                     }
                 }
