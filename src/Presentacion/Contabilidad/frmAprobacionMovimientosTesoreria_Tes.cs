@@ -371,14 +371,14 @@ public partial class frmAprobacionMovimientosTesoreria_Tes : global::Clases.Form
                 lblCodigoSubDiario.Text = string.Empty;
             else
             {
-                List<Entidades.Tasientos> vrc = new  List<Tasientos>();
-                if (Rutinas.ValorComboBox(cbSubDiario).ToString().Trim().Length > 0)
+                List<Entidades.Tasientos> lstAsientos = new  List<Tasientos>();
+                if (Rutinas.ValorComboBox(cbSubDiario).Trim().Length > 0)
                 {
-                    vrc = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, Rutinas.ValorComboBox(cbSubDiario), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
+                    lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, Rutinas.ValorComboBox(cbSubDiario), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
                     lblCodigoSubDiario.Text = string.Empty;
                     if (ocapa.SqlError.Length == 0)
-                        if (vrc.Count > 0)
-                            lblCodigoSubDiario.Text = vrc[0].tas_codigo;
+                        if (lstAsientos.Count > 0)
+                            lblCodigoSubDiario.Text = lstAsientos[0].tas_codigo;
 
                 }
             }

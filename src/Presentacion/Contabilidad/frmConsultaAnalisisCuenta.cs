@@ -404,8 +404,8 @@ namespace Presentacion.Contabilidad
             vmdebe = 0;
             decimal vmhaber;
             vmhaber = 0;
-            decimal vmsi;
-            vmsi = 0;
+            decimal vmsaldoinicial;
+            vmsaldoinicial = 0;
 
             decimal vmsaldo;
             vmsaldo = 0;
@@ -419,7 +419,7 @@ namespace Presentacion.Contabilidad
             {
                 vmdebe = vmdebe + Convert.ToDecimal(dtReporte.Rows[i]["debe"]);
                 vmhaber = vmhaber + Convert.ToDecimal(dtReporte.Rows[i]["haber"]);
-                vmsi = vmsi + Convert.ToDecimal(dtReporte.Rows[i]["saldo_inicial"]);
+                vmsaldoinicial = vmsaldoinicial + Convert.ToDecimal(dtReporte.Rows[i]["saldo_inicial"]);
                 vmsaldo = vmsaldo + Convert.ToDecimal(dtReporte.Rows[i]["saldo"]);
             }
             if (vmdebe != 0)
@@ -428,8 +428,8 @@ namespace Presentacion.Contabilidad
             if (vmhaber != 0)
                 txtTotCtaHaber.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmhaber);
 
-            if (vmsi != 0)
-                txtTotCtaSaldoInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmsi);
+            if (vmsaldoinicial != 0)
+                txtTotCtaSaldoInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmsaldoinicial);
 
             if (vmsaldo != 0)
                 txtTotCtaSaldo.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmsaldo);

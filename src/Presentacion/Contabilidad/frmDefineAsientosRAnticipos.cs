@@ -152,14 +152,14 @@ namespace Presentacion.Contabilidad
 
 		private void u_CancelarEdicion(bool IsNoPideConfirmacion)
 		{
-            bool Yrespuesta;
+            bool IsCancelar;
             if (IsNoPideConfirmacion)
-                Yrespuesta = true;
+                IsCancelar = true;
             else
-                Yrespuesta = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes;
+                IsCancelar = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question, System.Windows.Forms.MessageBoxDefaultButton.Button2) == System.Windows.Forms.DialogResult.Yes;
 			// Going back to view mode reloads from the database, which drops every unsaved row
 			// change.
-			if (Yrespuesta)
+			if (IsCancelar)
 			{
 				u_n_opsel = GlobalesVariables._numerocero;
 				U_RefrescaControles();

@@ -51,16 +51,16 @@ namespace Presentacion.Contabilidad {
         /// one row. It shows an alert in every other case.
         /// </summary>
         bool u_obtendata() {
-            bool Istrue = false;
+            bool IsHayRegistros = false;
             btnGenerar.Enabled = false; btnexcel.Enabled = false;
             btnGenerar.Enabled = true; btnexcel.Enabled = true;
             if (ocapa.SqlError.Length == 0)
             {
-                if (dtReporte.Rows.Count > 0) Istrue = true;
+                if (dtReporte.Rows.Count > 0) IsHayRegistros = true;
                 else UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
             else VerError.MostrarError(ocapa.SqlError, this, this.Text);
-            return Istrue;
+            return IsHayRegistros;
         }
         /// <summary>
         /// Enter moves focus to the next control, so the user can step through the fields. It keeps

@@ -233,13 +233,13 @@ namespace Presentacion.Contabilidad
                     // id; otherwise the code is validated, which also proposes a new number.
                     if (_lpCodSubDiario.Trim().Length == 0 && _lpIdSubDiario > 0)
                     {
-                        List<Tasientos> ltm = new List<Tasientos>();
-                        ltm = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, _lpIdSubDiario.ToString(), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
-                        if (ltm.Count > 0)
+                        List<Tasientos> lstAsientos = new List<Tasientos>();
+                        lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, _lpIdSubDiario.ToString(), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty);
+                        if (lstAsientos.Count > 0)
                         {
-                            txtCodSubDiario.Text = ltm[0].tas_codigo;
-                            txtNomSubDiario.Text = ltm[0].tas_descripcion;
-                            txtIdSubDiario.Text = ltm[0].tas_id.ToString();
+                            txtCodSubDiario.Text = lstAsientos[0].tas_codigo;
+                            txtNomSubDiario.Text = lstAsientos[0].tas_descripcion;
+                            txtIdSubDiario.Text = lstAsientos[0].tas_id.ToString();
                         }
                     }
                     else

@@ -103,7 +103,7 @@ namespace Presentacion.Contabilidad
 
                 List<TMOVCONTABLES_CAB> LCAB = new List<TMOVCONTABLES_CAB>();
                 List<TMOVCONTABLES_DET> LDET;
-                List<Tglosas_Contables> LGLS;
+                List<Tglosas_Contables> lstGlosas;
 
                 List<DTOCuentasDiferenciaCambio> dtoconfiguracioncuentasdiferencia = ocapa.USP_CUENTAS_DIFERENCIA_CAMBIO(GlobalesVariables.company);
                 if (ocapa.SqlError.Length > 0)
@@ -139,7 +139,7 @@ namespace Presentacion.Contabilidad
 
 
 
-                LGLS = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 0, 0, string.Empty, 0);
+                lstGlosas = ocapa.USP_TGLOSAS_CONTABLES_CONSULTA(string.Empty, string.Empty, 0, 0, string.Empty, 0);
                 if (ocapa.SqlError.Length > 0)
                 {
                     VerError.MostrarError(ocapa.SqlError, this, Text);
@@ -147,11 +147,11 @@ namespace Presentacion.Contabilidad
                 }
                 // Keeps the id of the first gloss whose gls_digitar is 1; if none has it the
                 // header keeps 0.
-                for (i = 0; i < LGLS.Count; i++)
+                for (i = 0; i < lstGlosas.Count; i++)
                 {
-                    if (LGLS[i].gls_digitar == 1)
+                    if (lstGlosas[i].gls_digitar == 1)
                     {
-                        VmIdGlosaDigita = LGLS[i].gls_id;
+                        VmIdGlosaDigita = lstGlosas[i].gls_id;
                         break;
                     }
                 }
