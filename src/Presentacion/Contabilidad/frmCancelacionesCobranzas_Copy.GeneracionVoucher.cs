@@ -19,7 +19,7 @@ namespace Presentacion.Contabilidad
 
                 Int32 irow = 0;
 
-                List<TMOVCONTABLES_CAB> lstempresario;
+                List<TMOVCONTABLES_CAB> lstCab;
                 // IDGlosa
                 List<Tglosas_Contables> lstglosa;
                 // These are the gain and loss accounts for exchange differences, used only when
@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
                 }
                 // New lines and the new header are appended to these lists, and everything in them
                 // is numbered and saved together in one update call.
-                lstempresario = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA("s...", "9999", "99", "99", "999xx", "xx", string.Empty, string.Empty);
+                lstCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA("s...", "9999", "99", "99", "999xx", "xx", string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                 {
                     VerError.MostrarError(ocapa.SqlError, this, this.Text);
@@ -377,7 +377,7 @@ namespace Presentacion.Contabilidad
                     odata.mcc_mes = Rutinas.Padl(dtpFemision.Value.Month.ToString(), 2, "0");
                     odata.mcc_idglosa = irow;
 
-                    lstempresario.Add(odata);
+                    lstCab.Add(odata);
 
                     string sRegistro;
                     int maxbucle = 0;
@@ -419,8 +419,8 @@ namespace Presentacion.Contabilidad
                     // The full register is the two-digit month followed by the number found above,
                     // e.g. month "03" and number "000125" give "03000125". Every header in the
                     // list gets it, including any the consulta returned.
-                    for (int i = 0; i < lstempresario.Count; i++)
-                        lstempresario[i].mcc_registro = lstempresario[i].mcc_mes + sRegistro;
+                    for (int i = 0; i < lstCab.Count; i++)
+                        lstCab[i].mcc_registro = lstCab[i].mcc_mes + sRegistro;
 
                     irow = 0;
                     // Every line in lstDet is renumbered from 1 in list order: the grid rows, then
@@ -431,15 +431,15 @@ namespace Presentacion.Contabilidad
                     {
                         // All detail lines take the register of the first header, so the detail
                         // and the header share one register.
-                        lstDet[i].mcd_registro = lstempresario[0].mcc_mes + sRegistro;
+                        lstDet[i].mcd_registro = lstCab[0].mcc_mes + sRegistro;
                         lstDet[i].mcd_nroitem = Rutinas.Padl((irow + 1).ToString(), 7, "0");
                         irow++;
                     }
 
                     // This is kept before the save so the voucher text can be built from it after
                     // a successful update.
-                    vmNroRegistroContableGenerado = lstempresario[0].mcc_registro;
-                    if (ocapa.USP_TMOVCONTABLES_CAB_UPDATE(lstempresario, lstDet, 1, null, null, null, null, 1, null))
+                    vmNroRegistroContableGenerado = lstCab[0].mcc_registro;
+                    if (ocapa.USP_TMOVCONTABLES_CAB_UPDATE(lstCab, lstDet, 1, null, null, null, null, 1, null))
                     {
                         UT_Alertas.Show(this.Text + GlobalesVariables._saltolinea + "Generado Satisfactoriamente");
 

@@ -104,7 +104,7 @@ namespace Presentacion.Contabilidad
             if (cbMoneda.SelectedValue.ToString() == GlobalesVariables._monedasoles) detrapago = Convert.ToDecimal(txtLetTotPagaSol.Text);
             else detrapago = Convert.ToDecimal(txtLetTotPagaDol.Text);
             int nrocuotas = Convert.ToInt32(Rutinas.StringtoDecimal(txtLetTotLetras.Text));
-            int nrlinic = Convert.ToInt32(Rutinas.StringtoDecimal(txtLetNroInicial.Text));
+            int nronumeroinicial = Convert.ToInt32(Rutinas.StringtoDecimal(txtLetNroInicial.Text));
             // Each bill gets the debt divided evenly and rounded to 2 decimals; nrocuotas is
             // nonzero here because the bill count was checked above, so the division cannot fail
             // on zero.
@@ -180,12 +180,12 @@ namespace Presentacion.Contabilidad
                 regLetraCanjear.let_serie_letra = txtLetSerie.Text;
                 // Numbers run consecutively from the starting number, one per bill, padded with
                 // zeros to the field's maximum length.
-                regLetraCanjear.let_numero_letra = Rutinas.Padl((nrlinic + le).ToString(), txtLetNroInicial.MaxLength, "0");
+                regLetraCanjear.let_numero_letra = Rutinas.Padl((nronumeroinicial + le).ToString(), txtLetNroInicial.MaxLength, "0");
                 // The display dates take the first 10 characters of the date text, which assumes
                 // the current culture prints the date part in 10 characters.
                 regLetraCanjear.let_dfemision = regLetraCanjear.let_femision.ToString().Substring(0, 10);
                 regLetraCanjear.let_dfvencimiento = regLetraCanjear.let_fvencimiento.ToString().Substring(0, 10);
-                regLetraCanjear.let_nroletra = regLetraCanjear.let_nroletra + Rutinas.Padl((nrlinic + le).ToString(), txtLetNroInicial.MaxLength, "0");
+                regLetraCanjear.let_nroletra = regLetraCanjear.let_nroletra + Rutinas.Padl((nronumeroinicial + le).ToString(), txtLetNroInicial.MaxLength, "0");
                 regLetraCanjear.let_dtdoc = vmNombreDocumentoLetra;
                 regLetraCanjear.let_id_ctacte = ctacte;
                 regLetraCanjear.let_c_ctacte = ctactec;

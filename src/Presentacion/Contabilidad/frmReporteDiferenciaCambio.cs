@@ -292,7 +292,7 @@ namespace Presentacion.Contabilidad
             {
                 List<Tctacte> ListBeanDetCtaCte;
                 bool ExisteDetCtaCte = false;
-                string xcodf;
+                string pFiltro;
 
                 // Consulta por el codigo
                 if (Rutinas.IsNumeric(txtDetCtaCte.Text))
@@ -303,11 +303,11 @@ namespace Presentacion.Contabilidad
                     {
                         if (ListBeanDetCtaCte.Count > 1)
                         {
-                            xcodf = txtDetCtaCte.Text;
+                            pFiltro = txtDetCtaCte.Text;
                             // The old text is restored before the help form opens. If the user
                             // cancels, the field keeps its last valid value.
                             txtDetCtaCte.Text = j_txtDetCtaCte;
-                            u_AyudaEntidad(xcodf, "");
+                            u_AyudaEntidad(pFiltro, "");
                             return;
                         }
                         else
@@ -322,9 +322,9 @@ namespace Presentacion.Contabilidad
                     {
                         if (ListBeanDetCtaCte.Count > 1)
                         {
-                            xcodf = txtDetCtaCte.Text;
+                            pFiltro = txtDetCtaCte.Text;
                             txtDetCtaCte.Text = j_txtDetCtaCte;
-                            u_AyudaEntidad("", xcodf);
+                            u_AyudaEntidad("", pFiltro);
                             return;
                         }
                         else
