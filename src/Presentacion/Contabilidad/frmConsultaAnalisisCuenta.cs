@@ -840,8 +840,8 @@ namespace Presentacion.Contabilidad
 
 
 
-            decimal vmsi;
-            vmsi = 0;
+            decimal vmsaldoinicial;
+            vmsaldoinicial = 0;
             decimal vmdebe;
             vmdebe = 0;
             decimal vmhaber;
@@ -858,15 +858,15 @@ namespace Presentacion.Contabilidad
 
             for (int i = 0; i < dtResumenCtaCte.Rows.Count; i++)
             {
-                vmsi = vmsi + Convert.ToDecimal(dtResumenCtaCte.Rows[i]["saldo_inicial"]);
+                vmsaldoinicial = vmsaldoinicial + Convert.ToDecimal(dtResumenCtaCte.Rows[i]["saldo_inicial"]);
 
                 vmdebe = vmdebe + Convert.ToDecimal(dtResumenCtaCte.Rows[i]["debe"]);
                 vmhaber = vmhaber + Convert.ToDecimal(dtResumenCtaCte.Rows[i]["haber"]);
                 vmsaldo = vmsaldo + Convert.ToDecimal(dtResumenCtaCte.Rows[i]["saldo"]);
             }
 
-            if (vmsi != 0)
-                txtTotCtaCteSaldoInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmsi);
+            if (vmsaldoinicial != 0)
+                txtTotCtaCteSaldoInicial.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmsaldoinicial);
 
             if (vmdebe != 0)
                 txtTotCtaCteDebe.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, vmdebe);

@@ -993,9 +993,9 @@ namespace Presentacion.Contabilidad
                     // previous value and the help list opens instead.
                     if (TablaVendedor.Count > 1)
                     {
-                        string xciafuente = txtCodVendedorIni.Text;
+                        string xVendedor = txtCodVendedorIni.Text;
                         txtCodVendedorIni.Text = j_txtCodVendedorIni;
-                        u_AyudaVendedorIni(xciafuente);
+                        u_AyudaVendedorIni(xVendedor);
                         return;
                     }
 

@@ -268,15 +268,15 @@ namespace Presentacion.Contabilidad
             // The code is zero-padded to MaxLength before lookup, so a short code such as "5" with
             // MaxLength 2 is searched as "05".
             string lcodigosubdiario = Rutinas.Padl(txtCodSubDiario.Text.Trim(), txtCodSubDiario.MaxLength, "0");
-            List<Tasientos> ltm = new List<Tasientos>();
-            ltm = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, lcodigosubdiario, string.Empty,
+            List<Tasientos> lstAsientos = new List<Tasientos>();
+            lstAsientos = ocapa.USP_TASIENTOS_CONSULTA(GlobalesVariables.company, string.Empty, lcodigosubdiario, string.Empty,
                     string.Empty, 0, 0, string.Empty);
             if (ocapa.SqlError.Length > 0) Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, "Validación");
             else
             {
-                if (ltm.Count > 0)
+                if (lstAsientos.Count > 0)
                 {
-                    txtCodSubDiario.Text = ltm[0].tas_codigo; txtNomSubDiario.Text = ltm[0].tas_descripcion; txtIdSubDiario.Text = ltm[0].tas_id.ToString();
+                    txtCodSubDiario.Text = lstAsientos[0].tas_codigo; txtNomSubDiario.Text = lstAsientos[0].tas_descripcion; txtIdSubDiario.Text = lstAsientos[0].tas_id.ToString();
                     u_GeneraMaximoRegistro();
                 }
                 else txtCodSubDiario.Text = jtxtcodigoSubdiario;
