@@ -1724,7 +1724,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmCanjeLetras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Canje Letras";
-            this.Activated += new System.EventHandler(this.formulario_Activate);
+            this.Activated += new System.EventHandler(this.frmCanjeLetras_Activated);
             this.Load += new System.EventHandler(this.frmCanjeLetras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCanjeLetras_KeyDown);
             this.GroupBox1.ResumeLayout(false);

@@ -21,7 +21,7 @@ namespace Presentacion.Contabilidad
         /// _lp fields are pushed into the filters. If an account holder or account was given,
         /// pendings are generated, ticked and totaled.
         /// </summary>
-        private void formulario_Activate(object sender, EventArgs e)
+        private void frmCanjeLetras_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

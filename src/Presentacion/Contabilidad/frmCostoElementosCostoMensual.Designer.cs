@@ -595,7 +595,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Formato 10.2: \"Registro De Costos -  Elementos Del Costo Mensual\"";
             this.Activated += new System.EventHandler(this.frmCostoElementosCostoMensual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoElementosCostoMensual_FormClosing);
-            this.Load += new System.EventHandler(this.fomulario_load);
+            this.Load += new System.EventHandler(this.frmCostoElementosCostoMensual_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();

@@ -92,7 +92,7 @@ namespace Presentacion.Contabilidad
         /// Appends the working period to the group caption and sets the tooltips to the shortcut
         /// keys.
         /// </summary>
-        private void fomulario_load(System.Object sender, System.EventArgs e)
+        private void frmCostoElementosCostoMensual_Load(System.Object sender, System.EventArgs e)
         {
             // Load runs once, so the period text is appended only once.
             gbDatos.Text += " - Periodo " + GlobalesVariables.Periodo;

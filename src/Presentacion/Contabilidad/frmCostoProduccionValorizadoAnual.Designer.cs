@@ -595,7 +595,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Formato 10.3: \"Registro De Costos -  Estado De Costo De Producción Valorizado Anual\"";
             this.Activated += new System.EventHandler(this.frmCostoProduccionValorizadoAnual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoProduccionValorizadoAnual_FormClosing);
-            this.Load += new System.EventHandler(this.fomulario_load);
+            this.Load += new System.EventHandler(this.frmCostoProduccionValorizadoAnual_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();

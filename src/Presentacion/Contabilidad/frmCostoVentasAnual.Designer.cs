@@ -468,7 +468,7 @@ namespace Presentacion.Contabilidad
             this.Text = "FORMATO 10.1: \"REGISTRO DE COSTOS - ESTADO DE COSTO DE VENTAS ANUAL\"";
             this.Activated += new System.EventHandler(this.frmCostoVentasAnual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoVentasAnual_FormClosing);
-            this.Load += new System.EventHandler(this.fomulario_load);
+            this.Load += new System.EventHandler(this.frmCostoVentasAnual_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();

@@ -87,7 +87,7 @@ namespace Presentacion.Contabilidad
             u_RefrescaCampos();
         }
 
-        private void fomulario_load(object sender, EventArgs e)
+        private void frmCostoVentasAnual_Load(object sender, EventArgs e)
         {
             gbDatos.Text = gbDatos.Text + " - Periodo " + GlobalesVariables.Periodo;
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;

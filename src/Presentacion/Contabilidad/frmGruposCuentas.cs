@@ -88,7 +88,7 @@ namespace Presentacion.Contabilidad
             this.u_RefrescaCampos();
         }
 
-        private void fomulario_load(object sender, System.EventArgs e)
+        private void frmGruposCuentas_Load(object sender, System.EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;

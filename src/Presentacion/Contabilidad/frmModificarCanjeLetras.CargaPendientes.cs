@@ -371,7 +371,7 @@ namespace Presentacion.Contabilidad
         /// Runs its one-time setup only on the first activation. When opened from another form with
         /// a series and number, that bill loads at once.
         /// </summary>
-        private void formulario_Activate(object sender, EventArgs e)
+        private void frmModificarCanjeLetras_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -2124,7 +2124,7 @@ namespace Presentacion.Contabilidad
             this.Name = "frmModificarCanjeLetras";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Modificar Canje Letras";
-            this.Activated += new System.EventHandler(this.formulario_Activate);
+            this.Activated += new System.EventHandler(this.frmModificarCanjeLetras_Activated);
             this.Load += new System.EventHandler(this.frmModificarCanjeLetras_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmModificarCanjeLetras_KeyDown);
             this.GroupBox1.ResumeLayout(false);

@@ -244,7 +244,7 @@ namespace Presentacion.Contabilidad
             this.Text = "FORMATO 3.18: FLUJOS DE EFECTIVO";
             this.Activated += new System.EventHandler(this.frmSunatFlujoEfectivo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatFlujoEfectivo_FormClosing);
-            this.Load += new System.EventHandler(this.fomulario_load);
+            this.Load += new System.EventHandler(this.frmSunatFlujoEfectivo_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();

@@ -44,7 +44,7 @@ namespace Presentacion.Contabilidad
 
             u_RefrescaCampos();
         }
-        private void fomulario_load(object sender, EventArgs e)
+        private void frmSunatFlujoEfectivo_Load(object sender, EventArgs e)
         {
             gbDatos.Text = gbDatos.Text + " - Periodo " + GlobalesVariables.Periodo;
 
