@@ -566,7 +566,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmCentroCosto_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCentroCosto_FormClosing);
             this.Load += new System.EventHandler(this.frmCentroCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCentroCosto_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

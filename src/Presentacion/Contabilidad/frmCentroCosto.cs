@@ -381,7 +381,7 @@ namespace Presentacion.Contabilidad
         /// This handler is attached to the form only. KeyPreview is on, so it sees each key press
         /// once, whichever control has focus.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCentroCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

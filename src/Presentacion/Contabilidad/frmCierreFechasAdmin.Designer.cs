@@ -360,7 +360,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmCierreFechasAdmin_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCierreFechasAdmin_FormClosing);
             this.Load += new System.EventHandler(this.frmCierreFechasAdmin_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCierreFechasAdmin_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

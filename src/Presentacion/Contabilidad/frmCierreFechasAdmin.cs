@@ -261,7 +261,7 @@ namespace Presentacion.Contabilidad
         }
 
   
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCierreFechasAdmin_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

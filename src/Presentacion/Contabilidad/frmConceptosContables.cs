@@ -495,7 +495,7 @@ namespace Presentacion.Contabilidad
             cbMoneda.SelectedValue= Tconceptos_Contables.tcc_moneda;   
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConceptosContables_KeyDown(object sender, KeyEventArgs e)
         {
             // ESC 
             if (e.KeyCode == Keys.Escape)
@@ -1457,7 +1457,7 @@ namespace Presentacion.Contabilidad
             Activated += new EventHandler(frmConceptosContables_Activated);
             FormClosing += new FormClosingEventHandler(frmConceptosContables_FormClosing);
             Load += new EventHandler(frmConceptosContables_Load);
-            KeyDown += new KeyEventHandler(formulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmConceptosContables_KeyDown);
             barramain.ResumeLayout(false);
             barramain.PerformLayout();
             tabcgrid.ResumeLayout(false);

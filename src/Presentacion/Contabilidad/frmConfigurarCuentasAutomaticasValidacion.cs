@@ -411,7 +411,7 @@ namespace Presentacion.Contabilidad
 			}
 		}
 
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmConfigurarCuentasAutomaticasValidacion_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -1207,7 +1207,7 @@ namespace Presentacion.Contabilidad
 			base.Activated += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Activated);
 			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmConfigurarCuentasAutomaticasValidacion_FormClosing);
 			base.Load += new System.EventHandler(frmConfigurarCuentasAutomaticasValidacion_Load);
-			base.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+			base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmConfigurarCuentasAutomaticasValidacion_KeyDown);
 			this.barramain.ResumeLayout(false);
 			this.barramain.PerformLayout();
 			this.tbctabcontrol.ResumeLayout(false);

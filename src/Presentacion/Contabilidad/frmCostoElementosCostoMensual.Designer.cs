@@ -596,7 +596,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmCostoElementosCostoMensual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoElementosCostoMensual_FormClosing);
             this.Load += new System.EventHandler(this.frmCostoElementosCostoMensual_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCostoElementosCostoMensual_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.gbDatos.ResumeLayout(false);

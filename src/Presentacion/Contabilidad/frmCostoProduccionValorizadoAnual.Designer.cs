@@ -596,7 +596,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmCostoProduccionValorizadoAnual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoProduccionValorizadoAnual_FormClosing);
             this.Load += new System.EventHandler(this.frmCostoProduccionValorizadoAnual_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCostoProduccionValorizadoAnual_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.gbDatos.ResumeLayout(false);

@@ -254,7 +254,7 @@ namespace Presentacion.Contabilidad
         /// sees them. New, edit, refresh and delete act only in browse mode, and save acts only
         /// while editing.
         /// </summary>
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmCostoProduccionValorizadoAnual_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

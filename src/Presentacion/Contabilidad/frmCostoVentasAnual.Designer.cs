@@ -469,7 +469,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmCostoVentasAnual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCostoVentasAnual_FormClosing);
             this.Load += new System.EventHandler(this.frmCostoVentasAnual_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCostoVentasAnual_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.gbDatos.ResumeLayout(false);

@@ -226,7 +226,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so the form sees these keys before the focused control. Each shortcut
         /// is gated on the mode, just as the toolbar buttons are.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCostoVentasAnual_KeyDown(object sender, KeyEventArgs e)
         {
             // PARA SALIR DEL FORMULARIO O CANCELAR LA EDICIÓN ---> ESCAPE
             if (e.KeyCode == Keys.Escape)

@@ -340,7 +340,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmDefineAsientosRAnticipos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRAnticipos_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRAnticipos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDefineAsientosRAnticipos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -413,7 +413,7 @@ namespace Presentacion.Contabilidad
 			}
 		}
 		
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmDefineAsientosRAnticipos_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{

@@ -347,7 +347,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmDefineAsientosRCompras_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRCompras_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDefineAsientosRCompras_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

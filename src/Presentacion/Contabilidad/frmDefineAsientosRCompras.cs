@@ -427,7 +427,7 @@ namespace Presentacion.Contabilidad
                 if (xNombreColumna.ToUpper() == "trrc_codasiento".ToUpper()) u_AyudaTipoSubDiario();
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmDefineAsientosRCompras_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

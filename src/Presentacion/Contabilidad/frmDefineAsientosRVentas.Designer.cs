@@ -343,7 +343,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmDefineAsientosRVentas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDefineAsientosRVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmDefineAsientosRVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDefineAsientosRVentas_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

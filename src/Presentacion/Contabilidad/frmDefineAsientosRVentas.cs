@@ -342,7 +342,7 @@ namespace Presentacion.Contabilidad
         }
         #endregion
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmDefineAsientosRVentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

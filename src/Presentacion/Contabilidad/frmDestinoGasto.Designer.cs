@@ -546,7 +546,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmDestinoGasto_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDestinoGasto_FormClosing);
             this.Load += new System.EventHandler(this.frmDestinoGasto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDestinoGasto_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

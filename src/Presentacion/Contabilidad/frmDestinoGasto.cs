@@ -324,7 +324,7 @@ namespace Presentacion.Contabilidad
 
 
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmDestinoGasto_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels an edit when Cancel is enabled, otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)

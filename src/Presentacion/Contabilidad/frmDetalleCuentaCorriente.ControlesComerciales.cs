@@ -827,7 +827,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmDetalleCuentaCorriente_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDetalleCuentaCorriente_FormClosing);
             this.Load += new System.EventHandler(this.frmDetalleCuentaCorriente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDetalleCuentaCorriente_KeyDown);
             tbPaginaDatos1.ResumeLayout(false);
             gbDatos.ResumeLayout(false);
             gbDatos.PerformLayout();

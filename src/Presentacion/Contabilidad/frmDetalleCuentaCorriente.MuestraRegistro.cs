@@ -320,7 +320,7 @@ public partial class frmDetalleCuentaCorriente : global::Clases.FormulariosPadre
     /// Eventos formulario
     /// + + + + + + + + + + + + + + + + + + + + + + + + + + + + 
     #region Eventos_Formulario
-    private void formulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmDetalleCuentaCorriente_KeyDown(object sender, KeyEventArgs e)
     {
         // Escape cancels editing when Cancel is enabled and closes the form otherwise. Closing
         // while editing is also blocked in FormClosing.

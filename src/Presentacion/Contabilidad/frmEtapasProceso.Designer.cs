@@ -583,7 +583,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmEtapasProceso_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEtapasProceso_FormClosing);
             this.Load += new System.EventHandler(this.frmEtapasProceso_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEtapasProceso_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

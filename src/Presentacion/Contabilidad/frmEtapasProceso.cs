@@ -566,7 +566,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmEtapasProceso_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

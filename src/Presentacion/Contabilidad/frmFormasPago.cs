@@ -560,7 +560,7 @@ namespace Presentacion.Contabilidad
         /// edit, refresh, void and delete work only while browsing, and save works only while
         /// editing.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFormasPago_KeyDown(object sender, KeyEventArgs e)
         {
             // The exit key cancels an edit when one is open, and closes the form otherwise.
             if (e.KeyCode == GlobalesVariables._teclaSalir)
@@ -1548,7 +1548,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmFormasPago_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmFormasPago_FormClosing);
             this.Load += new System.EventHandler(this.frmFormasPago_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFormasPago_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -470,7 +470,7 @@ namespace Presentacion.Contabilidad
             cbTipoGlosa.SelectedValue = this.Tglosas_Contables.c_id_tglosa_cont;
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGlosasContables_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1315,7 +1315,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmGlosasContables_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGlosasContables_FormClosing);
             this.Load += new System.EventHandler(this.frmGlosasContables_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGlosasContables_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -466,7 +466,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Definir Grupos de Cuentas Contables";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGruposCuentas_FormClosing);
             this.Load += new System.EventHandler(this.frmGruposCuentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGruposCuentas_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

@@ -334,7 +334,7 @@ namespace Presentacion.Contabilidad
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGruposCuentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -284,7 +284,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Voucher Contable";
             this.Activated += new System.EventHandler(this.frmImpresionVoucherContable_Activated);
             this.Load += new System.EventHandler(this.frmImpresionVoucherContable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmImpresionVoucherContable_KeyDown);
             this.GroupBox4.ResumeLayout(false);
             this.GroupBox4.PerformLayout();
             this.MenuStrip1.ResumeLayout(false);

@@ -95,7 +95,7 @@ namespace Presentacion.Contabilidad
             this.Close();
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmImpresionVoucherContable_KeyDown(object sender, KeyEventArgs e)
         {
             // un <esc> cierra el formulario
             if (e.KeyCode == Keys.Escape)
@@ -438,7 +438,7 @@ namespace Presentacion.Contabilidad
                 regini = txtMes.Text + this.txtRegistroIni.Text;
             if (this.txtRegistroFin.Text.Trim().Length > 0)
                 regfin = txtMes.Text + this.txtRegistroFin.Text;
-            // Both buttons stay disabled while the query runs. formulario_KeyDown checks
+            // Both buttons stay disabled while the query runs. frmImpresionVoucherContable_KeyDown checks
             // btnSalir.Enabled, so Escape cannot close the form mid-query.
             btnImpresion.Enabled = false; btnSalir.Enabled=false;
             dtvoucher = ocapa.USP_VOUCHERCONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, idsubdiario, "", regini, regfin);

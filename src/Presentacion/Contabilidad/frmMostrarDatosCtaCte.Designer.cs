@@ -707,7 +707,7 @@ public partial class frmMostrarDatosCtaCte : global::Clases.FormulariosPadres.fr
         this.Activated += new global::System.EventHandler(this.frmMostrarDatosCtaCte_Activated);
         this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmMostrarDatosCtaCte_FormClosing);
         this.Load += new global::System.EventHandler(this.frmMostrarDatosCtaCte_Load);
-        this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+        this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.frmMostrarDatosCtaCte_KeyDown);
         this.tbPaginaDatos1.ResumeLayout(false);
         this.gbDatos.ResumeLayout(false);
         this.gbDatos.PerformLayout();

@@ -132,7 +132,7 @@ public partial class frmMostrarDatosCtaCte
 	{
 		U_CargaDatos();
 	}
-	private void formulario_KeyDown(object sender, KeyEventArgs e)
+	private void frmMostrarDatosCtaCte_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{

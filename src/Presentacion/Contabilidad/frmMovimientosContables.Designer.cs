@@ -1522,7 +1522,7 @@ namespace Presentacion.Contabilidad
             this.Text = "Movimientos Contables";
             this.Activated += new System.EventHandler(this.frmMovimientosContables_Activated);
             this.Load += new System.EventHandler(this.frmMovimientosContables_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmMovimientosContables_KeyDown);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();
             this.grbsoles.ResumeLayout(false);

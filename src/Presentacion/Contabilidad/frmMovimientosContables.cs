@@ -224,7 +224,7 @@ namespace Presentacion.Contabilidad
         /// work while browsing (0). Save and the row add and remove keys only work while editing
         /// (above 0).
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmMovimientosContables_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -428,7 +428,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorChequeAsientosTesoreria_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorChequeAsientosTesoreria_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmNumeradorChequeAsientosTesoreria_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -292,7 +292,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmNumeradorChequeAsientosTesoreria_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels the edit while editing, and closes the form while browsing.
             if (e.KeyCode == Keys.Escape) { if (btnCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario(); }

@@ -289,7 +289,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmNumeradorCretenciones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorCretenciones_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorCretenciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmNumeradorCretenciones_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

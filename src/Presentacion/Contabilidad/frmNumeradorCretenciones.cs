@@ -265,7 +265,7 @@ namespace Presentacion.Contabilidad
                 IsPulsaF1CeldaGrid = false;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmNumeradorCretenciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -246,7 +246,7 @@ namespace Presentacion.Contabilidad
                 IsPulsaF1CeldaGrid = false;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmNumeradorCretencionesVentas_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape abandons the edit when one is open, and otherwise closes the form.
             if (e.KeyCode == Keys.Escape) if (btnCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario();

@@ -302,7 +302,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmNumeradorLetras_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorLetras_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorLetras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmNumeradorLetras_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

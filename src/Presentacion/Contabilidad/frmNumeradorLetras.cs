@@ -258,7 +258,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmNumeradorLetras_KeyDown(object sender, KeyEventArgs e)
         {
             // Esc cancels the edit when one is open, and otherwise closes the form.
             if (e.KeyCode == Keys.Escape)

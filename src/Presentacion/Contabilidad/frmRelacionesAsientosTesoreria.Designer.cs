@@ -414,7 +414,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesAsientosTesoreria_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesAsientosTesoreria_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesAsientosTesoreria_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesAsientosTesoreria_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -298,7 +298,7 @@ namespace Presentacion.Contabilidad
                 IsPulsaF1CeldaGrid = false;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesAsientosTesoreria_KeyDown(object sender, KeyEventArgs e)
         {
             //escape
             if (e.KeyCode == Keys.Escape)

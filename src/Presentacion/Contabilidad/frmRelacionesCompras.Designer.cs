@@ -467,7 +467,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesCompras_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesCompras_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesCompras_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -391,7 +391,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesCompras_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

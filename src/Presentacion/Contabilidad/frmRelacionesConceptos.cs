@@ -392,7 +392,7 @@ namespace Presentacion.Contabilidad
         /// shortcut checks the mode itself, because hidden key handling does not look at the
         /// buttons' enabled state.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesConceptos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -2328,7 +2328,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesConceptos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesConceptos_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesConceptos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesConceptos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -345,7 +345,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesCtaMayorCCosto_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesCtaMayorCCosto_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesCtaMayorCCosto_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesCtaMayorCCosto_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -267,7 +267,7 @@ namespace Presentacion.Contabilidad
             }
         }
               
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesCtaMayorCCosto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

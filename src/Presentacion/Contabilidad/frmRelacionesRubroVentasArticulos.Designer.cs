@@ -465,7 +465,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesRubroVentasArticulos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesRubroVentasArticulos_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesRubroVentasArticulos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesRubroVentasArticulos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

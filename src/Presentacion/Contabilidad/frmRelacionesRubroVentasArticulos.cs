@@ -342,7 +342,7 @@ namespace Presentacion.Contabilidad
             txtNomRubro.Text = tRegistro.dtrrv_rubro;
 
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesRubroVentasArticulos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

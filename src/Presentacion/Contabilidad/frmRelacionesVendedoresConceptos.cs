@@ -338,7 +338,7 @@ namespace Presentacion.Contabilidad
         } //-------------------------------------------------   dgvRegistros_CellEndEdit
 
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionesVendedoresConceptos_KeyDown(object sender, KeyEventArgs e)
         {
 
             // KeyPreview is on, so the form sees keys before the grid. While editing, Escape asks
@@ -370,7 +370,7 @@ namespace Presentacion.Contabilidad
                 U_EliminarItem();
 
 
-        } //--------------------------------------------------- formulario_KeyDown
+        } //--------------------------------------------------- frmRelacionesVendedoresConceptos_KeyDown
 
 
         private void btnSalir_Click(object sender, EventArgs e)

@@ -352,7 +352,7 @@ namespace Presentacion.Contabilidad
         /// an edit if one is open, otherwise it closes the form. Shortcuts that start actions work
         /// only while browsing. Save works only while editing.
         /// </summary>
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmRelacionesVentas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1306,7 +1306,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmRelacionesVentas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionesVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmRelacionesVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionesVentas_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

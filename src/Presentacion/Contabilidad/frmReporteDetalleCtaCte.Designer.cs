@@ -400,7 +400,7 @@ public partial class frmReporteDetalleCtaCte : global::Clases.FormulariosPadres.
 		StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		Text = "Reporte - Detalle de Cuenta Corriente";
 		Activated += frmReporteDetalleCtaCte_Activated;
-		Load += form_Load;
+		Load += frmReporteDetalleCtaCte_Load;
 		KeyDown += frmReporteDetalleCtaCte_KeyDown;
 		GroupBox2.ResumeLayout(false);
 		GroupBox2.PerformLayout();

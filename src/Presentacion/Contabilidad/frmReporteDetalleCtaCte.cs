@@ -21,7 +21,7 @@ public partial class frmReporteDetalleCtaCte
 	private DataTable dtReporte = new();
 	/// <summary>
 	/// Stays true until the first Activated event, so checkbox changes raised while the form is
-	/// still loading do not refresh the combos; u_Refresca_Controles runs once from form_Load
+	/// still loading do not refresh the combos; u_Refresca_Controles runs once from frmReporteDetalleCtaCte_Load
 	/// instead.
 	/// </summary>
 	private bool IsCargaFormulario = true;
@@ -147,7 +147,7 @@ public partial class frmReporteDetalleCtaCte
 		}
 	}
 
-	private void form_Load(object sender, EventArgs e)
+	private void frmReporteDetalleCtaCte_Load(object sender, EventArgs e)
 	{
 
 		// Puts the configured print key in front of the design-time tooltip text, so it reads as

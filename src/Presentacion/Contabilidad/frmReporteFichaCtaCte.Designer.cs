@@ -288,7 +288,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Ficha Cliente Cuenta Corriente";
             this.Activated += new System.EventHandler(this.frmReporteFichaCtaCte_Activated);
-            this.Load += new System.EventHandler(this.form_Load);
+            this.Load += new System.EventHandler(this.frmReporteFichaCtaCte_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteFichaCtaCte_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

@@ -111,7 +111,7 @@ namespace Presentacion.Contabilidad
                 p_tool.ShowRibbonPreview();
             }
         }
-        private void form_Load(object sender, EventArgs e)
+        private void frmReporteFichaCtaCte_Load(object sender, EventArgs e)
         {
             // Puts the print shortcut key in front of the designer tooltip text.
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + this.ttMensajes.GetToolTip(btnImprimir));
@@ -141,7 +141,7 @@ namespace Presentacion.Contabilidad
         private void chkFiltroTipoCtaCte_CheckedChanged(object sender, EventArgs e)
         {
             // Ignored while the form is still loading; u_Refresca_Controles is called once from
-            // form_Load instead.
+            // frmReporteFichaCtaCte_Load instead.
             if (!IsCargaFormulario) u_Refresca_Controles();
         }
         private void u_CargaCombos()

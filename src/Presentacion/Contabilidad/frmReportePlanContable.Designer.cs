@@ -211,7 +211,7 @@ namespace Presentacion.Contabilidad
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Plan Contable";
             this.Activated += new System.EventHandler(this.frmReportePlanContable_Activated);
-            this.Load += new System.EventHandler(this.form_Load);
+            this.Load += new System.EventHandler(this.frmReportePlanContable_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePlanContable_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

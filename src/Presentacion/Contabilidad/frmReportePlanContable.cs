@@ -108,7 +108,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void form_Load(object sender, EventArgs e)
+        private void frmReportePlanContable_Load(object sender, EventArgs e)
         {
             ttMensajes.SetToolTip(btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
 

@@ -132,7 +132,7 @@ namespace Presentacion.Contabilidad
             }
         }
 
-        private void form_Load(object sender, EventArgs e)
+        private void frmReporteTipoCambio_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }
@@ -417,7 +417,7 @@ namespace Presentacion.Contabilidad
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Reporte - Tipo de Cambio";
             Activated += frmReporteTipoCambio_Activated;
-            Load += form_Load;
+            Load += frmReporteTipoCambio_Load;
             KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteTipoCambio_KeyDown);
             GroupBox2.ResumeLayout(false);
             GroupBox2.PerformLayout();

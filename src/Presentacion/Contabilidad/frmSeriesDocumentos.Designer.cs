@@ -332,7 +332,7 @@ partial class frmSeriesDocumentos
         Activated += frmSeriesDocumentos_Activated;
         FormClosing += frmSeriesDocumentos_FormClosing;
         Load += frmSeriesDocumentos_Load;
-        KeyDown += formulario_KeyDown;
+        KeyDown += frmSeriesDocumentos_KeyDown;
         barramain.ResumeLayout(false);
         barramain.PerformLayout();
         tbctabcontrol.ResumeLayout(false);

@@ -468,7 +468,7 @@ public partial class frmSeriesDocumentos : global::Clases.FormulariosPadres.frmP
         }
     }
 
-    private void formulario_KeyDown(object sender, KeyEventArgs e)
+    private void frmSeriesDocumentos_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape)
         {

@@ -485,7 +485,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSubDiarioDetracciones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSubDiarioDetracciones_FormClosing);
             this.Load += new System.EventHandler(this.frmSubDiarioDetracciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSubDiarioDetracciones_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

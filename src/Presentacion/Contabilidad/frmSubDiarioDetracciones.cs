@@ -305,7 +305,7 @@ public partial class frmSubDiarioDetracciones : global::Clases.FormulariosPadres
         txtIdSubDiario.Text = tRegistro.trcc_idsubdiario.ToString();
      }
 
-    private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+    private void frmSubDiarioDetracciones_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Escape)
         {

@@ -475,7 +475,7 @@ namespace Presentacion.Contabilidad
         /// Keyboard shortcuts. Escape cancels the edit when Cancelar is enabled, otherwise it
         /// closes the form.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSubDiarios_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1741,7 +1741,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSubDiarios_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSubDiarios_FormClosing);
             this.Load += new System.EventHandler(this.frmSubDiarios_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSubDiarios_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcOrdenaCodigos.ResumeLayout(false);

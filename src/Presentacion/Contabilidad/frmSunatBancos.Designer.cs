@@ -473,7 +473,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatBancos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatBancos_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatBancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatBancos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

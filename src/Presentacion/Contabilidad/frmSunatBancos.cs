@@ -335,7 +335,7 @@ namespace Presentacion.Contabilidad
         /// <summary>
         /// KeyPreview is on, so these keys reach the form before the focused control.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatBancos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

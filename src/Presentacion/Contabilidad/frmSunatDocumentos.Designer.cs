@@ -484,7 +484,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatDocumentos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatDocumentos_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatDocumentos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatDocumentos_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

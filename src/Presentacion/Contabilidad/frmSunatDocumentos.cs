@@ -437,7 +437,7 @@ namespace Presentacion.Contabilidad
 
 
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatDocumentos_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

@@ -483,7 +483,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatDocumentosIdentidad_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatDocumentosIdentidad_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatDocumentosIdentidad_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatDocumentosIdentidad_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

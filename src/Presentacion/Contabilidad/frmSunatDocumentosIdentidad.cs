@@ -459,7 +459,7 @@ namespace Presentacion.Contabilidad
                 }
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatDocumentosIdentidad_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape discards an open edit (after confirmation) when cancel is enabled, and closes
             // the form otherwise.

@@ -245,7 +245,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatFlujoEfectivo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatFlujoEfectivo_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatFlujoEfectivo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatFlujoEfectivo_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.gbDatos.ResumeLayout(false);

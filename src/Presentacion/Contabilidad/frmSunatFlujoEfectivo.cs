@@ -155,7 +155,7 @@ namespace Presentacion.Contabilidad
                 u_CargaDatos();
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatFlujoEfectivo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -441,7 +441,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatMediosPago_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatMediosPago_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatMediosPago_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatMediosPago_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -279,7 +279,7 @@ namespace Presentacion.Contabilidad
         /// This handler receives keys before the focused control because KeyPreview is set. Escape
         /// cancels an open edit, and otherwise closes the form.
         /// </summary>
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmSunatMediosPago_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -593,7 +593,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so these keys reach the form before the focused control. Escape
         /// cancels an edit when Cancel is enabled; otherwise it closes the form.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatTasasDetraccion_KeyDown(object sender, KeyEventArgs e)
         {
             if ((e.KeyCode == Keys.Escape))
             {
@@ -823,7 +823,7 @@ namespace Presentacion.Contabilidad
         }
 
         /// <summary>
-        /// KeyPreview is set to true here, which formulario_KeyDown depends on. The refresh toolbar
+        /// KeyPreview is set to true here, which frmSunatTasasDetraccion_KeyDown depends on. The refresh toolbar
         /// button and the Filtrar button share btnfiltro_Click.
         /// </summary>
         private void InitializeComponent()
@@ -1328,7 +1328,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmSunatTasasDetraccion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatTasasDetraccion_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatTasasDetraccion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatTasasDetraccion_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

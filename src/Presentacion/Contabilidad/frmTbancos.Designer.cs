@@ -621,7 +621,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmTbancos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTbancos_FormClosing);
             this.Load += new System.EventHandler(this.frmTbancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTbancos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -406,7 +406,7 @@ namespace Presentacion.Contabilidad
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTbancos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaSalir)
             {

@@ -645,7 +645,7 @@ namespace Presentacion.Contabilidad
             Activated += frmTipoCobranzaPagoGasto_Activated;
             FormClosing += frmTipoCobranzaPagoGasto_FormClosing;
             Load += frmTipoCobranzaPagoGasto_Load;
-            KeyDown += formulario_KeyDown;
+            KeyDown += frmTipoCobranzaPagoGasto_KeyDown;
             tabcpaginadatos.ResumeLayout(false);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

@@ -491,7 +491,7 @@ namespace Presentacion.Contabilidad
         /// KeyPreview is on, so the form sees these keys before the focused control. Escape cancels
         /// an edit if Cancel is enabled, and otherwise closes the form.
         /// </summary>
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmTipoCobranzaPagoGasto_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

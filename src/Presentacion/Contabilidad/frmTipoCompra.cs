@@ -431,7 +431,7 @@ namespace Presentacion.Contabilidad
                 tbctabcontrol.SelectedTab = tabcpaginadatos;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTipoCompra_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1167,7 +1167,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmTipoCompra_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoCompra_FormClosing);
             this.Load += new System.EventHandler(this.frmTipoCompra_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoCompra_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -621,7 +621,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmTiposDocumentos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTiposDocumentos_FormClosing);
             this.Load += new System.EventHandler(this.frmTiposDocumentos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTiposDocumentos_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

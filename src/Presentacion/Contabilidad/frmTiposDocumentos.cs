@@ -459,7 +459,7 @@ namespace Presentacion.Contabilidad
         }
 
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTiposDocumentos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -914,7 +914,7 @@ namespace Presentacion.Contabilidad
             this.Activated += new System.EventHandler(this.frmplancontable_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmplancontable_FormClosing);
             this.Load += new System.EventHandler(this.frmplancontable_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmplancontable_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -721,7 +721,7 @@ namespace Presentacion.Contabilidad
         }
 
         //sortcuts del formulario
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmplancontable_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels an edit when one is open. Otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)

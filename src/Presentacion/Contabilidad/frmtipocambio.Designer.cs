@@ -683,7 +683,7 @@ namespace Presentacion.Contabilidad
 			this.Activated += new System.EventHandler(this.frmtipocambio_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmtipocambio_FormClosing);
 			this.Load += new System.EventHandler(this.frmtipocambio_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmtipocambio_KeyDown);
 			this.tsBarra.ResumeLayout(false);
 			this.tsBarra.PerformLayout();
 			this.tabcgrid.ResumeLayout(false);

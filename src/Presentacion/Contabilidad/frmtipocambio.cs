@@ -304,7 +304,7 @@ namespace Presentacion.Contabilidad
 
 
 
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmtipocambio_KeyDown(object sender, KeyEventArgs e)
 		{
 
 			if (e.KeyCode == Keys.Escape)
