@@ -357,46 +357,46 @@ namespace Presentacion.Almacen.LANVINEX
 				eTARTICULO.t_articulo =  Txtt_articulo.Text;
 				eTARTICULO.t_articulo_tecnico =  Txtt_articulo_tecnico.Text;
 				eTARTICULO.t_articulo_adicional =  Txtt_articulo_adicional.Text;
-				eTARTICULO.n_stock_minimo = (System.Nullable<decimal>)null;
-				eTARTICULO.n_stock_maximo = (System.Nullable<decimal>)null;
-				eTARTICULO.c_categoria = (string)null;
-				eTARTICULO.id_unidad_medida = (System.Nullable<int>)null;
-				eTARTICULO.n_naturaleza = (System.Nullable<int>)null;
+				eTARTICULO.n_stock_minimo = null;
+				eTARTICULO.n_stock_maximo = null;
+				eTARTICULO.c_categoria = null;
+				eTARTICULO.id_unidad_medida = null;
+				eTARTICULO.n_naturaleza = null;
 				// Every save, including an edit, sends f_estado 1, f_kardex 0, f_ingalmlog 0,
 				// flag_kit false and null for each field this form has no editor for. Stored
 				// values of those fields are not read back first.
 				eTARTICULO.f_estado = 1;
 				eTARTICULO.f_kardex = 0;
-				eTARTICULO.t_marca = (string)null;
-				eTARTICULO.t_procedencia = (string)null;
-				eTARTICULO.c_tarcodigo = (string)null;
-				eTARTICULO.n_vigencia_anio = (System.Nullable<int>)null;
+				eTARTICULO.t_marca = null;
+				eTARTICULO.t_procedencia = null;
+				eTARTICULO.c_tarcodigo = null;
+				eTARTICULO.n_vigencia_anio = null;
 				
-				eTARTICULO.u_crea = (string)null;
-				eTARTICULO.d_crea = (System.Nullable<DateTime>)null;
-				eTARTICULO.h_crea = (string)null;
-				eTARTICULO.u_edita = (string)null;
-				eTARTICULO.d_edita = (System.Nullable<DateTime>)null;
-				eTARTICULO.h_edita = (string)null;
-				eTARTICULO.u_anula = (string)null;
-				eTARTICULO.d_anula = (System.Nullable<DateTime>)null;
-				eTARTICULO.h_anula = (string)null;
-				eTARTICULO.c_digemid = (string)null;
-				eTARTICULO.n_unidades_por_presentacion = (System.Nullable<int>)null;
-				eTARTICULO.n_volumen_presentacion = (System.Nullable<decimal>)null;
-				eTARTICULO.n_volumen_real = (System.Nullable<decimal>)null;
-				eTARTICULO.n_producto_propio = (System.Nullable<decimal>)null;
-				eTARTICULO.n_visible_web = (System.Nullable<int>)null;
+				eTARTICULO.u_crea = null;
+				eTARTICULO.d_crea = null;
+				eTARTICULO.h_crea = null;
+				eTARTICULO.u_edita = null;
+				eTARTICULO.d_edita = null;
+				eTARTICULO.h_edita = null;
+				eTARTICULO.u_anula = null;
+				eTARTICULO.d_anula = null;
+				eTARTICULO.h_anula = null;
+				eTARTICULO.c_digemid = null;
+				eTARTICULO.n_unidades_por_presentacion = null;
+				eTARTICULO.n_volumen_presentacion = null;
+				eTARTICULO.n_volumen_real = null;
+				eTARTICULO.n_producto_propio = null;
+				eTARTICULO.n_visible_web = null;
 				eTARTICULO.f_ingalmlog = 0;
-				eTARTICULO.n_orden_pedidos = (System.Nullable<int>)null;
-				eTARTICULO.c_rubro_ingreso = (string)null;
-				eTARTICULO.rubro_ventas = (string)null;
-				eTARTICULO.rubro_compras = (string)null;
-				eTARTICULO.id_unidadespresentacion = (System.Nullable<int>)null;
+				eTARTICULO.n_orden_pedidos = null;
+				eTARTICULO.c_rubro_ingreso = null;
+				eTARTICULO.rubro_ventas = null;
+				eTARTICULO.rubro_compras = null;
+				eTARTICULO.id_unidadespresentacion = null;
 				// Convert.ToInt32 turns a null Tag into 0, so an item saved with no tax-authority
 				// product picked sends 0.
 				eTARTICULO.id_articulo_sunat = System.Convert.ToInt32(Btnid_articulo_sunat.Tag);
-                eTARTICULO.id_subfamilia = (System.Nullable<int>)null;
+                eTARTICULO.id_subfamilia = null;
                 eTARTICULO.flag_kit = false;
 
                 // One insert call serves all three modes. A false result stops here, before any
