@@ -82,21 +82,21 @@ namespace Presentacion.Ayudas
                 }
             }
             else
-                dgvRegistros.DataSource = (object)null;
+                dgvRegistros.DataSource = null;
         }
 
         private void u_EnlazarGrid()
         {
             // Setting DataSource to null before reassigning the same list forces the grid to
             // rebind. Without it, a list re-sorted or replaced in place may not be redrawn.
-            dgvRegistros.DataSource = (Object)null;
+            dgvRegistros.DataSource = null;
             dgvRegistros.DataSource = (Object)LstTabla;
             // After each reload the last chosen column sort is reapplied, and the grid is bound
             // again to the sorted list.
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
                 this.u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
-                dgvRegistros.DataSource = (Object)null;
+                dgvRegistros.DataSource = null;
                 dgvRegistros.DataSource = (Object)LstTabla;
             }
         }
@@ -270,7 +270,7 @@ namespace Presentacion.Ayudas
             u_OrdenarGrid(dgvRegistros.Columns[e.ColumnIndex].Name, false);
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
-                dgvRegistros.DataSource = (Object)null;
+                dgvRegistros.DataSource = null;
                 dgvRegistros.DataSource = (Object)LstTabla;
             }
         }
