@@ -491,10 +491,10 @@ namespace Presentacion.Compras
 
             // These checks compare KeyData, which includes modifier keys, so the global key values
             // must contain the Ctrl combination. The other checks compare KeyCode alone.
-            if (Convert.ToInt32(e.KeyData) == (int)GlobalesVariables._teclaGrabar && u_n_opsel != GlobalesVariables._numerocero)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaGrabar && u_n_opsel != GlobalesVariables._numerocero)
                 u_Grabar();
 
-            if (Convert.ToInt32(e.KeyData) == (int)GlobalesVariables._teclaAnular && u_n_opsel == GlobalesVariables._numerocero)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaAnular && u_n_opsel == GlobalesVariables._numerocero)
                 u_accion(GlobalesVariables._mantenimientoAnular);
 
             // !e.Control keeps Ctrl+Delete, used to delete grid rows, from also triggering the
@@ -502,11 +502,11 @@ namespace Presentacion.Compras
             if (e.KeyCode == GlobalesVariables._teclaEliminar && u_n_opsel == GlobalesVariables._numerocero && !e.Control)
                 u_accion(GlobalesVariables._mantenimientoEliminar);
 
-            if (Convert.ToInt32(e.KeyData) == (int)GlobalesVariables._teclaadditemsgrid && u_n_opsel > GlobalesVariables._numerocero)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._teclaadditemsgrid && u_n_opsel > GlobalesVariables._numerocero)
                 if (btnAgregarFila.Enabled)
                     U_AddItem();
 
-            if (Convert.ToInt32(e.KeyData) == (int)GlobalesVariables._tecladelitemsgrid && u_n_opsel > GlobalesVariables._numerocero)
+            if (Convert.ToInt32(e.KeyData) == GlobalesVariables._tecladelitemsgrid && u_n_opsel > GlobalesVariables._numerocero)
                 if (btnBorrarFila.Enabled)
                     U_EliminarItem();
         }

@@ -644,8 +644,8 @@ namespace Presentacion.Seguridad
                         Txtt_formulario.Text = Convert.ToString(iEntENT_TOPCIONES_MENUS_COMANDOS.t_formulario).ToString();
                         Txtt_clase.Text = Convert.ToString(iEntENT_TOPCIONES_MENUS_COMANDOS.t_clase).ToString();
                         // These casts need activo and linea_division to be non-null in the entity.
-                        Txtactivo.Checked = (bool)iEntENT_TOPCIONES_MENUS_COMANDOS.activo;
-                        Chklinea_division.Checked = (bool)iEntENT_TOPCIONES_MENUS_COMANDOS.linea_division;
+                        Txtactivo.Checked = iEntENT_TOPCIONES_MENUS_COMANDOS.activo;
+                        Chklinea_division.Checked = iEntENT_TOPCIONES_MENUS_COMANDOS.linea_division;
                         Txtorden.Value = Convert.ToInt32(iEntENT_TOPCIONES_MENUS_COMANDOS.orden);
                         Txtimagen.Image = iEntENT_TOPCIONES_MENUS_COMANDOS.imagen;
                         Txtimagen.Cursor = Cursors.Default;

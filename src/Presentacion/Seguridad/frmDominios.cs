@@ -338,7 +338,7 @@ namespace Presentacion.Seguridad
                     u_PintaRegistros(Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dom_id"].Value));
                     // The mode is set after painting here, so the paint runs in browse mode and
                     // reads the selected grid row.
-                    u_n_opsel =(int) GlobalesVariables._mantenimientoedicion;
+                    u_n_opsel = GlobalesVariables._mantenimientoedicion;
                     U_RefrescaControles();
                     tbctabcontrol.SelectedTab = tabcpaginadatos;
                     txtNombres.Focus();
@@ -350,7 +350,7 @@ namespace Presentacion.Seguridad
             }
 
             // Unlike edit, delete does nothing and shows no message when there is no current row.
-            if (nproceso ==(int) GlobalesVariables._mantenimientoEliminar && dgvRegistros.CurrentRow != null)
+            if (nproceso == GlobalesVariables._mantenimientoEliminar && dgvRegistros.CurrentRow != null)
             {
                 //Dependencias de registros relacionados
                 // ReSharper disable once AssignNullToNotNullAttribute
@@ -384,9 +384,9 @@ namespace Presentacion.Seguridad
 
             // The lengths are applied on every call, before the user can type. txtCodigo_Leave
             // pads the code to txtCodigo.MaxLength.
-            this.txtCodigo.MaxLength = (int)GlobalesVariables.length_Tseguridad_dominios_dom_id;
-            this.txtNombres.MaxLength = (int)GlobalesVariables.length_Tseguridad_dominios_dom_desc;
-            this.txtSiglas.MaxLength = (int)GlobalesVariables.length_Tseguridad_dominios_dom_sigla;
+            this.txtCodigo.MaxLength = GlobalesVariables.length_Tseguridad_dominios_dom_id;
+            this.txtNombres.MaxLength = GlobalesVariables.length_Tseguridad_dominios_dom_desc;
+            this.txtSiglas.MaxLength = GlobalesVariables.length_Tseguridad_dominios_dom_sigla;
          
         }
 
