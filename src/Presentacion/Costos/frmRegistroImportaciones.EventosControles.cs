@@ -33,20 +33,20 @@ namespace Presentacion.Costos
 
         void Tlb_D_Duplica_Click(System.Object sender, System.EventArgs e)
         {
-            int a = 0;
-            int b = 0;
+            int iIntFilaNueva = 0;
+            int iIntFilaOrigen = 0;
 
             if (!getValidacionFicha())
                 return;
 
-            b = AcxDetalles_.FocusedRowHandle;
+            iIntFilaOrigen = AcxDetalles_.FocusedRowHandle;
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 AcxDetalles_.AddNewRow();
-                a = this.AcxDetalles_.FocusedRowHandle;
+                iIntFilaNueva = this.AcxDetalles_.FocusedRowHandle;
                 AcxDetalles_.FocusedColumn = AcxDetalles_.Columns["icd_idarticulo"];
                 for (var i = 0; i <= AcxDetalles_.Columns.Count - 1; i++)
-                    AcxDetalles_.SetRowCellValue(a, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(b, AcxDetalles_.Columns[i]));
+                    AcxDetalles_.SetRowCellValue(iIntFilaNueva, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(iIntFilaOrigen, AcxDetalles_.Columns[i]));
             }
             else
             {

@@ -187,15 +187,15 @@ namespace Presentacion.Costos
 
 		private void mnuCargarGastos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
 		{
-			int x = 0;
+			int iIntFila = 0;
 			if (vBolRestriccionEditar || vBolRestriccionSoloVista) {
 				iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E");
 				return;
 			}
 			if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0) {
-				x = AcxControl_.GetFocusedDataSourceRowIndex();
+				iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
 				frmRegistroGastosImportaciones xfrmRegistroGastosImportaciones = new frmRegistroGastosImportaciones();
-				xfrmRegistroGastosImportaciones.Txtigc_nplanilla_Filtro.Text = Convert.ToString(AcxControl_.GetRowCellValue(x, AcxControl_.Columns[Col_ica_nplanilla]));
+				xfrmRegistroGastosImportaciones.Txtigc_nplanilla_Filtro.Text = Convert.ToString(AcxControl_.GetRowCellValue(iIntFila, AcxControl_.Columns[Col_ica_nplanilla]));
 				xfrmRegistroGastosImportaciones.Chkigc_nplanilla_Filtro.Checked = true;
 				xfrmRegistroGastosImportaciones.Show();
 			} else {
