@@ -592,7 +592,7 @@ namespace Presentacion.Costos
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_descripcion], Txttgi_descripcion.Text);
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_rubrocompras], Txttgi_rubrocompras.Text);
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubrocompras], Txttgi_rubrocompras_Des.Text);
-                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_flag_costeo], Convert.ToBoolean(Txttgi_flag_costeo.Checked));
+                AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_tgi_flag_costeo], Txttgi_flag_costeo.Checked);
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_c_rubro_cuentas], Txtc_cuentas.Text);
                 AcxControl_.SetRowCellValue(_Fila, AcxControl_.Columns[Col_t_rubro_cuentas], Txtt_cuentas.Text);
 
@@ -626,7 +626,7 @@ namespace Presentacion.Costos
                 oGastoImportacion.tgi_codigo = Txttgi_codigo.Text;
                 oGastoImportacion.tgi_descripcion = Txttgi_descripcion.Text;
                 oGastoImportacion.tgi_rubrocompras = Txttgi_rubrocompras.Text;
-                oGastoImportacion.tgi_flag_costeo = Convert.ToBoolean(Txttgi_flag_costeo.Checked);
+                oGastoImportacion.tgi_flag_costeo = Txttgi_flag_costeo.Checked;
                 // Modes 1 (new) and 3 (duplicate) both insert; only mode 2 updates. A duplicate
                 // therefore needs a code that is not already in use, and the check in
                 // getValidacion enforces that.

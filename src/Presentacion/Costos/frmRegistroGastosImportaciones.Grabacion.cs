@@ -157,13 +157,13 @@ namespace Presentacion.Costos
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_moneda], Txtigc_moneda.Text);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_clasecambio], Txtigc_clasecambio.Text);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_tcambio], Convert.ToDecimal(Txtigc_tcambio.Text));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_afecto], Convert.ToBoolean(Txtigc_afecto.Checked));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_afecto], Txtigc_afecto.Checked);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_factorconversion], Convert.ToDecimal(Txtigc_factorconversion.Value));
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_estado], Convert.ToBoolean(Txtigc_estado.Checked));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_estado], Txtigc_estado.Checked);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_usuario], Convert.ToString(GlobalesVariables._LoginUsuario));
                 // This timestamp is taken separately from the one saved in setGrabarDatos, so the
                 // grid value can differ slightly from the stored one until the list is reloaded.
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_fechamodificacion], Convert.ToDateTime(DateTime.Now));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_fechamodificacion], DateTime.Now);
 
                 // Description columns are filled from the lookup text boxes so the row shows names
                 // without another query.
@@ -223,11 +223,11 @@ namespace Presentacion.Costos
                 regfila.igc_moneda = Txtigc_moneda.Text;
                 regfila.igc_clasecambio = Txtigc_clasecambio.Text;
                 regfila.igc_tcambio = Convert.ToDecimal(Txtigc_tcambio.Value);
-                regfila.igc_afecto = Convert.ToBoolean(Txtigc_afecto.Checked);
+                regfila.igc_afecto = Txtigc_afecto.Checked;
                 regfila.igc_factorconversion = Convert.ToDecimal(Txtigc_factorconversion.Value);
-                regfila.igc_estado = Convert.ToBoolean(Txtigc_estado.Checked);
+                regfila.igc_estado = Txtigc_estado.Checked;
                 regfila.igc_usuario = GlobalesVariables._LoginUsuario;
-                regfila.igc_fechamodificacion = Convert.ToDateTime(DateTime.Now);
+                regfila.igc_fechamodificacion = DateTime.Now;
 
                 for (int i = 0; i < AcxDetalles_.RowCount; i++)
                 {

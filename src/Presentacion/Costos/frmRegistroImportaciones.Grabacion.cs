@@ -128,18 +128,18 @@ namespace Presentacion.Costos
                 // The grid value is parsed from the text, while the entity reads Value. Text that
                 // cannot be parsed throws, and the exception is shown by the catch below.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_tcambio], Convert.ToDecimal(Txtica_tcambio.Text));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_afecto], Convert.ToBoolean(Txtica_afecto.Checked));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_afecto], Txtica_afecto.Checked);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_numerodua], Txtica_numerodua.Text);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechadua], Convert.ToDateTime(Txtica_fechadua.EditValue));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_factorconversion], Convert.ToDecimal(Txtica_factorconversion.Value));
                 // The combo index is shifted by one, so the first entry is stored as 1 and no
                 // selection (-1) as 0. The entity uses the same mapping.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_metodocalculo], Convert.ToInt32(Txtica_metodocalculo.SelectedIndex+1));
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_estado], Convert.ToBoolean(Txtica_estado.Checked));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_estado], Txtica_estado.Checked);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_usuario], Convert.ToString(GlobalesVariables._LoginUsuario));
                 // The entity and the grid each take DateTime.Now separately, so the two timestamps
                 // can differ slightly.
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechamodificacion], Convert.ToDateTime(System.DateTime.Now));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechamodificacion], System.DateTime.Now);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_id_agenciaaduana], Convert.ToInt32(Btnica_id_agenciaaduana.Tag));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_factura_agenciaaduana], Txtica_factura_agenciaaduana.Text);
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechafactura_agenciaaduana], Convert.ToDateTime(Txtica_fechafactura_agenciaaduana.EditValue));
@@ -238,7 +238,7 @@ namespace Presentacion.Costos
                 ENT_trimportacion_cab.ica_metodocalculo = Convert.ToInt32(Txtica_metodocalculo.SelectedIndex+1);
                 ENT_trimportacion_cab.ica_estado = (Txtica_estado.Checked == true ? true : false);
                 ENT_trimportacion_cab.ica_usuario = GlobalesVariables._LoginUsuario;
-                ENT_trimportacion_cab.ica_fechamodificacion = Convert.ToDateTime(System.DateTime.Now);
+                ENT_trimportacion_cab.ica_fechamodificacion = System.DateTime.Now;
                 ENT_trimportacion_cab.ica_id_agenciaaduana = Convert.ToInt32(Btnica_id_agenciaaduana.Tag);
                 ENT_trimportacion_cab.ica_factura_agenciaaduana = Txtica_factura_agenciaaduana.Text;
                 ENT_trimportacion_cab.ica_fechafactura_agenciaaduana = Convert.ToDateTime(Txtica_fechafactura_agenciaaduana.EditValue);

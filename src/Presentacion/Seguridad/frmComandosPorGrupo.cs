@@ -1021,8 +1021,8 @@ namespace Presentacion.Seguridad
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_opcion], Txtt_opcion.Text);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_formulario], Txtt_formulario.Text);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_clase], Txtt_clase.Text);
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_activo], Convert.ToBoolean(Txtactivo.Checked));
-                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_linea_division], Convert.ToBoolean(Chklinea_division.Checked));
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_activo], Txtactivo.Checked);
+                AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_linea_division], Chklinea_division.Checked);
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_orden], Convert.ToInt32(Txtorden.Value));
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_imagen], global::Clases.Rutinas.ObtenImagen(Txtimagen.Image));
                 AcxControl_.SetRowCellValue(iPosicion, AcxControl_.Columns[Col_t_comando], Txtt_comando.Text);

@@ -839,7 +839,7 @@ namespace Presentacion.Seguridad
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_t_opcion], Txtt_opcion.Text);
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_imagen], Rutinas.ObtenImagen(Txtimagen.Image));
                 AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_orden], Convert.ToInt32(Txtorden.Value));
-                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_activo], Convert.ToBoolean(Txtactivo.Checked));
+                AcxControl_.SetRowCellValue(iIntFila, AcxControl_.Columns[Col_activo], Txtactivo.Checked);
 
                
 

@@ -320,7 +320,7 @@ namespace Presentacion.Almacen.LANVINEX
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_id_articulo_sunat], System.Convert.ToInt32(Btnid_articulo_sunat.Tag));
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_c_articulo_sunat], Txtid_articulo_sunat.Text);
                 AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_t_articulo_sunat], Txtid_articulo_sunat_Des.Text);
-                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_flag_activofijo], System.Convert.ToBoolean(Chkflag_activofijo.Checked));
+                AcxControl_.SetRowCellValue(iFoco, AcxControl_.Columns[Col_flag_activofijo], Chkflag_activofijo.Checked);
 
                 // The grid is reloaded from the data source right after the cells are written, so
                 // the shown rows come from the fetched list. Focus is then put back on the saved

@@ -246,7 +246,7 @@ internal bool setGrabarDatos()
 		// below.
 		ETARTICULO_CONFIG.id_articulo = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_articulo.Tag)) || iConvertir.aString(Btnid_articulo.Tag) == "0" ? null : Btnid_articulo.Tag);
 		ETARTICULO_CONFIG.c_articulo_generado = Txtc_articulo.Text;
-		ETARTICULO_CONFIG.flag_manejacodigo = Convert.ToBoolean(Chkflag_manejacodigo.Checked);
+		ETARTICULO_CONFIG.flag_manejacodigo = Chkflag_manejacodigo.Checked;
 		ETARTICULO_CONFIG.id_tipo_articulo = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_tipo_articulo.Tag)) || iConvertir.aString(Btnid_tipo_articulo.Tag) == "0" ? null : Btnid_tipo_articulo.Tag);
 		ETARTICULO_CONFIG.id_familia = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_familia.Tag)) || iConvertir.aString(Btnid_familia.Tag) == "0" ? null : Btnid_familia.Tag);
 		ETARTICULO_CONFIG.id_subfamilia = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_subfamilia.Tag)) || iConvertir.aString(Btnid_subfamilia.Tag) == "0" ? null : Btnid_subfamilia.Tag);
@@ -290,8 +290,8 @@ internal bool setGrabarDatos()
 		ETARTICULO_CONFIG.c_rubro_ingreso = Txtc_rubro_ingreso.Text;
 		ETARTICULO_CONFIG.rubro_ventas = Txtrubro_ventas.Text;
 		ETARTICULO_CONFIG.rubro_compras = Txtrubro_compras.Text;
-		ETARTICULO_CONFIG.flag_kit = Convert.ToBoolean(Chkflag_kit.Checked);
-		ETARTICULO_CONFIG.flag_activofijo = Convert.ToBoolean(Chkflag_activofijo.Checked);
+		ETARTICULO_CONFIG.flag_kit = Chkflag_kit.Checked;
+		ETARTICULO_CONFIG.flag_activofijo = Chkflag_activofijo.Checked;
 		ETARTICULO_CONFIG.id_ctacte = Convert.ToInt32(string.IsNullOrEmpty(iConvertir.aString(Btnid_ctacte.Tag)) || iConvertir.aString(Btnid_ctacte.Tag) == "0" ? null : Btnid_ctacte.Tag);
 		// The form mode decides between insert and update. The result of the call becomes this
 		// method's result.

@@ -215,7 +215,7 @@ namespace Presentacion.Almacen.LANVINEX
                 ImpCab.inc_descripcion_motivo = Convert.ToString(Txtinc_descripcion_motivo.EditValue);
                 ImpCab.inc_unidad_medida_peso = Convert.ToString(Btninc_unidad_medida_peso.Tag == "" ? null : Btninc_unidad_medida_peso.Tag);
                 ImpCab.inc_num_bultos = Convert.ToInt32(Nudinc_num_bultos.EditValue);
-                ImpCab.inc_es_transbordo = Convert.ToBoolean(Chkinc_es_transbordo.Checked);
+                ImpCab.inc_es_transbordo = Chkinc_es_transbordo.Checked;
                 ImpCab.inc_placa_secundaria = Convert.ToString(Txtinc_placa_secundaria.EditValue);
                 ImpCab.inc_nro_mtc = Convert.ToString(Txtinc_nro_mtc.EditValue);
                 ImpCab.inc_num_contenedor = Convert.ToString(Txtinc_num_contenedor.EditValue);

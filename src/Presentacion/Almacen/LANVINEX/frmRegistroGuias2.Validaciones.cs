@@ -93,7 +93,7 @@ namespace Presentacion.Almacen.LANVINEX
                 _EntityRef.inc_descripcion_motivo = Convert.ToString(Txtinc_descripcion_motivo.EditValue);
                 _EntityRef.inc_unidad_medida_peso = Convert.ToString(Btninc_unidad_medida_peso.Tag == "" ? null : Btninc_unidad_medida_peso.Tag);
                 _EntityRef.inc_num_bultos = Convert.ToInt32(Nudinc_num_bultos.EditValue);
-                _EntityRef.inc_es_transbordo = Convert.ToBoolean(Chkinc_es_transbordo.Checked);
+                _EntityRef.inc_es_transbordo = Chkinc_es_transbordo.Checked;
                 _EntityRef.inc_placa_secundaria = Convert.ToString(Txtinc_placa_secundaria.EditValue);
                 _EntityRef.inc_nro_mtc = Convert.ToString(Txtinc_nro_mtc.EditValue);
                 _EntityRef.inc_num_contenedor = Convert.ToString(Txtinc_num_contenedor.EditValue);
