@@ -177,7 +177,7 @@ namespace Presentacion.Compras
                         // The duplicate check runs only outside mode 2. It matches on period,
                         // type, month and registro, with the other filters passed as null. Any row
                         // returned blocks the save.
-                        LisEntidades = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, Convert.ToString(Txttoc_periodo.Text.Trim()), Convert.ToString(Txttoc_tipo.Text.Trim()), Convert.ToString(Txttoc_mes.Text.Trim()), Convert.ToString(Txttoc_registro.Text.Trim()), null, null, null, null, null, null);
+                        LisEntidades = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, Txttoc_periodo.Text.Trim(), Txttoc_tipo.Text.Trim(), Txttoc_mes.Text.Trim(), Txttoc_registro.Text.Trim(), null, null, null, null, null, null);
                         if (LisEntidades.ToList().Count() > 0)
                         {
                             Mensaje = iConvertir.aString("Clave de Registro especificada ya existe", false);
