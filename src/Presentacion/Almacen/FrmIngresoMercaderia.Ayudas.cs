@@ -28,9 +28,9 @@ namespace Presentacion.Almacen
 			// An empty box is never sent to the lookup; the fixed placeholder goes instead, so the
 			// query always gets a non-empty search term. The same rule holds in every validator
 			// below.
-			var chNnombre = Txtinc_tipo_movimiento_Filtro.Text.Length > 0 ? Txtinc_tipo_movimiento_Filtro.Text : "_/*-";
+			var lStrCodigo = Txtinc_tipo_movimiento_Filtro.Text.Length > 0 ? Txtinc_tipo_movimiento_Filtro.Text : "_/*-";
 			
-			var liMov = LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(chNnombre).Select(LE => LE).ToList();
+			var liMov = LN_ttipo_movimiento_almacen.getListarttipo_movimiento_almacen(lStrCodigo).Select(LE => LE).ToList();
 
 			// Only the first returned row is used. If several rows match the typed text, the rest
 			// are ignored.
@@ -53,17 +53,17 @@ namespace Presentacion.Almacen
 
 		private void Validatmotivos_almacen_inc_idconcepto_Filtro()
 		{
-			var chNnombre = Txtinc_idconcepto_Filtro.Text.Length > 0 ? Txtinc_idconcepto_Filtro.Text : "_/*-";
+			var lStrCodigo = Txtinc_idconcepto_Filtro.Text.Length > 0 ? Txtinc_idconcepto_Filtro.Text : "_/*-";
 			
-			var lmal = LN_tmotivos_almacen.getListartmotivos_almacen(null, chNnombre).Select(LE => LE).ToList();
+			var lLisMotivos = LN_tmotivos_almacen.getListartmotivos_almacen(null, lStrCodigo).Select(LE => LE).ToList();
 
 			// The Tag keeps mal_id while the box shows mal_codigo. Code that reads the Tag gets
 			// the id, not the typed code.
-			if (lmal.ToList().Count() > 0)
+			if (lLisMotivos.ToList().Count() > 0)
 			{
-			    Btninc_idconcepto_Filtro.Tag = lmal.ToList()[0].mal_id.ToString();
-			    Txtinc_idconcepto_Filtro.EditValue = lmal.ToList()[0].mal_codigo.ToString();
-			    Txtinc_idconcepto_Filtro_Des.Text = lmal.ToList()[0].mal_nombre.ToString();
+			    Btninc_idconcepto_Filtro.Tag = lLisMotivos.ToList()[0].mal_id.ToString();
+			    Txtinc_idconcepto_Filtro.EditValue = lLisMotivos.ToList()[0].mal_codigo.ToString();
+			    Txtinc_idconcepto_Filtro_Des.Text = lLisMotivos.ToList()[0].mal_nombre.ToString();
 			}
 			else
 			{
@@ -79,16 +79,16 @@ namespace Presentacion.Almacen
 		private void ValidaTDOCUMENTOS_inc_tdoc_Filtro()
 		{
 
-    		var vMruba = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company,
+    		var lLisDocumentos = this.vLogi.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company,
                 (Txtinc_tdoc_Filtro.Text.Length > 0 ? Txtinc_tdoc_Filtro.Text : "_/*-"), "",
 				"",
 				GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
 
-			if (vMruba.ToList().Count() > 0)
+			if (lLisDocumentos.ToList().Count() > 0)
 			{
-				Btninc_tdoc_Filtro.Tag = vMruba.ToList()[0].tdoc_codigo.ToString();
-				Txtinc_tdoc_Filtro.EditValue = vMruba.ToList()[0].tdoc_codigo.ToString();
-				Txtinc_tdoc_Filtro_Des.Text = vMruba.ToList()[0].tdoc_descripcion.ToString();
+				Btninc_tdoc_Filtro.Tag = lLisDocumentos.ToList()[0].tdoc_codigo.ToString();
+				Txtinc_tdoc_Filtro.EditValue = lLisDocumentos.ToList()[0].tdoc_codigo.ToString();
+				Txtinc_tdoc_Filtro_Des.Text = lLisDocumentos.ToList()[0].tdoc_descripcion.ToString();
 			}
 			else
 			{
@@ -104,15 +104,15 @@ namespace Presentacion.Almacen
 		/// </summary>
 		private void ValidaTCTACTE_inc_identidad_Filtro()
 		{
-    		var vMruba = this.vLogi.USP_TCTACTE_CONSULTA("", (Txtinc_identidad_Filtro.Text.Length > 0 ? Txtinc_identidad_Filtro.Text : "_/*-"), "",
+    		var lLisCtaCte = this.vLogi.USP_TCTACTE_CONSULTA("", (Txtinc_identidad_Filtro.Text.Length > 0 ? Txtinc_identidad_Filtro.Text : "_/*-"), "",
 				"",
 				"", "", 0, string.Empty, string.Empty, string.Empty);
 
-			if (vMruba.ToList().Count() > 0)
+			if (lLisCtaCte.ToList().Count() > 0)
 			{
-				Btninc_identidad_Filtro.Tag = vMruba.ToList()[0].id_ctacte.ToString();
-				Txtinc_identidad_Filtro.EditValue = vMruba.ToList()[0].c_ctacte.ToString();
-				Txtinc_identidad_Filtro_Des.Text = vMruba.ToList()[0].t_razon_social.ToString();
+				Btninc_identidad_Filtro.Tag = lLisCtaCte.ToList()[0].id_ctacte.ToString();
+				Txtinc_identidad_Filtro.EditValue = lLisCtaCte.ToList()[0].c_ctacte.ToString();
+				Txtinc_identidad_Filtro_Des.Text = lLisCtaCte.ToList()[0].t_razon_social.ToString();
 			}
 			else
 			{
@@ -130,13 +130,13 @@ namespace Presentacion.Almacen
 		private void ValidaTALMACEN_inc_idalmacen_Filtro()
 		{
 
-    		var vMruba = this.vLogi.USP_TALMACEN_CONSULTA("",(Txtinc_idalmacen_Filtro.Text.Length > 0 ? Txtinc_idalmacen_Filtro.Text : "_/*-"),"",0,0,GlobalesVariables.company);
+    		var lLisAlmacenes = this.vLogi.USP_TALMACEN_CONSULTA("",(Txtinc_idalmacen_Filtro.Text.Length > 0 ? Txtinc_idalmacen_Filtro.Text : "_/*-"),"",0,0,GlobalesVariables.company);
 
-			if (vMruba.ToList().Count() > 0)
+			if (lLisAlmacenes.ToList().Count() > 0)
 			{
-				Btninc_idalmacen_Filtro.Tag = vMruba.ToList()[0].id_almacen.ToString();
-				Txtinc_idalmacen_Filtro.EditValue = vMruba.ToList()[0].c_almacen.ToString();
-				Txtinc_idalmacen_Filtro_Des.Text = vMruba.ToList()[0].t_almacen.ToString();
+				Btninc_idalmacen_Filtro.Tag = lLisAlmacenes.ToList()[0].id_almacen.ToString();
+				Txtinc_idalmacen_Filtro.EditValue = lLisAlmacenes.ToList()[0].c_almacen.ToString();
+				Txtinc_idalmacen_Filtro_Des.Text = lLisAlmacenes.ToList()[0].t_almacen.ToString();
 			}
 			else
 			{
@@ -386,16 +386,16 @@ namespace Presentacion.Almacen
 
 		private void Validattipo_ralmacen_inc_tipo()
 		{
-			var chNnombre = Txtinc_tipo.Text.Length > 0 ? Txtinc_tipo.Text : "_/*-";
+			var lStrCodigo = Txtinc_tipo.Text.Length > 0 ? Txtinc_tipo.Text : "_/*-";
 			
-			var liMov = LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, chNnombre).Select(LE => LE).ToList();
+			var lLisTipos = LN_ttipo_ralmacen.getListarttipo_ralmacen(GlobalesVariables.company, lStrCodigo).Select(LE => LE).ToList();
 
-			if (liMov.ToList().Count() > 0)
+			if (lLisTipos.ToList().Count() > 0)
 			{
-				Btninc_tipo.Tag = liMov.ToList()[0].tven_codigo.ToString();
+				Btninc_tipo.Tag = lLisTipos.ToList()[0].tven_codigo.ToString();
 				// The raw tven_codigo is stored here, not its string form as in the Tag.
-				Txtinc_tipo.EditValue = liMov.ToList()[0].tven_codigo;
-				Txtinc_tipo_Des.Text = liMov.ToList()[0].tven_descripcion.ToString();
+				Txtinc_tipo.EditValue = lLisTipos.ToList()[0].tven_codigo;
+				Txtinc_tipo_Des.Text = lLisTipos.ToList()[0].tven_descripcion.ToString();
 				// The maximum record is fetched only after a successful match. A failed type
 				// leaves the earlier value in place.
 				getRegistroMaximo();
