@@ -183,20 +183,20 @@ namespace Presentacion.Almacen.LANVINEX
             // Without a document type there is nothing to look up, and the current number is left
             // unchanged.
             if (Txtinc_tdoc.Text == "") return;
-            var Lent = vLogi.USP_RVENTAS_NUMERO_DOCUMENTO_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text, Txtinc_sdoc.Text);
+            var vLisNumeradores = vLogi.USP_RVENTAS_NUMERO_DOCUMENTO_CONSULTA(GlobalesVariables.company, Txtinc_tdoc.Text, Txtinc_sdoc.Text);
             Txtinc_ndoc.Text = string.Empty;
             if (vLogi.SqlError.Length == 0)
             {
-                if (Lent.Count == 0)
+                if (vLisNumeradores.Count == 0)
                     TalriMex.UT_Alertas.Show("Documento " + Txtinc_tdoc_Des.Text + " Serie " + Txtinc_sdoc.Text + GlobalesVariables._saltolinea + "No Tiene Numerador Definido ..Verifique",
                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 else
                 {
-                    if (Lent[0].valor_real_tabla.Trim().Length == 0)
+                    if (vLisNumeradores[0].valor_real_tabla.Trim().Length == 0)
                         TalriMex.UT_Alertas.Show("Documento " + Txtinc_tdoc_Des.Text + " Serie " + Txtinc_sdoc.Text + GlobalesVariables._saltolinea + "No Tiene Numerador Definido ..Verifique",
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     else
-                         Txtinc_ndoc.Text = Lent[0].maximo_numero;
+                         Txtinc_ndoc.Text = vLisNumeradores[0].maximo_numero;
                 }
             }
         }
@@ -209,12 +209,12 @@ namespace Presentacion.Almacen.LANVINEX
         {
             string vcST = Txtinc_tdoc.Text;
             Txtinc_sdoc.Text = "";
-            var vLr = vLogi.USP_TDOCUMENTOS_SERIES_CONSULTA(GlobalesVariables.company, vcST, string.Empty, 0);
+            var vLisSeries = vLogi.USP_TDOCUMENTOS_SERIES_CONSULTA(GlobalesVariables.company, vcST, string.Empty, 0);
 
-            if (vLr.ToList().Count == 0) return;
+            if (vLisSeries.ToList().Count == 0) return;
             if (vLogi.SqlError.Length == 0)
             {
-                Txtinc_sdoc.Text = vLr.ToList()[0].tdocs_serie;
+                Txtinc_sdoc.Text = vLisSeries.ToList()[0].tdocs_serie;
             }
              
         }
