@@ -675,17 +675,17 @@ namespace Presentacion.Compras
                     if (Convert.ToString(dgvRegistros.Rows[nContador].Cells["trcd_idumdcompra"].Value) !=
                         Convert.ToString(dgvRegistros.Rows[nContador].Cells["trcd_idumd"].Value))
                     {
-                        var ModeloX = from tmpbusqueda in tconversion
+                        var conversiones = from tmpbusqueda in tconversion
                                       where tmpbusqueda.id_unidad_medida == Convert.ToInt32(dgvRegistros.Rows[nContador].Cells["trcd_idumdcompra"].Value) && tmpbusqueda.id_unidad_medida_equivalencia == Convert.ToInt32(dgvRegistros.Rows[nContador].Cells["trcd_idumd"].Value)
                                       select tmpbusqueda;
 
                         // A LINQ query is never null. A missing conversion pair makes First()
                         // throw instead, which the catch turns into a stock quantity of 0.
-                        if (ModeloX != null)
+                        if (conversiones != null)
                         {
                             try
                             {
-                                dgvRegistros.Rows[nContador].Cells["trcd_cantalmacen"].Value = Convert.ToDecimal(dgvRegistros.Rows[nContador].Cells["trcd_cant"].Value) * ModeloX.First().n_factor;
+                                dgvRegistros.Rows[nContador].Cells["trcd_cantalmacen"].Value = Convert.ToDecimal(dgvRegistros.Rows[nContador].Cells["trcd_cant"].Value) * conversiones.First().n_factor;
                             }
                             catch
                             {
