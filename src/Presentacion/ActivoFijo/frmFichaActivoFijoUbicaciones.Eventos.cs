@@ -17,7 +17,7 @@ namespace Presentacion.ActivoFijo
         /// </summary>
         public void getDatosPrincipales()
         {
-           int x = 0;
+           int XnroReg = 0;
             string codigo; string nombre; string marca;
             DateTime? fecha1; DateTime? fecha2;
             string clase;  string ctacte;
@@ -60,81 +60,81 @@ namespace Presentacion.ActivoFijo
                 {
                     // Adds a placeholder row first, so the returned index can be used to set each
                     // named column.
-                    x = AcxControl.Rows.Add(0, "", "");
-                    AcxControl.Rows[x].Cells[Col_id_ficha_activo_fijo].Value = Convert.ToInt32(item.id_ficha_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_c_empresa].Value = Convert.ToString(item.c_empresa);
-                    AcxControl.Rows[x].Cells[Col_c_ficha_activo_fijo].Value = Convert.ToString(item.c_ficha_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_t_ficha_activo_fijo].Value = Convert.ToString(item.t_ficha_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_id_clase_activo_fijo].Value = Convert.ToInt32(item.id_clase_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_fecha_adquisicion].Value = Convert.ToDateTime(item.fecha_adquisicion);
-                    AcxControl.Rows[x].Cells[Col_t_marca_activo].Value = Convert.ToString(item.t_marca_activo);
-                    AcxControl.Rows[x].Cells[Col_t_modelo_activo].Value = Convert.ToString(item.t_modelo_activo);
-                    AcxControl.Rows[x].Cells[Col_t_serie_activo].Value = Convert.ToString(item.t_serie_activo);
-                    AcxControl.Rows[x].Cells[Col_flag_activo].Value = Convert.ToInt32(item.flag_activo);
-                    AcxControl.Rows[x].Cells[Col_fecha_baja].Value = Convert.ToDateTime(item.fecha_baja);
-                    AcxControl.Rows[x].Cells[Col_t_ubicacion].Value = Convert.ToString(item.t_ubicacion);
-                    AcxControl.Rows[x].Cells[Col_observ].Value = Convert.ToString(item.observ);
-                    AcxControl.Rows[x].Cells[Col_c_cuenta_activo].Value = Convert.ToString(item.c_cuenta_activo);
-                    AcxControl.Rows[x].Cells[Col_c_cuenta_depre_acum].Value = Convert.ToString(item.c_cuenta_depre_acum);
-                    AcxControl.Rows[x].Cells[Col_c_cuenta_gasto_depre].Value = Convert.ToString(item.c_cuenta_gasto_depre);
-                    AcxControl.Rows[x].Cells[Col_mnd_adquisicion].Value = Convert.ToString(item.mnd_adquisicion);
-                    AcxControl.Rows[x].Cells[Col_valor_adquisicion].Value = Convert.ToDecimal(item.valor_adquisicion);
-                    AcxControl.Rows[x].Cells[Col_tcambio_adquisicion].Value = Convert.ToDecimal(item.tcambio_adquisicion);
-                    AcxControl.Rows[x].Cells[Col_valor_adquisicion_mn].Value = Convert.ToDecimal(item.valor_adquisicion_mn);
-                    AcxControl.Rows[x].Cells[Col_valor_adquisicion_me].Value = Convert.ToDecimal(item.valor_adquisicion_me);
-                    AcxControl.Rows[x].Cells[Col_fecha_inicio_uso].Value = Convert.ToDateTime(item.fecha_inicio_uso);
-                    AcxControl.Rows[x].Cells[Col_c_clase_activo_fijo].Value = Convert.ToString(item.c_clase_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_t_clase_activo_fijo].Value = Convert.ToString(item.t_clase_activo_fijo);
-                    AcxControl.Rows[x].Cells[Col_id_ctacte].Value = Convert.ToInt32(item.id_ctacte);
-                    AcxControl.Rows[x].Cells[Col_c_ctacte].Value = Convert.ToString(item.c_ctacte);
-                    AcxControl.Rows[x].Cells[Col_t_ctacte].Value = Convert.ToString(item.t_ctacte);
-                    AcxControl.Rows[x].Cells[Col_tdocu_compra].Value = Convert.ToString(item.tdocu_compra);
-                    AcxControl.Rows[x].Cells[Col_tserie_docu_compra].Value = Convert.ToString(item.tserie_docu_compra);
-                    AcxControl.Rows[x].Cells[Col_tnum_docu_compra].Value = Convert.ToString(item.tnum_docu_compra);
-                    AcxControl.Rows[x].Cells[Col_tnomdocu_compra].Value = Convert.ToString(item.tnomdocu_compra);
-                    AcxControl.Rows[x].Cells[Col_clase_cambio].Value = Convert.ToString(item.clase_cambio);
-                    AcxControl.Rows[x].Cells[Col_vida_util].Value = Convert.ToInt32(item.vida_util);
-                    AcxControl.Rows[x].Cells[Col_meses_depreciar].Value = Convert.ToInt32(item.meses_depreciar);
-                    AcxControl.Rows[x].Cells[Col_tasa_depreciacion_anual].Value = Convert.ToDecimal(item.tasa_depreciacion_anual);
-                    AcxControl.Rows[x].Cells[Col_tasa_depreciacion_mensual].Value = Convert.ToDecimal(item.tasa_depreciacion_mensual);
-                    AcxControl.Rows[x].Cells[Col_nom_c_cuenta_activo].Value = Convert.ToString(item.nom_c_cuenta_activo);
-                    AcxControl.Rows[x].Cells[Col_nom_c_cuenta_depre_acum].Value = Convert.ToString(item.nom_c_cuenta_depre_acum);
-                    AcxControl.Rows[x].Cells[Col_nom_c_cuenta_gasto_depre].Value = Convert.ToString(item.nom_c_cuenta_gasto_depre);
-                    AcxControl.Rows[x].Cells[Col_flag_arrendamiento].Value = Convert.ToInt32(item.flag_arrendamiento);
-                    AcxControl.Rows[x].Cells[Col_fcontrato].Value = Convert.ToDateTime(item.fcontrato);
-                    AcxControl.Rows[x].Cells[Col_nro_contrato].Value = Convert.ToString(item.nro_contrato);
-                    AcxControl.Rows[x].Cells[Col_finicio_contrato].Value = Convert.ToDateTime(item.finicio_contrato);
-                    AcxControl.Rows[x].Cells[Col_cuotas_contrato].Value = Convert.ToInt32(item.cuotas_contrato);
-                    AcxControl.Rows[x].Cells[Col_monto_contrato_sol].Value = Convert.ToDecimal(item.monto_contrato_sol);
-                    AcxControl.Rows[x].Cells[Col_id_ccosto].Value = Convert.ToInt32(item.id_ccosto);
-                    AcxControl.Rows[x].Cells[Col_c_centro_costo].Value = Convert.ToString(item.c_centro_costo);
-                    AcxControl.Rows[x].Cells[Col_t_centro_costo].Value = Convert.ToString(item.t_centro_costo);
-                    AcxControl.Rows[x].Cells[Col_id_motivo_baja_activo].Value = Convert.ToInt32(item.id_motivo_baja_activo);
-                    AcxControl.Rows[x].Cells[Col_cad_id_motivo_baja_activo].Value = Convert.ToString(item.cad_id_motivo_baja_activo);
-                    AcxControl.Rows[x].Cells[Col_t_motivo_baja].Value = Convert.ToString(item.t_motivo_baja);
-                    AcxControl.Rows[x].Cells[Col_id_metodo_depreciacion].Value = Convert.ToInt32(item.id_metodo_depreciacion);
-                    AcxControl.Rows[x].Cells[Col_c_motivo_baja_activo].Value = Convert.ToString(item.c_motivo_baja_activo);
-                    AcxControl.Rows[x].Cells[Col_t_motivo_baja_activo].Value = Convert.ToString(item.t_motivo_baja_activo);
-                    AcxControl.Rows[x].Cells[Col_t_metodo_depreciacion].Value = Convert.ToString(item.t_metodo_depreciacion);
-                    AcxControl.Rows[x].Cells[Col_cad_id_metodo_depreciacion].Value = Convert.ToString(item.cad_id_metodo_depreciacion);
-                    AcxControl.Rows[x].Cells[Col_flag_digitable].Value = Convert.ToInt32(item.flag_digitable);
-                    AcxControl.Rows[x].Cells[Col_d_estado_activo].Value = Convert.ToString(item.d_estado_activo);
-                    AcxControl.Rows[x].Cells[Col_id_ctacte_activo].Value = Convert.ToInt32(item.id_ctacte_activo);
-                    AcxControl.Rows[x].Cells[Col_c_ctacte_activo].Value = Convert.ToString(item.c_ctacte_activo);
-                    AcxControl.Rows[x].Cells[Col_t_ctacte_activo].Value = Convert.ToString(item.t_ctacte_activo);
-                    AcxControl.Rows[x].Cells[Col_flag_revaluacion].Value = Convert.ToInt32(item.flag_revaluacion);
-                    AcxControl.Rows[x].Cells[Col_flag_manejadepreciacion].Value = Convert.ToInt32(item.flag_manejadepreciacion);
-                    AcxControl.Rows[x].Cells[Col_valor_depreciado].Value = Convert.ToDecimal(item.valor_depreciado);
-                    AcxControl.Rows[x].Cells[Col_valor_a_depreciar].Value = Convert.ToDecimal(item.valor_a_depreciar);
-                    AcxControl.Rows[x].Cells[Col_id_tipo_ubicacion].Value = Convert.ToInt32(item.id_tipo_ubicacion);
-                    AcxControl.Rows[x].Cells[Col_id_tipo_movimiento].Value = Convert.ToInt32(item.id_tipo_movimiento);
-                    AcxControl.Rows[x].Cells[Col_depreciacion_inicial].Value = Convert.ToDecimal(item.depreciacion_inicial);
-                    AcxControl.Rows[x].Cells[Col_c_cuenta_activo_haber].Value = Convert.ToString(item.c_cuenta_activo_haber);
-                    AcxControl.Rows[x].Cells[Col_c_cuenta_activo_haber_nom].Value = Convert.ToString(item.c_cuenta_activo_haber_nom);
+                    XnroReg = AcxControl.Rows.Add(0, "", "");
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ficha_activo_fijo].Value = Convert.ToInt32(item.id_ficha_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_empresa].Value = Convert.ToString(item.c_empresa);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ficha_activo_fijo].Value = Convert.ToString(item.c_ficha_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ficha_activo_fijo].Value = Convert.ToString(item.t_ficha_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_clase_activo_fijo].Value = Convert.ToInt32(item.id_clase_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_fecha_adquisicion].Value = Convert.ToDateTime(item.fecha_adquisicion);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_marca_activo].Value = Convert.ToString(item.t_marca_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_modelo_activo].Value = Convert.ToString(item.t_modelo_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_serie_activo].Value = Convert.ToString(item.t_serie_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_activo].Value = Convert.ToInt32(item.flag_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_fecha_baja].Value = Convert.ToDateTime(item.fecha_baja);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ubicacion].Value = Convert.ToString(item.t_ubicacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_observ].Value = Convert.ToString(item.observ);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo].Value = Convert.ToString(item.c_cuenta_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_depre_acum].Value = Convert.ToString(item.c_cuenta_depre_acum);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_gasto_depre].Value = Convert.ToString(item.c_cuenta_gasto_depre);
+                    AcxControl.Rows[XnroReg].Cells[Col_mnd_adquisicion].Value = Convert.ToString(item.mnd_adquisicion);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion].Value = Convert.ToDecimal(item.valor_adquisicion);
+                    AcxControl.Rows[XnroReg].Cells[Col_tcambio_adquisicion].Value = Convert.ToDecimal(item.tcambio_adquisicion);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_mn].Value = Convert.ToDecimal(item.valor_adquisicion_mn);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_me].Value = Convert.ToDecimal(item.valor_adquisicion_me);
+                    AcxControl.Rows[XnroReg].Cells[Col_fecha_inicio_uso].Value = Convert.ToDateTime(item.fecha_inicio_uso);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_clase_activo_fijo].Value = Convert.ToString(item.c_clase_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_clase_activo_fijo].Value = Convert.ToString(item.t_clase_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte].Value = Convert.ToInt32(item.id_ctacte);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte].Value = Convert.ToString(item.c_ctacte);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte].Value = Convert.ToString(item.t_ctacte);
+                    AcxControl.Rows[XnroReg].Cells[Col_tdocu_compra].Value = Convert.ToString(item.tdocu_compra);
+                    AcxControl.Rows[XnroReg].Cells[Col_tserie_docu_compra].Value = Convert.ToString(item.tserie_docu_compra);
+                    AcxControl.Rows[XnroReg].Cells[Col_tnum_docu_compra].Value = Convert.ToString(item.tnum_docu_compra);
+                    AcxControl.Rows[XnroReg].Cells[Col_tnomdocu_compra].Value = Convert.ToString(item.tnomdocu_compra);
+                    AcxControl.Rows[XnroReg].Cells[Col_clase_cambio].Value = Convert.ToString(item.clase_cambio);
+                    AcxControl.Rows[XnroReg].Cells[Col_vida_util].Value = Convert.ToInt32(item.vida_util);
+                    AcxControl.Rows[XnroReg].Cells[Col_meses_depreciar].Value = Convert.ToInt32(item.meses_depreciar);
+                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_anual].Value = Convert.ToDecimal(item.tasa_depreciacion_anual);
+                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_mensual].Value = Convert.ToDecimal(item.tasa_depreciacion_mensual);
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_activo].Value = Convert.ToString(item.nom_c_cuenta_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_depre_acum].Value = Convert.ToString(item.nom_c_cuenta_depre_acum);
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_gasto_depre].Value = Convert.ToString(item.nom_c_cuenta_gasto_depre);
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_arrendamiento].Value = Convert.ToInt32(item.flag_arrendamiento);
+                    AcxControl.Rows[XnroReg].Cells[Col_fcontrato].Value = Convert.ToDateTime(item.fcontrato);
+                    AcxControl.Rows[XnroReg].Cells[Col_nro_contrato].Value = Convert.ToString(item.nro_contrato);
+                    AcxControl.Rows[XnroReg].Cells[Col_finicio_contrato].Value = Convert.ToDateTime(item.finicio_contrato);
+                    AcxControl.Rows[XnroReg].Cells[Col_cuotas_contrato].Value = Convert.ToInt32(item.cuotas_contrato);
+                    AcxControl.Rows[XnroReg].Cells[Col_monto_contrato_sol].Value = Convert.ToDecimal(item.monto_contrato_sol);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ccosto].Value = Convert.ToInt32(item.id_ccosto);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_centro_costo].Value = Convert.ToString(item.c_centro_costo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_centro_costo].Value = Convert.ToString(item.t_centro_costo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_motivo_baja_activo].Value = Convert.ToInt32(item.id_motivo_baja_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_motivo_baja_activo].Value = Convert.ToString(item.cad_id_motivo_baja_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja].Value = Convert.ToString(item.t_motivo_baja);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_metodo_depreciacion].Value = Convert.ToInt32(item.id_metodo_depreciacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_motivo_baja_activo].Value = Convert.ToString(item.c_motivo_baja_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja_activo].Value = Convert.ToString(item.t_motivo_baja_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_metodo_depreciacion].Value = Convert.ToString(item.t_metodo_depreciacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_metodo_depreciacion].Value = Convert.ToString(item.cad_id_metodo_depreciacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_digitable].Value = Convert.ToInt32(item.flag_digitable);
+                    AcxControl.Rows[XnroReg].Cells[Col_d_estado_activo].Value = Convert.ToString(item.d_estado_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte_activo].Value = Convert.ToInt32(item.id_ctacte_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte_activo].Value = Convert.ToString(item.c_ctacte_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte_activo].Value = Convert.ToString(item.t_ctacte_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_revaluacion].Value = Convert.ToInt32(item.flag_revaluacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_manejadepreciacion].Value = Convert.ToInt32(item.flag_manejadepreciacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_depreciado].Value = Convert.ToDecimal(item.valor_depreciado);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_a_depreciar].Value = Convert.ToDecimal(item.valor_a_depreciar);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_tipo_ubicacion].Value = Convert.ToInt32(item.id_tipo_ubicacion);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_tipo_movimiento].Value = Convert.ToInt32(item.id_tipo_movimiento);
+                    AcxControl.Rows[XnroReg].Cells[Col_depreciacion_inicial].Value = Convert.ToDecimal(item.depreciacion_inicial);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber].Value = Convert.ToString(item.c_cuenta_activo_haber);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber_nom].Value = Convert.ToString(item.c_cuenta_activo_haber_nom);
                     
                     // The Baja column shows "SI" only when the asset has a non-empty write-off
                     // date; otherwise it stays blank.
-                    if (iConvertir.aString(item.fecha_baja, false).Trim() == "") AcxControl.Rows[x].Cells[Col_baja].Value = ""; else AcxControl.Rows[x].Cells[Col_baja].Value = "SI";
+                    if (iConvertir.aString(item.fecha_baja, false).Trim() == "") AcxControl.Rows[XnroReg].Cells[Col_baja].Value = ""; else AcxControl.Rows[XnroReg].Cells[Col_baja].Value = "SI";
 
                     // The stop request is checked after the current row has been filled. Rows
                     // already added stay in the grid when the loop breaks.
@@ -144,12 +144,12 @@ namespace Presentacion.ActivoFijo
                 AcxControl.Visible = true;
             }
             iBolCambiaEstatus = true;
-            x = 0;
+            XnroReg = 0;
             if (AcxControl.Rows.Count > 0)
             {
                 // Selects the first row so the details panel shows a record after every search
                 // that returns rows.
-                AcxControl.Rows[x].Selected = true;                
+                AcxControl.Rows[XnroReg].Selected = true;                
             }
             Mnu_Detener.Visible = false;
 
