@@ -492,7 +492,7 @@ namespace Presentacion.ActivoFijo
 
         private void GrillaBuscarIndex(string pStrCodigo)
         {
-            string s = pStrCodigo;
+            string buscarCadena = pStrCodigo;
 
             string sValue;
 
@@ -505,7 +505,7 @@ namespace Presentacion.ActivoFijo
                     if (row.Cells[Col_c_ficha_activo_fijo].Value != null)
                     {
                         sValue = row.Cells[Col_c_ficha_activo_fijo].Value.ToString();
-                        if (sValue.Equals(s))
+                        if (sValue.Equals(buscarCadena))
                         {
                             int iIndex = row.Index;
                             AcxControl.Rows[iIndex].Selected = true;
