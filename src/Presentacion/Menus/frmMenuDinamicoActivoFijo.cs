@@ -65,7 +65,7 @@ namespace Presentacion.Menus
 			InitializeComponent();
 		}
 
-		private void menuDinamicoPrueba_Load(object sender, EventArgs e)
+		private void frmMenuDinamicoActivoFijo_Load(object sender, EventArgs e)
 		{
 		}
 
@@ -184,7 +184,7 @@ namespace Presentacion.Menus
 			Close();
 		}
 
-		private void frmMenuDinamicoPrueba_Activated(object sender, EventArgs e)
+		private void frmMenuDinamicoActivoFijo_Activated(object sender, EventArgs e)
 		{
 			// Activated fires each time the window regains focus; the flag limits the menu queries
 			// and the menu build to the first activation, while the status and title refresh on
@@ -271,14 +271,14 @@ namespace Presentacion.Menus
 			u_CerrarFormulario();
 		}
 
-		private void frmMenuDinamicoPrueba_FormClosed(object sender, FormClosedEventArgs e)
+		private void frmMenuDinamicoActivoFijo_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// Clearing the global reference lets the module's menu be opened again later.
 			Dispose();
 			GlobalesVariables.objFormActivoFijo = null;
 		}
 
-		private void frmMenuDinamicoPrueba_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmMenuDinamicoActivoFijo_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			// Closing is refused while any child window is open, which also blocks both exit
 			// commands until the user closes them.
@@ -410,10 +410,10 @@ namespace Presentacion.Menus
 			base.Name = "frmMenuDinamicoActivoFijo";
 			Text = "SIF ®";
 			base.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			base.Activated += new System.EventHandler(frmMenuDinamicoPrueba_Activated);
-			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMenuDinamicoPrueba_FormClosing);
-			base.FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmMenuDinamicoPrueba_FormClosed);
-			base.Load += new System.EventHandler(menuDinamicoPrueba_Load);
+			base.Activated += new System.EventHandler(frmMenuDinamicoActivoFijo_Activated);
+			base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMenuDinamicoActivoFijo_FormClosing);
+			base.FormClosed += new System.Windows.Forms.FormClosedEventHandler(frmMenuDinamicoActivoFijo_FormClosed);
+			base.Load += new System.EventHandler(frmMenuDinamicoActivoFijo_Load);
 			stsBarra.ResumeLayout(false);
 			stsBarra.PerformLayout();
 			toolStrip1.ResumeLayout(false);

@@ -44,7 +44,7 @@ namespace Presentacion.Menus
             InitializeComponent();
         }
 
-        private void menuDinamicoPrueba_Load(object sender, EventArgs e)
+        private void frmMenuDinamicoCompras_Load(object sender, EventArgs e)
         {
         }
 
@@ -140,7 +140,7 @@ namespace Presentacion.Menus
         {
             this.Close();
         }
-        private void frmMenuDinamicoPrueba_Activated(object sender, EventArgs e)
+        private void frmMenuDinamicoCompras_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus; the flag limits the menu load
             // to the first activation, while the status values below refresh on every one.
@@ -216,14 +216,14 @@ namespace Presentacion.Menus
             u_CerrarFormulario();
         }
 
-        private void frmMenuDinamicoPrueba_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmMenuDinamicoCompras_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clears the global reference so the module can be opened again as a new instance.
             this.Dispose();
             GlobalesVariables.objFormCompras = null;
         }
 
-        private void frmMenuDinamicoPrueba_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMenuDinamicoCompras_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Canceling here keeps the window open while any child screen remains, whatever the
             // close source.
@@ -405,10 +405,10 @@ namespace Presentacion.Menus
             this.Name = "frmMenuDinamicoCompras";
             this.Text = "SIF ®";
             this.WindowState = FormWindowState.Maximized;
-            this.Activated += new EventHandler(this.frmMenuDinamicoPrueba_Activated);
-            this.FormClosing += new FormClosingEventHandler(this.frmMenuDinamicoPrueba_FormClosing);
-            this.FormClosed += new FormClosedEventHandler(this.frmMenuDinamicoPrueba_FormClosed);
-            this.Load += new EventHandler(this.menuDinamicoPrueba_Load);
+            this.Activated += new EventHandler(this.frmMenuDinamicoCompras_Activated);
+            this.FormClosing += new FormClosingEventHandler(this.frmMenuDinamicoCompras_FormClosing);
+            this.FormClosed += new FormClosedEventHandler(this.frmMenuDinamicoCompras_FormClosed);
+            this.Load += new EventHandler(this.frmMenuDinamicoCompras_Load);
             this.stsBarra.ResumeLayout(false);
             this.stsBarra.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

@@ -46,7 +46,7 @@ namespace Presentacion.Menus
             InitializeComponent();
         }
 
-        private void menuDinamicoPrueba_Load(object sender, EventArgs e)
+        private void frmMenuDinamicoContabilidad_Load(object sender, EventArgs e)
         {
         }
 
@@ -126,7 +126,7 @@ namespace Presentacion.Menus
         {
             this.Close();
         }
-        private void frmMenuDinamicoPrueba_Activated(object sender, EventArgs e)
+        private void frmMenuDinamicoContabilidad_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {
@@ -188,13 +188,13 @@ namespace Presentacion.Menus
             u_CerrarFormulario();
         }
 
-        private void frmMenuDinamicoPrueba_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmMenuDinamicoContabilidad_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Dispose();
             GlobalesVariables.objFormContabilidad = null;
         }
 
-        private void frmMenuDinamicoPrueba_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMenuDinamicoContabilidad_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_FormulariosActivos())
             {
@@ -332,10 +332,10 @@ namespace Presentacion.Menus
             this.Name = "frmMenuDinamicoContabilidad";
             this.Text = "SIF ®";
             this.WindowState = FormWindowState.Maximized;
-            this.Activated += new EventHandler(this.frmMenuDinamicoPrueba_Activated);
-            this.FormClosing += new FormClosingEventHandler(this.frmMenuDinamicoPrueba_FormClosing);
-            this.FormClosed += new FormClosedEventHandler(this.frmMenuDinamicoPrueba_FormClosed);
-            this.Load += new EventHandler(this.menuDinamicoPrueba_Load);
+            this.Activated += new EventHandler(this.frmMenuDinamicoContabilidad_Activated);
+            this.FormClosing += new FormClosingEventHandler(this.frmMenuDinamicoContabilidad_FormClosing);
+            this.FormClosed += new FormClosedEventHandler(this.frmMenuDinamicoContabilidad_FormClosed);
+            this.Load += new EventHandler(this.frmMenuDinamicoContabilidad_Load);
             this.stsBarra.ResumeLayout(false);
             this.stsBarra.PerformLayout();
             this.toolStrip1.ResumeLayout(false);

@@ -70,11 +70,11 @@ namespace Presentacion.Menus
         }
 
         /// <summary>
-        /// Handles the Load event of the menuDinamicoPrueba control.
+        /// Handles the Load event of the frmMenuDinamicoFacturacion control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-        private void menuDinamicoPrueba_Load(object sender, EventArgs e)
+        private void frmMenuDinamicoFacturacion_Load(object sender, EventArgs e)
         {
         }
 
@@ -226,7 +226,7 @@ namespace Presentacion.Menus
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="EventArgs" /> instance containing the event data.</param>
-        private void frmMenuDinamicoPrueba_Activated(object sender, EventArgs e)
+        private void frmMenuDinamicoFacturacion_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the window regains focus. The flag limits the database
             // queries and the menu building to the first activation, while the status values below
@@ -341,7 +341,7 @@ namespace Presentacion.Menus
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="FormClosedEventArgs" /> instance containing the event data.</param>
-        private void frmMenuDinamicoPrueba_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmMenuDinamicoFacturacion_FormClosed(object sender, FormClosedEventArgs e)
         {
             Dispose();
 
@@ -351,11 +351,11 @@ namespace Presentacion.Menus
         }
 
         /// <summary>
-        /// Handles the FormClosing event of the frmMenuDinamicoPrueba control.
+        /// Handles the FormClosing event of the frmMenuDinamicoFacturacion control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="FormClosingEventArgs" /> instance containing the event data.</param>
-        private void frmMenuDinamicoPrueba_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMenuDinamicoFacturacion_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The main window refuses to close while any child window is open, and this includes
             // the exit and change-user commands.
@@ -567,10 +567,10 @@ namespace Presentacion.Menus
             this.Name = "frmMenuDinamicoFacturacion";
             this.Text = "SIF ®";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Activated += new System.EventHandler(this.frmMenuDinamicoPrueba_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMenuDinamicoPrueba_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMenuDinamicoPrueba_FormClosed);
-            this.Load += new System.EventHandler(this.menuDinamicoPrueba_Load);
+            this.Activated += new System.EventHandler(this.frmMenuDinamicoFacturacion_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMenuDinamicoFacturacion_FormClosing);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmMenuDinamicoFacturacion_FormClosed);
+            this.Load += new System.EventHandler(this.frmMenuDinamicoFacturacion_Load);
             this.stsBarra.ResumeLayout(false);
             this.stsBarra.PerformLayout();
             this.toolStrip1.ResumeLayout(false);
