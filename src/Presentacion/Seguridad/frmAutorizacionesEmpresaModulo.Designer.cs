@@ -356,9 +356,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmAutorizacionesEmpresaModulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Autorizaciones Usuario a Modulo";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizaciones_FormClosing);
-            this.Load += new System.EventHandler(this.frmAutorizaciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizaciones_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizacionesEmpresaModulo_FormClosing);
+            this.Load += new System.EventHandler(this.frmAutorizacionesEmpresaModulo_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizacionesEmpresaModulo_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.TabPage2.ResumeLayout(false);
             this.RadSplitContainer2.Panel1.ResumeLayout(false);

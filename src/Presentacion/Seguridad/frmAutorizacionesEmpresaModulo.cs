@@ -50,7 +50,7 @@ namespace Presentacion.Seguridad
         {
             InitializeComponent();
         }
-        private void frmAutorizaciones_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAutorizacionesEmpresaModulo_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is blocked while edit mode is on. The user must finish the edit first.
             if (iBolModoEdicion)
@@ -63,7 +63,7 @@ namespace Presentacion.Seguridad
                 e.Cancel = true;
             }
         }
-        private void frmAutorizaciones_KeyDown(object sender, KeyEventArgs e)
+        private void frmAutorizacionesEmpresaModulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -71,7 +71,7 @@ namespace Presentacion.Seguridad
             }
 
         }
-        private void frmAutorizaciones_Load(object sender, EventArgs e)
+        private void frmAutorizacionesEmpresaModulo_Load(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
             RadSplitContainer2.FixedPanel = FixedPanel.Panel1;

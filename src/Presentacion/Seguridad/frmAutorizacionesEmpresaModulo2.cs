@@ -155,7 +155,7 @@ namespace Presentacion.Seguridad
         /// Asks only when a drop, add or remove has happened since the window opened; the
         /// question's answer goes into e.Cancel. Check box edits alone do not set the flag.
         /// </summary>
-        private void frmRegistroAlmacen_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmAutorizacionesEmpresaModulo2_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if(iBolEsModificado)
             e.Cancel = iUT_Telerik.setRadMensajePregunta("Hay modificaciones por guardar. ¿Deseas seguir?");
@@ -164,7 +164,7 @@ namespace Presentacion.Seguridad
         /// <summary>
         /// Escape reaches the form because KeyPreview is on.
         /// </summary>
-        private void frmRegistroAlmacen_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAutorizacionesEmpresaModulo2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -174,7 +174,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmRegistroAlmacen_Load(object sender, System.EventArgs e)
+        private void frmAutorizacionesEmpresaModulo2_Load(object sender, System.EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
             iBolDetener = false;

@@ -450,9 +450,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmAutorizacionesEmpresaUsuario2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Acceso Usuario a Empresa";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroAlmacen_FormClosing);
-            this.Load += new System.EventHandler(this.frmRegistroAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroAlmacen_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizacionesEmpresaUsuario2_FormClosing);
+            this.Load += new System.EventHandler(this.frmAutorizacionesEmpresaUsuario2_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizacionesEmpresaUsuario2_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.BmgPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmnPrincipal)).EndInit();

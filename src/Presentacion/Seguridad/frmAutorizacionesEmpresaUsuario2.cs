@@ -142,7 +142,7 @@ namespace Presentacion.Seguridad
             finally { LisEmpresaUsuario.EndUpdate(); }
         }
 
-        private void frmRegistroAlmacen_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAutorizacionesEmpresaUsuario2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Si hay modificaciones por confirmar → preguntar
             if (iBolEsModificado)
@@ -150,7 +150,7 @@ namespace Presentacion.Seguridad
                     "Hay modificaciones por guardar. ¿Deseas seguir?",
                     "", 6, 4, null);
         }
-        private void frmRegistroAlmacen_KeyDown(object sender, KeyEventArgs e)
+        private void frmAutorizacionesEmpresaUsuario2_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
@@ -161,7 +161,7 @@ namespace Presentacion.Seguridad
 
             }
         }
-        private void frmRegistroAlmacen_Load(object sender, EventArgs e)
+        private void frmAutorizacionesEmpresaUsuario2_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             

@@ -58,7 +58,7 @@ namespace Presentacion.Seguridad
         {
             InitializeComponent();
         }
-        private void frmRegistroAlmacen_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAutorizacionesProcesoTareos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while iBolModoEdicion is true.
             if (iBolModoEdicion)
@@ -67,7 +67,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmRegistroAlmacen_KeyDown(object sender, KeyEventArgs e)
+        private void frmAutorizacionesProcesoTareos_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape closes the form. This works because KeyPreview is on, so the form sees the
             // key before the focused tree does.
@@ -77,7 +77,7 @@ namespace Presentacion.Seguridad
                 this.Dispose();
             }
         }
-        private void frmRegistroAlmacen_Load(object sender, EventArgs e)
+        private void frmAutorizacionesProcesoTareos_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -915,9 +915,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmAutorizacionesProcesoTareos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Acceso Usuario a Empresa";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroAlmacen_FormClosing);
-            this.Load += new System.EventHandler(this.frmRegistroAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroAlmacen_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizacionesProcesoTareos_FormClosing);
+            this.Load += new System.EventHandler(this.frmAutorizacionesProcesoTareos_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizacionesProcesoTareos_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.BmgPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmnPrincipal)).EndInit();

@@ -369,9 +369,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmAutorizacionesUsuarioModulo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Autorizaciones  Usuario Modulo";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizaciones_FormClosing);
-            this.Load += new System.EventHandler(this.frmAutorizaciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizaciones_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAutorizacionesUsuarioModulo_FormClosing);
+            this.Load += new System.EventHandler(this.frmAutorizacionesUsuarioModulo_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAutorizacionesUsuarioModulo_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.TabPage2.ResumeLayout(false);
             this.RadSplitContainer2.Panel1.ResumeLayout(false);

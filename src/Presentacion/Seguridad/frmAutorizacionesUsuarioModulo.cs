@@ -56,7 +56,7 @@ namespace Presentacion.Seguridad
 
         #region Metodos de Eventos del Formulario:
 
-        private void frmAutorizaciones_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAutorizacionesUsuarioModulo_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             // Closing is blocked while iBolModoEdicion is set. Nothing shown here sets it, so
@@ -68,7 +68,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmAutorizaciones_KeyDown(object sender, KeyEventArgs e)
+        private void frmAutorizacionesUsuarioModulo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -77,7 +77,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void frmAutorizaciones_Load(object sender, System.EventArgs e)
+        private void frmAutorizacionesUsuarioModulo_Load(object sender, System.EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             // Panel1 is fixed so the entry fields keep their height and only the grid resizes with

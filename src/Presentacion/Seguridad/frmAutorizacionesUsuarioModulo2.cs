@@ -145,14 +145,14 @@ namespace Presentacion.Seguridad
         #region FUNCIONES Y SUBRUTINAS
         #region EVENTOS DE CONTROLES
 
-        private void frmRegistroAlmacen_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAutorizacionesUsuarioModulo2_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is cancelled when the answer to the question is returned as true.
             if (iBolEsModificado)
                 e.Cancel = iUT_Telerik.setRadMensajePregunta("Hay modificaciones por guardar. ¿Deseas seguir?");
         }
 
-        private void frmRegistroAlmacen_KeyDown(object sender, KeyEventArgs e)
+        private void frmAutorizacionesUsuarioModulo2_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -161,7 +161,7 @@ namespace Presentacion.Seguridad
                     this.Dispose();
             }
         }
-        private void frmRegistroAlmacen_Load(object sender, EventArgs e)
+        private void frmAutorizacionesUsuarioModulo2_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             iBolDetener = false;

@@ -451,9 +451,9 @@ namespace Presentacion.Seguridad
             this.Name = "frmRelacionUsuarioVendedor";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Relación de Usuarios - Vendedores";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroAlmacen_FormClosing);
-            this.Load += new System.EventHandler(this.frmRegistroAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroAlmacen_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRelacionUsuarioVendedor_FormClosing);
+            this.Load += new System.EventHandler(this.frmRelacionUsuarioVendedor_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRelacionUsuarioVendedor_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.BmgPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmnPrincipal)).EndInit();

@@ -120,13 +120,13 @@ namespace Presentacion.Seguridad
 
 
 
-        private void frmRegistroAlmacen_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRelacionUsuarioVendedor_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing with unsaved changes asks for confirmation and the answer decides whether
             // the close is cancelled.
             if (iBolEsModificado) e.Cancel = iUT_Telerik.setRadMensajePregunta("Hay modificaciones por guardar. ¿Deseas seguir?");
         }
-        private void frmRegistroAlmacen_KeyDown(object sender, KeyEventArgs e)
+        private void frmRelacionUsuarioVendedor_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -135,7 +135,7 @@ namespace Presentacion.Seguridad
                 if (!this.Visible) this.Dispose();
             }
         }
-        private void frmRegistroAlmacen_Load(object sender, EventArgs e)
+        private void frmRelacionUsuarioVendedor_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             iBolDetener = false;
