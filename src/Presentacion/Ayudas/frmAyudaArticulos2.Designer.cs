@@ -622,9 +622,9 @@ namespace Presentacion.Ayudas
             this.Name = "frmAyudaArticulos2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Ayuda de Articulos";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAyudaArticulo2_FormClosing);
-            this.Load += new System.EventHandler(this.frmAyudaArticulo2_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaArticulo2_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAyudaArticulos2_FormClosing);
+            this.Load += new System.EventHandler(this.frmAyudaArticulos2_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAyudaArticulos2_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.AcxControl)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AcxControl_)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.RadSplitContainer2.Panel1)).EndInit();

@@ -106,7 +106,7 @@ namespace Presentacion.Ayudas
         /// Closing is refused while in edit mode. setControlMenu(false) turns that mode on, and
         /// setControlMenu(true) is the only thing that turns it off.
         /// </summary>
-        private void frmAyudaArticulo2_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmAyudaArticulos2_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (iBolModoEdicion)
             {
@@ -115,7 +115,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void frmAyudaArticulo2_KeyDown(object sender, KeyEventArgs e)
+        private void frmAyudaArticulos2_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is set on the form, so Escape closes it even while a grid or editor has
             // focus. FormClosing can still cancel the close while in edit mode.
@@ -129,7 +129,7 @@ namespace Presentacion.Ayudas
 
         //===================================================================================
 
-        private void frmAyudaArticulo2_Load(object sender, EventArgs e)
+        private void frmAyudaArticulos2_Load(object sender, EventArgs e)
         {
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
 

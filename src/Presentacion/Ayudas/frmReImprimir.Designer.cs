@@ -377,7 +377,7 @@ namespace Presentacion.Ayudas
             this.Name = "frmReImprimir";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Exportar a...";
-            this.Load += new System.EventHandler(this.frmRegistroAlmacen_Load);
+            this.Load += new System.EventHandler(this.frmReImprimir_Load);
             ((System.ComponentModel.ISupportInitialize)(this.BmgPrincipal)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemTextEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.AmnPrincipal)).EndInit();

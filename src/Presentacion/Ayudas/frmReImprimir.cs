@@ -18,7 +18,7 @@ namespace Presentacion.Ayudas
             InitializeComponent();
         }
 
-        private void frmRegistroAlmacen_Load(object sender, EventArgs e)
+        private void frmReImprimir_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
 
