@@ -1128,7 +1128,7 @@ namespace Presentacion.Compras
             Text = "Registro de Anticipos";
             Activated += new System.EventHandler(frmAnticipos_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmAnticipos_FormClosing);
-            Load += new System.EventHandler(frm_registro_compras_Load);
+            Load += new System.EventHandler(frmAnticipos_Load);
             KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
             tsBarra.ResumeLayout(false);
             tsBarra.PerformLayout();

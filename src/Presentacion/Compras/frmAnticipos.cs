@@ -168,7 +168,7 @@ namespace Presentacion.Compras
         /// Order matters: the combos must be bound before u_GeneraRegistro sets their values from
         /// the loaded header, and IsCargaFormulario is cleared only after the first load.
         /// </summary>
-        private void frm_registro_compras_Load(object sender, EventArgs e)
+        private void frmAnticipos_Load(object sender, EventArgs e)
             {
             cbClaseCambio.DataSource = ocapa.USP_TCLASE_CAMBIO_CONSULTA(string.Empty, 1);
             cbClaseCambio.ValueMember = "cc_codigo";

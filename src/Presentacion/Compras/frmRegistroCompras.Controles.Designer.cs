@@ -1667,9 +1667,9 @@ namespace Presentacion.Compras
             Text = "Registro de Compras";
             Activated += new EventHandler(frmRegistroCompras_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmRegistroCompras_FormClosing);
-            Load += new EventHandler(frm_registro_compras_Load);
+            Load += new EventHandler(frmRegistroCompras_Load);
             KeyDown += new KeyEventHandler(formulario_KeyDown);
-            KeyUp += new KeyEventHandler(frm_registro_compras_KeyUp);
+            KeyUp += new KeyEventHandler(frmRegistroCompras_KeyUp);
             tsBarra.ResumeLayout(false);
             tsBarra.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(dgvRegistros)).EndInit();

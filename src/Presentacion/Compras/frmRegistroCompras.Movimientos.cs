@@ -499,7 +499,7 @@ namespace Presentacion.Compras
 
         #endregion
 
-        private void frm_registro_compras_KeyUp(object sender, KeyEventArgs e)
+        private void frmRegistroCompras_KeyUp(object sender, KeyEventArgs e)
         {
         }
 

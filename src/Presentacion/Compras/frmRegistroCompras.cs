@@ -288,7 +288,7 @@ public partial class frmRegistroCompras : frmPadreRadForm
     /// read their selected values. IsCargaFormulario stays true until the end, so handlers can
     /// ignore events fired while the form is being populated.
     /// </summary>
-    private void frm_registro_compras_Load(object sender, EventArgs e)
+    private void frmRegistroCompras_Load(object sender, EventArgs e)
     {
         // The exchange class list is bound before anything reads cbClaseCambio. u_RefrescaCampos
         // compares its value to the special class.

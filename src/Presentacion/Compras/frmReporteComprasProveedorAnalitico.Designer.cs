@@ -425,7 +425,7 @@ namespace Presentacion.Compras
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Compras Proveedor - Analítico";
             this.Activated += new System.EventHandler(this.frmReporteComprasProveedorAnalitico_Activated);
-            this.Load += new System.EventHandler(this.frmReporteComprasProveedor_Load);
+            this.Load += new System.EventHandler(this.frmReporteComprasProveedorAnalitico_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteComprasProveedorAnalitico_KeyDown);
             this.GroupBox5.ResumeLayout(false);
             this.GroupBox5.PerformLayout();

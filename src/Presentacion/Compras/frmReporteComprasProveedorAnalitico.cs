@@ -506,7 +506,7 @@ namespace Presentacion.Compras
             u_RefrescaControles();
         }
 
-        private void frmReporteComprasProveedor_Load(object sender, EventArgs e)
+        private void frmReporteComprasProveedorAnalitico_Load(object sender, EventArgs e)
         {
             this.MaximizeBox = false;
         }

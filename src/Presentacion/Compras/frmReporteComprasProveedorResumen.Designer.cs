@@ -401,7 +401,7 @@ namespace Presentacion.Compras
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Compras Proveedor - Resumen";
 			this.Activated += new System.EventHandler(this.frmReporteComprasProveedorResumen_Activated);
-			this.Load += new System.EventHandler(this.frmReporteComprasProveedor_Load);
+			this.Load += new System.EventHandler(this.frmReporteComprasProveedorResumen_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteComprasProveedorResumen_KeyDown);
 			this.GroupBox5.ResumeLayout(false);
 			this.GroupBox5.PerformLayout();

@@ -580,7 +580,7 @@ namespace Presentacion.Compras
 			u_RefrescaControles();
 		}
 
-		private void frmReporteComprasProveedor_Load(object sender, EventArgs e)
+		private void frmReporteComprasProveedorResumen_Load(object sender, EventArgs e)
 		{
 			MaximizeBox = false;
 		}
