@@ -1617,11 +1617,11 @@ public partial class frmMenuContabilidad: global::Clases.FormulariosPadres.frmPa
         this.Name = "frmMenuContabilidad";
         this.Text = "menuprincipal";
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-        this.Activated += new System.EventHandler(this.menuprincipalcontabilidad_Activated);
-        this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMenuCompras_FormClosing);
-        this.Load += new System.EventHandler(this.menuprincipalcontabilidad_Load);
-        this.MdiChildActivate += new System.EventHandler(this.menuPrincipalCompras_MdiChildActivate);
-        this.Shown += new System.EventHandler(this.frmMenuCompras_Shown);
+        this.Activated += new System.EventHandler(this.frmMenuContabilidad_Activated);
+        this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMenuContabilidad_FormClosing);
+        this.Load += new System.EventHandler(this.frmMenuContabilidad_Load);
+        this.MdiChildActivate += new System.EventHandler(this.frmMenuContabilidad_MdiChildActivate);
+        this.Shown += new System.EventHandler(this.frmMenuContabilidad_Shown);
         this.mnsPrincipal.ResumeLayout(false);
         this.mnsPrincipal.PerformLayout();
         this.stsBarra.ResumeLayout(false);

@@ -28,7 +28,7 @@ namespace Presentacion.Menus
         /// This fires every time an MDI child becomes the active child, including plain switches
         /// between screens that are already open. Whatever u_ActualizaValores does runs that often.
         /// </summary>
-        private void menuPrincipalCompras_MdiChildActivate(object sender, EventArgs e)
+        private void frmMenuContabilidad_MdiChildActivate(object sender, EventArgs e)
         {
             u_ActualizaValores();
         }
@@ -58,7 +58,7 @@ namespace Presentacion.Menus
         /// Close. e.CloseReason is not checked, so the refusal below applies whatever the reason
         /// for closing.
         /// </summary>
-        private void frmMenuCompras_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMenuContabilidad_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is allowed only when no MDI child is open. Even one open screen cancels the
             // close, and the user has to close the children first.
@@ -72,7 +72,7 @@ namespace Presentacion.Menus
             }
         }
 
-        private void frmMenuCompras_Shown(object sender, EventArgs e)
+        private void frmMenuContabilidad_Shown(object sender, EventArgs e)
         {
         }
 

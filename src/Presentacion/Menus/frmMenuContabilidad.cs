@@ -53,7 +53,7 @@ public partial class frmMenuContabilidad : global::Clases.FormulariosPadres.frmP
     /// <summary>
     /// Método que se ejecuta al cargar el formulario.
     /// </summary>
-    private void menuprincipalcontabilidad_Load(object sender, EventArgs e)
+    private void frmMenuContabilidad_Load(object sender, EventArgs e)
     {
     }
 
@@ -387,7 +387,7 @@ public partial class frmMenuContabilidad : global::Clases.FormulariosPadres.frmP
     /// <summary>
     /// Método que se ejecuta al activar el formulario.
     /// </summary>
-    private void menuprincipalcontabilidad_Activated(object sender, EventArgs e)
+    private void frmMenuContabilidad_Activated(object sender, EventArgs e)
     {
         // Activated fires every time this window regains focus, so company selection runs only on
         // the first activation. Later activations skip straight to the refresh below.

@@ -43,7 +43,7 @@ namespace Presentacion.Menus
             InitializeComponent();
         }
 
-        private void menuprincipalcontabilidad_Activated(object sender, EventArgs e)
+        private void frmPanelModulos_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the panel regains focus; the flag limits centering the
             // buttons and the first company selection to the first activation.
@@ -62,7 +62,7 @@ namespace Presentacion.Menus
             u_ActualizaValores();
         }
 
-        private void frmMenuCompras_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmPanelModulos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // A module counts as open while its global form reference is non-null, so closing is
             // blocked until every module has cleared its reference.
@@ -72,21 +72,21 @@ namespace Presentacion.Menus
                 e.Cancel = true;
             }
         }
-        private void menuprincipalcontabilidad_Load(object sender, EventArgs e)
+        private void frmPanelModulos_Load(object sender, EventArgs e)
         {
 
         }
         /// <summary>
         /// Refreshes the status bar and title whenever another module window becomes active.
         /// </summary>
-        private void menuPrincipalCompras_MdiChildActivate(object sender, EventArgs e)
+        private void frmPanelModulos_MdiChildActivate(object sender, EventArgs e)
         {
             u_ActualizaValores();
 
         }
 
 
-        private void frmMenuCompras_Shown(object sender, EventArgs e)
+        private void frmPanelModulos_Shown(object sender, EventArgs e)
         {
         }
 

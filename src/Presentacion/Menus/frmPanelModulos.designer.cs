@@ -286,11 +286,11 @@ namespace Presentacion.Menus
             this.Name = "frmPanelModulos";
             this.Text = "PANEL DE CONTROL";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Activated += new System.EventHandler(this.menuprincipalcontabilidad_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMenuCompras_FormClosing);
-            this.Load += new System.EventHandler(this.menuprincipalcontabilidad_Load);
-            this.MdiChildActivate += new System.EventHandler(this.menuPrincipalCompras_MdiChildActivate);
-            this.Shown += new System.EventHandler(this.frmMenuCompras_Shown);
+            this.Activated += new System.EventHandler(this.frmPanelModulos_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPanelModulos_FormClosing);
+            this.Load += new System.EventHandler(this.frmPanelModulos_Load);
+            this.MdiChildActivate += new System.EventHandler(this.frmPanelModulos_MdiChildActivate);
+            this.Shown += new System.EventHandler(this.frmPanelModulos_Shown);
             this.stsBarra.ResumeLayout(false);
             this.stsBarra.PerformLayout();
             this.msnMenuPanel.ResumeLayout(false);
