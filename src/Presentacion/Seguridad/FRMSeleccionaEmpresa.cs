@@ -354,8 +354,8 @@ namespace Presentacion.Seguridad
             if (dgvEmpresas.CurrentRow == null)
                 return;
 
-            int I = e.RowIndex;
-            if (I >= 0)
+            int iFila = e.RowIndex;
+            if (iFila >= 0)
             {
                 if (u_ValidaDatos())
                     u_SeleccionaRegistro();

@@ -2233,8 +2233,8 @@ namespace Presentacion.Seguridad
 			// A double-click does not open the edit view when the current row is the first one.
 			if (dgvEmpresas.CurrentRow.Index == 0)
 				return;
-			int iCol = e.RowIndex;
-			if (iCol != 0)
+			int iFila = e.RowIndex;
+			if (iFila != 0)
 			{
 				OpcionModificar();
 			}
