@@ -227,8 +227,8 @@ public partial class FrmIngresosSalidasMercaderia : frmPadreRadForm
                         List<CapaEntidades.ENT_tralmacen_det> vLisDet = LN_tralmacen_det.SPU_LISTAR_STOCK(cn_cia, null, null, vLis.ToList()[0].id_articulo, null, pid_almacen, null, null, null, pcn_fechaingreso, null, null, null);
                         CapaEntidades.ENT_tralmacen_det vDetalle = vLisDet != null ? vLisDet.FirstOrDefault() : null;
 
-                        decimal PARAMETRO = Convert.ToString(Btninc_almon.Tag).Trim() == GlobalesVariables._monedadolares ? vDetalle?.ind_alpume ?? 0 : vDetalle?.ind_alpumn ?? 0;
-                        AcxDetalles_.SetFocusedRowCellValue(AcxDetalles_.Columns[Col_Det_ind_alpumo], PARAMETRO);
+                        decimal vDecCostoUnitario = Convert.ToString(Btninc_almon.Tag).Trim() == GlobalesVariables._monedadolares ? vDetalle?.ind_alpume ?? 0 : vDetalle?.ind_alpumn ?? 0;
+                        AcxDetalles_.SetFocusedRowCellValue(AcxDetalles_.Columns[Col_Det_ind_alpumo], vDecCostoUnitario);
                     }
                 }
                 else
