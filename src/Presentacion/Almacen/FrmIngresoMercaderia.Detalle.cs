@@ -215,9 +215,9 @@ namespace Presentacion.Almacen
             int findexcolumna = this.AcxDetalles_.FocusedColumn.AbsoluteIndex;
             //
             int vlstockant = 0;
-            var col_tcompra = this.AcxDetalles_.Columns[findexcolumna - 1];
-            var col_scompra = this.AcxDetalles_.Columns[findexcolumna];
-            var col_tcompra2 = this.AcxDetalles_.Columns[findexcolumna + 1];
+            var col_id = this.AcxDetalles_.Columns[findexcolumna - 1];
+            var col_codigo = this.AcxDetalles_.Columns[findexcolumna];
+            var col_texto = this.AcxDetalles_.Columns[findexcolumna + 1];
             //
             int vidarticulo = Convert.ToInt32(this.AcxDetalles_.GetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.Columns[Col_Det_ind_idarticulo]));
             // ToString on a null cell throws, so the focused cell must hold a value.
@@ -230,14 +230,14 @@ namespace Presentacion.Almacen
             {
                 // With several matches the first batch wins. Only the id and the code are written
                 // back.
-                this.AcxDetalles_.SetFocusedRowCellValue(col_tcompra, Tarticulo_lotes.ToList()[0].lot_id);
-                this.AcxDetalles_.SetFocusedRowCellValue(col_scompra, Tarticulo_lotes.ToList()[0].lot_c_lote);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_id, Tarticulo_lotes.ToList()[0].lot_id);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, Tarticulo_lotes.ToList()[0].lot_c_lote);
             }
             else
             {
                 // With no match, both the id and the code are set to null.
-                this.AcxDetalles_.SetFocusedRowCellValue(col_tcompra, null);
-                this.AcxDetalles_.SetFocusedRowCellValue(col_scompra, null);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_id, null);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, null);
             }            
             //
             this.iBolEjecutandoAyuda = false;
