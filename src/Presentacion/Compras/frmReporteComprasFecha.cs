@@ -136,14 +136,14 @@ namespace Presentacion.Compras
             string lpFechaDesde = string.Empty;
             string lpFechaHasta = string.Empty;
             string lpTipoCompra = string.Empty;
-            string lpUsuario = u_FiltroUsuario();
+            string lpArticulo = u_FiltroArticulo();
             string lpTipoDoc = string.Empty;
             // SelectedValue is read without a null check, so this relies on the Activated handler
             // having bound the currency list and chosen a value first.
             string lpmoneda = cmbMoneda.SelectedValue.ToString();
 
             string lpCodigoProv = string.Empty;
-            int lpFechaDocumento = 1;
+            int lpQuiebre = 1;
             int lpCampoOrden = 1;
             lpFechaDesde = Rutinas.Dtos(dtpDesde.Value);
             lpFechaHasta = Rutinas.Dtos(dtpHasta.Value);
@@ -155,17 +155,17 @@ namespace Presentacion.Compras
             // The supplier filter sends the hidden id from txtidCtaCte, not the visible code, so
             // that id must be kept in step with txtDeCtaCte whenever a supplier is accepted.
             if (txtDeCtaCte.Enabled && txtDeCtaCte.Text.Trim().Length > 0) lpCodigoProv = txtidCtaCte.Text;
-            lpFechaDocumento = u_Quiebre();
+            lpQuiebre = u_Quiebre();
             lpCampoOrden = 1;
             if (rbOrden2.Checked) lpCampoOrden = 2;
             if (rbOrden3.Checked) lpCampoOrden = 3;
             if (rbOrden4.Checked) lpCampoOrden = 4;
             if (rbOrden5.Checked) lpCampoOrden = 5;
 
-            // lpFechaDocumento is the break and lpUsuario the user slot (u_Quiebre, u_FiltroUsuario); lpCampoOrden runs
+            // lpQuiebre is the break and lpArticulo the article slot (u_Quiebre, u_FiltroArticulo); lpCampoOrden runs
             // from 1 to 5, following rbOrden1..rbOrden5, and rbOrden1 is the designer default.
             dtreporteDatos = ocapa.USP_REPORTECOMPRASANALITICO(GlobalesVariables.company, lpFechaDesde, lpFechaHasta,
-                lpTipoCompra, lpCodigoProv, lpTipoDoc, lpUsuario, lpmoneda, lpFechaDocumento, lpCampoOrden);
+                lpTipoCompra, lpCodigoProv, lpTipoDoc, lpArticulo, lpmoneda, lpQuiebre, lpCampoOrden);
 
             Presentacion.Clases.Convertir fn = new Presentacion.Clases.Convertir();
 
@@ -185,10 +185,10 @@ namespace Presentacion.Compras
 
         /// <summary>
         /// The break USP_REPORTECOMPRASANALITICO groups the purchased lines by, and the value sent in
-        /// its user slot: 4 and none here; the purchases by item (frmReporteComprasItem) gives its own.
+        /// its article slot: 4 and none here; the purchases by item (frmReporteComprasItem) gives its own.
         /// </summary>
         protected virtual int u_Quiebre() { return 4; }
-        protected virtual string u_FiltroUsuario() { return string.Empty; }
+        protected virtual string u_FiltroArticulo() { return string.Empty; }
 
         #endregion
         private void btnExcel_Click(object sender, EventArgs e)

@@ -55,7 +55,7 @@ namespace Presentacion.Compras
         // The lines break by article (2), each purchase ordered as the order box says.
         protected override int u_Quiebre() { return 2; }
 
-        protected override string u_FiltroUsuario()
+        protected override string u_FiltroArticulo()
         {
             if (txtArticulo.Enabled && txtArticulo.Text.Trim().Length > 0) return txtArticulo.Text;
             return string.Empty;
