@@ -52,18 +52,18 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 	public void U_CargaDatos()
 	{
 		string xsuministro = string.Empty;
-		string xPropell = string.Empty;
+		string xTipo = string.Empty;
 		string xCtacte = string.Empty;
 		string xtipo_documento = string.Empty;
-		string xorden = string.Empty;
+		string xRegistro = string.Empty;
 		string xserv_codigo = string.Empty;
-		string xtablero_codigo = string.Empty;
+		string xTipoDocu = string.Empty;
 		string xfecha_registro1 = string.Empty;
 		string xnum_documento = string.Empty;
 		string xfecha_registro2 = string.Empty;
 		string xSerie = string.Empty;
-		string xGlosa = string.Empty;
-		string xserviciodetractado = string.Empty; 
+		string xNumDocu = string.Empty;
+		string xIdGlosa = string.Empty; 
 		// With no current row, reading CurrentRow.Index throws and the saved row falls back to -1.
 		// The later Rows[-1] lookup then throws too, so the first row gets selected.
 		try
@@ -76,8 +76,8 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		}
 		if (dgvRegistros.CurrentRow != null)
 		{
-			// xorden holds the current row's registro but is never passed to the query.
-			xorden = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value);
+			// xRegistro holds the current row's registro but is never passed to the query.
+			xRegistro = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trc_registro"].Value);
 		}
 		if (cbTipoDocumento.Enabled && !Rutinas.ValueComboBoxEmpty(cbTipoDocumento))
 		{
@@ -85,13 +85,13 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		}
 		if (cbGlosa.Enabled && !Rutinas.ValueComboBoxEmpty(cbGlosa))
 		{
-			xserviciodetractado = cbGlosa.SelectedValue.ToString();
+			xIdGlosa = cbGlosa.SelectedValue.ToString();
 		}
-		// Both xserv_codigo and xtablero_codigo take the document type value, but only
-		// xtablero_codigo goes to the query.
+		// Both xserv_codigo and xTipoDocu take the document type value, but only
+		// xTipoDocu goes to the query.
 		if (cbTipoDocumento.Enabled && !Rutinas.ValueComboBoxEmpty(cbTipoDocumento))
 		{
-			xtablero_codigo = cbTipoDocumento.SelectedValue.ToString();
+			xTipoDocu = cbTipoDocumento.SelectedValue.ToString();
 		}
 		if (txtDeCtaCte.Enabled && txtidCtaCte.Text.Trim().Length > 0)
 		{
@@ -106,7 +106,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		// within the period.
 		if (dtpfregistroIni.Value.Year.ToString() != _LpPeriodo || dtpfregistroFin.Value.Year.ToString() != _LpPeriodo)
 		{
-			xPropell = "xxxx";
+			xTipo = "xxxx";
 			Ismovimientosperiodo = false;
 		}
 		if (txtSerie.Enabled)
@@ -118,8 +118,8 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 			xfecha_registro1 = Rutinas.Dtos(dtpfregistroIni.Value);
 			xfecha_registro2 = Rutinas.Dtos(dtpfregistroFin.Value);
 		}
-		// The glosa combo's value goes through xserviciodetractado. xGlosa always stays empty.
-		lstTablaAyuda = ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, string.Empty, xPropell, string.Empty, string.Empty, xfecha_registro1, xfecha_registro2, xCtacte, xtablero_codigo, xSerie, xGlosa, xserviciodetractado,xnum_documento);
+		// The glosa combo's value goes through xIdGlosa. xNumDocu always stays empty.
+		lstTablaAyuda = ocapa.USP_TRANTICIPOS_CAB_CONSULTA(GlobalesVariables.company, string.Empty, xTipo, string.Empty, string.Empty, xfecha_registro1, xfecha_registro2, xCtacte, xTipoDocu, xSerie, xNumDocu, xIdGlosa,xnum_documento);
 		if (ocapa.SqlError.Length > 0)
 		{
 			// Clearing IsCargaFormulario on error keeps the Activated handler from reloading and
