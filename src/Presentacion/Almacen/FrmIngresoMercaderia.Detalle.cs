@@ -290,15 +290,15 @@ namespace Presentacion.Almacen
             //
             int? vlsp_idalmacen = iConvertir.aEntero(((Btninc_idalmacen.Tag != null && Btninc_idalmacen.Tag != "") ? Btninc_idalmacen.Tag : null));
             //
-            string c_Puntoventa = this.AcxDetalles_.GetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn).ToString();
+            string c_ubicacion = this.AcxDetalles_.GetRowCellValue(this.AcxDetalles_.FocusedRowHandle, this.AcxDetalles_.FocusedColumn).ToString();
             //
-            var LisPuntosventa = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, c_Puntoventa, null, vlsp_idalmacen, null, null, null, null).Select(LE => LE).ToList();
-            if (LisPuntosventa.ToList().Count() > 0)
+            var LisUbicaciones = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, c_ubicacion, null, vlsp_idalmacen, null, null, null, null).Select(LE => LE).ToList();
+            if (LisUbicaciones.ToList().Count() > 0)
             {
                 // With several matches the first one wins. The id and code come from tub_idalmacen
                 // and c_almacen.
-                this.AcxDetalles_.SetFocusedRowCellValue(col_id, LisPuntosventa.ToList()[0].tub_idalmacen);
-                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, LisPuntosventa.ToList()[0].c_almacen);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_id, LisUbicaciones.ToList()[0].tub_idalmacen);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, LisUbicaciones.ToList()[0].c_almacen);
             }
             else
             {
