@@ -1956,18 +1956,18 @@ namespace Presentacion.Compras
 
         private void u_ValidaCentroCosto()
         {
-            string xSerie;
+            string xCodCCosto;
             try
             {
-                xSerie = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_c_ccosto"].Value.ToString();
+                xCodCCosto = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_c_ccosto"].Value.ToString();
             }
             catch
             {
-                xSerie = string.Empty;
+                xCodCCosto = string.Empty;
             }
             // A blank cost centre clears the id, the code and the name together, so no id from a
             // removed code is left behind.
-            if (xSerie.Trim().Length == 0)
+            if (xCodCCosto.Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_id_ccosto"].Value = 0;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_c_ccosto"].Value = string.Empty;
@@ -1975,7 +1975,7 @@ namespace Presentacion.Compras
             }
             else
             {
-                List<Entidades.TCENTRO_COSTO> tablaAnalisis = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, xSerie, string.Empty, 0, string.Empty);
+                List<Entidades.TCENTRO_COSTO> tablaAnalisis = ocapa.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, xCodCCosto, string.Empty, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0)
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["rhp_c_ccosto"].Value = j_rhp_c_ccosto;
                 else

@@ -418,7 +418,7 @@ namespace Presentacion.Compras
         /// </summary>
         private void u_ImprimeVoucher(string lpMes, string lpRegistro)
         {
-            string strSerdoc;
+            string strIdAsiento;
             string wComprobante;
             if (lpMes.Trim().Length > 0)
                 wComprobante = lpMes + lpRegistro;
@@ -429,10 +429,10 @@ namespace Presentacion.Compras
             if (ocapa.SqlError.Length == 0)
             {
                 // If the purchase type has no entry relation, "0" is sent as the entry type.
-                strSerdoc = "0";
+                strIdAsiento = "0";
                 if (lst.Count > 0)
-                    strSerdoc = lst[0].trrc_idasiento.ToString();
-                System.Data.DataTable dtVoucher = ocapa.USP_VOUCHERCONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, strSerdoc, string.Empty, wComprobante, wComprobante);
+                    strIdAsiento = lst[0].trrc_idasiento.ToString();
+                System.Data.DataTable dtVoucher = ocapa.USP_VOUCHERCONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, strIdAsiento, string.Empty, wComprobante, wComprobante);
                 if (ocapa.SqlError.Length > 0)
                     Clases.VerError.MostrarError(ocapa.SqlError, this, Text);
                 else if (dtVoucher.Rows.Count > 0)
