@@ -384,7 +384,7 @@ namespace Presentacion.Compras
                 UT_Alertas.Show(GlobalesVariables._nohayregistros, this.tsbCuentaCteDocu.ToolTipText, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 return;
             }
-            string tipoentidad = TablaCabecera[0].trc_entidad.ToString();
+            string lStrEntidad = TablaCabecera[0].trc_entidad.ToString();
 
             txtConcepto.Text = Rutinas.Padl(txtConcepto.Text.Trim(), txtConcepto.MaxLength, "0");
             listacentidad = ocapa.USP_TRELACIONES_TCONCEPTOS_CONSULTA(GlobalesVariables.company, txtConcepto.Text, String.Empty, String.Empty, String.Empty);
@@ -401,7 +401,7 @@ namespace Presentacion.Compras
             nro_cuenta = listacentidad[0].trcc_cuentaprecio;
             nrodocu = txtSerie.Text.Trim() + "-" + txtNumero.Text.Trim();
 
-            dt = ocapa.USP_REPORTE_CTACTE_CONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, String.Empty, String.Empty, String.Empty, nro_cuenta, nro_cuenta, tipoentidad, String.Empty, String.Empty, 1, 1, nrodocu, 1, 1, 1);
+            dt = ocapa.USP_REPORTE_CTACTE_CONTABLE(GlobalesVariables.company, GlobalesVariables.Periodo, String.Empty, String.Empty, String.Empty, nro_cuenta, nro_cuenta, lStrEntidad, String.Empty, String.Empty, 1, 1, nrodocu, 1, 1, 1);
             if (ocapa.SqlError.Length > 0)
             {
                 VerError.MostrarError(ocapa.SqlError, this, this.tsbCuentaCteDocu.ToolTipText);
