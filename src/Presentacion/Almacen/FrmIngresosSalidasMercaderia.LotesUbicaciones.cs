@@ -67,7 +67,7 @@ namespace Presentacion.Almacen
             iBolEjecutandoAyuda = true;
 
             int lintCurrentIndexColumnNumStr = AcxDetalles_.FocusedColumn.AbsoluteIndex;
-            int entIdAlmacen = 0;
+            int entSecuencia = 0;
             string entValor;
             DevExpress.XtraGrid.Columns.GridColumn CIdcampo;
             DevExpress.XtraGrid.Columns.GridColumn CAlfacampo;
@@ -84,8 +84,8 @@ namespace Presentacion.Almacen
             entValor = AcxDetalles_.GetRowCellValue(AcxDetalles_.FocusedRowHandle, AcxDetalles_.FocusedColumn).ToString();
 
             // The typed code is checked against the lots of the focused row's article;
-            // entIdAlmacen stays 0 here.
-            List<ENT_TARTICULO_LOTES> regionTmp = (from LE in LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, lintIdArticulo, entValor, null, entIdAlmacen, null, true) select LE).ToList();
+            // entSecuencia stays 0 here.
+            List<ENT_TARTICULO_LOTES> regionTmp = (from LE in LN_TARTICULO_LOTES.getListarTARTICULO_LOTES(null, GlobalesVariables.company, lintIdArticulo, entValor, null, entSecuencia, null, true) select LE).ToList();
 
             if (regionTmp.ToList().Count() > 0)
             {
