@@ -18,7 +18,7 @@ namespace Presentacion.Almacen.LANVINEX
         #region "Constantes Maestro"
         private void ValidaTARTICULO_id_articulo()
         {
-            decimal? canio = null;
+            decimal? lDecIdArticulo = null;
 
             var _ListaTempP = LN_TARTICULO.getListarTARTICULO(string.Empty, Txtid_articulo.Text, string.Empty,string.Empty, string.Empty,0, GlobalesVariables.company, null);
 
@@ -26,7 +26,7 @@ namespace Presentacion.Almacen.LANVINEX
             // configuration row for the company. An article that is already configured is
             // therefore reported as "No existe", just like an unknown code.
             var _ListaTemp = from ART in _ListaTempP
-                             join P in LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, canio, null, null, null, null, null, null, null) on ART.id_articulo equals P.id_articulo into PER
+                             join P in LN_TARTICULO_CONFIG.getListarTARTICULO_CONFIG(GlobalesVariables.company, lDecIdArticulo, null, null, null, null, null, null, null) on ART.id_articulo equals P.id_articulo into PER
                              from ARC in PER.DefaultIfEmpty()
                              where ARC == null
                              select new

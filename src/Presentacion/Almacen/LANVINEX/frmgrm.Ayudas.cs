@@ -470,7 +470,7 @@ namespace Presentacion.Almacen.LANVINEX {
         bool validar() {
             String msgerror = "";
             Control UltimoControl = new Control();
-            String identidad = "";
+            String codalmacen = "";
 
             // Each check appends its own line, and the last failing check decides which control
             // gets focus.
@@ -505,7 +505,7 @@ namespace Presentacion.Almacen.LANVINEX {
             }
             // A closed date replaces the accumulated message rather than adding to it. In that
             // case only the closed-date text is shown.
-            if (ocapa.FechaCerradaAlmacenes(GlobalesVariables.company, identidad, Fecha1.Value)) {
+            if (ocapa.FechaCerradaAlmacenes(GlobalesVariables.company, codalmacen, Fecha1.Value)) {
                 msgerror = "Fecha " + Fecha1.Value.ToShortDateString() + " Cerrada..Imposible relizar movimientos en esta fecha";
                 UltimoControl = Fecha1;
             }

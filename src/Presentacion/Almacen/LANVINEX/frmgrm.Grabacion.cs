@@ -509,7 +509,7 @@ namespace Presentacion.Almacen.LANVINEX
                 VerError.MostrarError(ex.Message, this, Text);
             }
         }//#fin
-        private void Accion(Int32 Naccion, string xmes, string xnumero)
+        private void Accion(Int32 Naccion, string xserie, string xnumero)
         {
             DataTable dt;
 
@@ -561,8 +561,8 @@ namespace Presentacion.Almacen.LANVINEX
                 // its rows from spu_formatogrm, that series and number as both ends of the range, in
                 // the guide's format.
                 case 6://impresion
-                    if (xnumero == "") { xmes = txtserie.Text; xnumero = Rutinas.Padl(TXTNUMERO.Text.Trim(), 8, "0"); }
-                    dt = ocapa.spu_formatogrm(GlobalesVariables.company, xmes, xnumero, xmes, xnumero, null, null, null);
+                    if (xnumero == "") { xserie = txtserie.Text; xnumero = Rutinas.Padl(TXTNUMERO.Text.Trim(), 8, "0"); }
+                    dt = ocapa.spu_formatogrm(GlobalesVariables.company, xserie, xnumero, xserie, xnumero, null, null, null);
                     if (dt.Rows.Count > 0)
                     {
                         DevExpress.XtraReports.UI.XtraReport reporte = new CapaPresentaciones.Reportes.FormatoLANVINEX_1();
