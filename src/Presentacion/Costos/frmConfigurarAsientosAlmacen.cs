@@ -28,8 +28,8 @@ namespace Presentacion.Costos
         private string j_txtCodigo = string.Empty;
 
         BindingList<DtoTconfigAsientoAlmacenes> lstTempConfigAsientos = new BindingList<DtoTconfigAsientoAlmacenes>();
-        DtoTconfigAsientoAlmacenes Tdestino_Directo_Gasto = new DtoTconfigAsientoAlmacenes((IDataReader)null);
-        BindingList<DtoTconfigAsientoAlmacenes> lstTdestino_Directo_Gasto = new BindingList<DtoTconfigAsientoAlmacenes>();
+        DtoTconfigAsientoAlmacenes TconfigAsiento = new DtoTconfigAsientoAlmacenes((IDataReader)null);
+        BindingList<DtoTconfigAsientoAlmacenes> lstConfigAsientos = new BindingList<DtoTconfigAsientoAlmacenes>();
 
         OrdenamientoDtoTconfigAsientoAlmacenes ListaOrdenar = new OrdenamientoDtoTconfigAsientoAlmacenes();
         private bool IstxtCodTransaccion;
@@ -139,14 +139,14 @@ namespace Presentacion.Costos
             if (txtCodSubDiario.Enabled && txtCodSubDiario.Text.Trim().Length > 0)
                 lstParametros.LP_C_SUBDIARIO = txtCodSubDiario.Text;
             lstParametros.LP_EMPRESA = GlobalesVariables.company;
-            lstTdestino_Directo_Gasto = oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(lstParametros);
+            lstConfigAsientos = oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(lstParametros);
             dgvRegistros.AutoGenerateColumns = false;
             IsHayError = false;
             lbltotalregistros.Text = GlobalesVariables._mensajessinregistros;
             if (oCapaKardex.sqlError.Length == 0)
             {
                 u_EnlazarGrid();
-                lbltotalregistros.Text = GlobalesVariables._mensajesconregistros + lstTdestino_Directo_Gasto.Count.ToString();
+                lbltotalregistros.Text = GlobalesVariables._mensajesconregistros + lstConfigAsientos.Count.ToString();
                 // The saved row position is restored only when it is greater than zero. If that
                 // row no longer exists, the index throws and the selection falls back to the first
                 // row, or to none when the grid is empty.
@@ -314,10 +314,10 @@ namespace Presentacion.Costos
                             lstParametros.LP_ID_ARTICULO = txtIdArticulo.Text;
                             lstParametros.LP_TIPO_MOV = txtCmovimiento.Text;
                             lstParametros.LP_CCONC = txtCodTransaccion.Text;
-                            lstTdestino_Directo_Gasto = oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(lstParametros);
+                            lstConfigAsientos = oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_CONSULTA(lstParametros);
                             if (oCapaKardex.sqlError.Length == 0)
                             {
-                                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_DELETE(lstTdestino_Directo_Gasto))
+                                if (oCapaKardex.USP_TCONFIG_ASIENTO_ALMACENES_DELETE(lstConfigAsientos))
                                 {
                                     U_CargaDatos();
                                     u_PintaRegistros(string.Empty);
@@ -351,27 +351,27 @@ namespace Presentacion.Costos
             // and after a failed grid read this is "xx"; either way, if nothing matches, a blank
             // DTO is used so every field below gets cleared instead of keeping the previous
             // record.
-            Tdestino_Directo_Gasto = lstTdestino_Directo_Gasto.ToList().Find(buscarcoleccion => buscarcoleccion.CLAVE_PRINCIPAL.Equals(parametroCodigo));
-            if (Tdestino_Directo_Gasto == null)
+            TconfigAsiento = lstConfigAsientos.ToList().Find(buscarcoleccion => buscarcoleccion.CLAVE_PRINCIPAL.Equals(parametroCodigo));
+            if (TconfigAsiento == null)
             {
-                Tdestino_Directo_Gasto = new DtoTconfigAsientoAlmacenes((IDataReader)null);
+                TconfigAsiento = new DtoTconfigAsientoAlmacenes((IDataReader)null);
             }
-            txtIdArticulo.Text = Tdestino_Directo_Gasto.ID_ARTICULO.ToString();
-            txtCodArticulo.Text = Tdestino_Directo_Gasto.C_ARTICULO;
-            txtNomArticulo.Text = Tdestino_Directo_Gasto.T_ARTICULO;
-            txtCuenta.Text = Tdestino_Directo_Gasto.CUENTA_ART;
-            txtDcuenta.Text = Tdestino_Directo_Gasto.T_CUENTA_ART;
-            txtCmovimiento.Text = Tdestino_Directo_Gasto.TIPO_MOV;
-            txtTmovimiento.Text = Tdestino_Directo_Gasto.T_TIPO_MOV;
+            txtIdArticulo.Text = TconfigAsiento.ID_ARTICULO.ToString();
+            txtCodArticulo.Text = TconfigAsiento.C_ARTICULO;
+            txtNomArticulo.Text = TconfigAsiento.T_ARTICULO;
+            txtCuenta.Text = TconfigAsiento.CUENTA_ART;
+            txtDcuenta.Text = TconfigAsiento.T_CUENTA_ART;
+            txtCmovimiento.Text = TconfigAsiento.TIPO_MOV;
+            txtTmovimiento.Text = TconfigAsiento.T_TIPO_MOV;
             // A zero CCONC means no transaction, so the box is left empty. This keeps the
             // transaction validator from treating "0" as a typed code.
-            if (Tdestino_Directo_Gasto.CCONC != GlobalesVariables._numerocero)
-                txtCodTransaccion.Text = Tdestino_Directo_Gasto.CCONC.ToString();
+            if (TconfigAsiento.CCONC != GlobalesVariables._numerocero)
+                txtCodTransaccion.Text = TconfigAsiento.CCONC.ToString();
             else
                 txtCodTransaccion.Text = string.Empty;
-            txtNomTransaccion.Text = Tdestino_Directo_Gasto.T_CCONC;
-            txtCuentaCargo.Text = Tdestino_Directo_Gasto.CUENTA_CCONC;
-            txtDcuentaCargo.Text = Tdestino_Directo_Gasto.T_CUENTA_CCONC;
+            txtNomTransaccion.Text = TconfigAsiento.T_CCONC;
+            txtCuentaCargo.Text = TconfigAsiento.CUENTA_CCONC;
+            txtDcuentaCargo.Text = TconfigAsiento.T_CUENTA_CCONC;
         }
         private void formulario_KeyDown(object sender, KeyEventArgs e)
         {
@@ -452,14 +452,14 @@ namespace Presentacion.Costos
         private void u_EnlazarGrid()
         {
             dgvRegistros.DataSource = null;
-            dgvRegistros.DataSource = lstTdestino_Directo_Gasto;
+            dgvRegistros.DataSource = lstConfigAsientos;
             if (ListaOrdenar.NameColumnSort.Trim().Length > 0)
             {
                 // Passing true flips the sort direction before sorting. The DataSource is cleared
                 // and then reassigned so the grid picks up the newly ordered list.
                 u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
                 dgvRegistros.DataSource = null;
-                dgvRegistros.DataSource = lstTdestino_Directo_Gasto;
+                dgvRegistros.DataSource = lstConfigAsientos;
                 nFila = 0;
                 // Every column is set to programmatic sorting so header clicks go through
                 // u_OrdenarGrid instead of the grid's built-in sort.
@@ -476,7 +476,7 @@ namespace Presentacion.Costos
             if (ListaOrdenar.NameColumnSort.Trim().Length > 0)
             {
                 dgvRegistros.DataSource = null;
-                dgvRegistros.DataSource = lstTdestino_Directo_Gasto;
+                dgvRegistros.DataSource = lstConfigAsientos;
             }
         }
         private void btnRefrescar_Click(System.Object sender, System.EventArgs e)
@@ -496,9 +496,9 @@ namespace Presentacion.Costos
                 ListaOrdenar.SeteaModoOrden();
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "C_SUBDIARIO".ToUpper())
             {
-                ListaOrdenar.ListaTabla = lstTdestino_Directo_Gasto;
+                ListaOrdenar.ListaTabla = lstConfigAsientos;
                 ListaOrdenar.OrdenarPorSubDiario();
-                lstTdestino_Directo_Gasto = ListaOrdenar.ListaTabla;
+                lstConfigAsientos = ListaOrdenar.ListaTabla;
                 ListaOrdenar.NameColumnSort = xNameColumna;
             }
         }
