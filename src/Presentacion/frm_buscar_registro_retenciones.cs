@@ -98,13 +98,13 @@ namespace Presentacion
                 if (txtserie.Text.Trim().Length == 0 || txtnumero.Text.Trim().Length == 0)
                     return;
 
-                string jcodigoguiaremision = string.Empty;
+                string jtipodocumento = string.Empty;
                 if (!global::Clases.Rutinas.ValueComboBoxEmpty(cmbtipdoc))
-                    jcodigoguiaremision = cmbtipdoc.SelectedValue.ToString();
+                    jtipodocumento = cmbtipdoc.SelectedValue.ToString();
 
                 // Searches only within the current working period. The type code is passed only
                 // when the combo has a value, so an empty type never reaches the query.
-                Trecord = ocapa.USP_TRETENCIONES_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, jcodigoguiaremision, txtserie.Text, txtnumero.Text, string.Empty, string.Empty);
+                Trecord = ocapa.USP_TRETENCIONES_CAB_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, jtipodocumento, txtserie.Text, txtnumero.Text, string.Empty, string.Empty);
                 
                 //si ubo algun error en la capa instanciada
                 if (ocapa.SqlError.Length > 0)
