@@ -22,7 +22,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 
 	private Tseguridad_Procesos Tplancontable = new Tseguridad_Procesos();
 
-	private List<Tseguridad_Procesos> lstTplancontable = new List<Tseguridad_Procesos>();
+	private List<Tseguridad_Procesos> lstProcesos = new List<Tseguridad_Procesos>();
 
 	private bool IsCargaFormulario = true;
 
@@ -101,7 +101,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		}
 		// The filter text is passed only while the checkbox has enabled the box; otherwise an
 		// empty filter is sent.
-		lstTplancontable = ocapa.USP_TSEGURIDAD_PROCESOS_CONSULTA(string.Empty, string.Empty, xcodigo, 0, 0);
+		lstProcesos = ocapa.USP_TSEGURIDAD_PROCESOS_CONSULTA(string.Empty, string.Empty, xcodigo, 0, 0);
 		if (ocapa.SqlError.Length > 0)
 		{
 			global::TalriMex.UT_Alertas.Show(ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
@@ -114,7 +114,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		if (ocapa.SqlError.Length == 0)
 		{
 			u_EnlazarGrid();
-			lbltotalregistros.Text = lstTplancontable.Count.ToString();
+			lbltotalregistros.Text = lstProcesos.Count.ToString();
 			try
 			{
 				// Restores the saved row; an index of -1 or past the new row count throws and the
@@ -142,7 +142,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 	private void u_EnlazarGrid()
 	{
 		dgvRegistros.DataSource = null;
-		dgvRegistros.DataSource = lstTplancontable;
+		dgvRegistros.DataSource = lstProcesos;
 		if (ListaOrdenar.NameColumnSort.Trim().Length == 0)
 		{
 			return;
@@ -151,7 +151,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		// here, and the header click path passes false.
 		u_OrdenarGrid(ListaOrdenar.NameColumnSort, IsInvierteSorteo: true);
 		dgvRegistros.DataSource = null;
-		dgvRegistros.DataSource = lstTplancontable;
+		dgvRegistros.DataSource = lstProcesos;
 	}
 
 	private void u_OrdenarGrid(string xNameColumna, bool IsInvierteSorteo)
@@ -165,16 +165,16 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		}
 		if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "seg_t_proceso".ToUpper())
 		{
-			ListaOrdenar.ListaTabla = lstTplancontable;
+			ListaOrdenar.ListaTabla = lstProcesos;
 			ListaOrdenar.OrdenarPorNombre();
-			lstTplancontable = ListaOrdenar.ListaTabla;
+			lstProcesos = ListaOrdenar.ListaTabla;
 			ListaOrdenar.NameColumnSort = xNameColumna;
 		}
 		if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "seg_c_proceso".ToUpper())
 		{
-			ListaOrdenar.ListaTabla = lstTplancontable;
+			ListaOrdenar.ListaTabla = lstProcesos;
 			ListaOrdenar.OrdenarPorCodigo();
-			lstTplancontable = ListaOrdenar.ListaTabla;
+			lstProcesos = ListaOrdenar.ListaTabla;
 			ListaOrdenar.NameColumnSort = xNameColumna;
 		}
 	}
@@ -301,7 +301,7 @@ public class frmAyudaSeguridadTiposProceso : frmPadreRadForm
 		if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
 		{
 			dgvRegistros.DataSource = null;
-			dgvRegistros.DataSource = lstTplancontable;
+			dgvRegistros.DataSource = lstProcesos;
 		}
 	}
 

@@ -62,7 +62,7 @@ namespace Presentacion.Ayudas
 
 		private DtoTcoal Tplancontable = new DtoTcoal((global::System.Data.IDataReader)null);
 
-		private global::System.ComponentModel.BindingList<DtoTcoal> lstTplancontable = new global::System.ComponentModel.BindingList<DtoTcoal>();
+		private global::System.ComponentModel.BindingList<DtoTcoal> lstTcoal = new global::System.ComponentModel.BindingList<DtoTcoal>();
 
 		private bool IsCargaFormulario = true;
 
@@ -134,7 +134,7 @@ namespace Presentacion.Ayudas
 			{
 				context.LP_NOMBRE = txtFiltroNombre.Text;
 			}
-			lstTplancontable = oCapaKardex.USP_TCOAL_CONSULTA(context);
+			lstTcoal = oCapaKardex.USP_TCOAL_CONSULTA(context);
 			if (oCapaKardex.sqlError.Length > 0)
 			{
 				TalriMex.UT_Alertas.Show(oCapaKardex.sqlError, "Error", global::System.Windows.Forms.MessageBoxButtons.OK, global::System.Windows.Forms.MessageBoxIcon.Hand, global::System.Windows.Forms.MessageBoxDefaultButton.Button1);
@@ -145,7 +145,7 @@ namespace Presentacion.Ayudas
 			if (oCapaKardex.sqlError.Length == 0)
 			{
 				u_EnlazarGrid();
-				lbltotalregistros.Text = lstTplancontable.Count.ToString();
+				lbltotalregistros.Text = lstTcoal.Count.ToString();
 				try
 				{
 					// Tries to keep the user on the same row index. If the new result is shorter,
@@ -174,10 +174,10 @@ namespace Presentacion.Ayudas
 
 		private void u_EnlazarGrid()
 		{
-			// Setting DataSource to null first makes the grid rebind, because lstTplancontable is
+			// Setting DataSource to null first makes the grid rebind, because lstTcoal is
 			// replaced by a new list rather than changed in place.
 			dgvRegistros.DataSource = null;
-			dgvRegistros.DataSource = lstTplancontable;
+			dgvRegistros.DataSource = lstTcoal;
 			u_TotalRegistros();
 			// Reapplies the remembered sort after a reload. Passing true toggles the sort mode
 			// before sorting.
@@ -185,7 +185,7 @@ namespace Presentacion.Ayudas
 			{
 				u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
 				dgvRegistros.DataSource = null;
-				dgvRegistros.DataSource = lstTplancontable;
+				dgvRegistros.DataSource = lstTcoal;
 				u_TotalRegistros();
 			}
 		}
@@ -201,16 +201,16 @@ namespace Presentacion.Ayudas
 			}
 			if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "DESCC".ToUpper())
 			{
-				ListaOrdenar.ListaTabla = lstTplancontable;
+				ListaOrdenar.ListaTabla = lstTcoal;
 				ListaOrdenar.OrdenarPorNombre();
-				lstTplancontable = ListaOrdenar.ListaTabla;
+				lstTcoal = ListaOrdenar.ListaTabla;
 				ListaOrdenar.NameColumnSort = xNameColumna;
 			}
 			if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "C_CODIGO".ToUpper())
 			{
-				ListaOrdenar.ListaTabla = lstTplancontable;
+				ListaOrdenar.ListaTabla = lstTcoal;
 				ListaOrdenar.OrdenarPorCodigo();
-				lstTplancontable = ListaOrdenar.ListaTabla;
+				lstTcoal = ListaOrdenar.ListaTabla;
 				ListaOrdenar.NameColumnSort = xNameColumna;
 			}
 		}
@@ -353,7 +353,7 @@ namespace Presentacion.Ayudas
 			if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
 			{
 				dgvRegistros.DataSource = null;
-				dgvRegistros.DataSource = lstTplancontable;
+				dgvRegistros.DataSource = lstTcoal;
 				u_TotalRegistros();
 			}
 		}

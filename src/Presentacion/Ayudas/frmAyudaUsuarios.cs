@@ -30,7 +30,7 @@ namespace Presentacion.Ayudas
         private System.ComponentModel.IContainer components = null;
 
         private Tseguridad_Usuarios Tdocumentos = new Tseguridad_Usuarios();
-        private List<Tseguridad_Usuarios> lstTdocumentos = new List<Tseguridad_Usuarios>();
+        private List<Tseguridad_Usuarios> lstUsuarios = new List<Tseguridad_Usuarios>();
         private bool IsCargaFormulario = true;
         private int nGuardaFila = 0;
         private bool IstxtFiltroNombre = false;
@@ -83,7 +83,7 @@ namespace Presentacion.Ayudas
 
             // The name filter is the only criterion sent, and it is empty unless the name text box
             // is enabled.
-            lstTdocumentos = ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, string.Empty, vFiltroNombre, string.Empty, GlobalesVariables._numerocero);
+            lstUsuarios = ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA(string.Empty, string.Empty, vFiltroNombre, string.Empty, GlobalesVariables._numerocero);
 
             if (ocapa.SqlError.Length > 0)
             {
@@ -101,7 +101,7 @@ namespace Presentacion.Ayudas
             if (ocapa.SqlError.Length == 0)
             {
                 u_EnlazarGrid();
-                lblTotalRegistros.Text = lstTdocumentos.Count.ToString();
+                lblTotalRegistros.Text = lstUsuarios.Count.ToString();
                 try
                 {
                     // Restores the row that was current before the reload. The catch covers an
@@ -132,17 +132,17 @@ namespace Presentacion.Ayudas
         private void u_EnlazarGrid()
         {
             dgvRegistros.DataSource = null;
-            dgvRegistros.DataSource = lstTdocumentos;
+            dgvRegistros.DataSource = lstUsuarios;
 
             // The list comes back from the query in its own order, so the last sort column is
             // applied again. Passing true makes u_OrdenarGrid call SeteaModoOrden first.
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
                 u_OrdenarGrid(ListaOrdenar.NameColumnSort, true);
-                // The sort replaces lstTdocumentos with ListaOrdenar.ListaTabla, so the grid is
+                // The sort replaces lstUsuarios with ListaOrdenar.ListaTabla, so the grid is
                 // unbound and bound again to show the new list.
                 dgvRegistros.DataSource = null;
-                dgvRegistros.DataSource = lstTdocumentos;
+                dgvRegistros.DataSource = lstUsuarios;
             }
         }
 
@@ -165,23 +165,23 @@ namespace Presentacion.Ayudas
 
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_id".ToUpper())
             {
-                ListaOrdenar.ListaTabla = lstTdocumentos;
+                ListaOrdenar.ListaTabla = lstUsuarios;
                 ListaOrdenar.OrdenarPorCodigo();
-                lstTdocumentos = ListaOrdenar.ListaTabla;
+                lstUsuarios = ListaOrdenar.ListaTabla;
                 ListaOrdenar.NameColumnSort = xNameColumna;
             }
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_login".ToUpper())
             {
-                ListaOrdenar.ListaTabla = lstTdocumentos;
+                ListaOrdenar.ListaTabla = lstUsuarios;
                 ListaOrdenar.OrdenarPorLogin();
-                lstTdocumentos = ListaOrdenar.ListaTabla;
+                lstUsuarios = ListaOrdenar.ListaTabla;
                 ListaOrdenar.NameColumnSort = xNameColumna;
             }
             if (dgvRegistros.Columns[xNameColumna].Name.ToUpper() == "user_nom".ToUpper())
             {
-                ListaOrdenar.ListaTabla = lstTdocumentos;
+                ListaOrdenar.ListaTabla = lstUsuarios;
                 ListaOrdenar.OrdenarPorNombre();
-                lstTdocumentos = ListaOrdenar.ListaTabla;
+                lstUsuarios = ListaOrdenar.ListaTabla;
                 ListaOrdenar.NameColumnSort = xNameColumna;
             }
         }
@@ -353,7 +353,7 @@ namespace Presentacion.Ayudas
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
             {
                 dgvRegistros.DataSource = null;
-                dgvRegistros.DataSource = lstTdocumentos;
+                dgvRegistros.DataSource = lstUsuarios;
             }
         }
 
