@@ -842,13 +842,13 @@ namespace Presentacion.Compras
             u_BarraFoco();
             if (u_n_opsel == GlobalesVariables._mantenimientoadicion)
             {
-                List<Entidades.Thonorarios> xTablaCompras = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo,
+                List<Entidades.Thonorarios> xTablaHonorarios = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo,
                                             txtMes.Text, txtRegistro.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, true);
                 if (ocapa.SqlError.Length > 0)
                     return;
                 // In add mode, if the shown number has been taken since the form last read it, the
                 // next free number is fetched before the key is built.
-                if (xTablaCompras.Count > 0)
+                if (xTablaHonorarios.Count > 0)
                     txtRegistro.Text = ocapa.UFC_HONORARIOS_MAXIMO_REGISTRO(GlobalesVariables.company, GlobalesVariables.Periodo, txtMes.Text);
             }
             //CONVIERTO CABECERA
