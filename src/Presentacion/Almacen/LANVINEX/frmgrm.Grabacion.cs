@@ -439,9 +439,9 @@ namespace Presentacion.Almacen.LANVINEX
             Envios.frmRegistroEnvios objConsulta = new Envios.frmRegistroEnvios();
             objConsulta.Owner = this;
             objConsulta.vIntTipoArticulo = ListaServicios.ToList<ENT_TTIPO_ARTICULO>()[0].id_tipo_articulo;
-            // The voucher form calls getComprobantePago when it is saved, so the guide reference
+            // The voucher form calls RecibeComprobantePago when it is saved, so the guide reference
             // is written back to that voucher.
-            objConsulta.ParametroDelegado += new Envios.frmRegistroEnvios._PasaDelegadoHaciaGuia(getComprobantePago);
+            objConsulta.ParametroDelegado += new Envios.frmRegistroEnvios._PasaDelegadoHaciaGuia(RecibeComprobantePago);
             objConsulta.OpcionNuevo();
 
             #region POPULADO DE COMPROBANTE
@@ -473,7 +473,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             objConsulta.ShowDialog();
         }//#fin
-        private void getComprobantePago(int? pIntTipo, string pStrPeriodo, string pStrMes, string pStrCorrelativo, bool pBolGrabado)
+        private void RecibeComprobantePago(int? pIntTipo, string pStrPeriodo, string pStrMes, string pStrCorrelativo, bool pBolGrabado)
         {
             try
             {
