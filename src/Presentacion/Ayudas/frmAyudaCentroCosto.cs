@@ -261,7 +261,7 @@ namespace Presentacion.Ayudas
             string lpcodigo = string.Empty;
             Int32 nIdRegistro;
             string lpnombre = string.Empty;
-            bool lp;
+            bool lpSeleccionable;
             if (ParametroDelegado != null)
             {
                 if (dgvRegistros.CurrentRow != null)
@@ -274,16 +274,16 @@ namespace Presentacion.Ayudas
                         // characters after trimming counts as postable, e.g. "0101" passes and
                         // "01" does not. Any other mode accepts every row. The same length test
                         // drives the row colours in the Paint handler.
-                        lp = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value.ToString().Trim().Length > 2;
+                        lpSeleccionable = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value.ToString().Trim().Length > 2;
                     }
                     else
                     {
-                        lp = true;
+                        lpSeleccionable = true;
                     }
 
 
 
-                    if (lp)
+                    if (lpSeleccionable)
                     {
                         nIdRegistro = Convert.ToInt32((dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_centro_costo"].Value));
                         lpcodigo = Convert.ToString((dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["c_centro_costo"].Value));
