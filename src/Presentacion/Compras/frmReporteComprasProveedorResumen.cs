@@ -458,7 +458,7 @@ namespace Presentacion.Compras
 			else
 			{
 
-				bool lpidentidad = false;
+				bool lpEncontrado = false;
 
 				List<Entidades.Tctacte> Lista;
 				string lpNombre;
@@ -480,7 +480,7 @@ namespace Presentacion.Compras
 						{
 
 							if (Lista.Count == 1)
-								lpidentidad = true;
+								lpEncontrado = true;
 						}
 					}
 
@@ -504,14 +504,14 @@ namespace Presentacion.Compras
 						{
 
 							if (Lista.Count == 1)
-								lpidentidad = true;
+								lpEncontrado = true;
 						}
 					}
 				}
 
 				// This runs when the first lookup found zero rows or ended in a SQL error. A
 				// failed first query is therefore retried here.
-				if (lpidentidad == false)
+				if (lpEncontrado == false)
 					Lista = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDeCtaCte.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 
 				if (ocapa.SqlError.Length > 0)

@@ -174,13 +174,13 @@ namespace Presentacion.Compras
         /// </summary>
         private void u_CancelarEdicion(bool IsNoPideConfirmacion)
         {
-            bool lb;
+            bool SiCancela;
             if (IsNoPideConfirmacion)
-                lb = true;
+                SiCancela = true;
             else
-                lb = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                SiCancela = UT_Alertas.Show("¿ Desea cancelar ingreso de datos ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
 
-            if (lb)
+            if (SiCancela)
             {
                 u_n_opsel = GlobalesVariables._numerocero;
                 U_RefrescaControles();
