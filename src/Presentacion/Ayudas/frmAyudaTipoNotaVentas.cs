@@ -240,19 +240,18 @@ namespace Presentacion.Ayudas
         /// </summary>
         private void u_SeleccionaRegistro()
         {
-            string xControl = string.Empty;
             string xCodigo = string.Empty;
+            string xDescripcion = string.Empty;
 
             if (ParametroDelegado != null)
             {
                 if (dgvRegistros.CurrentRow != null)
                 {
-                    xControl = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tsbc_codigo"].Value);
-                    xCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tsbc_descripcion"].Value);
+                    xCodigo = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tsbc_codigo"].Value);
+                    xDescripcion = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tsbc_descripcion"].Value);
 
-                    // The code goes in the first argument and the description in the second, even
-                    // though the local names read the other way round.
-                    ParametroDelegado.Invoke(xControl, xCodigo, true);
+                    // The code goes in the first argument and the description in the second.
+                    ParametroDelegado.Invoke(xCodigo, xDescripcion, true);
                     u_CerrarFormulario();
                 }
             }
