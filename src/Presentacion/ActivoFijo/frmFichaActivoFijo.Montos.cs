@@ -29,7 +29,7 @@ namespace Presentacion.ActivoFijo
         }
 
         /// <summary>
-        /// Recibe los datos de Codigo y nombre de la ayuda CtaCte  y asigna a los campos S_Codigo y S_Nombre
+        /// Recibe los datos de Codigo y nombre de la ayuda CtaCte  y asigna a los campos txtIdCtaCteActivo, txtCtaCteActivo y txtNomCtaCteActivo
         /// </summary>
         /// <param name="codigo">Código retornado</param>
         /// <param name="nombre">Nombre retornado</param>
