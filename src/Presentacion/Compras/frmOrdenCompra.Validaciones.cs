@@ -101,7 +101,7 @@ namespace Presentacion.Compras
             }
             // Unchecked text filters are passed as null, an unchecked date as DateTime.MinValue
             // and unchecked ids as 0.
-            LisEntidades = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, Convert.ToString(chperiodo_filtro), Convert.ToString(chtipo_filtro), Convert.ToString(chmes_filtro), Convert.ToString(chregistro_filtro), Convert.ToString(chsdoc_filtro), Convert.ToString(chndoc_filtro), Convert.ToDateTime(dafecha_filtro), Convert.ToInt32(ninidctacte_filtro), Convert.ToInt32(nidcentro_costo_filtro), Convert.ToString(chmoneda_filtro));
+            LisEntidades = LN_tordencompra_cab.getListartordencompra_cab(GlobalesVariables.company, chperiodo_filtro, chtipo_filtro, chmes_filtro, chregistro_filtro, chsdoc_filtro, chndoc_filtro, dafecha_filtro, ninidctacte_filtro, nidcentro_costo_filtro, chmoneda_filtro);
             Mnu_Detener.Visible = true;
 
             // The grid is detached from its data before the list is rebuilt, and reattached once
