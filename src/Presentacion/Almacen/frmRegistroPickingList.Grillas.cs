@@ -208,7 +208,7 @@ namespace Presentacion.Almacen
 
             // A null DateTime? goes through Convert.ToDateTime as a null object, so an unused date
             // filter is sent as DateTime.MinValue, not null.
-            lstBD = LN_trpickinglist_cab.getListartrpickinglist_cab(GlobalesVariables.company, Convert.ToString(sPeriodo), Convert.ToString(sMes), Convert.ToString(sRegistro), Convert.ToString(sRegistro2), Convert.ToString(sTDoc), Convert.ToString(sSDoc), Convert.ToString(sNDoc), Convert.ToString(sNDoc2), Convert.ToString(sRegistroPedido), Convert.ToDateTime(dFechaIni), Convert.ToDateTime(dFechaFin));
+            lstBD = LN_trpickinglist_cab.getListartrpickinglist_cab(GlobalesVariables.company, sPeriodo, sMes, sRegistro, sRegistro2, sTDoc, sSDoc, sNDoc, sNDoc2, sRegistroPedido, Convert.ToDateTime(dFechaIni), Convert.ToDateTime(dFechaFin));
 
             // This is a left join to vDicEstado. It swaps the status code for its dictionary
             // value, and a code with no entry gets the default value of the pair. The query runs

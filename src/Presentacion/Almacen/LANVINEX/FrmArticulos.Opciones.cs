@@ -247,8 +247,8 @@ namespace Presentacion.Almacen.LANVINEX
 				_t_articulo_adicional =  Txtt_articulo_adicional_Filtro.Text;
 			if (Chkid_articulo_sunat_Filtro.Checked)
 				_id_articulo_sunat =  System.Convert.ToInt32(Txtid_articulo_sunat_Filtro.Text);
-			// Unchecked filters pass null, which Convert.ToString turns into an empty string.
-			lLista = LN_TARTICULO.getListarTARTICULO(System.Convert.ToString(_id_articulo), System.Convert.ToString(_c_articulo), System.Convert.ToString(_t_articulo), "", "", 0, GlobalesVariables.company,null);
+			// Unchecked filters pass null; Convert.ToString turns a null article id into an empty string.
+			lLista = LN_TARTICULO.getListarTARTICULO(System.Convert.ToString(_id_articulo), _c_articulo, _t_articulo, "", "", 0, GlobalesVariables.company,null);
 			Mnu_Detener.Visible = true;
 			// The source is cleared before the new list is bound. If the lookup returns null, the
 			// grid stays empty.
