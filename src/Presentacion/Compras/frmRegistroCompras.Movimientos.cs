@@ -642,10 +642,10 @@ namespace Presentacion.Compras
             if (IsSelecciona)
             {
                 dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value =
-           Convert.ToString(codigo);
+           codigo;
 
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value =
-                          Convert.ToInt32(idcodigo);
+                          idcodigo;
 
 
                 u_ConvierteCantidades();

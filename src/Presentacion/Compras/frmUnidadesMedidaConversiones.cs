@@ -363,7 +363,7 @@ namespace Presentacion.Compras
             {
                 List<Entidades.Tunidad_medida> olista = ocapa.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value.ToString(), 0, 0);
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = Convert.ToString(jt_unidad_medida);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = jt_unidad_medida;
                 else
                 {
                     if (olista.Count > 0)
@@ -388,7 +388,7 @@ namespace Presentacion.Compras
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = Convert.ToString(jt_unidad_medida);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = jt_unidad_medida;
                 }
             }
         }
@@ -410,7 +410,7 @@ namespace Presentacion.Compras
         {
             if (IsSelecciona)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida"].Value = Convert.ToInt32(idcodigo);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida"].Value = idcodigo;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = nombre;
             }
         }
@@ -621,7 +621,7 @@ namespace Presentacion.Compras
             {
                 List<Entidades.Tunidad_medida> olista = ocapa.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value.ToString(), 0, 0);
                 if (ocapa.SqlError.Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = Convert.ToString(jt_unidad_medida_equivalencia);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = jt_unidad_medida_equivalencia;
                 else
                 {
                     if (olista.Count > 0)
@@ -641,7 +641,7 @@ namespace Presentacion.Compras
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = Convert.ToString(jt_unidad_medida_equivalencia);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = jt_unidad_medida_equivalencia;
                 }
             }
         }
@@ -663,7 +663,7 @@ namespace Presentacion.Compras
         {
             if (IsSelecciona)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida_equivalencia"].Value = Convert.ToInt32(idcodigo);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida_equivalencia"].Value = idcodigo;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = nombre;
             }
         }
