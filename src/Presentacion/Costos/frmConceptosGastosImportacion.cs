@@ -528,7 +528,7 @@ namespace Presentacion.Costos
             if (Chktgi_codigo_Filtro.Checked == true) tgi_codigo = Txttgi_codigo_Filtro.Text;
             if (Chktgi_descripcion_Filtro.Checked == true) tgi_descripcion = Txttgi_descripcion_Filtro.Text;
             if (Chktgi_rubrocompras_Filtro.Checked == true) tgi_rubrocompras = Txttgi_rubrocompras_Filtro.Text;
-            lstGastosImportacion = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, Convert.ToString(tgi_codigo), Convert.ToString(tgi_descripcion), Convert.ToString(tgi_rubrocompras));
+            lstGastosImportacion = CapaLogicaNegocio.LN_tgastos_importacion.getListartgastos_importacion(GlobalesVariables.company, tgi_codigo, tgi_descripcion, tgi_rubrocompras);
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding. If the query returns null, the grid is left
             // empty instead of showing stale rows.

@@ -60,7 +60,7 @@ namespace Presentacion.Costos
             // Unchecked filters reach this call as defaults: text filters as null, both dates as
             // DateTime.MinValue and the account as 0. The listing method must read those values as
             // no filter.
-            list = LN_trgastosimportacion_cab.getListartrgastosimportacion_cab(GlobalesVariables.company, Convert.ToString(lpigc_periodo), Convert.ToString(lpigc_tipo), Convert.ToString(lpigc_mes), Convert.ToString(lpigc_registro), Convert.ToString(lpigc_nplanilla), Convert.ToDateTime(lpigc_fecharegistro), Convert.ToInt32(lpigc_idctacte), Convert.ToString(lpigc_tdoc), Convert.ToString(lpigc_sdoc), Convert.ToString(lpigc_ndoc), Convert.ToDateTime(lpigc_fechadoc), Convert.ToString(lpigc_moneda));
+            list = LN_trgastosimportacion_cab.getListartrgastosimportacion_cab(GlobalesVariables.company, lpigc_periodo, lpigc_tipo, lpigc_mes, lpigc_registro, lpigc_nplanilla, Convert.ToDateTime(lpigc_fecharegistro), Convert.ToInt32(lpigc_idctacte), lpigc_tdoc, lpigc_sdoc, lpigc_ndoc, Convert.ToDateTime(lpigc_fechadoc), lpigc_moneda);
 
             Mnu_Detener.Visible = true;
 
