@@ -529,7 +529,7 @@ namespace Presentacion.Compras
 
 
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value =
-                     Convert.ToInt32(GlobalesVariables._numerocero);
+                     GlobalesVariables._numerocero;
 
 
             }

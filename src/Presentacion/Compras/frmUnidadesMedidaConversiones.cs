@@ -357,7 +357,7 @@ namespace Presentacion.Compras
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value.ToString().Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -615,7 +615,7 @@ namespace Presentacion.Compras
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value.ToString().Trim().Length == 0)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["t_unidad_medida_equivalencia"].Value = string.Empty;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida_equivalencia"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_unidad_medida_equivalencia"].Value = GlobalesVariables._numerocero;
             }
             else
             {
