@@ -160,7 +160,7 @@ namespace Presentacion.Costos
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_afecto], Txtigc_afecto.Checked);
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_factorconversion], Convert.ToDecimal(Txtigc_factorconversion.Value));
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_estado], Txtigc_estado.Checked);
-                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_usuario], Convert.ToString(GlobalesVariables._LoginUsuario));
+                AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_usuario], GlobalesVariables._LoginUsuario);
                 // This timestamp is taken separately from the one saved in setGrabarDatos, so the
                 // grid value can differ slightly from the stored one until the list is reloaded.
                 AcxControl_.SetRowCellValue(fila, AcxControl_.Columns[Col_igc_fechamodificacion], DateTime.Now);

@@ -136,7 +136,7 @@ namespace Presentacion.Costos
                 // selection (-1) as 0. The entity uses the same mapping.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_metodocalculo], Convert.ToInt32(Txtica_metodocalculo.SelectedIndex+1));
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_estado], Txtica_estado.Checked);
-                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_usuario], Convert.ToString(GlobalesVariables._LoginUsuario));
+                AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_usuario], GlobalesVariables._LoginUsuario);
                 // The entity and the grid each take DateTime.Now separately, so the two timestamps
                 // can differ slightly.
                 AcxControl_.SetRowCellValue(i, AcxControl_.Columns[Col_ica_fechamodificacion], System.DateTime.Now);
