@@ -99,89 +99,89 @@ namespace Presentacion.ActivoFijo
                     // that index.
                     XnroReg = AcxControl.Rows.Add(0, "", "");
 
-                    AcxControl.Rows[XnroReg].Cells[Col_id_ficha_activo_fijo].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_ficha_activo_fijo);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_empresa].Value = Convert.ToString(TfichaActivoFijo_Row.c_empresa);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_ficha_activo_fijo].Value = Convert.ToString(TfichaActivoFijo_Row.c_ficha_activo_fijo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_ficha_activo_fijo].Value = Convert.ToString(TfichaActivoFijo_Row.t_ficha_activo_fijo);
-                    AcxControl.Rows[XnroReg].Cells[Col_id_clase_activo_fijo].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_clase_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ficha_activo_fijo].Value = TfichaActivoFijo_Row.id_ficha_activo_fijo;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_empresa].Value = TfichaActivoFijo_Row.c_empresa;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ficha_activo_fijo].Value = TfichaActivoFijo_Row.c_ficha_activo_fijo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ficha_activo_fijo].Value = TfichaActivoFijo_Row.t_ficha_activo_fijo;
+                    AcxControl.Rows[XnroReg].Cells[Col_id_clase_activo_fijo].Value = TfichaActivoFijo_Row.id_clase_activo_fijo;
                     AcxControl.Rows[XnroReg].Cells[Col_fecha_adquisicion].Value = Convert.ToDateTime(TfichaActivoFijo_Row.fecha_adquisicion);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_marca_activo].Value = Convert.ToString(TfichaActivoFijo_Row.t_marca_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_modelo_activo].Value = Convert.ToString(TfichaActivoFijo_Row.t_modelo_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_serie_activo].Value = Convert.ToString(TfichaActivoFijo_Row.t_serie_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_marca_activo].Value = TfichaActivoFijo_Row.t_marca_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_modelo_activo].Value = TfichaActivoFijo_Row.t_modelo_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_serie_activo].Value = TfichaActivoFijo_Row.t_serie_activo;
                     AcxControl.Rows[XnroReg].Cells[Col_flag_activo].Value = Convert.ToInt32(TfichaActivoFijo_Row.flag_activo);
                     AcxControl.Rows[XnroReg].Cells[Col_fecha_baja].Value = Convert.ToDateTime(TfichaActivoFijo_Row.fecha_baja);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_ubicacion].Value = Convert.ToString(TfichaActivoFijo_Row.t_ubicacion);
-                    AcxControl.Rows[XnroReg].Cells[Col_observ].Value = Convert.ToString(TfichaActivoFijo_Row.observ);
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ubicacion].Value = TfichaActivoFijo_Row.t_ubicacion;
+                    AcxControl.Rows[XnroReg].Cells[Col_observ].Value = TfichaActivoFijo_Row.observ;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo].Value = Convert.ToString(TfichaActivoFijo_Row.c_cuenta_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_depre_acum].Value = Convert.ToString(TfichaActivoFijo_Row.c_cuenta_depre_acum);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_gasto_depre].Value = Convert.ToString(TfichaActivoFijo_Row.c_cuenta_gasto_depre);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo].Value = TfichaActivoFijo_Row.c_cuenta_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_depre_acum].Value = TfichaActivoFijo_Row.c_cuenta_depre_acum;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_gasto_depre].Value = TfichaActivoFijo_Row.c_cuenta_gasto_depre;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_mnd_adquisicion].Value = Convert.ToString(TfichaActivoFijo_Row.mnd_adquisicion);
-                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion].Value = Convert.ToDecimal(TfichaActivoFijo_Row.valor_adquisicion);
-                    AcxControl.Rows[XnroReg].Cells[Col_tcambio_adquisicion].Value = Convert.ToDecimal(TfichaActivoFijo_Row.tcambio_adquisicion);
-                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_mn].Value = Convert.ToDecimal(TfichaActivoFijo_Row.valor_adquisicion_mn);
-                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_me].Value = Convert.ToDecimal(TfichaActivoFijo_Row.valor_adquisicion_me);
+                    AcxControl.Rows[XnroReg].Cells[Col_mnd_adquisicion].Value = TfichaActivoFijo_Row.mnd_adquisicion;
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion].Value = TfichaActivoFijo_Row.valor_adquisicion;
+                    AcxControl.Rows[XnroReg].Cells[Col_tcambio_adquisicion].Value = TfichaActivoFijo_Row.tcambio_adquisicion;
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_mn].Value = TfichaActivoFijo_Row.valor_adquisicion_mn;
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_adquisicion_me].Value = TfichaActivoFijo_Row.valor_adquisicion_me;
                     AcxControl.Rows[XnroReg].Cells[Col_fecha_inicio_uso].Value = Convert.ToDateTime(TfichaActivoFijo_Row.fecha_inicio_uso);
 
-                    AcxControl.Rows[XnroReg].Cells[Col_c_clase_activo_fijo].Value = Convert.ToString(TfichaActivoFijo_Row.c_clase_activo_fijo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_clase_activo_fijo].Value = Convert.ToString(TfichaActivoFijo_Row.t_clase_activo_fijo);
+                    AcxControl.Rows[XnroReg].Cells[Col_c_clase_activo_fijo].Value = TfichaActivoFijo_Row.c_clase_activo_fijo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_clase_activo_fijo].Value = TfichaActivoFijo_Row.t_clase_activo_fijo;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_ctacte);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte].Value = Convert.ToString(TfichaActivoFijo_Row.c_ctacte);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte].Value = Convert.ToString(TfichaActivoFijo_Row.t_ctacte);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte].Value = TfichaActivoFijo_Row.id_ctacte;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte].Value = TfichaActivoFijo_Row.c_ctacte;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte].Value = TfichaActivoFijo_Row.t_ctacte;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_tdocu_compra].Value = Convert.ToString(TfichaActivoFijo_Row.tdocu_compra);
-                    AcxControl.Rows[XnroReg].Cells[Col_tserie_docu_compra].Value = Convert.ToString(TfichaActivoFijo_Row.tserie_docu_compra);
-                    AcxControl.Rows[XnroReg].Cells[Col_tnum_docu_compra].Value = Convert.ToString(TfichaActivoFijo_Row.tnum_docu_compra);
-                    AcxControl.Rows[XnroReg].Cells[Col_tnomdocu_compra].Value = Convert.ToString(TfichaActivoFijo_Row.tnomdocu_compra);
-                    AcxControl.Rows[XnroReg].Cells[Col_clase_cambio].Value = Convert.ToString(TfichaActivoFijo_Row.clase_cambio);
-                    AcxControl.Rows[XnroReg].Cells[Col_vida_util].Value = Convert.ToInt32(TfichaActivoFijo_Row.vida_util);
-                    AcxControl.Rows[XnroReg].Cells[Col_meses_depreciar].Value = Convert.ToInt32(TfichaActivoFijo_Row.meses_depreciar);
-                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_anual].Value = Convert.ToDecimal(TfichaActivoFijo_Row.tasa_depreciacion_anual);
-                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_mensual].Value = Convert.ToDecimal(TfichaActivoFijo_Row.tasa_depreciacion_mensual);
-                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_activo].Value = Convert.ToString(TfichaActivoFijo_Row.nom_c_cuenta_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_depre_acum].Value = Convert.ToString(TfichaActivoFijo_Row.nom_c_cuenta_depre_acum);
-                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_gasto_depre].Value = Convert.ToString(TfichaActivoFijo_Row.nom_c_cuenta_gasto_depre);
+                    AcxControl.Rows[XnroReg].Cells[Col_tdocu_compra].Value = TfichaActivoFijo_Row.tdocu_compra;
+                    AcxControl.Rows[XnroReg].Cells[Col_tserie_docu_compra].Value = TfichaActivoFijo_Row.tserie_docu_compra;
+                    AcxControl.Rows[XnroReg].Cells[Col_tnum_docu_compra].Value = TfichaActivoFijo_Row.tnum_docu_compra;
+                    AcxControl.Rows[XnroReg].Cells[Col_tnomdocu_compra].Value = TfichaActivoFijo_Row.tnomdocu_compra;
+                    AcxControl.Rows[XnroReg].Cells[Col_clase_cambio].Value = TfichaActivoFijo_Row.clase_cambio;
+                    AcxControl.Rows[XnroReg].Cells[Col_vida_util].Value = TfichaActivoFijo_Row.vida_util;
+                    AcxControl.Rows[XnroReg].Cells[Col_meses_depreciar].Value = TfichaActivoFijo_Row.meses_depreciar;
+                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_anual].Value = TfichaActivoFijo_Row.tasa_depreciacion_anual;
+                    AcxControl.Rows[XnroReg].Cells[Col_tasa_depreciacion_mensual].Value = TfichaActivoFijo_Row.tasa_depreciacion_mensual;
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_activo].Value = TfichaActivoFijo_Row.nom_c_cuenta_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_depre_acum].Value = TfichaActivoFijo_Row.nom_c_cuenta_depre_acum;
+                    AcxControl.Rows[XnroReg].Cells[Col_nom_c_cuenta_gasto_depre].Value = TfichaActivoFijo_Row.nom_c_cuenta_gasto_depre;
 
                     AcxControl.Rows[XnroReg].Cells[Col_flag_arrendamiento].Value = Convert.ToInt32(TfichaActivoFijo_Row.flag_arrendamiento);
                     AcxControl.Rows[XnroReg].Cells[Col_fcontrato].Value = Convert.ToDateTime(TfichaActivoFijo_Row.fcontrato);
-                    AcxControl.Rows[XnroReg].Cells[Col_nro_contrato].Value = Convert.ToString(TfichaActivoFijo_Row.nro_contrato);
+                    AcxControl.Rows[XnroReg].Cells[Col_nro_contrato].Value = TfichaActivoFijo_Row.nro_contrato;
                     AcxControl.Rows[XnroReg].Cells[Col_finicio_contrato].Value = Convert.ToDateTime(TfichaActivoFijo_Row.finicio_contrato);
-                    AcxControl.Rows[XnroReg].Cells[Col_cuotas_contrato].Value = Convert.ToInt32(TfichaActivoFijo_Row.cuotas_contrato);
-                    AcxControl.Rows[XnroReg].Cells[Col_monto_contrato_sol].Value = Convert.ToDecimal(TfichaActivoFijo_Row.monto_contrato_sol);
-                    AcxControl.Rows[XnroReg].Cells[Col_id_ccosto].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_ccosto);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_centro_costo].Value = Convert.ToString(TfichaActivoFijo_Row.c_centro_costo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_centro_costo].Value = Convert.ToString(TfichaActivoFijo_Row.t_centro_costo);
+                    AcxControl.Rows[XnroReg].Cells[Col_cuotas_contrato].Value = TfichaActivoFijo_Row.cuotas_contrato;
+                    AcxControl.Rows[XnroReg].Cells[Col_monto_contrato_sol].Value = TfichaActivoFijo_Row.monto_contrato_sol;
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ccosto].Value = TfichaActivoFijo_Row.id_ccosto;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_centro_costo].Value = TfichaActivoFijo_Row.c_centro_costo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_centro_costo].Value = TfichaActivoFijo_Row.t_centro_costo;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_id_motivo_baja_activo].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_motivo_baja_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_motivo_baja_activo].Value = Convert.ToString(TfichaActivoFijo_Row.cad_id_motivo_baja_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja].Value = Convert.ToString(TfichaActivoFijo_Row.t_motivo_baja);
-                    AcxControl.Rows[XnroReg].Cells[Col_id_metodo_depreciacion].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_metodo_depreciacion);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_motivo_baja_activo].Value = Convert.ToString(TfichaActivoFijo_Row.c_motivo_baja_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja_activo].Value = Convert.ToString(TfichaActivoFijo_Row.t_motivo_baja_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_metodo_depreciacion].Value = Convert.ToString(TfichaActivoFijo_Row.t_metodo_depreciacion);
-                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_metodo_depreciacion].Value = Convert.ToString(TfichaActivoFijo_Row.cad_id_metodo_depreciacion);
-                    AcxControl.Rows[XnroReg].Cells[Col_flag_digitable].Value = Convert.ToInt32(TfichaActivoFijo_Row.flag_digitable);
-                    AcxControl.Rows[XnroReg].Cells[Col_d_estado_activo].Value = Convert.ToString(TfichaActivoFijo_Row.d_estado_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_motivo_baja_activo].Value = TfichaActivoFijo_Row.id_motivo_baja_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_motivo_baja_activo].Value = TfichaActivoFijo_Row.cad_id_motivo_baja_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja].Value = TfichaActivoFijo_Row.t_motivo_baja;
+                    AcxControl.Rows[XnroReg].Cells[Col_id_metodo_depreciacion].Value = TfichaActivoFijo_Row.id_metodo_depreciacion;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_motivo_baja_activo].Value = TfichaActivoFijo_Row.c_motivo_baja_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_motivo_baja_activo].Value = TfichaActivoFijo_Row.t_motivo_baja_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_metodo_depreciacion].Value = TfichaActivoFijo_Row.t_metodo_depreciacion;
+                    AcxControl.Rows[XnroReg].Cells[Col_cad_id_metodo_depreciacion].Value = TfichaActivoFijo_Row.cad_id_metodo_depreciacion;
+                    AcxControl.Rows[XnroReg].Cells[Col_flag_digitable].Value = TfichaActivoFijo_Row.flag_digitable;
+                    AcxControl.Rows[XnroReg].Cells[Col_d_estado_activo].Value = TfichaActivoFijo_Row.d_estado_activo;
 
-                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte_activo].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_ctacte_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte_activo].Value = Convert.ToString(TfichaActivoFijo_Row.c_ctacte_activo);
-                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte_activo].Value = Convert.ToString(TfichaActivoFijo_Row.t_ctacte_activo);
+                    AcxControl.Rows[XnroReg].Cells[Col_id_ctacte_activo].Value = TfichaActivoFijo_Row.id_ctacte_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_ctacte_activo].Value = TfichaActivoFijo_Row.c_ctacte_activo;
+                    AcxControl.Rows[XnroReg].Cells[Col_t_ctacte_activo].Value = TfichaActivoFijo_Row.t_ctacte_activo;
 
                     AcxControl.Rows[XnroReg].Cells[Col_flag_revaluacion].Value = Convert.ToInt32(TfichaActivoFijo_Row.flag_revaluacion);
                     AcxControl.Rows[XnroReg].Cells[Col_flag_manejadepreciacion].Value = Convert.ToInt32(TfichaActivoFijo_Row.flag_manejadepreciacion);
 
-                    AcxControl.Rows[XnroReg].Cells[Col_valor_depreciado].Value = Convert.ToDecimal(TfichaActivoFijo_Row.valor_depreciado);
-                    AcxControl.Rows[XnroReg].Cells[Col_valor_a_depreciar].Value = Convert.ToDecimal(TfichaActivoFijo_Row.valor_a_depreciar);
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_depreciado].Value = TfichaActivoFijo_Row.valor_depreciado;
+                    AcxControl.Rows[XnroReg].Cells[Col_valor_a_depreciar].Value = TfichaActivoFijo_Row.valor_a_depreciar;
 
                     AcxControl.Rows[XnroReg].Cells[Col_id_tipo_ubicacion].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_tipo_ubicacion);
                     AcxControl.Rows[XnroReg].Cells[Col_id_tipo_movimiento].Value = Convert.ToInt32(TfichaActivoFijo_Row.id_tipo_movimiento);
 
 
-                    AcxControl.Rows[XnroReg].Cells[Col_depreciacion_inicial].Value = Convert.ToDecimal(TfichaActivoFijo_Row.depreciacion_inicial);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber].Value = Convert.ToString(TfichaActivoFijo_Row.c_cuenta_activo_haber);
-                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber_nom].Value = Convert.ToString(TfichaActivoFijo_Row.c_cuenta_activo_haber_nom);
+                    AcxControl.Rows[XnroReg].Cells[Col_depreciacion_inicial].Value = TfichaActivoFijo_Row.depreciacion_inicial;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber].Value = TfichaActivoFijo_Row.c_cuenta_activo_haber;
+                    AcxControl.Rows[XnroReg].Cells[Col_c_cuenta_activo_haber_nom].Value = TfichaActivoFijo_Row.c_cuenta_activo_haber_nom;
 
 
                     // A blank fecha_baja, as rendered by iConvertir.aString, means no disposal
