@@ -51,32 +51,32 @@ namespace Presentacion.Compras
                     AcxDetalles.DataSource = null;
                     foreach (ENT_tordencompra_cab item in iLisENT_tordencompra_cab)
                     {
-                        this.Txttoc_periodo.Text = Convert.ToString(item.toc_periodo).ToString();
-                        this.Txttoc_tipo.Text = Convert.ToString(item.toc_tipo).ToString();
-                        this.Btntoc_tipo.Tag = Convert.ToString(item.toc_tipo).ToString();
-                        this.Txttoc_tipo_Des.Text = Convert.ToString(item.t_tipo).ToString();
-                        this.Txttoc_mes.Text = Convert.ToString(item.toc_mes).ToString();
-                        this.Txttoc_registro.Text = Convert.ToString(item.toc_num_registro).ToString();
-                        this.Txttoc_sdoc.Text = Convert.ToString(item.toc_sdoc).ToString();
-                        this.Txttoc_ndoc.Text = Convert.ToString(item.toc_ndoc).ToString();
+                        this.Txttoc_periodo.Text = item.toc_periodo.ToString();
+                        this.Txttoc_tipo.Text = item.toc_tipo.ToString();
+                        this.Btntoc_tipo.Tag = item.toc_tipo.ToString();
+                        this.Txttoc_tipo_Des.Text = item.t_tipo.ToString();
+                        this.Txttoc_mes.Text = item.toc_mes.ToString();
+                        this.Txttoc_registro.Text = item.toc_num_registro.ToString();
+                        this.Txttoc_sdoc.Text = item.toc_sdoc.ToString();
+                        this.Txttoc_ndoc.Text = item.toc_ndoc.ToString();
                         this.Txttoc_fecha.EditValue = Convert.ToDateTime(item.toc_fecha);
                         this.Txttoc_fecha_llegada.EditValue = Convert.ToDateTime(item.toc_fecha_llegada);
-                        this.Txttoc_idctacte.Text = Convert.ToString(item.c_ctacte).ToString();
+                        this.Txttoc_idctacte.Text = item.c_ctacte.ToString();
                         // The Tag holds the numeric id as text. Convert.ToInt32 turns a null id
                         // into 0, so the Tag becomes "0".
                         this.Btntoc_idctacte.Tag = Convert.ToInt32(item.toc_idctacte).ToString();
-                        this.Txttoc_idctacte_Des.Text = Convert.ToString(item.t_ctacte).ToString();
-                        this.Txttoc_idcentro_costo.Text = Convert.ToString(item.c_ccosto).ToString();
+                        this.Txttoc_idctacte_Des.Text = item.t_ctacte.ToString();
+                        this.Txttoc_idcentro_costo.Text = item.c_ccosto.ToString();
                         this.Btntoc_idcentro_costo.Tag = Convert.ToInt32(item.toc_idcentro_costo).ToString();
-                        this.Txttoc_idcentro_costo_Des.Text = Convert.ToString(item.t_ccosto).ToString();
-                        this.Txttoc_idforma_pago.Text = Convert.ToString(item.c_formapago).ToString();
+                        this.Txttoc_idcentro_costo_Des.Text = item.t_ccosto.ToString();
+                        this.Txttoc_idforma_pago.Text = item.c_formapago.ToString();
                         this.Btntoc_idforma_pago.Tag = Convert.ToInt32(item.toc_idforma_pago).ToString();
-                        this.Txttoc_idforma_pago_Des.Text = Convert.ToString(item.t_formapago).ToString();
-                        this.Txttoc_moneda.Text = Convert.ToString(item.toc_moneda).ToString();
-                        this.Btntoc_moneda.Tag = Convert.ToString(item.toc_moneda).ToString();
-                        this.Txttoc_moneda_Des.Text = Convert.ToString(item.t_moneda).ToString();
-                        this.Txttoc_clase_cambio.Text = Convert.ToString(item.toc_clase_cambio).ToString();
-                        this.Btntoc_clase_cambio.Tag = Convert.ToString(item.toc_clase_cambio).ToString();
+                        this.Txttoc_idforma_pago_Des.Text = item.t_formapago.ToString();
+                        this.Txttoc_moneda.Text = item.toc_moneda.ToString();
+                        this.Btntoc_moneda.Tag = item.toc_moneda.ToString();
+                        this.Txttoc_moneda_Des.Text = item.t_moneda.ToString();
+                        this.Txttoc_clase_cambio.Text = item.toc_clase_cambio.ToString();
+                        this.Btntoc_clase_cambio.Tag = item.toc_clase_cambio.ToString();
                         // The exchange class description is always blanked here, while its code is
                         // still loaded.
                         this.Txttoc_clase_cambio_Des.Text = "";
@@ -84,8 +84,8 @@ namespace Presentacion.Compras
                         this.Txttoc_valormn.Text = Convert.ToDecimal(item.toc_valormn).ToString();
                         this.Txttoc_valorme.Text = Convert.ToDecimal(item.toc_valorme).ToString();
                         this.Txttoc_impuesto.Text = Convert.ToDecimal(item.toc_impuesto).ToString();
-                        this.Txttoc_flag_incluye_impuesto.Checked = Convert.ToBoolean(item.toc_flag_incluye_impuesto);
-                        this.Txttoc_estado.Checked = Convert.ToBoolean(item.toc_estado);
+                        this.Txttoc_flag_incluye_impuesto.Checked = item.toc_flag_incluye_impuesto;
+                        this.Txttoc_estado.Checked = item.toc_estado;
                         // The stored status is 1-based and the combo index is 0-based, so status 1
                         // selects the first item and status 3 the third.
                         this.Cborec_estado.SelectedIndex = Convert.ToInt32(item.toc_estadoOC) - 1;
