@@ -122,71 +122,71 @@ namespace Presentacion.Almacen
             {
                 foreach (CapaEntidades.ENT_tralmacen_cab r in iLisENT_tralmacen_cab)
                 {
-                    Txtinc_periodo.EditValue = Convert.ToString(r.inc_periodo);
+                    Txtinc_periodo.EditValue = r.inc_periodo;
                     
-                    Btninc_tipo.Tag = Convert.ToString(r.inc_tipo);
-                    Txtinc_tipo.EditValue = Convert.ToString(r.inc_tipo);
-                    Txtinc_tipo_Des.Text = Convert.ToString(r.tven_descripcion);
+                    Btninc_tipo.Tag = r.inc_tipo;
+                    Txtinc_tipo.EditValue = r.inc_tipo;
+                    Txtinc_tipo_Des.Text = r.tven_descripcion;
                     
                     // inc_registro holds the month in its first two characters and the number in
                     // the next six. For example, "03000125" splits into month "03" and registro
                     // "000125". Substring throws if the value is shorter than eight characters.
-                    TxtMes.EditValue = Convert.ToString(r.inc_registro).ToString().Substring(0, 2);
-                    Txtinc_registro.EditValue = Convert.ToString(r.inc_registro).ToString().Substring(2, 6);
+                    TxtMes.EditValue = r.inc_registro.ToString().Substring(0, 2);
+                    Txtinc_registro.EditValue = r.inc_registro.ToString().Substring(2, 6);
                     
-                    Btninc_tipo_movimiento.Tag = Convert.ToString(r.inc_tipo_movimiento);
-                    Txtinc_tipo_movimiento.EditValue = Convert.ToString(r.inc_tipo_movimiento);
-                    Txtinc_tipo_movimiento_Des.Text = Convert.ToString(r.t_tipo_movimiento);
+                    Btninc_tipo_movimiento.Tag = r.inc_tipo_movimiento;
+                    Txtinc_tipo_movimiento.EditValue = r.inc_tipo_movimiento;
+                    Txtinc_tipo_movimiento_Des.Text = r.t_tipo_movimiento;
                     
                     Btninc_idconcepto.Tag = Convert.ToInt32(r.inc_idconcepto);
-                    Txtinc_idconcepto.EditValue = Convert.ToString(r.mal_codigo);
-                    Txtinc_idconcepto_Des.Text = Convert.ToString(r.mal_nombre);
+                    Txtinc_idconcepto.EditValue = r.mal_codigo;
+                    Txtinc_idconcepto_Des.Text = r.mal_nombre;
 
-                    Btninc_tdoc.Tag = Convert.ToString(r.inc_tdoc);
-                    Txtinc_tdoc.EditValue = Convert.ToString(r.inc_tdoc);
-                    Txtinc_tdoc_Des.Text = Convert.ToString(r.tdoc_descripcion);
+                    Btninc_tdoc.Tag = r.inc_tdoc;
+                    Txtinc_tdoc.EditValue = r.inc_tdoc;
+                    Txtinc_tdoc_Des.Text = r.tdoc_descripcion;
                     
-                    Txtinc_sdoc.EditValue = Convert.ToString(r.inc_sdoc);
-                    Txtinc_ndoc.EditValue = Convert.ToString(r.inc_ndoc);
+                    Txtinc_sdoc.EditValue = r.inc_sdoc;
+                    Txtinc_ndoc.EditValue = r.inc_ndoc;
                     
                     Dtpinc_fecha.EditValue = Convert.ToDateTime(r.inc_fecha);
                     Btninc_identidad.Tag = Convert.ToInt32(r.inc_identidad);
-                    Txtinc_identidad.EditValue = Convert.ToString(r.c_ctacte);
-                    Txtinc_identidad_Des.Text = Convert.ToString(r.t_razon_social);
+                    Txtinc_identidad.EditValue = r.c_ctacte;
+                    Txtinc_identidad_Des.Text = r.t_razon_social;
                     
                     Btninc_idalmacen.Tag = Convert.ToInt32(r.inc_idalmacen);
-                    Txtinc_idalmacen.EditValue = Convert.ToString(r.c_almacen);
-                    Txtinc_idalmacen_Des.Text = Convert.ToString(r.t_almacen);
+                    Txtinc_idalmacen.EditValue = r.c_almacen;
+                    Txtinc_idalmacen_Des.Text = r.t_almacen;
                     
                     Btninc_idccosto.Tag = Convert.ToInt32(r.inc_idccosto);
-                    Txtinc_idccosto.EditValue = Convert.ToString(r.c_centro_costo);
-                    Txtinc_idccosto_Des.Text = Convert.ToString(r.t_centro_costo);
+                    Txtinc_idccosto.EditValue = r.c_centro_costo;
+                    Txtinc_idccosto_Des.Text = r.t_centro_costo;
                     
                     Nudinc_altotmn.EditValue = Convert.ToDecimal(r.inc_altotmn);
                     Nudinc_altotme.EditValue = Convert.ToDecimal(r.inc_altotme);
 
-                    Btninc_alclc.Tag = Convert.ToString(r.inc_alclc);
-                    Txtinc_alclc.EditValue = Convert.ToString(r.inc_alclc);
-                    Txtinc_alclc_Des.Text = Convert.ToString(r.cc_descripcion);
+                    Btninc_alclc.Tag = r.inc_alclc;
+                    Txtinc_alclc.EditValue = r.inc_alclc;
+                    Txtinc_alclc_Des.Text = r.cc_descripcion;
                     Nudinc_altc.EditValue = Convert.ToDecimal(r.inc_altc);
                     
-                    Btninc_almon.Tag = Convert.ToString(r.inc_almon);
-                    Txtinc_almon.EditValue = Convert.ToString(r.inc_almon);
-                    Txtinc_almon_Des.Text = Convert.ToString(r.mnd_des);
+                    Btninc_almon.Tag = r.inc_almon;
+                    Txtinc_almon.EditValue = r.inc_almon;
+                    Txtinc_almon_Des.Text = r.mnd_des;
 
-                    Txtinc_glosa.EditValue = Convert.ToString(r.inc_glosa);
+                    Txtinc_glosa.EditValue = r.inc_glosa;
                     
-                    Btninc_tdoc_ref.Tag = Convert.ToString(r.inc_tdoc_ref);
-                    Txtinc_tdoc_ref.EditValue = Convert.ToString(r.inc_tdoc_ref);
-                    Txtinc_tdoc_ref_Des.Text = Convert.ToString(r.tdoc_descripcion_ref);
+                    Btninc_tdoc_ref.Tag = r.inc_tdoc_ref;
+                    Txtinc_tdoc_ref.EditValue = r.inc_tdoc_ref;
+                    Txtinc_tdoc_ref_Des.Text = r.tdoc_descripcion_ref;
                     
-                    Txtinc_sdoc_ref.EditValue = Convert.ToString(r.inc_sdoc_ref);
-                    Txtinc_ndoc_ref.EditValue = Convert.ToString(r.inc_ndoc_ref);
+                    Txtinc_sdoc_ref.EditValue = r.inc_sdoc_ref;
+                    Txtinc_ndoc_ref.EditValue = r.inc_ndoc_ref;
                     
                     
                     Dtpinc_fecha_ref.EditValue = Convert.ToDateTime(r.inc_fecha_ref);
                     
-                    Txtinc_usuario_edita.EditValue = Convert.ToString(r.inc_usuario_edita);
+                    Txtinc_usuario_edita.EditValue = r.inc_usuario_edita;
                     Dtpinc_fecha_edita.EditValue = Convert.ToDateTime(r.inc_fecha_edita);
                     
                     Nudinc_estado.Checked = Convert.ToBoolean(r.inc_estado);

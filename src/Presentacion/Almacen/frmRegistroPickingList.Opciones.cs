@@ -65,34 +65,34 @@ namespace Presentacion.Almacen
                     foreach (ENT_trpickinglist_cab ENT_trpickinglist_cab in iLisENT_trpickinglist_cab)
                     {
                         // Mostramos los registros
-                        Txttpc_periodo.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_periodo);
+                        Txttpc_periodo.EditValue = ENT_trpickinglist_cab.tpc_periodo;
                         // The same split as the query: for "03000123" TxtMes shows "03" and
                         // Txttpc_registro shows "000123".
-                        TxtMes.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_registro).Substring(0, 2);
-                        Txttpc_registro.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_registro).Substring(2, 6);
+                        TxtMes.EditValue = ENT_trpickinglist_cab.tpc_registro.Substring(0, 2);
+                        Txttpc_registro.EditValue = ENT_trpickinglist_cab.tpc_registro.Substring(2, 6);
                         // TIPO DE DOCUMENTO
-                        Btntpc_tdoc.Tag = Convert.ToString(ENT_trpickinglist_cab.tpc_tdoc);
-                        Txttpc_tdoc.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_tdoc);
-                        Txttpc_tdoc_Des.Text = Convert.ToString(ENT_trpickinglist_cab.tdoc_descripcion);
+                        Btntpc_tdoc.Tag = ENT_trpickinglist_cab.tpc_tdoc;
+                        Txttpc_tdoc.EditValue = ENT_trpickinglist_cab.tpc_tdoc;
+                        Txttpc_tdoc_Des.Text = ENT_trpickinglist_cab.tdoc_descripcion;
                         // Serie del tipo de documento
-                        Txttpc_sdoc.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_sdoc);
+                        Txttpc_sdoc.EditValue = ENT_trpickinglist_cab.tpc_sdoc;
                         //  Número del tipo de documneetos
-                        Txttpc_ndoc.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_ndoc);
-                        Txttpc_registropedido.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_registropedido);
-                        Txtref_registro.EditValue = Convert.ToString(ENT_trpickinglist_cab.ref_registro);
+                        Txttpc_ndoc.EditValue = ENT_trpickinglist_cab.tpc_ndoc;
+                        Txttpc_registropedido.EditValue = ENT_trpickinglist_cab.tpc_registropedido;
+                        Txtref_registro.EditValue = ENT_trpickinglist_cab.ref_registro;
                         // Almacen origen
                         Btntpc_idalmacenorigen.Tag = Convert.ToInt32(ENT_trpickinglist_cab.tpc_idalmacenorigen);
-                        Txttpc_idalmacenorigen.EditValue = Convert.ToString(ENT_trpickinglist_cab.c_almacen);
-                        Txttpc_idalmacenorigen_Des.Text = Convert.ToString(ENT_trpickinglist_cab.t_almacen);
+                        Txttpc_idalmacenorigen.EditValue = ENT_trpickinglist_cab.c_almacen;
+                        Txttpc_idalmacenorigen_Des.Text = ENT_trpickinglist_cab.t_almacen;
                         // Almacen destino
                         Btntpc_idalmacendestino.Tag = Convert.ToInt32(ENT_trpickinglist_cab.tpc_idalmacendestino);
-                        Txttpc_idalmacendestino.EditValue = Convert.ToString(ENT_trpickinglist_cab.c_almacen_destino);
-                        Txttpc_idalmacendestino_Des.Text = Convert.ToString(ENT_trpickinglist_cab.t_almacen_destino);
+                        Txttpc_idalmacendestino.EditValue = ENT_trpickinglist_cab.c_almacen_destino;
+                        Txttpc_idalmacendestino_Des.Text = ENT_trpickinglist_cab.t_almacen_destino;
                         Dtptpc_fecharegistro.EditValue = Convert.ToDateTime(ENT_trpickinglist_cab.tpc_fecharegistro);
                         Dtptpc_fechainicio.EditValue = Convert.ToDateTime(ENT_trpickinglist_cab.tpc_fechainicio);
                         Dtptpc_fechafin.EditValue = Convert.ToDateTime(ENT_trpickinglist_cab.tpc_fechafin);
-                        Cbotpc_estado.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_estado);
-                        Txttpc_observaciones.EditValue = Convert.ToString(ENT_trpickinglist_cab.tpc_observaciones);
+                        Cbotpc_estado.EditValue = ENT_trpickinglist_cab.tpc_estado;
+                        Txttpc_observaciones.EditValue = ENT_trpickinglist_cab.tpc_observaciones;
                         // DoEvents lets the editors repaint before the detail query runs. It also
                         // runs any clicks or keys already queued, so other handlers can fire in
                         // the middle of this load.

@@ -482,10 +482,10 @@ namespace Presentacion.Almacen.LANVINEX
                         Txtid_linea.Text = Convert.ToInt32(articulo.id_linea).ToString();
                         Btnid_linea.Tag = Convert.ToInt32(articulo.id_linea).ToString();
                         Txtid_linea_Des.Text = "";
-                        Txtc_articulo.Text = Convert.ToString(articulo.c_articulo).ToString();
-                        Txtt_articulo.Text = Convert.ToString(articulo.t_articulo).ToString();
-                        Txtt_articulo_tecnico.Text = Convert.ToString(articulo.t_articulo_tecnico).ToString();
-                        Txtt_articulo_adicional.Text = Convert.ToString(articulo.t_articulo_adicional).ToString();
+                        Txtc_articulo.Text = articulo.c_articulo.ToString();
+                        Txtt_articulo.Text = articulo.t_articulo.ToString();
+                        Txtt_articulo_tecnico.Text = articulo.t_articulo_tecnico.ToString();
+                        Txtt_articulo_adicional.Text = articulo.t_articulo_adicional.ToString();
                         Txtn_stock_minimo.Text = Convert.ToDecimal(articulo.n_stock_minimo).ToString();
                         Txtn_stock_maximo.Text = Convert.ToDecimal(articulo.n_stock_maximo).ToString();
                         // A null category is shown as an empty string and a null unit of measure
@@ -497,9 +497,9 @@ namespace Presentacion.Almacen.LANVINEX
                         Txtn_naturaleza.Text = Convert.ToInt32(articulo.n_naturaleza).ToString();
                         Txtf_estado.Checked = Convert.ToBoolean(articulo.f_estado);
                         Txtf_kardex.Checked = Convert.ToBoolean(articulo.f_kardex);
-                        Txtt_marca.Text = Convert.ToString(articulo.t_marca).ToString();
-                        Txtt_procedencia.Text = Convert.ToString(articulo.t_procedencia).ToString();
-                        Txtc_tarcodigo.Text = Convert.ToString(articulo.c_tarcodigo).ToString();
+                        Txtt_marca.Text = articulo.t_marca.ToString();
+                        Txtt_procedencia.Text = articulo.t_procedencia.ToString();
+                        Txtc_tarcodigo.Text = articulo.c_tarcodigo.ToString();
                         Txtn_vigencia_anio.Text = Convert.ToInt32(articulo.n_vigencia_anio).ToString();
                         Txtu_crea.Text = Convert.ToString(articulo.u_crea == null ? "" : articulo.u_crea).ToString();
                         // A null audit date is shown as the current date and time, so an article
@@ -513,7 +513,7 @@ namespace Presentacion.Almacen.LANVINEX
                         Txtu_anula.Text = Convert.ToString(articulo.u_anula == null ? "" : articulo.u_anula).ToString();
                         Txtd_anula.Text = Convert.ToDateTime(articulo.d_anula == null ? DateTime.Now : articulo.d_anula).ToString();
                         Txth_anula.Text = Convert.ToString(articulo.h_anula == null ? "" : articulo.h_anula).ToString();
-                        Txtc_digemid.Text = Convert.ToString(articulo.c_digemid).ToString();
+                        Txtc_digemid.Text = articulo.c_digemid.ToString();
                         Txtn_unidades_por_presentacion.Text = Convert.ToInt32(articulo.n_unidades_por_presentacion).ToString();
                         Txtn_volumen_presentacion.Text = Convert.ToDecimal(articulo.n_volumen_presentacion).ToString();
                         Txtn_volumen_real.Text = Convert.ToDecimal(articulo.n_volumen_real).ToString();
@@ -521,12 +521,12 @@ namespace Presentacion.Almacen.LANVINEX
                         Txtn_visible_web.Text = Convert.ToInt32(articulo.n_visible_web).ToString();
                         Txtf_ingalmlog.Text = Convert.ToInt32(articulo.f_ingalmlog).ToString();
                         Txtn_orden_pedidos.Text = Convert.ToInt32(articulo.n_orden_pedidos).ToString();
-                        Txtc_rubro_ingreso.Text = Convert.ToString(articulo.c_rubro_ingreso).ToString();
-                        Txtrubro_ventas.Text = Convert.ToString(articulo.rubro_ventas).ToString();
-                        Btnrubro_ventas.Tag = Convert.ToString(articulo.rubro_ventas).ToString();
+                        Txtc_rubro_ingreso.Text = articulo.c_rubro_ingreso.ToString();
+                        Txtrubro_ventas.Text = articulo.rubro_ventas.ToString();
+                        Btnrubro_ventas.Tag = articulo.rubro_ventas.ToString();
                         Txtrubro_ventas_Des.Text = "";
-                        Txtrubro_compras.Text = Convert.ToString(articulo.rubro_compras).ToString();
-                        Btnrubro_compras.Tag = Convert.ToString(articulo.rubro_compras).ToString();
+                        Txtrubro_compras.Text = articulo.rubro_compras.ToString();
+                        Btnrubro_compras.Tag = articulo.rubro_compras.ToString();
                         Txtrubro_compras_Des.Text = "";
                         Txtid_unidadespresentacion.Text = Convert.ToInt32(articulo.id_unidadespresentacion).ToString();
                         Btnid_unidadespresentacion.Tag = Convert.ToInt32(articulo.id_unidadespresentacion).ToString();
@@ -535,13 +535,13 @@ namespace Presentacion.Almacen.LANVINEX
                         // numeric id in the button Tag, shows its code in the text box, and takes
                         // its description from the entity instead of blanking it.
                         Btnid_articulo_sunat.Tag = Convert.ToInt32(articulo.id_articulo_sunat);
-                        Txtid_articulo_sunat.Text = Convert.ToString(articulo.c_articulo_sunat).ToString();
-                        Txtid_articulo_sunat_Des.Text = Convert.ToString(articulo.t_articulo_sunat);
+                        Txtid_articulo_sunat.Text = articulo.c_articulo_sunat.ToString();
+                        Txtid_articulo_sunat_Des.Text = articulo.t_articulo_sunat;
                         Txtid_subfamilia.Text = Convert.ToInt32(articulo.id_subfamilia).ToString();
                         Btnid_subfamilia.Tag = Convert.ToInt32(articulo.id_subfamilia).ToString();
                         Txtid_subfamilia_Des.Text = "";
                         Txtflag_kit.Text = Convert.ToInt32(articulo.flag_kit).ToString();
-                        Chkflag_activofijo.Checked = Convert.ToBoolean(articulo.flag_activofijo);
+                        Chkflag_activofijo.Checked = articulo.flag_activofijo;
                         // Lets the form repaint and handle pending messages while the fields are
                         // filled; other events can run at this point.
                         Application.DoEvents();
