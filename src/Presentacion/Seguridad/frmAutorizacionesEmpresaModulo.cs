@@ -343,17 +343,17 @@ namespace Presentacion.Seguridad
                 foreach (CapaEntidades.ENT_tautorizacion_general ENT in iLisENT_tautorizacion_general)
                 {
                     li_NewRow = AcxDetalles.Rows.Add(0, "", "");
-                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(ENT.autorizacion_codigo);
-                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(ENT.autorizacion_origen);
+                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_codigo].Value = ENT.autorizacion_codigo;
+                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen].Value = ENT.autorizacion_origen;
                     // The saved menu id goes in the Tag of the menu cell, the same place
                     // setGrabarDatos reads it back from. The displayed code is filled into Value
                     // further down from the menu lookup.
-                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(ENT.autorizacion_destino);
+                    AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_destino].Tag = ENT.autorizacion_destino;
                     AcxDetalles.Rows[li_NewRow].Cells[Col_Det_estado].Value = Convert.ToString(ENT.estado);
 
                     // Each row makes one company query and one menu query to fill in the names. A
                     // company that is not active or does not exist shows an empty name.
-                    List<Tempresas> ENT_TEMPRESAS = vLogi.USP_TEMPRESAS_CONSULTA(Convert.ToString(ENT.autorizacion_origen), string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, GlobalesVariables._estadoempresaactivo).Select(LE => LE).ToList();
+                    List<Tempresas> ENT_TEMPRESAS = vLogi.USP_TEMPRESAS_CONSULTA(ENT.autorizacion_origen, string.Empty, string.Empty, string.Empty, 0, 0, string.Empty, GlobalesVariables._estadoempresaactivo).Select(LE => LE).ToList();
 
                     if (ENT_TEMPRESAS.ToList().Count() > 0)
                         AcxDetalles.Rows[li_NewRow].Cells[Col_Det_autorizacion_origen + 1].Value = ENT_TEMPRESAS.ToList()[0].Emp_razonsocial.ToString();

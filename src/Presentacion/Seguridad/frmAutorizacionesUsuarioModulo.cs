@@ -352,17 +352,17 @@ namespace Presentacion.Seguridad
                 foreach (ENT_tautorizacion_general LE in iLisENT_tautorizacion_general)
                 {
                     iFila = AcxDetalles.Rows.Add(0, "", "");
-                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = Convert.ToString(LE.autorizacion_codigo);
-                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = Convert.ToString(LE.autorizacion_origen);
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_codigo].Value = LE.autorizacion_codigo;
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_origen].Value = LE.autorizacion_origen;
                     // The stored destination is a menu id. It goes into the Tag first, and the
                     // visible code is filled in below from the TMENUS lookup. For example, a
                     // stored id of 12 keeps Tag "12" while Value shows that menu's c_tabla_menu.
-                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = Convert.ToString(LE.autorizacion_destino);
+                    AcxDetalles.Rows[iFila].Cells[Col_Det_autorizacion_destino].Tag = LE.autorizacion_destino;
                     AcxDetalles.Rows[iFila].Cells[Col_Det_estado].Value = Convert.ToString(LE.estado);
 
                     // Each row makes one user query and one menu query, so load time grows with
                     // the number of authorizations.
-                    var iLisTseguridad_Usuarios = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(Convert.ToString(LE.autorizacion_origen), string.Empty, string.Empty, string.Empty, 0).Select(c => c).ToList();
+                    var iLisTseguridad_Usuarios = vLogi.USP_TSEGURIDAD_USUARIOS_CONSULTA(LE.autorizacion_origen, string.Empty, string.Empty, string.Empty, 0).Select(c => c).ToList();
                     // When the user no longer exists the name cell is left empty rather than
                     // failing, and the row is still kept.
                     if (iLisTseguridad_Usuarios.ToList().Count() > 0)

@@ -530,9 +530,9 @@ namespace Presentacion.Seguridad
                     {
                         Txtid_grupo.Text = Convert.ToInt32(row.id_grupo).ToString();
                        
-                        Txtc_opcion.Text = Convert.ToString(row.c_opcion).ToString();
-                        Txtn_opcion.Text = Convert.ToString(row.n_opcion).ToString();
-                        Txtt_opcion.Text = Convert.ToString(row.t_opcion).ToString();
+                        Txtc_opcion.Text = row.c_opcion.ToString();
+                        Txtn_opcion.Text = row.n_opcion.ToString();
+                        Txtt_opcion.Text = row.t_opcion.ToString();
                         Txtimagen.Image = row.imagen;
                         Txtimagen.Cursor = Cursors.Default;
                         Txtorden.Value = Convert.ToInt32(row.orden);
