@@ -60,11 +60,11 @@ namespace Presentacion.Menus
                     try
                     {
                         string cFormularioOpciones = clickedItem.Tag.ToString();
-                        // q counts separators in the Tag: zero means the Tag is just a form type
+                        // nSeparadores counts separators in the Tag: zero means the Tag is just a form type
                         // name and the parameterless constructor is used; otherwise the first part
                         // is the type name and the rest are constructor arguments.
-                        var q = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus, StringSplitOptions.None).Length - 1;
-                        if (q == 0)
+                        var nSeparadores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus, StringSplitOptions.None).Length - 1;
+                        if (nSeparadores == 0)
                         {
                             Assembly _assemblyActual = Assembly.GetExecutingAssembly();
                             Form f = (Form)_assemblyActual.CreateInstance(cFormularioOpciones);

@@ -60,8 +60,8 @@ namespace Presentacion.Menus
                     try
                     {
                         string cFormularioOpciones = clickedItem.Tag.ToString();
-                        var q = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus, StringSplitOptions.None).Length - 1;
-                        if (q == 0)
+                        var nSeparadores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus, StringSplitOptions.None).Length - 1;
+                        if (nSeparadores == 0)
                         {
                             Assembly _assemblyActual = Assembly.GetExecutingAssembly();
                             Form f = (Form)_assemblyActual.CreateInstance(cFormularioOpciones);

@@ -108,17 +108,17 @@ namespace Presentacion.Menus
                         }
                         else // Si cuenta con parámetros los remplaza según corresponda
                         {
-                            var l = new List<object>();
+                            var lParametros = new List<object>();
                             var lpValores = cFormularioOpciones.Split(GlobalesVariables._CaracterSeparadorParametrosMenus);
 
                             // Start at 1 because element 0 is the form's type name. Only the
                             // following elements are constructor arguments.
                             for (var i = 1; i < lpValores.Length; i++)
                             {
-                                l.Add(lpValores[i]);
+                                lParametros.Add(lpValores[i]);
                             }
 
-                            var arr = l.ToArray();
+                            var arr = lParametros.ToArray();
                             for (var i = 0; i < arr.Length; i++)
                             {
                                 if (arr[i].ToString().IndexOf(GlobalesVariables._paraMetrosMenuTipoCaracter) > -1)
