@@ -840,12 +840,12 @@ namespace PresentacionArchivosGdh.Tablas
                 // compared, because the add branch already forces the check.
                 if (u_n_opsel == GlobalesVariables._mantenimientoadicion || vmDescripcion.Trim() != txtDescripcion.Text.Trim())
                 {
-                    BindingList<BE_TTIPO_CONTRATO> lstValidarIGV = new BindingList<BE_TTIPO_CONTRATO>();
+                    BindingList<BE_TTIPO_CONTRATO> lstValidarContrato = new BindingList<BE_TTIPO_CONTRATO>();
                     BE_PARAMETROS dtoValidar = new BE_PARAMETROS();
                     dtoValidar.Limpiar();
                     dtoValidar.LP_EMPRESA = GlobalesVariables.company;
                     dtoValidar.LP_DESCRIPCION = txtDescripcion.Text;
-                    lstValidarIGV = oCapaRebate.USP_TTIPO_CONTRATO_CONSULTA(dtoValidar);
+                    lstValidarContrato = oCapaRebate.USP_TTIPO_CONTRATO_CONSULTA(dtoValidar);
                     // A failed query is treated as invalid, so nothing is saved when duplicates
                     // could not be ruled out.
                     if (oCapaRebate.SqlError.Length > 0)
@@ -853,9 +853,9 @@ namespace PresentacionArchivosGdh.Tablas
                         VerError.MostrarError("Error al Validar Duplicidad de Registro" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
                         return false;
                     }
-                    if (lstValidarIGV.Count > 0)
+                    if (lstValidarContrato.Count > 0)
                     {
-                        UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstValidarIGV[0].c_tipo_contrato, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        UT_Alertas.Show("Descripción Ya Registrado Para Código ==>" + GlobalesVariables._saltolinea + lstValidarContrato[0].c_tipo_contrato, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         return false;
                     }
                 }
@@ -865,16 +865,16 @@ namespace PresentacionArchivosGdh.Tablas
                     dtoValidar.Limpiar();
                     dtoValidar.LP_EMPRESA = GlobalesVariables.company;
                     dtoValidar.LP_C_CODIGO = txtCodigo.Text;
-                    BindingList<BE_TTIPO_CONTRATO> lstValidarIGV = new BindingList<BE_TTIPO_CONTRATO>();
-                    lstValidarIGV = oCapaRebate.USP_TTIPO_CONTRATO_CONSULTA(dtoValidar);
+                    BindingList<BE_TTIPO_CONTRATO> lstValidarContrato = new BindingList<BE_TTIPO_CONTRATO>();
+                    lstValidarContrato = oCapaRebate.USP_TTIPO_CONTRATO_CONSULTA(dtoValidar);
                     if (oCapaRebate.SqlError.Length > 0)
                     {
                         VerError.MostrarError("Error al Validar Existencia de Duplicidad Registros" + GlobalesVariables._saltolinea + oCapaRebate.SqlError, this, Text);
                         return false;
                     }
-                    if (lstValidarIGV.Count > 0)
+                    if (lstValidarContrato.Count > 0)
                     {
-                        UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstValidarIGV[0].c_tipo_contrato + " - " + lstValidarIGV[0].t_tipo_contrato, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        UT_Alertas.Show("Código  Ya Existente " + GlobalesVariables._saltolinea + lstValidarContrato[0].c_tipo_contrato + " - " + lstValidarContrato[0].t_tipo_contrato, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         return false;
                     }
                 }

@@ -15,7 +15,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 
 	private string j_txtCodigo;
 
-	private BindingList<Entidades.BE_TSUNAT_REGIMEN_PENSIONARIO> lstSunatTiposContratos;
+	private BindingList<Entidades.BE_TSUNAT_REGIMEN_PENSIONARIO> lstSunatRegimenPensionario;
 
 	private Entidades.BE_PARAMETROS dtoParametros;
 
@@ -837,8 +837,8 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		dtoParametros = new Entidades.BE_PARAMETROS();
 		dtoParametros.LP_NORDEN = 2;
 		dtoParametros.LP_VER_BLANCO = 1;
-		lstSunatTiposContratos = oCapaRebate.USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(dtoParametros);
-		cbCodSunat.DataSource = lstSunatTiposContratos;
+		lstSunatRegimenPensionario = oCapaRebate.USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(dtoParametros);
+		cbCodSunat.DataSource = lstSunatRegimenPensionario;
 		cbCodSunat.DisplayMember = "t_sunat_tipo_pension";
 		cbCodSunat.ValueMember = "c_id_sunat_tipo_pension";
 		if (oCapaRebate.SqlError.Length > 0)
@@ -1055,17 +1055,17 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		}
 		if (global::Clases.Rutinas.ValorComboBox(cbCodSunat).Trim().Length > 0)
 		{
-			if (lstSunatTiposContratos == null)
+			if (lstSunatRegimenPensionario == null)
 			{
 				return;
 			}
-			for (int i = 0; i < lstSunatTiposContratos.Count; i++)
+			for (int i = 0; i < lstSunatRegimenPensionario.Count; i++)
 			{
 				// The match uses trimmed text on both sides, because SelectedValue is compared as
 				// a string.
-				if (lstSunatTiposContratos[i].c_id_sunat_tipo_pension.Trim() == cbCodSunat.SelectedValue.ToString().Trim())
+				if (lstSunatRegimenPensionario[i].c_id_sunat_tipo_pension.Trim() == cbCodSunat.SelectedValue.ToString().Trim())
 				{
-					txtCodSunat.Text = lstSunatTiposContratos[i].c_sunat_tipo_pension;
+					txtCodSunat.Text = lstSunatRegimenPensionario[i].c_sunat_tipo_pension;
 					break;
 				}
 			}

@@ -35,7 +35,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 
 	private Negocio.BL_GDH oCapaRebate = new Negocio.BL_GDH();
 
-	private System.ComponentModel.BindingList<BE_TSUNAT_TIPOS_PLANILLA> lstSunatTiposContratos;
+	private System.ComponentModel.BindingList<BE_TSUNAT_TIPOS_PLANILLA> lstSunatTiposPlanilla;
 
 	private System.ComponentModel.BindingList<BE_TFORMA_PAGO_PLANILLA> lstFormasPagoPlanilla;
 
@@ -739,8 +739,8 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		dtoParametros = new BE_PARAMETROS();
 		dtoParametros.LP_NORDEN = 2;
 		dtoParametros.LP_VER_BLANCO = 1;
-		lstSunatTiposContratos = oCapaRebate.USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(dtoParametros);
-		cbCodSunat.DataSource = lstSunatTiposContratos;
+		lstSunatTiposPlanilla = oCapaRebate.USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(dtoParametros);
+		cbCodSunat.DataSource = lstSunatTiposPlanilla;
 		cbCodSunat.DisplayMember = "t_sunat_tipo_planilla";
 		cbCodSunat.ValueMember = "c_id_sunat_tipo_planilla";
 		if (oCapaRebate.SqlError.Length == 0)
@@ -973,15 +973,15 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		}
 		if (Rutinas.ValorComboBox(cbCodSunat).Trim().Length > 0)
 		{
-			if (lstSunatTiposContratos == null)
+			if (lstSunatTiposPlanilla == null)
 			{
 				return;
 			}
-			for (int i = 0; i < lstSunatTiposContratos.Count; i++)
+			for (int i = 0; i < lstSunatTiposPlanilla.Count; i++)
 			{
-				if (lstSunatTiposContratos[i].c_id_sunat_tipo_planilla.Trim() == cbCodSunat.SelectedValue.ToString().Trim())
+				if (lstSunatTiposPlanilla[i].c_id_sunat_tipo_planilla.Trim() == cbCodSunat.SelectedValue.ToString().Trim())
 				{
-					txtCodSunat.Text = lstSunatTiposContratos[i].c_sunat_tipo_planilla;
+					txtCodSunat.Text = lstSunatTiposPlanilla[i].c_sunat_tipo_planilla;
 					break;
 				}
 			}
