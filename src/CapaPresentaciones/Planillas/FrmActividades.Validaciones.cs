@@ -108,17 +108,17 @@ namespace CapaPresentaciones.Planillas
         /// </summary>
         public void NuevoCodigo()
         {
-            List<ENT_tactividad> ENLSucursales;
+            List<ENT_tactividad> ENLActividades;
             // Identificador unico del control
             int? id_ctacte_establecimiento = Txttav_idubicación.Text.Length > 0 ? Convert.ToInt32(Btntav_idubicación.Tag) : -1;
             // In mode 2 the current code is left as it is.
             if (iIntModo == 2) return;
             // Codes are gathered for the whole company, not per location, so the proposed number
             // is unique across the company.
-            ENLSucursales = LN_tactividad.getListartactividad(null, GlobalesVariables.company, null, null, null, null, null, null, null);
+            ENLActividades = LN_tactividad.getListartactividad(null, GlobalesVariables.company, null, null, null, null, null, null, null);
             // Codes that are not numeric count as 0, and an empty list gives 0, so the first code
             // is "001".
-            int maxu = ENLSucursales.Select(x => int.TryParse(x.tav_codigo, out int val) ? val : 0).DefaultIfEmpty(0).Max();
+            int maxu = ENLActividades.Select(x => int.TryParse(x.tav_codigo, out int val) ? val : 0).DefaultIfEmpty(0).Max();
             int numero = maxu + 1;
             // D3 only pads to a minimum width, so 999 plus one shows "1000".
             Txttav_codigo.Text = numero.ToString("D3");
