@@ -84,23 +84,23 @@ namespace PresentacionArchivosGdh.Tablas
         }
         private void u_RecibeBanco(int id, string codigo, string nombre, bool IsSelecciona)
         {
-            BindingList<Tbanco> xListEmpresa;
+            BindingList<Tbanco> xListBanco;
             // The lookup runs by id before IsSelecciona is checked, and the code reads element 0
             // without testing for an empty list.
-            xListEmpresa = new BindingList<Tbanco>(vLogi.USP_TBANCO_CONSULTA(id.ToString(), string.Empty, string.Empty, 0, 0));
+            xListBanco = new BindingList<Tbanco>(vLogi.USP_TBANCO_CONSULTA(id.ToString(), string.Empty, string.Empty, 0, 0));
             if (IsSelecciona)
             {
                 // The flag stays raised while the bank cells are written and is lowered at the
                 // end, so column-change handling that checks it can tell these writes from user
                 // edits.
                 isCambiaValoresColumna = true;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = xListEmpresa[0].id_banco;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = xListBanco[0].id_banco;
                 // When the bank has an abbreviation, the grid shows that instead of the full name.
                 // A null abbreviation would throw here.
-                if (xListEmpresa[0].t_abreviatura.Trim().Length > 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = xListEmpresa[0].t_abreviatura;
+                if (xListBanco[0].t_abreviatura.Trim().Length > 0)
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = xListBanco[0].t_abreviatura;
                 else
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = xListEmpresa[0].t_banco;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = xListBanco[0].t_banco;
                 isCambiaValoresColumna = false;
 
             }
