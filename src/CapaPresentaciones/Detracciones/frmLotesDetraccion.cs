@@ -161,10 +161,10 @@ namespace CapaPresentaciones.Detracciones
         #region "Proveedor"
         private void AyudaProveedor()
         {
-            Presentacion.Ayudas.frmAyudaDetalleCtaCte fff = new Presentacion.Ayudas.frmAyudaDetalleCtaCte();
-            fff.Owner = this;
-            fff.ParametroDelegado = new Presentacion.Ayudas.frmAyudaDetalleCtaCte._PasaCuentaDelegado(RecibeProveedor);
-            fff.ShowDialog();
+            Presentacion.Ayudas.frmAyudaDetalleCtaCte frm = new Presentacion.Ayudas.frmAyudaDetalleCtaCte();
+            frm.Owner = this;
+            frm.ParametroDelegado = new Presentacion.Ayudas.frmAyudaDetalleCtaCte._PasaCuentaDelegado(RecibeProveedor);
+            frm.ShowDialog();
         }
         /// <summary>
         /// Only a non-empty code is written back. That write fires CellValueChanged, which runs
@@ -893,11 +893,11 @@ namespace CapaPresentaciones.Detracciones
         }
         private void btnlog_Click(object sender, EventArgs e)
         {
-            Presentacion.Seguridad.frmLogSeguridad fff = new Presentacion.Seguridad.frmLogSeguridad();
-            fff.lpClave = GlobalesVariables.company + txtPeriodo.Text + txtNumero.Text;
-            fff.lpModulo = this.Name.ToUpper();
-            fff.Owner = this;
-            fff.ShowDialog();
+            Presentacion.Seguridad.frmLogSeguridad frm = new Presentacion.Seguridad.frmLogSeguridad();
+            frm.lpClave = GlobalesVariables.company + txtPeriodo.Text + txtNumero.Text;
+            frm.lpModulo = this.Name.ToUpper();
+            frm.Owner = this;
+            frm.ShowDialog();
         }
         /// <summary>
         /// Left-pads the number to txtNumero.MaxLength (4), so 7 becomes 0007, and loads that
@@ -1245,11 +1245,11 @@ namespace CapaPresentaciones.Detracciones
         }
         private void u_AyudaCodigoServicio()
         {
-            frm_AyudaTiposDetracciones fff = new frm_AyudaTiposDetracciones();
-            fff.Owner = this;
-            fff._lpFechaValorPorcentaje = Rutinas.Dtos(dtpFecha.Value);
-            fff._PasaDelegado = new frm_AyudaTiposDetracciones.PasaCodigoBancos(u_RecibeCodigoServicioDetraccion);
-            fff.ShowDialog();
+            frm_AyudaTiposDetracciones frm = new frm_AyudaTiposDetracciones();
+            frm.Owner = this;
+            frm._lpFechaValorPorcentaje = Rutinas.Dtos(dtpFecha.Value);
+            frm._PasaDelegado = new frm_AyudaTiposDetracciones.PasaCodigoBancos(u_RecibeCodigoServicioDetraccion);
+            frm.ShowDialog();
         }
         /// <summary>
         /// A non-empty code is written back and then validated, which fills the percentage and
@@ -1266,10 +1266,10 @@ namespace CapaPresentaciones.Detracciones
         #region "Documento Item"
         private void u_AyudaTiposDocumentos()
         {
-            Presentacion.Ayudas.frmAyudaTiposDocumentos fff = new Presentacion.Ayudas.frmAyudaTiposDocumentos();
-            fff.Owner = this;
-            fff.ParametroDelegado = new Presentacion.Ayudas.frmAyudaTiposDocumentos._PasaCuentaDelegado(u_RecibeTipoDocumento);
-            fff.ShowDialog();
+            Presentacion.Ayudas.frmAyudaTiposDocumentos frm = new Presentacion.Ayudas.frmAyudaTiposDocumentos();
+            frm.Owner = this;
+            frm.ParametroDelegado = new Presentacion.Ayudas.frmAyudaTiposDocumentos._PasaCuentaDelegado(u_RecibeTipoDocumento);
+            frm.ShowDialog();
         }
         /// <summary>
         /// Only an explicit selection is written back, which then triggers type validation.
@@ -1318,10 +1318,10 @@ namespace CapaPresentaciones.Detracciones
         #region "Moneda"
         public void u_AyudaMonedas()
         {
-            Presentacion.Ayudas.frmAyudaMonedas fff = new Presentacion.Ayudas.frmAyudaMonedas();
-            fff.Owner = this;
-            fff.ParametroDelegado = new Presentacion.Ayudas.frmAyudaMonedas._PasaCuentaDelegado(u_RecibeMoneda);
-            fff.ShowDialog();
+            Presentacion.Ayudas.frmAyudaMonedas frm = new Presentacion.Ayudas.frmAyudaMonedas();
+            frm.Owner = this;
+            frm.ParametroDelegado = new Presentacion.Ayudas.frmAyudaMonedas._PasaCuentaDelegado(u_RecibeMoneda);
+            frm.ShowDialog();
         }
         /// <summary>
         /// Writes with the change guard set, so the lookup result is not validated again and the
@@ -1504,10 +1504,10 @@ namespace CapaPresentaciones.Detracciones
         #region "Operacion Sujeta Detracción"
         public void u_AyudaOperacionSujetaDetraccion()
         {
-            frm_AyudaOperacoinesSujetasDet fff = new frm_AyudaOperacoinesSujetasDet();
-            fff.Owner = this;
-            fff._PasaDelegado = new frm_AyudaOperacoinesSujetasDet.PasaTipoSubDiarioDelegate(u_RecibeOPeracionSujetaDescripcion);
-            fff.ShowDialog();
+            frm_AyudaOperacoinesSujetasDet frm = new frm_AyudaOperacoinesSujetasDet();
+            frm.Owner = this;
+            frm._PasaDelegado = new frm_AyudaOperacoinesSujetasDet.PasaTipoSubDiarioDelegate(u_RecibeOPeracionSujetaDescripcion);
+            frm.ShowDialog();
         }
         /// <summary>
         /// Writes id, code and description together under the change guard, so no revalidation
@@ -1708,10 +1708,10 @@ namespace CapaPresentaciones.Detracciones
         /// </summary>
         public void u_AyudaLotes()
         {
-            frmAyudaLotesDetraccion fff = new frmAyudaLotesDetraccion();
-            fff.Owner = this;
-            fff._PasaRegistro = new frmAyudaLotesDetraccion.PasaCuentaDelegate(u_RecibeRegistroLote);
-            fff.ShowDialog();
+            frmAyudaLotesDetraccion frm = new frmAyudaLotesDetraccion();
+            frm.Owner = this;
+            frm._PasaRegistro = new frmAyudaLotesDetraccion.PasaCuentaDelegate(u_RecibeRegistroLote);
+            frm.ShowDialog();
         }
         /// <summary>
         /// Only a non-empty number is loaded. The form is not switched into edit mode.
@@ -1849,28 +1849,28 @@ namespace CapaPresentaciones.Detracciones
                         for (lc_cont1 = 0; lc_cont1 < dt.Rows.Count; lc_cont1++)
                         {
                             DetFacturacion.Rows.Add(Rutinas.Insertintotable(DetFacturacion));
-                            int f = DetFacturacion.Rows.Count - 1;
-                            DetFacturacion.Rows[f]["fich_3"] = dt.Rows[lc_cont1][0];
-                            DetFacturacion.Rows[f]["tdoc"] = dt.Rows[lc_cont1][1];
-                            DetFacturacion.Rows[f]["serie_doc"] = dt.Rows[lc_cont1][2];
-                            DetFacturacion.Rows[f]["numero_doc"] = dt.Rows[lc_cont1][3];
-                            DetFacturacion.Rows[f]["importe_doc"] = dt.Rows[lc_cont1][5];
-                            DetFacturacion.Rows[f]["mon_doc"] = dt.Rows[lc_cont1][6];
-                            DetFacturacion.Rows[f]["codigo_servicio"] = dt.Rows[lc_cont1][7];
-                            DetFacturacion.Rows[f]["porc_servicio"] = Rutinas.StringtoDecimal(dt.Rows[lc_cont1][8].ToString());
-                            DetFacturacion.Rows[f]["cuenta_docu"] = dt.Rows[lc_cont1][9].ToString();
-                            DetFacturacion.Rows[f]["ctadetr"] = dt.Rows[lc_cont1][10].ToString().Trim().PadRight(DetFacturacion.Columns["ctadetr"].MaxLength,' ').Trim();
+                            int lc_fila = DetFacturacion.Rows.Count - 1;
+                            DetFacturacion.Rows[lc_fila]["fich_3"] = dt.Rows[lc_cont1][0];
+                            DetFacturacion.Rows[lc_fila]["tdoc"] = dt.Rows[lc_cont1][1];
+                            DetFacturacion.Rows[lc_fila]["serie_doc"] = dt.Rows[lc_cont1][2];
+                            DetFacturacion.Rows[lc_fila]["numero_doc"] = dt.Rows[lc_cont1][3];
+                            DetFacturacion.Rows[lc_fila]["importe_doc"] = dt.Rows[lc_cont1][5];
+                            DetFacturacion.Rows[lc_fila]["mon_doc"] = dt.Rows[lc_cont1][6];
+                            DetFacturacion.Rows[lc_fila]["codigo_servicio"] = dt.Rows[lc_cont1][7];
+                            DetFacturacion.Rows[lc_fila]["porc_servicio"] = Rutinas.StringtoDecimal(dt.Rows[lc_cont1][8].ToString());
+                            DetFacturacion.Rows[lc_fila]["cuenta_docu"] = dt.Rows[lc_cont1][9].ToString();
+                            DetFacturacion.Rows[lc_fila]["ctadetr"] = dt.Rows[lc_cont1][10].ToString().Trim().PadRight(DetFacturacion.Columns["ctadetr"].MaxLength,' ').Trim();
 
-                            List<Tdocumentos> ok = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, DetFacturacion.Rows[f]["tdoc"].ToString(), string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                            List<Tdocumentos> olDocumentos = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, DetFacturacion.Rows[lc_fila]["tdoc"].ToString(), string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                             if (ocapa.SqlError.Length == 0)
                             {
-                                if (ok.Count > 0)
+                                if (olDocumentos.Count > 0)
                                 {
-                                    DetFacturacion.Rows[f]["t_tdoc"] = ok[0].tdoc_descripcion.Trim();
+                                    DetFacturacion.Rows[lc_fila]["t_tdoc"] = olDocumentos[0].tdoc_descripcion.Trim();
                                 }
                                 else
                                 {
-                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de documento " + DetFacturacion.Rows[f]["tdoc"].ToString().Trim();
+                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de documento " + DetFacturacion.Rows[lc_fila]["tdoc"].ToString().Trim();
                                 }
                             }
                             else
@@ -1880,17 +1880,17 @@ namespace CapaPresentaciones.Detracciones
 
 
 
-                            List<Tctacte> ofic = ocapa.USP_TCTACTE_CONSULTA(string.Empty, DetFacturacion.Rows[f]["fich_3"].ToString(), string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                            List<Tctacte> ofic = ocapa.USP_TCTACTE_CONSULTA(string.Empty, DetFacturacion.Rows[lc_fila]["fich_3"].ToString(), string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                             if (ocapa.SqlError.Length == 0)
                             {
                                 if (ofic.Count > 0)
                                 {
-                                    DetFacturacion.Rows[f]["id_ctacte"] = ofic[0].id_ctacte;
-                                    DetFacturacion.Rows[f]["dfich_3"] = ofic[0].t_ctacte;
+                                    DetFacturacion.Rows[lc_fila]["id_ctacte"] = ofic[0].id_ctacte;
+                                    DetFacturacion.Rows[lc_fila]["dfich_3"] = ofic[0].t_ctacte;
                                 }
                                 else
                                 {
-                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de proveedor " + DetFacturacion.Rows[f]["fich_3"].ToString().Trim();
+                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de proveedor " + DetFacturacion.Rows[lc_fila]["fich_3"].ToString().Trim();
                                 }
                             }
                             else
@@ -1899,16 +1899,16 @@ namespace CapaPresentaciones.Detracciones
                             }
 
 
-                            List<Tmonedas> ola = ocapa.USP_TMONEDAS_CONSULTA(DetFacturacion.Rows[f]["mon_doc"].ToString(), 0, 0, string.Empty);
+                            List<Tmonedas> olMonedas = ocapa.USP_TMONEDAS_CONSULTA(DetFacturacion.Rows[lc_fila]["mon_doc"].ToString(), 0, 0, string.Empty);
                             if (ocapa.SqlError.Length == 0)
                             {
-                                if (ola.Count > 0)
+                                if (olMonedas.Count > 0)
                                 {
-                                    DetFacturacion.Rows[f]["t_mon_doc"] = ola[0].mnd_des;
+                                    DetFacturacion.Rows[lc_fila]["t_mon_doc"] = olMonedas[0].mnd_des;
                                 }
                                 else
                                 {
-                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de moneda " + DetFacturacion.Rows[f]["mon_doc"].ToString().Trim();
+                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de moneda " + DetFacturacion.Rows[lc_fila]["mon_doc"].ToString().Trim();
                                 }
                             }
                             else
@@ -1916,16 +1916,16 @@ namespace CapaPresentaciones.Detracciones
                                 _mensaje = _mensaje + Environment.NewLine + "ERROR Código Moneda " + ocapa.SqlError;
                             }
 
-                            List<Tplancontable> olp = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, DetFacturacion.Rows[f]["cuenta_docu"].ToString(), string.Empty, 0, string.Empty, string.Empty, 1);
+                            List<Tplancontable> olp = ocapa.USP_TPLANCONTABLE_CONSULTA(GlobalesVariables.company, DetFacturacion.Rows[lc_fila]["cuenta_docu"].ToString(), string.Empty, 0, string.Empty, string.Empty, 1);
                             if (ocapa.SqlError.Length == 0)
                             {
                                 if (olp.Count > 0)
                                 {
-                                    DetFacturacion.Rows[f]["t_cuenta_docu"] = olp[0].plc_descripcion;
+                                    DetFacturacion.Rows[lc_fila]["t_cuenta_docu"] = olp[0].plc_descripcion;
                                 }
                                 else
                                 {
-                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de cuenta " + DetFacturacion.Rows[f]["cuenta_docu"].ToString().Trim();
+                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de cuenta " + DetFacturacion.Rows[lc_fila]["cuenta_docu"].ToString().Trim();
                                 }
                             }
                             else
@@ -1939,9 +1939,9 @@ namespace CapaPresentaciones.Detracciones
                             {
                                 if(oOp.Rows.Count>0)
                                 {
-                                    DetFacturacion.Rows[f]["id_operacion_det_sujeta"] = oOp.Rows[0]["id_operacion_det_sujeta"];
-                                    DetFacturacion.Rows[f]["c_operacion_det_sujeta"] = oOp.Rows[0]["c_operacion_det_sujeta"];
-                                    DetFacturacion.Rows[f]["t_operacion_det_sujeta"] = oOp.Rows[0]["t_operacion_det_sujeta"];
+                                    DetFacturacion.Rows[lc_fila]["id_operacion_det_sujeta"] = oOp.Rows[0]["id_operacion_det_sujeta"];
+                                    DetFacturacion.Rows[lc_fila]["c_operacion_det_sujeta"] = oOp.Rows[0]["c_operacion_det_sujeta"];
+                                    DetFacturacion.Rows[lc_fila]["t_operacion_det_sujeta"] = oOp.Rows[0]["t_operacion_det_sujeta"];
                                 }
                             }
                             else
@@ -1950,16 +1950,16 @@ namespace CapaPresentaciones.Detracciones
                             }
 
 
-                            List<TsunatTasasDetracciones> olS = ocapa.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(DetFacturacion.Rows[f]["codigo_servicio"].ToString(), string.Empty, 0, 0, 1, string.Empty);
+                            List<TsunatTasasDetracciones> olS = ocapa.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(DetFacturacion.Rows[lc_fila]["codigo_servicio"].ToString(), string.Empty, 0, 0, 1, string.Empty);
                             if (ocapa.SqlError.Length == 0)
                             {
                                 if (olS.Count > 0)
                                 {
-                                    DetFacturacion.Rows[f]["t_detraccion"] = olS[0].tstd_descripcion;
+                                    DetFacturacion.Rows[lc_fila]["t_detraccion"] = olS[0].tstd_descripcion;
                                 }
                                 else
                                 {
-                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de Servicio Detracción " + DetFacturacion.Rows[f]["codigo_servicio"].ToString().Trim();
+                                    _mensaje = _mensaje + Environment.NewLine + "No Hay descripción para código de Servicio Detracción " + DetFacturacion.Rows[lc_fila]["codigo_servicio"].ToString().Trim();
                                 }
                             }
                             else
@@ -1972,7 +1972,7 @@ namespace CapaPresentaciones.Detracciones
                             {
                                 
                                 iUT_Telerik.setRadMensaje("CORREGIR ERRORES y VOLVER A IMPORTAR ARCHIVO " + Environment.NewLine + _mensaje, "E", this.Text, this);
-                                DetFacturacion.Rows[f].Delete();
+                                DetFacturacion.Rows[lc_fila].Delete();
                                 DetFacturacion.AcceptChanges();
                                 break;
                             }
@@ -2073,11 +2073,11 @@ namespace CapaPresentaciones.Detracciones
         }
         public void u_AyudaCuenta(string lpFiltroCuenta)
         {
-            Presentacion.Ayudas.frmAyudaPlanContable fff = new Presentacion.Ayudas.frmAyudaPlanContable();
-            fff._FiltroCuentaMayor = lpFiltroCuenta;
-            fff.Owner = this;
-            fff.ParametroDelegado = new Presentacion.Ayudas.frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuenta);
-            fff.ShowDialog();
+            Presentacion.Ayudas.frmAyudaPlanContable frm = new Presentacion.Ayudas.frmAyudaPlanContable();
+            frm._FiltroCuentaMayor = lpFiltroCuenta;
+            frm.Owner = this;
+            frm.ParametroDelegado = new Presentacion.Ayudas.frmAyudaPlanContable._PasaCuentaDelegado(u_RecibeCuenta);
+            frm.ShowDialog();
         }
         /// <summary>
         /// The chosen account goes through the same validation as a typed one.
