@@ -462,7 +462,7 @@ namespace CapaPresentaciones.Planillas
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
-                iUT_Telerik.setRadMensaje(System.Convert.ToString("Debe seleccionar un registro"), "I", System.Convert.ToString("Modificar"));
+                iUT_Telerik.setRadMensaje("Debe seleccionar un registro", "I", "Modificar");
             }
             else
             {

@@ -46,7 +46,7 @@ namespace CapaPresentaciones.Taller
                         // long or Substring throws. For example, "03000125" gives month 3 and
                         // register "000125".
                         this.Txtasc_mes.EditValue = Convert.ToInt32(iTE.asc_registro.Substring(0, 2));
-                        this.Txtasc_registro.EditValue = Convert.ToString(iTE.asc_registro.Substring(2, 6));
+                        this.Txtasc_registro.EditValue = iTE.asc_registro.Substring(2, 6);
                         this.Btnasc_idctacte.Tag = Convert.ToInt32(iTE.asc_idctacte);
                         this.Txtasc_idctacte.EditValue = Convert.ToString(iTE.c_ctacte);
                         this.Txtasc_idctacte_Des.Text = Convert.ToString(iTE.t_razon_social);

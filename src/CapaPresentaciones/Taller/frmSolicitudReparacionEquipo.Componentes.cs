@@ -27,7 +27,7 @@ namespace CapaPresentaciones.Taller
         {
             // An empty box sends "_%" as the name filter instead of an empty string. When several
             // accounts match, only the first one is used.
-            string LStrRazonSocial = Convert.ToString(Txtsre_idctacte.Text.Trim()) == "" ? "_%" : Convert.ToString(Txtsre_idctacte.Text.Trim());
+            string LStrRazonSocial = Txtsre_idctacte.Text.Trim() == "" ? "_%" : Txtsre_idctacte.Text.Trim();
             string LStrCompanyRuc = GlobalesVariables.company;
 
             List<ENT_trelaciones_cuentacorriente_almacen> lstrelacionesCuentaCorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(LStrCompanyRuc, null, null, LStrRazonSocial, null, null).Select(LE => LE).ToList();

@@ -242,7 +242,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // When editing, the key comes from the current grid row and not from the text
                 // boxes. This assumes the grid cursor has not moved since u_accion painted the
                 // record.
-                lRow.c_planilla = Convert.ToString(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{nameof(dgvRegistros)}_c_planilla"].Value.ToString());
+                lRow.c_planilla = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{nameof(dgvRegistros)}_c_planilla"].Value.ToString();
                 lRow.id_planilla = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{nameof(dgvRegistros)}_id_planilla"].Value.ToString());
             }
             else

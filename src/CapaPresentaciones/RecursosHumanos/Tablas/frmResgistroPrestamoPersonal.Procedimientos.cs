@@ -396,7 +396,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             if (ChkMes_Filtro.Checked)
             {
                 // The month is padded to two digits, e.g. 3 becomes "03".
-                _ppc_mes = Convert.ToString(TxtMes_Filtro.Value.ToString().PadLeft(2, '0'));
+                _ppc_mes = TxtMes_Filtro.Value.ToString().PadLeft(2, '0');
             }
             if (Chkppc_registro_Filtro.Checked)
             {

@@ -41,11 +41,11 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                     //--------------------------------------------------------
                     var g = LN_trprestamoper_cab.getListartrprestamoper_cab(
                                        GlobalesVariables.company,
-                                       Convert.ToString(Txtppc_periodo.Value.ToString().Trim()),
-                                       Convert.ToString(Txtppc_tipo.Text.ToString().Trim()),
+                                       Txtppc_periodo.Value.ToString().Trim(),
+                                       Txtppc_tipo.Text.Trim(),
                                        TxtMes.Value.ToString("0#"),
-                                       Convert.ToString(Txtppc_numerador.Text.ToString().Trim()),
-                                       Convert.ToString(Txtppc_numerador.Text.ToString().Trim()), null, null, null, null, null, null
+                                       Txtppc_numerador.Text.Trim(),
+                                       Txtppc_numerador.Text.Trim(), null, null, null, null, null, null
                                        
                                        );
                     // Any row returned means the key is already taken, and the save is refused.
