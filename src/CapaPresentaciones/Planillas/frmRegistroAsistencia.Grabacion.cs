@@ -533,7 +533,7 @@ namespace CapaPresentaciones.Planillas
             // When the code box is empty, "_/_" is sent as the code instead of an empty string.
             string _Codigo = Txttac_tipo_Filtro.Text.Length > 0 ? Convert.ToString(Txttac_tipo_Filtro.EditValue) : "_/_";
 
-            var v = LN_tactividad.getListartactividad(null, GlobalesVariables.company, _Codigo, null, null, _Cliente, _Establecimiento, _Areas, _Ubicacion).Select(LE => new
+            var lstActividades = LN_tactividad.getListartactividad(null, GlobalesVariables.company, _Codigo, null, null, _Cliente, _Establecimiento, _Areas, _Ubicacion).Select(LE => new
             {
                 tav_id = LE.tav_id,
                 tav_codigo = LE.tav_codigo,
@@ -542,11 +542,11 @@ namespace CapaPresentaciones.Planillas
 
             // The first match wins. Its id goes to the button Tag, which is what the filter reads,
             // and its name goes to the description.
-            if (v.ToList().Count() > 0)
+            if (lstActividades.ToList().Count() > 0)
             {
-                Btntac_tipo_Filtro.Tag = v.ToList()[0].tav_id.ToString();
-                Txttac_tipo_Filtro.EditValue = v.ToList()[0].tav_codigo.ToString();
-                Txttac_tipo_Filtro_Des.Text = v.ToList()[0].tav_nombre.ToString();
+                Btntac_tipo_Filtro.Tag = lstActividades.ToList()[0].tav_id.ToString();
+                Txttac_tipo_Filtro.EditValue = lstActividades.ToList()[0].tav_codigo.ToString();
+                Txttac_tipo_Filtro_Des.Text = lstActividades.ToList()[0].tav_nombre.ToString();
             }
             else
             {

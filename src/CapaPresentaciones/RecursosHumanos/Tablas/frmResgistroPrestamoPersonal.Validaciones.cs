@@ -39,7 +39,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 if (iIntModo != 2)
                 {
                     //--------------------------------------------------------
-                    var g = LN_trprestamoper_cab.getListartrprestamoper_cab(
+                    var lstPrestamos = LN_trprestamoper_cab.getListartrprestamoper_cab(
                                        GlobalesVariables.company,
                                        Txtppc_periodo.Value.ToString().Trim(),
                                        Txtppc_tipo.Text.Trim(),
@@ -49,7 +49,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                                        
                                        );
                     // Any row returned means the key is already taken, and the save is refused.
-                    if  (g.ToList().Count() > 0)
+                    if  (lstPrestamos.ToList().Count() > 0)
                     { 
                         iChrMensaje = iConvertir.aString("Clave de Registro especificada ya existe"); 
                     }
