@@ -599,13 +599,13 @@ namespace PresentacionArchivosGdh.Config
                     xItem = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_posicion"].Value.ToString());
                     xItemActual = xItem;
                 }
-                bool j = false;
+                bool xBolDesplazar = false;
                 for (int i = 0; i < lstTabla.Count; i++)
                 {
                     // Once the current row is reached, every following row is moved down, each to
                     // one more than the row before it.
-                    if (lstTabla[i].posicion == xItem) j = true;
-                    if (j)
+                    if (lstTabla[i].posicion == xItem) xBolDesplazar = true;
+                    if (xBolDesplazar)
                     {
                         lstTabla[i].posicion = xItem + 1;
                         xItem = lstTabla[i].posicion;
@@ -877,11 +877,11 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         private void u_ValidaAfp(string lpCodigoDirecto)
         {
-            string d = string.Empty;
+            string xStrCodigoAfp = string.Empty;
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_c_afp_onp"].Value != null)
-                d = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_c_afp_onp"].Value.ToString().Trim();
+                xStrCodigoAfp = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_c_afp_onp"].Value.ToString().Trim();
 
-            if (d.Trim().Length == 0 && lpCodigoDirecto.Trim().Length == 0)
+            if (xStrCodigoAfp.Trim().Length == 0 && lpCodigoDirecto.Trim().Length == 0)
             {
                 u_InicializaDatosGridAfp();
             }
@@ -890,7 +890,7 @@ namespace PresentacionArchivosGdh.Config
                 if (lpCodigoDirecto.Trim().Length > 0)
                     u_BuscarCodigoAfpCodigoDirecto(lpCodigoDirecto);
                 else
-                    u_BuscarAfpPorCodigo(d);
+                    u_BuscarAfpPorCodigo(xStrCodigoAfp);
             }
         }
         private void u_InicializaDatosGridAfp()
