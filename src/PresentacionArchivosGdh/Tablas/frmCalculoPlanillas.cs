@@ -1219,7 +1219,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 // Groups the workers by business unit id, code and name. Each group becomes one
                 // workbook.
-                var p = lstTRELACIONTRABAJADORESTAREO.GroupBy(LE => new { LE.id_unidad_negocio, LE.c_unidad_negocio, LE.t_unidad_negocio }).Select(
+                var lstUnidadesNegocio = lstTRELACIONTRABAJADORESTAREO.GroupBy(LE => new { LE.id_unidad_negocio, LE.c_unidad_negocio, LE.t_unidad_negocio }).Select(
                         newGroup => new { newGroup.Key.id_unidad_negocio, newGroup.Key.c_unidad_negocio, newGroup.Key.t_unidad_negocio, Count = newGroup.Count() }).ToList();
 
 
@@ -1228,20 +1228,20 @@ namespace PresentacionArchivosGdh.Tablas
                 año = txtPeriodoPlanilla.Text;
                 tiponomina = "M";
 
-                if (p == null || p.ToList().Count() <= 0)
+                if (lstUnidadesNegocio == null || lstUnidadesNegocio.ToList().Count() <= 0)
                 {
                     TalriMex.UT_Alertas.Show("No hay informacion para generar el tareo", "Error al generar tareo", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     this.Cursor = Cursors.Default;
                     return;
                 }
 
-                foreach (var Lista in p)
+                foreach (var Lista in lstUnidadesNegocio)
                 {
                     // Llenamos los datos para la grilla
                     var Records = lstTRELACIONTRABAJADORESTAREO.Where(LE => LE.id_unidad_negocio == Lista.id_unidad_negocio).ToList();
 
                     // A group always has at least one worker, so this branch cannot be taken for a
-                    // group from p. If it were, it would return without quitting Excel.
+                    // group from lstUnidadesNegocio. If it were, it would return without quitting Excel.
                     if (Records == null || Records.ToList().Count() <= 0)
                     {
                         TalriMex.UT_Alertas.Show("No hay informacion para generar el tareo", "Error al generar tareo", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -193,11 +193,11 @@ namespace PresentacionArchivosGdh.Tablas
 
             // This keeps only the year and month of the working date, so every "from" date starts
             // on day 1 of that month.
-            DateTime s = new DateTime(GlobalesVariables._FechaTrabajo.Year, GlobalesVariables._FechaTrabajo.Month, 01);
+            DateTime fechaInicioMes = new DateTime(GlobalesVariables._FechaTrabajo.Year, GlobalesVariables._FechaTrabajo.Month, 01);
 
-            Dtpfecha_registro_Filtro.EditValue = s;
-            Dtpf_cese_Filtro.EditValue = s;
-            Dtpf_ingreso_Filtro.EditValue = s;
+            Dtpfecha_registro_Filtro.EditValue = fechaInicioMes;
+            Dtpf_cese_Filtro.EditValue = fechaInicioMes;
+            Dtpf_ingreso_Filtro.EditValue = fechaInicioMes;
 
             Dtpfecha_registro2_Filtro.EditValue = GlobalesVariables._FechaTrabajo; 
             Dtpf_cese2_Filtro.EditValue = GlobalesVariables._FechaTrabajo;

@@ -457,12 +457,12 @@ namespace PresentacionArchivosGdh.Tablas
             entidad.LP_NORDEN = 2;
             entidad.LP_EMPRESA = GlobalesVariables.company;
             entidad.LP_C_CODIGO = Txtunidad_negocio_Filtro.Text;
-            var v = oCapaGdh.USP_TUNIDAD_OPERATIVA_CONSULTA(entidad).Select(LE => LE).ToList();
-            if (v.ToList().Count() > 0)
+            var lstUnidadOperativa = oCapaGdh.USP_TUNIDAD_OPERATIVA_CONSULTA(entidad).Select(LE => LE).ToList();
+            if (lstUnidadOperativa.ToList().Count() > 0)
             {
-                Btnunidad_negocio_Filtro.Tag = v.ToList()[0].id_unidad_operativa.ToString();
-                Txtunidad_negocio_Filtro.Text = v.ToList()[0].c_unidad_operativa.ToString();
-                Txtunidad_negocio_Filtro_Des.Text = v.ToList()[0].t_unidad_operativa.ToString();
+                Btnunidad_negocio_Filtro.Tag = lstUnidadOperativa.ToList()[0].id_unidad_operativa.ToString();
+                Txtunidad_negocio_Filtro.Text = lstUnidadOperativa.ToList()[0].c_unidad_operativa.ToString();
+                Txtunidad_negocio_Filtro_Des.Text = lstUnidadOperativa.ToList()[0].t_unidad_operativa.ToString();
             }
             else
             {
