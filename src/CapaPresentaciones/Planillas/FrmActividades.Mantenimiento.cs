@@ -87,7 +87,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iIntTav_idubicación_Filtro=Convert.ToInt32(Btntav_idubicación_Filtro.Tag);
             }
-            LisTabla = CapaLogicaNegocio.LN_tactividad.getListartactividad(Convert.ToInt32(iIntTav_id_Filtro), GlobalesVariables.company, Convert.ToString(iStrTav_codigo_Filtro), Convert.ToString(iStrTav_nombre_Filtro), Convert.ToString(iStrTav_tipoactividad_Filtro), Convert.ToInt32(iIntTav_identidad_Filtro), Convert.ToInt32(iIntTav_idestablecimiento_Filtro), Convert.ToInt32(iIntTav_idarea_Filtro), Convert.ToInt32(iIntTav_idubicación_Filtro));
+            LisTabla = CapaLogicaNegocio.LN_tactividad.getListartactividad(Convert.ToInt32(iIntTav_id_Filtro), GlobalesVariables.company, iStrTav_codigo_Filtro, iStrTav_nombre_Filtro, iStrTav_tipoactividad_Filtro, Convert.ToInt32(iIntTav_identidad_Filtro), Convert.ToInt32(iIntTav_idestablecimiento_Filtro), Convert.ToInt32(iIntTav_idarea_Filtro), Convert.ToInt32(iIntTav_idubicación_Filtro));
 
             Mnu_Detener.Visible = true;
             AcxControl.DataSource = null;

@@ -1012,9 +1012,9 @@ namespace CapaPresentaciones.Planillas
             }
 
 
-            // Unchecked filters stay null, and Convert.ToInt32 and Convert.ToString turn null into
-            // 0 and "". The data layer therefore gets 0 or "" for "no filter", not null.
-            xLisENT_TCTACTE_AREAS = LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(Convert.ToInt32(xFil_tar_idarea), Convert.ToString(xFil_tar_codigo), Convert.ToString(xFil_tar_nombre), Convert.ToInt32(xFil_tar_idctacte), Convert.ToInt32(xFil_tar_idestablecimiento)); //Get                
+            // Unchecked filters stay null, and Convert.ToInt32 turns a null id into 0. The data
+            // layer therefore gets 0 for an unchecked id and null for an unchecked text filter.
+            xLisENT_TCTACTE_AREAS = LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(Convert.ToInt32(xFil_tar_idarea), xFil_tar_codigo, xFil_tar_nombre, Convert.ToInt32(xFil_tar_idctacte), Convert.ToInt32(xFil_tar_idestablecimiento)); //Get                
 
             Mnu_Detener.Visible = true;
             AcxControl.DataSource = null;

@@ -535,7 +535,7 @@ namespace CapaPresentaciones.Planillas
 
             // Convert.ToInt32 turns an unchecked (null) id filter into 0, so the list call
             // receives 0 for those ids. Unchecked text filters stay null.
-            lLisDatos = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(Convert.ToInt32(iIntid_ctacte_establecimiento_Param), Convert.ToInt32(iIntid_ctacte_Param), Convert.ToInt32(iIntid_tipo_establecimiento_Param), Convert.ToString(iStrc_ctacte_establecimiento_Param), Convert.ToString(iStrt_ctacte_establecimiento_Param));
+            lLisDatos = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(Convert.ToInt32(iIntid_ctacte_establecimiento_Param), Convert.ToInt32(iIntid_ctacte_Param), Convert.ToInt32(iIntid_tipo_establecimiento_Param), iStrc_ctacte_establecimiento_Param, iStrt_ctacte_establecimiento_Param);
             Mnu_Detener.Visible = true;
 
             // The grid is unbound before rebinding. If the list comes back null, the grid stays

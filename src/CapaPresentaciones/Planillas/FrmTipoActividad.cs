@@ -735,7 +735,7 @@ namespace CapaPresentaciones.Planillas
 
             // An unchecked filter leaves its parameter null, so that criterion is not applied. A
             // checked filter passes its text even when the text is empty.
-            iLisENTtipo_actividad = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad(Convert.ToString(p_act_codigo), Convert.ToString(p_act_nombre), Convert.ToString(p_act_descripcion));
+            iLisENTtipo_actividad = CapaLogicaNegocio.LN_ttipo_actividad.getListarttipo_actividad(p_act_codigo, p_act_nombre, p_act_descripcion);
 
             
             Mnu_Detener.Visible = true;

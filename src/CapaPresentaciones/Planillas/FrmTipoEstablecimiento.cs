@@ -741,7 +741,7 @@ namespace CapaPresentaciones.Planillas
 			{
 				t_tipo_establecimiento = Convert.ToString(Txtt_tipo_establecimiento_Filtro.EditValue);
 			}
-			Lista = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(pIntid_tipo_establecimiento: Convert.ToInt32(id_tipo_establecimiento), pStrc_tipo_establecimiento: Convert.ToString(c_tipo_establecimiento), pStrt_tipo_establecimiento: Convert.ToString(t_tipo_establecimiento));
+			Lista = CapaLogicaNegocio.LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(pIntid_tipo_establecimiento: Convert.ToInt32(id_tipo_establecimiento), pStrc_tipo_establecimiento: c_tipo_establecimiento, pStrt_tipo_establecimiento: t_tipo_establecimiento);
 			Mnu_Detener.Visible = true;
 			AcxControl.DataSource = null;
 			iBolCambiaEstatus = false;
@@ -778,7 +778,7 @@ namespace CapaPresentaciones.Planillas
 					// so a blank code does not match every record.
 					string c_tipo_establecimiento = Txtc_tipo_establecimiento.Text.Length > 0 ? Convert.ToString(Txtc_tipo_establecimiento.EditValue) : "_/_";
 					List<CapaEntidades.ENT_TCTACTE_TIPO_ESTABLECIMIENTO> Lista = null;
-					Lista = LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(null, Convert.ToString(c_tipo_establecimiento), null);
+					Lista = LN_TCTACTE_TIPO_ESTABLECIMIENTO.getListarTCTACTE_TIPO_ESTABLECIMIENTO(null, c_tipo_establecimiento, null);
 					if (Lista.ToList().Count() > 0)
 					{
 						Mensaje = iConvertir.aString("Clave de Registro especificada ya existe");

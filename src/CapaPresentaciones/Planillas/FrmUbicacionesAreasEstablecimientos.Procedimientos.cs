@@ -397,7 +397,7 @@ namespace CapaPresentaciones.Planillas
 
             // Unchecked numeric filters stay null and convert to 0. Unchecked text filters stay
             // null. Ids for client, branch and area come from the filter buttons' Tags.
-            iLisTCTACTE_UBICACIONES_Cab = LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(Convert.ToInt32(iIntCodigo), Convert.ToString(iStrCodigo), Convert.ToString(iStrNombre), Convert.ToString(iStrDireccion), Convert.ToInt32(iInttac_idctacte), Convert.ToInt32(iIntIdEstablecimiento), Convert.ToInt32(iIntCargo));
+            iLisTCTACTE_UBICACIONES_Cab = LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(Convert.ToInt32(iIntCodigo), iStrCodigo, iStrNombre, iStrDireccion, Convert.ToInt32(iInttac_idctacte), Convert.ToInt32(iIntIdEstablecimiento), Convert.ToInt32(iIntCargo));
             Mnu_Detener.Visible = true;
             // The grid is unbound before rebinding, so a null result leaves it empty rather than
             // showing the previous list.

@@ -463,14 +463,14 @@ namespace CapaPresentaciones.Planillas
                 int_tac_idubicacion_Filtro = Convert.ToInt32(Btntac_idubicacion_Filtro.Tag);
             }
 
-            // Filters left unchecked are still null here. Convert turns them into 0 for the ints,
-            // DateTime.MinValue for the dates and null for the strings, so the business layer gets
+            // Filters left unchecked are still null here. Convert turns them into 0 for the ints and
+            // DateTime.MinValue for the dates, and the strings stay null, so the business layer gets
             // those values whenever a filter is off.
             iLisRegistros = CapaLogicaNegocio.LN_tasistencias_cab.getListartasistencias_cab(
                  default, Convert.ToInt32(int_tac_tipo_Filtro),
-                 Convert.ToString(val_tac_periodo_Filtro), Convert.ToString(val2_tac_periodo_Filtro),
-                 Convert.ToString(val_tac_mes_Filtro), Convert.ToString(val2_tac_mes_Filtro),
-                 Convert.ToString(val_tac_registro_Filtro), Convert.ToString(val2_tac_registro_Filtro),
+                 val_tac_periodo_Filtro, val2_tac_periodo_Filtro,
+                 val_tac_mes_Filtro, val2_tac_mes_Filtro,
+                 val_tac_registro_Filtro, val2_tac_registro_Filtro,
                  Convert.ToDateTime(val_tac_fecha_Filtro), Convert.ToDateTime(val2_tac_fecha_Filtro),
                  Convert.ToInt32(int_tac_identidad_Filtro), Convert.ToInt32(int_tac_idestablecimiento_Filtro), Convert.ToInt32(int_tac_idarea_Filtro), Convert.ToInt32(int_tac_idubicacion_Filtro));
 

@@ -530,13 +530,13 @@ namespace CapaPresentaciones.Planillas
                 Inttac_idubicacion_Filtro = Convert.ToInt32(Btntac_idubicacion_Filtro.Tag);
             }
 
-            // Every nullable filter is passed through Convert, so an unchecked filter reaches the
-            // query as 0, an empty string or DateTime.MinValue rather than null.
-            // Convert.ToInt32(null) gives 0, Convert.ToString(null) gives "", and
+            // The id and date filters are passed through Convert, so an unchecked one reaches the
+            // query as 0 or DateTime.MinValue rather than null; the text filters go as they are.
+            // Convert.ToInt32(null) gives 0 and an unchecked text filter stays null, while
             // Convert.ToDateTime(null) gives DateTime.MinValue. The query therefore has to read
             // those values as "no filter".
-            iDatDatos = LN_tasistencias_cab.getListarAsistenicasBancos(null, Convert.ToInt32(Intac_id_Filtro), Convert.ToString(schar_periodo_Filtro), Convert.ToString(schar_periodo2_Filtro)
-                                                                    , Convert.ToString(schar_mes_Filtro), Convert.ToString(schar_mes2_Filtro), Convert.ToString(schar_registro_Filtro), Convert.ToString(schar_registro2_Filtro)
+            iDatDatos = LN_tasistencias_cab.getListarAsistenicasBancos(null, Convert.ToInt32(Intac_id_Filtro), schar_periodo_Filtro, schar_periodo2_Filtro
+                                                                    , schar_mes_Filtro, schar_mes2_Filtro, schar_registro_Filtro, schar_registro2_Filtro
                                                                     , Convert.ToDateTime(tac_fecha_Filtro),Convert.ToDateTime(tac_fecha2_Filtro),Convert.ToInt32(Inttac_identidad_Filtro)
                                                                     , Convert.ToInt32(Inttac_idestablecimiento_Filtro), Convert.ToInt32(Inttac_idarea_Filtro), Convert.ToInt32(Inttac_idubicacion_Filtro));
 

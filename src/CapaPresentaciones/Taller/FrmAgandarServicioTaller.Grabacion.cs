@@ -104,18 +104,18 @@ namespace CapaPresentaciones.Taller
             // Unchecked filters stay null, so Convert turns the numeric ones into 0 and the dates
             // into DateTime.MinValue, while the string filters go through as null.
             lContenido = LN_tagendaservicio_cab.getListartagendaservicio_cab(GlobalesVariables.company,
-                Convert.ToString(asc_periodo_Filtro),
-                Convert.ToString(asc_registro_Filtro),
+                asc_periodo_Filtro,
+                asc_registro_Filtro,
                 Convert.ToInt32(asc_idctacte_Filtro),
                 Convert.ToDateTime(asc_fecha_Filtro),
                 Convert.ToDateTime(asc_fecha2_Filtro)
                 ,
-                Convert.ToString(asc_asunto_Filtro),
+                asc_asunto_Filtro,
                 Convert.ToInt32(asc_idequipo_Filtro),
                 Convert.ToString(null),
-                Convert.ToString(asc_equipomarca_Filtro),
-                Convert.ToString(asc_equipomodelo_Filtro),
-                Convert.ToString(asc_equiposerie_Filtro)
+                asc_equipomarca_Filtro,
+                asc_equipomodelo_Filtro,
+                asc_equiposerie_Filtro
 
             );
             // Both joins are left joins, so an agenda whose state or origin has no entry still

@@ -956,7 +956,7 @@ namespace CapaPresentaciones.Taller
             }
 
 
-            iListENT_trelaciones_cuentacorriente_tdocumentos = CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.getListartrelaciones_cuentacorriente_tdocumentos(GlobalesVariables.company, Convert.ToInt32(iIntrca_idctacte), Convert.ToString(cStrtca_tdoc), Convert.ToString(cStrtca_sdoc));
+            iListENT_trelaciones_cuentacorriente_tdocumentos = CapaLogicaNegocio.LN_trelaciones_cuentacorriente_tdocumentos.getListartrelaciones_cuentacorriente_tdocumentos(GlobalesVariables.company, Convert.ToInt32(iIntrca_idctacte), cStrtca_tdoc, cStrtca_sdoc);
             Mnu_Detener.Visible = true;
             // The old data source is removed before binding. If the query returns null, the grid
             // is left empty instead of showing stale rows.

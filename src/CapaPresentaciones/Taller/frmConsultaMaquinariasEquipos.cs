@@ -712,16 +712,16 @@ namespace CapaPresentaciones.Taller
             //------------------------------------------
             lListaEnt = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(
                 GlobalesVariables.company,
-                System.Convert.ToString(iStrBuscar_c_activo),
+                iStrBuscar_c_activo,
                 System.Convert.ToDateTime(iStrBuscar_fecha_adquisicionIni),
                 System.Convert.ToDateTime(iStrBuscar_fecha_adquisicionFin),
-                System.Convert.ToString(iStrBuscar_t_marca_activo),
-                System.Convert.ToString(iStrBuscar_t_modelo_activo),
-                System.Convert.ToString(iStrBuscar_t_serie_activo),
-                System.Convert.ToString(iStrBuscar_c_ctacte),
-                System.Convert.ToString(iStrBuscar_tdocu_compra),
-                System.Convert.ToString(iStrBuscar_tserie_docu_compra),
-                System.Convert.ToString(iStrBuscar_tnum_docu_compra),
+                iStrBuscar_t_marca_activo,
+                iStrBuscar_t_modelo_activo,
+                iStrBuscar_t_serie_activo,
+                iStrBuscar_c_ctacte,
+                iStrBuscar_tdocu_compra,
+                iStrBuscar_tserie_docu_compra,
+                iStrBuscar_tnum_docu_compra,
                 1);
             if (vLogi.SqlError.Length > 0)
                 Presentacion.Clases.VerError.MostrarError(vLogi.SqlError, this, this.Text);
@@ -810,7 +810,7 @@ namespace CapaPresentaciones.Taller
             // it was.
             if (IsSelecciona)
             { 
-                Txtc_ctacte_Filtro.EditValue = Convert.ToString(codigo);
+                Txtc_ctacte_Filtro.EditValue = codigo;
                 ValidaTCTACTE_c_ctacte_Filtro();
             }
         }

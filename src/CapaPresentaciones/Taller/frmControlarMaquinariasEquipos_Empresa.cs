@@ -814,7 +814,7 @@ namespace CapaPresentaciones.Taller
             // Each filter is passed only when its checkbox is on; otherwise it stays null. An
             // unchecked date pair reaches the query as DateTime.MinValue, because
             // Convert.ToDateTime turns a null into that value.
-            iLis = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(iChcompany, Convert.ToString(iStrc_activo_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Fin_Filtro), Convert.ToString(iStrt_marca_activo_Filtro), Convert.ToString(iStrt_modelo_activo_Filtro), Convert.ToString(iStrt_serie_activo_Filtro), Convert.ToString(iStrc_ctacte_Ini_Filtro), Convert.ToString(iStrtdocu_compra_Ini_Filtro), Convert.ToString(iStrtserie_docu_compra_Ini_Filtro), Convert.ToString(iStrttnum_docu_compra_Ini_Filtro), 0);
+            iLis = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(iChcompany, iStrc_activo_Ini_Filtro, Convert.ToDateTime(iStrfecha_adquisicion_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Fin_Filtro), iStrt_marca_activo_Filtro, iStrt_modelo_activo_Filtro, iStrt_serie_activo_Filtro, iStrc_ctacte_Ini_Filtro, iStrtdocu_compra_Ini_Filtro, iStrtserie_docu_compra_Ini_Filtro, iStrttnum_docu_compra_Ini_Filtro, 0);
             if (vLogi.SqlError.Length > 0)
                 Presentacion.Clases.VerError.MostrarError(vLogi.SqlError, this, this.Text);
 

@@ -364,9 +364,9 @@ namespace CapaPresentaciones.Taller
             }
             // Unchecked filters still reach the list call as values, because Convert maps null to
             // a default: the ids become 0 and the birth date becomes DateTime.MinValue. The string
-            // filters are typed string, so Convert.ToString passes them on unchanged and an
-            // unchecked one stays null.
-            vListarttecnicos = LN_ttecnicos.getListarttecnicos(new int? (Convert.ToInt32(vIntttc_id)), GlobalesVariables.company, Convert.ToString(vStrttc_codigo), Convert.ToString(vStrttc_paterno), Convert.ToString(vStrttc_materno), Convert.ToString(vStrttc_nombres), new DateTime? (Convert.ToDateTime(vDatttc_fnacimiento)), new int? (Convert.ToInt32(vInttc_tipo_sexo)), new int? (Convert.ToInt32(vInttc_cargo)), new int? (Convert.ToInt32(vInttoc_id)), new int? (Convert.ToInt32(vInttn_id)));
+            // filters are typed string and passed on as they are, so an unchecked one stays
+            // null.
+            vListarttecnicos = LN_ttecnicos.getListarttecnicos(new int? (Convert.ToInt32(vIntttc_id)), GlobalesVariables.company, vStrttc_codigo, vStrttc_paterno, vStrttc_materno, vStrttc_nombres, new DateTime? (Convert.ToDateTime(vDatttc_fnacimiento)), new int? (Convert.ToInt32(vInttc_tipo_sexo)), new int? (Convert.ToInt32(vInttc_cargo)), new int? (Convert.ToInt32(vInttoc_id)), new int? (Convert.ToInt32(vInttn_id)));
 
             // Mnu_Detener is shown only while the list is being loaded and bound.
             Mnu_Detener.Visible = true;

@@ -747,7 +747,7 @@ namespace CapaPresentaciones.Taller
             // Unchecked filters are passed as nulls: a null int? becomes 0 through
             // Convert.ToInt32, so an unchecked ID range is sent as 0 to 0, while the text filters
             // stay null.
-            iLisENT_tocupacion = LN_tocupacion.getListartocupacion(Convert.ToInt32(iIntItoc_id_Inicio), Convert.ToInt32(iIntItoc_id_Final), Convert.ToString(iStrtoc_codigo), Convert.ToString(iStrtoc_descripcion));
+            iLisENT_tocupacion = LN_tocupacion.getListartocupacion(Convert.ToInt32(iIntItoc_id_Inicio), Convert.ToInt32(iIntItoc_id_Final), iStrtoc_codigo, iStrtoc_descripcion);
 
             Mnu_Detener.Visible = true;
             // The grid is unbound before rebinding, so an empty or null result leaves it empty

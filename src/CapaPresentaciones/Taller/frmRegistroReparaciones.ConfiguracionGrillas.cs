@@ -423,12 +423,12 @@ namespace CapaPresentaciones.Taller
             }
 
 
-            // Every filter is converted before the call, so an unchecked filter is not passed as
-            // null. Convert.ToDateTime of a null DateTime? gives DateTime.MinValue,
-            // Convert.ToInt32 of a null int? gives 0, and Convert.ToString of a null string gives
-            // an empty string. The query therefore has to read these values as "no filter"; a real
+            // Every date and id filter is converted before the call, so an unchecked one is not
+            // passed as null. Convert.ToDateTime of a null DateTime? gives DateTime.MinValue and
+            // Convert.ToInt32 of a null int? gives 0; the text filters go as they are, so an
+            // unchecked one stays null. The query therefore has to read these values as "no filter"; a real
             // id of 0 cannot be told apart from an unchecked filter.
-            LisDatos = CapaLogicaNegocio.LN_trtaller_cab.getListartrtaller_cab(Convert.ToString(GlobalesVariables.company), Convert.ToString(desdeperiodo), Convert.ToString(hastaperiodo), Convert.ToString(desdemes), Convert.ToString(hastames), GlobalesVariables.PkIDLocalPuntoVenta, Convert.ToString(tiporegistro), Convert.ToString(desderegistro), Convert.ToString(hastaregistro), Convert.ToDateTime(desdefecharegistro), Convert.ToDateTime(hastafecharegistro), Convert.ToDateTime(desdefecharegistrocompromiso), Convert.ToDateTime(hastafecharegistrocompromiso), Convert.ToString(tipossot), Convert.ToInt32(idtecnico), Convert.ToInt32(idctacte), Convert.ToInt32(idtipocotizacion), Convert.ToString(moneda), Convert.ToInt32(idformapago), Convert.ToInt32(idvendedor), null, null, null, null);
+            LisDatos = CapaLogicaNegocio.LN_trtaller_cab.getListartrtaller_cab(GlobalesVariables.company, desdeperiodo, hastaperiodo, desdemes, hastames, GlobalesVariables.PkIDLocalPuntoVenta, tiporegistro, desderegistro, hastaregistro, Convert.ToDateTime(desdefecharegistro), Convert.ToDateTime(hastafecharegistro), Convert.ToDateTime(desdefecharegistrocompromiso), Convert.ToDateTime(hastafecharegistrocompromiso), tipossot, Convert.ToInt32(idtecnico), Convert.ToInt32(idctacte), Convert.ToInt32(idtipocotizacion), moneda, Convert.ToInt32(idformapago), Convert.ToInt32(idvendedor), null, null, null, null);
 
             // Maps rec_estado to an image: 1 → Images[0], 2 → Images[1], up to 9 → Images[8]. Any
             // other value, including 0, falls back to Images[0], the same icon as state 1. The

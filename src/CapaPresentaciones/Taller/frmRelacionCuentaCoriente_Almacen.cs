@@ -1005,7 +1005,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         // A filter left unchecked goes through as a null int?, and Convert.ToInt32 turns it into
         // 0. So 0 means "no filter" for the list call. A checked box whose code was cleared leaves
         // "" in the button's Tag, which goes through as 0 too.
-        lisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(Convert.ToString(GlobalesVariables.company), Convert.ToInt32(iIntIdClacte), Convert.ToInt32(iIntIdAlmacen), null, null);
+        lisENT_trelaciones_cuentacorriente_almacen = LN_trelaciones_cuentacorriente_almacen.getListartrelaciones_cuentacorriente_almacen(GlobalesVariables.company, Convert.ToInt32(iIntIdClacte), Convert.ToInt32(iIntIdAlmacen), null, null);
         Mnu_Detener.Visible = true;
         AcxControl.DataSource = null;
         // The flag stays false while the grid is rebound, so any reload set off by binding changes

@@ -187,13 +187,13 @@ namespace CapaPresentaciones.Taller
             // DateTime.MinValue, because Convert.ToDateTime returns that for a null object.
             LisEnt = LN_tsolicitud_reparacionequipo.getListartsolicitud_reparacionequipo(
                                                                 GlobalesVariables.company
-                                                            , Convert.ToString(sre_periodo_desde)
-                                                            , Convert.ToString(sre_periodo_hasta)
+                                                            , sre_periodo_desde
+                                                            , sre_periodo_hasta
                                                             , sre_mes_desde
                                                             , sre_mes_hasta
-                                                            , Convert.ToString(sre_tipo)
-                                                            , Convert.ToString(sre_registro_desde)
-                                                            , Convert.ToString(sre_registro_hasta)
+                                                            , sre_tipo
+                                                            , sre_registro_desde
+                                                            , sre_registro_hasta
                                                             , Convert.ToDateTime(sre_fecharegistro_desde)
                                                             , Convert.ToDateTime(sre_fecharegistro_hasta)
                                                             , Convert.ToDateTime(sre_fechasolicitud_desde)

@@ -845,7 +845,7 @@ namespace CapaPresentaciones.Taller
             }
             // Convert.ToInt32 turns a null type filter into 0, so the list call always receives an
             // integer for that argument.
-            iLisENT_ttarea_diagnostico = CapaLogicaNegocio.LN_ttarea_diagnostico.getListarttarea_diagnostico(Convert.ToString(GlobalesVariables.company), Convert.ToString(iStrttd_codigo), Convert.ToString(iStrttd_descripcion), Convert.ToInt32(iIntttd_idtipotarea));
+            iLisENT_ttarea_diagnostico = CapaLogicaNegocio.LN_ttarea_diagnostico.getListarttarea_diagnostico(GlobalesVariables.company, iStrttd_codigo, iStrttd_descripcion, Convert.ToInt32(iIntttd_idtipotarea));
 
             Mnu_Detener.Visible = true;
             // The grid is unbound before rebinding. If the business layer returns null, the grid

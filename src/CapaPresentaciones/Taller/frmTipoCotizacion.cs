@@ -540,7 +540,7 @@ namespace CapaPresentaciones.Taller
             // Unchecked filters still reach the call. A null id becomes 0 through Convert.ToInt32,
             // so an unchecked id filter sends the range 0 to 0. Unchecked code and name filters
             // are sent as null.
-            vLisTipoCotizacion = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(Convert.ToInt32(vIntIdDesde), Convert.ToInt32(vIntIdHasta), Convert.ToString(vStrCodigo), Convert.ToString(vStrNombre));
+            vLisTipoCotizacion = CapaLogicaNegocio.LN_ttipo_cotizacion.getListarttipo_cotizacion(Convert.ToInt32(vIntIdDesde), Convert.ToInt32(vIntIdHasta), vStrCodigo, vStrNombre);
 
             Mnu_Detener.Visible = true;
             // The grid is detached before it is rebound. If vLisTipoCotizacion is null, the grid stays empty

@@ -801,7 +801,7 @@ namespace CapaPresentaciones.Taller
 
             // Convert.ToInt32 turns an unset nullable id into 0, so an inactive id filter is sent
             // as 0 and 0. Unchecked text filters are sent as null.
-            iLisENT_ttipotarea = LN_ttipotarea.getListarttipotarea(Convert.ToInt32(iIntttt_id_Filtro), Convert.ToInt32(iIntttt_id2_Filtro), Convert.ToString(iStrttt_codigo_Filtro),Convert.ToString(iStrttt_descripcion_Filtro));
+            iLisENT_ttipotarea = LN_ttipotarea.getListarttipotarea(Convert.ToInt32(iIntttt_id_Filtro), Convert.ToInt32(iIntttt_id2_Filtro), iStrttt_codigo_Filtro,iStrttt_descripcion_Filtro);
             Mnu_Detener.Visible = true;
             // The grid is detached first so an empty result leaves it blank instead of showing old
             // rows.

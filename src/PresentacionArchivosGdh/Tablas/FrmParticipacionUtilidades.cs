@@ -866,7 +866,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             // The month is passed in the third argument and the record number in the second,
             // matching the order used in getDatosDetalles.
-            lLista = LN_tutilidadparticipacion_cab.getListartutilidadparticipacion_cab(GlobalesVariables.company, System.Convert.ToString(vStrFechaInicial), System.Convert.ToString(vStrFechaFinal), System.Convert.ToString(vStrEstado));
+            lLista = LN_tutilidadparticipacion_cab.getListartutilidadparticipacion_cab(GlobalesVariables.company, vStrFechaInicial, vStrFechaFinal, vStrEstado);
             lLista = lLista.Select(LE =>
             {
                 // utc_registro arrives as month plus number; it is split here so the grid shows

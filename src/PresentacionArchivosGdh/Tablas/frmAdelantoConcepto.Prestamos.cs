@@ -198,7 +198,7 @@ public partial class frmAdelantoConcepto
             {
                 // The log key joins the session company with the payroll period and code from
                 // the form into a single string.
-                u_ActualizaLog(Convert.ToString(GlobalesVariables.company) + txtPeriodoPlanilla.Text + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
+                u_ActualizaLog(GlobalesVariables.company + txtPeriodoPlanilla.Text + txtCodPlanilla.Text, txtNomPlanila.Text, GlobalesVariables._LogAccionBorrado);
                 // After a successful delete the data is reloaded. On failure the database error
                 // text is shown and nothing is reloaded.
                 U_CargaDatos();

@@ -435,8 +435,8 @@ namespace PresentacionArchivosGdh.Tablas
             // Convert.ToInt32 turns a null int? into 0, so unticked run, worker, unit and grouping
             // filters all reach the query as 0. Only the fund id is passed as a nullable value.
             lstDatos = CapaLogicaNegocio.LN_AFPNET.getListarAFPNET(GlobalesVariables.company,
-                                                                       Convert.ToString(v_lpPeriodo),
-                                                                       Convert.ToString(v_lpMes),
+                                                                       v_lpPeriodo,
+                                                                       v_lpMes,
                                                                        Convert.ToInt32(v_c_planilla),
                                                                        Convert.ToInt32(v_id_trabajador),
                                                                        Convert.ToInt32(v_unidad_operativa),

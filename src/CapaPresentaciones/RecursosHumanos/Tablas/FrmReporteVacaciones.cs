@@ -555,7 +555,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             // DateTime.MinValue, and that is what the query receives when no cut-off is chosen.
             if (ChkLP_FECHAHASTA_Filtro.Checked == true) LP_FECHAHASTA = Convert.ToDateTime(TxtLP_FECHAHASTA_Filtro.Text);
 
-            dtReporte = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones(GlobalesVariables.company, Convert.ToString(LP_C_DOCUMENTO), Convert.ToString(LP_ESTADO), Convert.ToDateTime(LP_FECHAHASTA));
+            dtReporte = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones(GlobalesVariables.company, LP_C_DOCUMENTO, LP_ESTADO, Convert.ToDateTime(LP_FECHAHASTA));
 
             // The stop button is visible only while a query is running. It is hidden again at the
             // end of this method.

@@ -606,7 +606,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             // Unchecked filters travel as null strings. The run and worker ids are boxed nulls, so
             // Convert.ToInt32 passes them as 0. For example, period 2024 and month 3 with no run
             // or worker gives ("2024", "03", 0, 0).
-            iLisENT_AFPNET = LN_AFPNET.getListarAFPNET(GlobalesVariables.company, Convert.ToString(iStrPeriodo), Convert.ToString(iStrMes), Convert.ToInt32(iIntPlanilla), Convert.ToInt32(iIntTrabajador), null, null, null);
+            iLisENT_AFPNET = LN_AFPNET.getListarAFPNET(GlobalesVariables.company, iStrPeriodo, iStrMes, Convert.ToInt32(iIntPlanilla), Convert.ToInt32(iIntTrabajador), null, null, null);
 
             Mnu_Detener.Visible = true;
             // The grid is unbound before rebinding so old rows do not stay on screen. If the query

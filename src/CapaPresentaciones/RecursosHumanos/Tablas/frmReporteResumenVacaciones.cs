@@ -507,8 +507,8 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             string _cEstado = null;
             DateTime? _dFechaHasta = default(DateTime?);
 
-            // An unchecked filter leaves its value null. Convert.ToString on a null string stays
-            // null, so the worker and status filters reach the query as null.
+            // An unchecked filter leaves its value null. The worker and status filters are passed
+            // as they are, so an unchecked one reaches the query as null.
             if (ChkLP_C_TRABAJADOR_Filtro.Checked) _cTrabajador = TxtLP_C_TRABAJADOR_Filtro.Text;
             if (ChkLP_ESTADO_Filtro.Checked) _cEstado = TxtLP_ESTADO_Filtro.Text;
             // The date filter is checked by default in the designer, so a first load sends the
@@ -517,7 +517,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
             // Convert.ToDateTime on an empty DateTime? boxes to null and yields DateTime.MinValue.
             // An unchecked cutoff therefore reaches the query as DateTime.MinValue, not as null.
-            DataTable L = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones_resumen(GlobalesVariables.company, Convert.ToString(_cTrabajador), Convert.ToString(_cEstado), Convert.ToDateTime(_dFechaHasta));
+            DataTable L = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones_resumen(GlobalesVariables.company, _cTrabajador, _cEstado, Convert.ToDateTime(_dFechaHasta));
 
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding, so it never shows rows from the previous

@@ -419,7 +419,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             }
             //Consulta a la Vista
             //========================
-            List<ENT_trprestamoper_cab> iLisDatos = LN_trprestamoper_cab.getListartrprestamoper_cab(GlobalesVariables.company, Convert.ToString(_ppc_periodo), Convert.ToString(_ppc_tipo), _ppc_mes, Convert.ToString(_ppc_registro), Convert.ToString(_ppc_registro2), Convert.ToDateTime(_ppc_fecha), Convert.ToDateTime(_ppc_fecha2), Convert.ToInt32(_ppc_identidad), null, Convert.ToInt32(_ppc_idformapago), Convert.ToInt32(_ppc_idformapago2));
+            List<ENT_trprestamoper_cab> iLisDatos = LN_trprestamoper_cab.getListartrprestamoper_cab(GlobalesVariables.company, _ppc_periodo, _ppc_tipo, _ppc_mes, _ppc_registro, _ppc_registro2, Convert.ToDateTime(_ppc_fecha), Convert.ToDateTime(_ppc_fecha2), Convert.ToInt32(_ppc_identidad), null, Convert.ToInt32(_ppc_idformapago), Convert.ToInt32(_ppc_idformapago2));
 
             // In the query above, unchecked text criteria go through as null, but Convert turns an
             // unchecked date into DateTime.MinValue and an unchecked id into 0, so those are the
