@@ -1325,8 +1325,7 @@ namespace CapaPresentaciones.Planillas
         private void ValidaTCTACTE_tar_idctacte_Filtro()
         {
             string val = ((Txttar_idctacte_Filtro.Text.Length > 0) ? Convert.ToString(Txttar_idctacte_Filtro.EditValue) : "_/_");
-            String xIntCompania = GlobalesVariables.company;
-            List<ENT_cliente_asistencia> LisName = LN_cliente_asistencia.getListarcliente_asistencia(xIntCompania, null, val).Select(LE => LE).ToList();
+            List<ENT_cliente_asistencia> LisName = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, val).Select(LE => LE).ToList();
             if (LisName.ToList().Count() > 0)
             {
                 Btntar_idctacte_Filtro.Tag = LisName.ToList()[0].id_ctacte.ToString();
@@ -1418,8 +1417,7 @@ namespace CapaPresentaciones.Planillas
         private void ValidaTCTACTE_tar_idctacte()
         {
             string val = ((Txttar_idctacte.Text.Length > 0) ? Convert.ToString(Txttar_idctacte.EditValue) : "_/_");
-            String xIntCompania = GlobalesVariables.company;
-            List<ENT_cliente_asistencia> LisName = LN_cliente_asistencia.getListarcliente_asistencia(xIntCompania, null, val).Select(LE => LE).ToList();
+            List<ENT_cliente_asistencia> LisName = LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, val).Select(LE => LE).ToList();
             if (LisName.ToList().Count() > 0)
             {
                 // The Tag stores the id as a string, and later reads go through Convert.ToInt32.
