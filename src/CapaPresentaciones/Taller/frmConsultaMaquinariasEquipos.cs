@@ -647,8 +647,8 @@ namespace CapaPresentaciones.Taller
             // An unchecked date filter leaves both ends null. Convert.ToDateTime on a null object
             // yields DateTime.MinValue, so the query then receives 0001-01-01 for both bounds, not
             // a null.
-            DateTime? iStrBuscar_fecha_adquisicionIni = (null);
-            DateTime? iStrBuscar_fecha_adquisicionFin = (null);
+            DateTime? iDttBuscar_fecha_adquisicionIni = (null);
+            DateTime? iDttBuscar_fecha_adquisicionFin = (null);
             string? iStrBuscar_t_marca_activo = (null);
             string? iStrBuscar_t_modelo_activo = (null);
             string? iStrBuscar_t_serie_activo = (null);
@@ -678,8 +678,8 @@ namespace CapaPresentaciones.Taller
             {
                 // Both ends of the range are read together whenever the check box is ticked.
                 // Nothing here checks that the start date is on or before the end date.
-                iStrBuscar_fecha_adquisicionIni = System.Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.EditValue);
-                iStrBuscar_fecha_adquisicionFin = System.Convert.ToDateTime(Dtpfecha_adquisicion2_Filtro.EditValue);
+                iDttBuscar_fecha_adquisicionIni = System.Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.EditValue);
+                iDttBuscar_fecha_adquisicionFin = System.Convert.ToDateTime(Dtpfecha_adquisicion2_Filtro.EditValue);
             }
             if (Chkt_marca_activo_Filtro.Checked)
             {
@@ -713,8 +713,8 @@ namespace CapaPresentaciones.Taller
             lListaEnt = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(
                 GlobalesVariables.company,
                 iStrBuscar_c_activo,
-                System.Convert.ToDateTime(iStrBuscar_fecha_adquisicionIni),
-                System.Convert.ToDateTime(iStrBuscar_fecha_adquisicionFin),
+                System.Convert.ToDateTime(iDttBuscar_fecha_adquisicionIni),
+                System.Convert.ToDateTime(iDttBuscar_fecha_adquisicionFin),
                 iStrBuscar_t_marca_activo,
                 iStrBuscar_t_modelo_activo,
                 iStrBuscar_t_serie_activo,

@@ -748,8 +748,8 @@ namespace CapaPresentaciones.Taller
         {
             string iChcompany = GlobalesVariables.company;
             string? iStrc_activo_Ini_Filtro = null;
-            DateTime? iStrfecha_adquisicion_Ini_Filtro = null;
-            DateTime? iStrfecha_adquisicion_Fin_Filtro = null;
+            DateTime? iDttfecha_adquisicion_Ini_Filtro = null;
+            DateTime? iDttfecha_adquisicion_Fin_Filtro = null;
             string? iStrt_marca_activo_Filtro = null;
             string? iStrt_modelo_activo_Filtro = null;
             string? iStrt_serie_activo_Filtro = null;
@@ -780,8 +780,8 @@ namespace CapaPresentaciones.Taller
             }
             if (Chkfecha_adquisicion_Filtro.Checked == true)
             {
-                iStrfecha_adquisicion_Ini_Filtro = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.EditValue);
-                iStrfecha_adquisicion_Fin_Filtro = Convert.ToDateTime(Dtpfecha_adquisicion2_Filtro.EditValue);
+                iDttfecha_adquisicion_Ini_Filtro = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.EditValue);
+                iDttfecha_adquisicion_Fin_Filtro = Convert.ToDateTime(Dtpfecha_adquisicion2_Filtro.EditValue);
             }
             if (Chkt_marca_activo_Filtro.Checked == true)
             {
@@ -814,7 +814,7 @@ namespace CapaPresentaciones.Taller
             // Each filter is passed only when its checkbox is on; otherwise it stays null. An
             // unchecked date pair reaches the query as DateTime.MinValue, because
             // Convert.ToDateTime turns a null into that value.
-            iLis = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(iChcompany, iStrc_activo_Ini_Filtro, Convert.ToDateTime(iStrfecha_adquisicion_Ini_Filtro), Convert.ToDateTime(iStrfecha_adquisicion_Fin_Filtro), iStrt_marca_activo_Filtro, iStrt_modelo_activo_Filtro, iStrt_serie_activo_Filtro, iStrc_ctacte_Ini_Filtro, iStrtdocu_compra_Ini_Filtro, iStrtserie_docu_compra_Ini_Filtro, iStrttnum_docu_compra_Ini_Filtro, 0);
+            iLis = vLogi.USP_LISTAR_MAQUINARIASEQUIPOS(iChcompany, iStrc_activo_Ini_Filtro, Convert.ToDateTime(iDttfecha_adquisicion_Ini_Filtro), Convert.ToDateTime(iDttfecha_adquisicion_Fin_Filtro), iStrt_marca_activo_Filtro, iStrt_modelo_activo_Filtro, iStrt_serie_activo_Filtro, iStrc_ctacte_Ini_Filtro, iStrtdocu_compra_Ini_Filtro, iStrtserie_docu_compra_Ini_Filtro, iStrttnum_docu_compra_Ini_Filtro, 0);
             if (vLogi.SqlError.Length > 0)
                 Presentacion.Clases.VerError.MostrarError(vLogi.SqlError, this, this.Text);
 

@@ -168,7 +168,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
             // times hours. Example: 3000 / 30 / 8 = 12.50; × 1.25 = 15.625; × 4 hours = 62.50.
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrValorTipoCalculoConceptoPlanilla].Value.ToString() == GlobalesVariables._tipoCalculoHe25)
             {
-                decimal iIntNroHorasExtras25 = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_nhoras_extras_25"].Value);
+                decimal iDecNroHorasExtras25 = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_nhoras_extras_25"].Value);
                 iDecValorAfecto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value);
                 decimal iDecImporteTemporal = 0;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
@@ -177,7 +177,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                 if (iDecValorAfecto != 0 && iDecFactorDias != 0)
                     iDecImporteTemporal = iDecValorAfecto / iDecFactorDias / 8;
                 iDecImporteTemporal = iDecImporteTemporal * (decimal)1.25;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Math.Round((iDecImporteTemporal * iIntNroHorasExtras25), 2);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Math.Round((iDecImporteTemporal * iDecNroHorasExtras25), 2);
             }
         }
         // Loans are reloaded before the income total, and the total is recalculated last, so the

@@ -547,13 +547,13 @@ namespace PresentacionArchivosGdh.Tareos
                     iBolActualizandoValores = true;
                     for (int i = 0; i <= AcxDetalles_.RowCount - 1; i++)
                     {
-                        decimal pIntNumero = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas);
+                        decimal pDecDiasLabor = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas);
                         // Only rows whose day total is zero or less get the default labour days,
                         // so rows already holding days are left as entered. A null cell converts
                         // to 0 and is filled.
                         if (Convert.ToDecimal(AcxDetalles_.GetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_total])) <= 0)
                         {
-                            AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_labor], pIntNumero);
+                            AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ndias_labor], pDecDiasLabor);
                             // Row i is focused before the recalculation calls, so they run on it.
                             // When the loop ends, focus rests on the last row that was filled.
                             AcxDetalles_.FocusedRowHandle = i;
