@@ -23,8 +23,7 @@ namespace CapaPresentaciones.Planillas
             // An empty box sends "_/_" instead of null. Null is what the help list passes in this
             // position when it loads its full list, so an empty box does not search with it.
             String lStrBuscar = Txttav_identidad_Filtro.Text.Length > 0 ? Convert.ToString(Txttav_identidad_Filtro.EditValue) : "_/_";
-            String gStrEmpresa = GlobalesVariables.company;
-            List<ENT_cliente_asistencia> lLisInformacion = (from LE in LN_cliente_asistencia.getListarcliente_asistencia(gStrEmpresa, null, lStrBuscar) select LE).ToList();
+            List<ENT_cliente_asistencia> lLisInformacion = (from LE in LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, lStrBuscar) select LE).ToList();
             if ((from LE in lLisInformacion.ToList() select LE).Count() > 0)
             {
                 // Only the first match is used. The Tag stores the id as a string, and the
@@ -282,8 +281,7 @@ namespace CapaPresentaciones.Planillas
         void ValidaTCTACTE_tav_identidad()
         {
             String lStrBuscar = Txttav_identidad.Text.Length > 0 ? Convert.ToString(Txttav_identidad.EditValue) : "_/_";
-            String gStrEmpresa = GlobalesVariables.company;
-            List<ENT_cliente_asistencia> lLisInformacion = (from LE in LN_cliente_asistencia.getListarcliente_asistencia(gStrEmpresa, null, lStrBuscar) select LE).ToList();
+            List<ENT_cliente_asistencia> lLisInformacion = (from LE in LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, lStrBuscar) select LE).ToList();
             if ((from LE in lLisInformacion.ToList() select LE).Count() > 0)
             {
                 Btntav_identidad.Tag = (from LE in lLisInformacion.ToList() select LE).ToList()[0].id_ctacte.ToString();

@@ -46,8 +46,7 @@ namespace CapaPresentaciones.Planillas
             // An empty box is looked up as "_/_" rather than as an empty code.
             string lStrDato = Txttac_identidad.Text.Length > 0 ? Convert.ToString(Txttac_identidad.EditValue) : "_/_";
 
-            string lstrCodEmpresa = GlobalesVariables.company;
-            List<ENT_cliente_asistencia> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(lstrCodEmpresa, null, lStrDato).Select(LE => LE).ToList();
+            List<ENT_cliente_asistencia> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, lStrDato).Select(LE => LE).ToList();
             if (lETipoSortOrdenLista2.ToList().Count() > 0)
             {
                 // The id is kept in the Tag as text because the establishment, area and location
