@@ -46,14 +46,14 @@ namespace CapaPresentaciones.Planillas
             // An empty box is looked up as "_/_" rather than as an empty code.
             string lStrDato = Txttac_identidad.Text.Length > 0 ? Convert.ToString(Txttac_identidad.EditValue) : "_/_";
 
-            List<ENT_cliente_asistencia> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, lStrDato).Select(LE => LE).ToList();
-            if (lETipoSortOrdenLista2.ToList().Count() > 0)
+            List<ENT_cliente_asistencia> lLisClientes = CapaLogicaNegocio.LN_cliente_asistencia.getListarcliente_asistencia(GlobalesVariables.company, null, lStrDato).Select(LE => LE).ToList();
+            if (lLisClientes.ToList().Count() > 0)
             {
                 // The id is kept in the Tag as text because the establishment, area and location
                 // checks read it back from there. So the client must be validated before them.
-                Btntac_identidad.Tag = lETipoSortOrdenLista2.ToList()[0].id_ctacte.ToString();
-                Txttac_identidad.EditValue = lETipoSortOrdenLista2.ToList()[0].c_ctacte;
-                Txttac_identidad_Des.Text = lETipoSortOrdenLista2.ToList()[0].t_razon_social.ToString();
+                Btntac_identidad.Tag = lLisClientes.ToList()[0].id_ctacte.ToString();
+                Txttac_identidad.EditValue = lLisClientes.ToList()[0].c_ctacte;
+                Txttac_identidad_Des.Text = lLisClientes.ToList()[0].t_razon_social.ToString();
             }
             else
             {
@@ -73,12 +73,12 @@ namespace CapaPresentaciones.Planillas
             // empty client box sends -1. A filled box whose Tag was cleared converts null to 0.
             int? NumInt = Txttac_identidad.Text.Length > 0 ? Convert.ToInt32(Btntac_identidad.Tag) : -1;
             string lStrDato = Txttac_idestablecimiento.Text.Length > 0 ? Convert.ToString(Txttac_idestablecimiento.EditValue) : "_/_";
-            List<ENT_TCTACTE_ESTABLECIMIENTO> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, NumInt, null, lStrDato, null).Select(LE => LE).ToList();
-            if (lETipoSortOrdenLista2.ToList().Count() > 0)
+            List<ENT_TCTACTE_ESTABLECIMIENTO> lLisEstablecimientos = CapaLogicaNegocio.LN_TCTACTE_ESTABLECIMIENTO.getListarTCTACTE_ESTABLECIMIENTO(null, NumInt, null, lStrDato, null).Select(LE => LE).ToList();
+            if (lLisEstablecimientos.ToList().Count() > 0)
             {
-                Btntac_idestablecimiento.Tag = lETipoSortOrdenLista2.ToList()[0].id_ctacte_establecimiento.ToString();
-                Txttac_idestablecimiento.EditValue = lETipoSortOrdenLista2.ToList()[0].c_ctacte_establecimiento;
-                Txttac_idestablecimiento_Des.Text = lETipoSortOrdenLista2.ToList()[0].t_ctacte_establecimiento.ToString();
+                Btntac_idestablecimiento.Tag = lLisEstablecimientos.ToList()[0].id_ctacte_establecimiento.ToString();
+                Txttac_idestablecimiento.EditValue = lLisEstablecimientos.ToList()[0].c_ctacte_establecimiento;
+                Txttac_idestablecimiento_Des.Text = lLisEstablecimientos.ToList()[0].t_ctacte_establecimiento.ToString();
             }
             else
             {
@@ -96,12 +96,12 @@ namespace CapaPresentaciones.Planillas
             int? NumIntcodcliente = Txttac_identidad.Text.Length > 0 ? Convert.ToInt32(Btntac_identidad.Tag) : -1;
             int? NumIntsede = Txttac_idestablecimiento.Text.Length > 0 ? Convert.ToInt32(Btntac_idestablecimiento.Tag) : -1;
             string lStrDato = Txttac_idarea.Text.Length > 0 ? Convert.ToString(Txttac_idarea.EditValue) : "_/_";
-            List<ENT_TCTACTE_AREAS> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(null, lStrDato, null, NumIntcodcliente, NumIntsede).Select(LE => LE).ToList();
-            if (lETipoSortOrdenLista2.ToList().Count() > 0)
+            List<ENT_TCTACTE_AREAS> lLisAreas = CapaLogicaNegocio.LN_TCTACTE_AREAS.getListarTCTACTE_AREAS(null, lStrDato, null, NumIntcodcliente, NumIntsede).Select(LE => LE).ToList();
+            if (lLisAreas.ToList().Count() > 0)
             {
-                Btntac_idarea.Tag = lETipoSortOrdenLista2.ToList()[0].tar_idarea.ToString();
-                Txttac_idarea.EditValue = lETipoSortOrdenLista2.ToList()[0].tar_codigo;
-                Txttac_idarea_Des.Text = lETipoSortOrdenLista2.ToList()[0].tar_nombre.ToString();
+                Btntac_idarea.Tag = lLisAreas.ToList()[0].tar_idarea.ToString();
+                Txttac_idarea.EditValue = lLisAreas.ToList()[0].tar_codigo;
+                Txttac_idarea_Des.Text = lLisAreas.ToList()[0].tar_nombre.ToString();
                 //Si no maneja ubicación, buscamos la ubicación por default
                 if (!GlobalesVariables.gBolAsistenciaManejaUbicacion)
                 {
@@ -128,12 +128,12 @@ namespace CapaPresentaciones.Planillas
             int? NumIntsede = Txttac_idestablecimiento.Text.Length > 0 ? Convert.ToInt32(Btntac_idestablecimiento.Tag) : -1;
             int? NumIntarea = Txttac_idarea.Text.Length > 0 ? Convert.ToInt32(Btntac_idarea.Tag) : -1;
             string lStrDato = Txttac_idubicacion.Text.Length > 0 ? Convert.ToString(Txttac_idubicacion.EditValue) : "_/_";
-            List<ENT_TCTACTE_UBICACIONES> lETipoSortOrdenLista2 = CapaLogicaNegocio.LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(null, lStrDato, null, null, NumIntcodcliente, NumIntsede, NumIntarea).Select(LE => LE).ToList();
-            if (lETipoSortOrdenLista2.ToList().Count() > 0)
+            List<ENT_TCTACTE_UBICACIONES> lLisUbicaciones = CapaLogicaNegocio.LN_TCTACTE_UBICACIONES.getListarTCTACTE_UBICACIONES(null, lStrDato, null, null, NumIntcodcliente, NumIntsede, NumIntarea).Select(LE => LE).ToList();
+            if (lLisUbicaciones.ToList().Count() > 0)
             {
-                Btntac_idubicacion.Tag = lETipoSortOrdenLista2.ToList()[0].tac_idubicacion.ToString();
-                Txttac_idubicacion.EditValue = lETipoSortOrdenLista2.ToList()[0].tac_codigo;
-                Txttac_idubicacion_Des.Text = lETipoSortOrdenLista2.ToList()[0].tac_nombre.ToString();
+                Btntac_idubicacion.Tag = lLisUbicaciones.ToList()[0].tac_idubicacion.ToString();
+                Txttac_idubicacion.EditValue = lLisUbicaciones.ToList()[0].tac_codigo;
+                Txttac_idubicacion_Des.Text = lLisUbicaciones.ToList()[0].tac_nombre.ToString();
 
             }
             else

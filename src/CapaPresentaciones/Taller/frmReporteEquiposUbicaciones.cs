@@ -329,11 +329,11 @@ namespace CapaPresentaciones.Taller
         }
         private void ValidaTALMACEN_id_ubicacion_Filtro()
         {
-            string iStrNeg = GlobalesVariables.company;
+            string iStrEmpresa = GlobalesVariables.company;
             List<CapaEntidades.ENT_TALMACEN> iLisTALMACEN;
             int? iIntId = null;
 
-            iLisTALMACEN = (CapaLogicaNegocio.LN_TALMACEN.getListarTALMACEN(iStrNeg, iIntId, Convert.ToString(Txtid_ubicacion_Filtro.EditValue), null)
+            iLisTALMACEN = (CapaLogicaNegocio.LN_TALMACEN.getListarTALMACEN(iStrEmpresa, iIntId, Convert.ToString(Txtid_ubicacion_Filtro.EditValue), null)
                                                        .Select(LE => LE)
                                                        .ToList());
             // When several rows match, the first one supplies the id, code and description.

@@ -380,10 +380,10 @@ namespace CapaPresentaciones.Taller
         //" Validaciones "
         private void ValidaTALMACEN_id_ubicacion_Filtro()
         {
-            var complete = GlobalesVariables.company;
+            var vStrEmpresa = GlobalesVariables.company;
             List<ENT_TALMACEN> vLisTALMACEN;
             int? vvInt_id_almacen = null;
-            vLisTALMACEN = (LN_TALMACEN.getListarTALMACEN(complete, vvInt_id_almacen, Convert.ToString(Txtid_ubicacion_Filtro.EditValue), null)).Select(LE => LE).ToList();
+            vLisTALMACEN = (LN_TALMACEN.getListarTALMACEN(vStrEmpresa, vvInt_id_almacen, Convert.ToString(Txtid_ubicacion_Filtro.EditValue), null)).Select(LE => LE).ToList();
             // Only the first match is used. An empty list reports that the item does not exist and
             // resets the Tag, code and description.
             if ((from LE in vLisTALMACEN.ToList() select LE).ToList().Count() > 0)
