@@ -112,7 +112,7 @@ namespace PresentacionArchivosGdh.Tareos
                 .Select(g => g.First())
                 .ToDictionary(x => x.id_tipo_concepto_planilla);
 
-            // PASO 3 - Filtrar iLisConceptoPlanilla y construir las listas
+            // Filtrar iLisConceptoPlanilla y construir las listas
             var lstIngresos = iLisConceptoPlanilla
                 .Where(LE => configPorConcepto.ContainsKey(LE.id_tipo_concepto_planilla)
                           && configPorConcepto[LE.id_tipo_concepto_planilla].c_clase_concepto_planilla == "01")
