@@ -638,7 +638,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         public void OpcionModificar()
         {
-            int n = 0;
+            int lIntFila = 0;
             if (vBolRestriccionEditar || vBolRestriccionSoloVista)
             {
                 iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "", null);
@@ -649,7 +649,7 @@ namespace PresentacionArchivosGdh.Tablas
             // group row.
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                n = AcxControl_.FocusedRowHandle;
+                lIntFila = AcxControl_.FocusedRowHandle;
                 iIntFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
@@ -694,7 +694,7 @@ namespace PresentacionArchivosGdh.Tablas
                 return;
             }
 
-            var n = 0;
+            var lIntFila = 0;
             var lIntItem = 0;
             bool lBolResultado;
             String lStrMensajeSistema;
@@ -702,7 +702,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
                 {
-                    n = AcxControl_.FocusedRowHandle;
+                    lIntFila = AcxControl_.FocusedRowHandle;
                     lIntItem = AcxControl_.FocusedRowHandle;
                     lBolResultado = false;
                     if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), 6, 4, null))
@@ -897,7 +897,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         public bool getValidacion()
         {
-            var n = 0;
+            var lIntFila = 0;
             var lIntItem = 0;
             var lStrMensajeSistema = "";
             if (!getValidacionFicha())
@@ -942,16 +942,16 @@ namespace PresentacionArchivosGdh.Tablas
                 if (iIntModo != 2)
                 {
                     iBsctutilidadparticipacion_cab_Cab.Add(null);
-                    n = AcxControl_.RowCount - 1; ;
+                    lIntFila = AcxControl_.RowCount - 1; ;
                 }
                 else
                 {
-                    n = AcxControl_.FocusedRowHandle;
+                    lIntFila = AcxControl_.FocusedRowHandle;
                 }
                 getDatosPrincipales();
                 // The handle is restored after the reload and can point at a different record if
                 // the new list is ordered differently.
-                AcxControl_.FocusedRowHandle = n;
+                AcxControl_.FocusedRowHandle = lIntFila;
                 iBolCambiaEstatus = false;
                 this.Cursor = Cursors.Default;
                 iBolCambiaEstatus = true;
@@ -966,7 +966,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
         internal bool setGrabarDatos()
         {
-            var n = 0;
+            var lIntFila = 0;
             var lIntItem = 0;
             var lLisENT_tutilidadparticipacion_det = new List<ENT_tutilidadparticipacion_det>();
             try
@@ -989,7 +989,7 @@ namespace PresentacionArchivosGdh.Tablas
 
                 for (var i = 0; i < AcxDetalles_.RowCount; i++)
                 {
-                    n = i;
+                    lIntFila = i;
                     var lEntENT_tutilidadparticipacion_det = new ENT_tutilidadparticipacion_det();
                     lEntENT_tutilidadparticipacion_det.utd_empresa = GlobalesVariables.company;
                     lEntENT_tutilidadparticipacion_det.utd_periodo = System.Convert.ToString(Txtutc_periodo.EditValue);
@@ -1059,7 +1059,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         public bool getValidacionFicha()
         {
-            var n = 0;
+            var lIntFila = 0;
             var lIntItem = 0;
             String lStrMensaje;
             try
@@ -1119,7 +1119,7 @@ namespace PresentacionArchivosGdh.Tablas
         //validacion para detalle
         public bool getValidacionDetalle()
         {
-            var n = 0;
+            var lIntFila = 0;
             var lIntItem = 0;
             var lStrMensaje = "";
 
@@ -1139,13 +1139,13 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     for (int i = 0; i < AcxDetalles_.RowCount; i++)
                     {
-                        n = i;
+                        lIntFila = i;
                         // Each row is focused while checked so the grid shows the row that fails.
-                        AcxDetalles_.FocusedRowHandle = n;
+                        AcxDetalles_.FocusedRowHandle = lIntFila;
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_idatrabajador;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1154,7 +1154,7 @@ namespace PresentacionArchivosGdh.Tablas
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_diaslaboradosanual;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1163,7 +1163,7 @@ namespace PresentacionArchivosGdh.Tablas
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_sueldoanual;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1172,7 +1172,7 @@ namespace PresentacionArchivosGdh.Tablas
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_monto_participaciondias;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1181,7 +1181,7 @@ namespace PresentacionArchivosGdh.Tablas
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_monto_participacionsueldo;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1190,7 +1190,7 @@ namespace PresentacionArchivosGdh.Tablas
                         if (lStrMensaje == "")
                         {
                             lIntItem = Col_Det_utd_totalutilidad;
-                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(n, AcxDetalles_.Columns[lIntItem])))
+                            if (iValidar.EsVacio(AcxDetalles_.GetRowCellValue(lIntFila, AcxDetalles_.Columns[lIntItem])))
                             {
                                 lStrMensaje = "Debe especificar: " + AcxDetalles_.Columns[lIntItem].Caption;
                                 break;
@@ -1204,9 +1204,9 @@ namespace PresentacionArchivosGdh.Tablas
                     this.Cursor = Cursors.Default;
                     iUT_Telerik.setRadMensaje(lStrMensaje, "I", "", null);
                     // Row 0 keeps the focus left by the loop, so the failing row stays selected.
-                    if (n != 0)
+                    if (lIntFila != 0)
                     {
-                        AcxDetalles_.FocusedRowHandle = n;
+                        AcxDetalles_.FocusedRowHandle = lIntFila;
                     }
                     AcxDetalles.Focus();
                     AcxDetalles_.RefreshData();
