@@ -164,16 +164,16 @@ namespace PresentacionArchivosGdh.Tablas
         {
             // Duplicating copies every column of the focused data row into the new row that
             // AddNewRow focused. If no row is focused, only a message is shown.
-            int n = 0;
+            int filaNueva = 0;
             int actual = 0;
             actual = AcxDetalles_.FocusedRowHandle;
 
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
-                AcxDetalles_.AddNewRow(); n = AcxDetalles_.FocusedRowHandle;
+                AcxDetalles_.AddNewRow(); filaNueva = AcxDetalles_.FocusedRowHandle;
                 for (int i = 0; i < AcxDetalles_.Columns.Count; i++)
                 {
-                    AcxDetalles_.SetRowCellValue(n, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(actual, AcxDetalles_.Columns[i]));
+                    AcxDetalles_.SetRowCellValue(filaNueva, AcxDetalles_.Columns[i], AcxDetalles_.GetRowCellValue(actual, AcxDetalles_.Columns[i]));
                 }
                 iBolEjecutandoAyuda = true; setTotales(); iBolEjecutandoAyuda = false;
             }

@@ -147,10 +147,10 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         void u_SumaToriaDias()
         {
-            decimal n;
-            // n stays 0 unless the hourly mode below runs. In every other mode "_total_horas" is
+            decimal totalHoras;
+            // totalHoras stays 0 unless the hourly mode below runs. In every other mode "_total_horas" is
             // therefore overwritten with 0.
-            n = 0;
+            totalHoras = 0;
             if (dgvRegistros.CurrentRow != null)
             {
                 decimal dias;
@@ -166,10 +166,10 @@ namespace PresentacionArchivosGdh.Tablas
                     // Adds the cells "_hora_01" to "_hora_30". Day 31 is never read, so a 31-day
                     // period counts hours for 30 days only. An empty cell holding null converts to
                     // 0 and adds nothing.
-                    for (int icolumnas = 1; icolumnas <= 30; icolumnas++) n = n + Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_hora_" + icolumnas.ToString().PadLeft(2, '0')].Value);
+                    for (int icolumnas = 1; icolumnas <= 30; icolumnas++) totalHoras = totalHoras + Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_hora_" + icolumnas.ToString().PadLeft(2, '0')].Value);
                     // Converts hours to days at 8 hours per day. For example, 180 hours gives 22.5
                     // days. The result keeps its fraction and is not rounded here.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_labor"].Value = n / 8;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_labor"].Value = totalHoras / 8;
 
                 }
 
@@ -198,7 +198,7 @@ namespace PresentacionArchivosGdh.Tablas
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_no_laborados"].Value = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas -Convert.ToInt32(dias));
                 // Holds the raw hour sum from the hourly mode, for example 180. In any other mode
                 // it is 0.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_total_horas"].Value = n;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_total_horas"].Value = totalHoras;
             }
         }
 
