@@ -78,7 +78,7 @@ namespace PresentacionArchivosGdh.Tablas {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_total"].Value = Convert.ToInt32(ldecTotalDias);
                 // Days not worked are the period's total days minus the rounded total above. With
                 // 30 days and 22.5 worked, this gives 8.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_no_laborados"].Value = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(ldecTotalDias));
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_no_laborados"].Value = GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(ldecTotalDias);
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_total_horas"].Value = ldecTotalHoras;
 
             }

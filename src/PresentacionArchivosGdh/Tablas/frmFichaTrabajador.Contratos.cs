@@ -273,7 +273,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_contrato"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -318,7 +318,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value = string.Empty;
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_contrato"].Value = string.Empty;
-                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = GlobalesVariables._numerocero;
 
                 }
             }
@@ -335,7 +335,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_planilla"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -375,7 +375,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value = string.Empty;
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_planilla"].Value = string.Empty;
-                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = GlobalesVariables._numerocero;
 
                 }
 

@@ -378,7 +378,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_horario_trabajador"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = GlobalesVariables._numerocero;
                 return;
             }
 
@@ -417,7 +417,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_horario_trabajador"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = GlobalesVariables._numerocero;
             }
         }
 

@@ -479,7 +479,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_estado_contrato"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_estado_contrato"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -521,7 +521,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_estado_contrato"].Value = string.Empty;
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_estado_contrato"].Value = string.Empty;
-                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = GlobalesVariables._numerocero;
                 }
             }
         }

@@ -108,7 +108,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_contrato"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = GlobalesVariables._numerocero;
 
             }
             else
@@ -155,7 +155,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_contrato"].Value = string.Empty;
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_contrato"].Value = string.Empty;
-                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_contrato"].Value = GlobalesVariables._numerocero;
                 }
             }
         }
@@ -170,7 +170,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_planilla"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = GlobalesVariables._numerocero;
 
             }
             else
@@ -214,7 +214,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_planilla"].Value = string.Empty;
                     dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_planilla"].Value = string.Empty;
-                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_planilla"].Value = GlobalesVariables._numerocero;
                 }
             }
         }

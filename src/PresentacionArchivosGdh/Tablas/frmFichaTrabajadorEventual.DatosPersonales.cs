@@ -236,7 +236,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		{
 			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = string.Empty;
 			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_horario_trabajador"].Value = string.Empty;
-			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = GlobalesVariables._numerocero;
 			return;
 		}
 		if (dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value.ToString().Trim().Length > 0)
@@ -273,7 +273,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		{
 			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_tipo_horario_trabajador"].Value = string.Empty;
 			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_tipo_horario_trabajador"].Value = string.Empty;
-			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+			dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_tipo_horario_trabajador"].Value = GlobalesVariables._numerocero;
 		}
 	}
 

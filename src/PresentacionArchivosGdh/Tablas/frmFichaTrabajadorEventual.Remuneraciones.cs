@@ -72,7 +72,7 @@ namespace PresentacionArchivosGdh.Tablas
                 dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value = string.Empty;
             if (dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value.ToString().Trim().Length > 0)
             {
-                var lp_c_concepto = (string)dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value.ToString().Trim();
+                var lp_c_concepto = dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_planilla"].Value.ToString().Trim();
                 BindingList<BE_TTIPO_CONCEPTO_PLANILLA> lst = new BindingList<BE_TTIPO_CONCEPTO_PLANILLA>();
                 dtoParametros = new BE_PARAMETROS();
                 var oCapa = new BL_GDH();
@@ -308,7 +308,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_estado_contrato"].Value = string.Empty;
                 dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_estado_contrato"].Value = string.Empty;
-                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                dgvContratos.Rows[dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = GlobalesVariables._numerocero;
             }
             else
             {
@@ -353,7 +353,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_c_estado_contrato"].Value = string.Empty;
                     this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_t_estado_contrato"].Value = string.Empty;
-                    this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = Convert.ToInt32(GlobalesVariables._numerocero);
+                    this.dgvContratos.Rows[this.dgvContratos.CurrentRow.Index].Cells["dgvContratos_id_estado_contrato"].Value = GlobalesVariables._numerocero;
 				}
 			}
 		}

@@ -195,7 +195,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // GlobalesVariables._totaldiastareoplanillas minus the rounded total. For example,
                 // 30 − 22 = 8. If the counted days are more than the period length, the result
                 // goes negative, because nothing clamps it at zero.
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_no_laborados"].Value = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas -Convert.ToInt32(dias));
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_ndias_no_laborados"].Value = GlobalesVariables._totaldiastareoplanillas -Convert.ToInt32(dias);
                 // Holds the raw hour sum from the hourly mode, for example 180. In any other mode
                 // it is 0.
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_total_horas"].Value = totalHoras;

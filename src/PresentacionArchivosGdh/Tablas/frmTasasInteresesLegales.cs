@@ -911,7 +911,7 @@ namespace PresentacionArchivosGdh.Tablas
                         // double here and the result comes back to decimal on the next line.
                         // Digits beyond double precision can differ from an exact decimal
                         // calculation.
-                        double doublePotencia = Math.Pow(Convert.ToDouble((decimal) decimalCalculoBase), Convert.ToDouble(decimalPotencia));
+                        double doublePotencia = Math.Pow(Convert.ToDouble(decimalCalculoBase), Convert.ToDouble(decimalPotencia));
                         var decimalFactorDiario = Convert.ToDecimal(doublePotencia - 1 ) * 12 / 360;
                         txtFactorDiario.Text = string.Format(
                             GlobalesVariables._formatonumerosmillares10decimales,

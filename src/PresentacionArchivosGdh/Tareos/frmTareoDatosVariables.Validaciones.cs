@@ -289,7 +289,7 @@ namespace PresentacionArchivosGdh.Tareos
             // become 24. The days not worked below use this rounded count and go negative when it
             // exceeds the period's days.
             AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_total], Convert.ToInt32(dHoras2));
-            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_no_laborados], (decimal)GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(dHoras2));
+            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_no_laborados], GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(dHoras2));
             AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_total_horas], dHoras1);
         }
 
@@ -306,7 +306,7 @@ namespace PresentacionArchivosGdh.Tareos
             decimal lDcmdias = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem,AcxDetalles_.Columns[Col_Det_ndias_total]));
             decimal lDcmNVacaciones = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[Col_Det_ndias_vacaciones]));
             decimal lDcmNVacacionesCompra = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[Col_Det_ndias_vacaciones_compradas]));
-            decimal lDcmTotalanualxDias = (decimal)GlobalesVariables._totaldiastareoplanillas;
+            decimal lDcmTotalanualxDias = GlobalesVariables._totaldiastareoplanillas;
             bool lBolTrabajo = true;
             decimal lDcmNSubsidio = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem,AcxDetalles_.Columns[Col_Det_ndias_subsidio]));
             decimal lDcmNDiscapacidad = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[Col_Det_ndias_maternidad]));

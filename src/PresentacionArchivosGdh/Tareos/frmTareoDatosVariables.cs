@@ -547,7 +547,7 @@ namespace PresentacionArchivosGdh.Tareos
                     iBolActualizandoValores = true;
                     for (int i = 0; i <= AcxDetalles_.RowCount - 1; i++)
                     {
-                        decimal pDecDiasLabor = Convert.ToDecimal(GlobalesVariables._totaldiastareoplanillas);
+                        decimal pDecDiasLabor = GlobalesVariables._totaldiastareoplanillas;
                         // Only rows whose day total is zero or less get the default labour days,
                         // so rows already holding days are left as entered. A null cell converts
                         // to 0 and is filled.
