@@ -956,7 +956,7 @@ namespace CapaPresentaciones.Taller
                     tac_fecha = Convert.ToDateTime(Dtptac_fecha_Filtro.EditValue); tac_ffinal = Convert.ToDateTime(Dtptac_fecha2_Filtro.EditValue);
                 }
 
-                iLisENT_alertas_correos = LN_tcorreos_alerta.getListartcorreos_alerta(GlobalesVariables.company, tac_registro, Convert.ToInt32(tac_item), tac_motivo, Convert.ToDateTime(tac_fecha), Convert.ToDateTime(tac_ffinal));
+                iLisENT_alertas_correos = LN_tcorreos_alerta.getListartcorreos_alerta(GlobalesVariables.company, tac_registro, tac_item, tac_motivo, Convert.ToDateTime(tac_fecha), Convert.ToDateTime(tac_ffinal));
 
                 // The query returns one row per email address, so rows are grouped by the header
                 // fields and only the first of each group is kept. An entry with three addresses

@@ -1190,8 +1190,8 @@ namespace PresentacionArchivosGdh.Tablas
             // plus whatever interest the row already carries.
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_pagar_cts"].Value = Convert.ToDecimal(vlMontoArealPagar + vlTotalIntereses);
 
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_factor_mes"].Value = Convert.ToDecimal(vlFactorMes);
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_factor_dias"].Value = Convert.ToDecimal(vlFactorDias);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_factor_mes"].Value = vlFactorMes;
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_factor_dias"].Value = vlFactorDias;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_cts_dias"].Value = Convert.ToDecimal(vlFactorDias * Convert.ToDecimal(vlDiasCts));
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_cts_meses"].Value = Convert.ToDecimal(vlFactorMes * Convert.ToDecimal(vlMes));
         }

@@ -137,7 +137,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                 if (iDecFactorDias > 0)
                 {
                     iDecImporteIngreso = Math.Round(Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value), 2);
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(iDecImporteIngreso);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = iDecImporteIngreso;
                 }
                 else
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);

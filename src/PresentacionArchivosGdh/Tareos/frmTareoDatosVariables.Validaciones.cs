@@ -439,7 +439,7 @@ namespace PresentacionArchivosGdh.Tareos
                             // Manual concepts keep the user's entry, rounded to 2 decimals. They
                             // are zeroed when the period has no days.
                             lDcmValor = Math.Round(Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna])), 2);
-                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(lDcmValor));
+                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], lDcmValor);
                         }
                         else
                             AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
