@@ -118,7 +118,7 @@ namespace CapaPresentaciones.Planillas
                 {
                     if (iValidar.EsVacio(Nudid_ctacte_establecimiento.Text) == true)
                     {
-                        iStrMensajeError = "Debe especificar [ " + Lblid_ctacte_establecimiento.Text.ToString() + " ]";
+                        iStrMensajeError = "Debe especificar [ " + Lblid_ctacte_establecimiento.Text + " ]";
                         Nudid_ctacte_establecimiento.Focus();
                     }
                 }
@@ -128,7 +128,7 @@ namespace CapaPresentaciones.Planillas
                     // is the value that gets saved.
                     if (iValidar.EsVacio(Txtid_ctacte.EditValue) == true || Btnid_ctacte.Tag == null)
                     {
-                        iStrMensajeError = "Debe especificar [ " + Lblid_ctacte.Text.ToString() + " ]";
+                        iStrMensajeError = "Debe especificar [ " + Lblid_ctacte.Text + " ]";
                         Txtid_ctacte.Focus();
                     }
                 }
@@ -136,7 +136,7 @@ namespace CapaPresentaciones.Planillas
                 {
                     if (iValidar.EsVacio(Txtid_tipo_establecimiento.EditValue) == true || Btnid_tipo_establecimiento.Tag == null)
                     {
-                        iStrMensajeError = "Debe especificar [ " + Lblid_tipo_establecimiento.Text.ToString() + " ]";
+                        iStrMensajeError = "Debe especificar [ " + Lblid_tipo_establecimiento.Text + " ]";
                         Txtid_tipo_establecimiento.Focus();
                     }
                 }
