@@ -81,8 +81,8 @@ namespace PresentacionArchivosGdh.Tablas
                 }).ToList();
                 //Recorremos por contrato
 
-                string M = txtMesPlanilla.Text;
-                string Y = txtPeriodoPlanilla.Text;
+                string mes = txtMesPlanilla.Text;
+                string periodo = txtPeriodoPlanilla.Text;
                 string tiponomina = "M";
                 if (loteUnidades == null || loteUnidades.ToList().Count() <= 0)
                 {
@@ -112,7 +112,7 @@ namespace PresentacionArchivosGdh.Tablas
                     // The text format is set before the value so the leading zero stays. For
                     // example, month "3" is stored as "03" rather than as the number 3.
                     worksheet.Cells[2, 2].NumberFormat = "@";
-                    worksheet.Cells[2, 2] = M.PadLeft(2, '0');
+                    worksheet.Cells[2, 2] = mes.PadLeft(2, '0');
                     worksheet.Cells[2, 3] = "DEL " + fechainicio.ToString("dd/MM/yyyy") + " AL " + fechafinal.ToString("dd/MM/yyyy");
                     worksheet.Cells[3, 1] = "Cliente: ";
                     worksheet.Cells[3, 3] = "SIN ESPECIFICAR";

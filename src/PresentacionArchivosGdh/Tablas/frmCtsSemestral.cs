@@ -1158,11 +1158,11 @@ namespace PresentacionArchivosGdh.Tablas
             // payroll regime, where "16" maps to 2, "17" maps to 3 and anything else maps to 1.
             // Regime 2 gets factor 0 (no deposit), regime 3 gets half (0.50), and every other
             // regime gets the full amount.
-            int dep = registro.id_regimen_laboral ?? (GlobalesVariables._RegimenLaboralPlanillas == "16" ? 2 : GlobalesVariables._RegimenLaboralPlanillas == "17" ? 3 : 1);
+            int idRegimenLaboral = registro.id_regimen_laboral ?? (GlobalesVariables._RegimenLaboralPlanillas == "16" ? 2 : GlobalesVariables._RegimenLaboralPlanillas == "17" ? 3 : 1);
             decimal vlFactor = 1.0M;
-            if (dep == 2)
+            if (idRegimenLaboral == 2)
                 vlFactor = 0.0M;
-            else if (dep == 3)
+            else if (idRegimenLaboral == 3)
                 vlFactor = 0.50M;
 
 

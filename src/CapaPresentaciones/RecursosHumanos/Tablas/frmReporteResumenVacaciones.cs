@@ -517,7 +517,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
             // Convert.ToDateTime on an empty DateTime? boxes to null and yields DateTime.MinValue.
             // An unchecked cutoff therefore reaches the query as DateTime.MinValue, not as null.
-            DataTable L = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones_resumen(GlobalesVariables.company, _cTrabajador, _cEstado, Convert.ToDateTime(_dFechaHasta));
+            DataTable dtResumen = CapaLogicaNegocio.LN_vacaciones.getListarvacaciones_resumen(GlobalesVariables.company, _cTrabajador, _cEstado, Convert.ToDateTime(_dFechaHasta));
 
             Mnu_Detener.Visible = true;
             // The grid is detached before rebinding, so it never shows rows from the previous
@@ -528,9 +528,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
             // When the query returns null the grid stays unbound and empty, but the column setup
             // below still runs.
-            if (L != null)
+            if (dtResumen != null)
             {
-                iBscvacaciones_resumen_Cab.DataSource = L;
+                iBscvacaciones_resumen_Cab.DataSource = dtResumen;
                 AcxControl.DataSource = iBscvacaciones_resumen_Cab;
             }
 
