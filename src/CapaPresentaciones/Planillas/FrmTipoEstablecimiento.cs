@@ -626,7 +626,7 @@ namespace CapaPresentaciones.Planillas
 		public void OpcionEliminar()
 		{
 			int Fila = 0;
-			int iCol0 = 0;
+			int iFila = 0;
 			int Retorno = 0;
 			bool Anular = false;
 			if (vBolRestriccionEliminar || vBolRestriccionSoloVista)
@@ -641,7 +641,7 @@ namespace CapaPresentaciones.Planillas
 				if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
 				{
 					Fila = AcxControl_.FocusedRowHandle;
-					iCol0 = AcxControl_.FocusedRowHandle;
+					iFila = AcxControl_.FocusedRowHandle;
 					Anular = false;
 					if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea anular el registro actual ? "), iConvertir.aString("Anular"), (int)DialogResult.Yes, (int)DialogResult.No, null))
 					{
@@ -764,7 +764,7 @@ namespace CapaPresentaciones.Planillas
 		public bool getValidacion()
 		{
 			int Fila = 0;
-			int iCol0 = 0;
+			int iFila = 0;
 			string Mensaje = "";
 			/// Validar Ficha
 			if (!getValidacionFicha()) return false;
@@ -874,7 +874,7 @@ namespace CapaPresentaciones.Planillas
 		public bool getValidacionFicha()
 		{
 			int Fila = 0;
-			int iCol0 = 0;
+			int iFila = 0;
 			string Mensaje = "";
 			/// Validar Ficha
 			try
