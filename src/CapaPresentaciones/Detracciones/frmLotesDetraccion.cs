@@ -609,7 +609,7 @@ namespace CapaPresentaciones.Detracciones
             CabFacturacionNew.Rows[0]["t_cambio"] = Rutinas.StringtoDecimal(txtTipoCambio.Text);
             CabFacturacionNew.Rows[0]["fupdate"] = DateTime.Now;
             int j;
-            int kk=0;
+            int lc_item=0;
             // Clone copies only the schema. Every live row is copied field by field and renumbered
             // from 1 in grid order.
             DetFacturacionNew = DetFacturacion.Clone();
@@ -625,8 +625,8 @@ namespace CapaPresentaciones.Detracciones
                     // The header id on each detail row is reset to the shared zero value. It is
                     // not taken from the loaded data.
                     Filanew["cab_lot_det_id_registro"] = GlobalesVariables._numerocero;
-                    Filanew["nro_itm"] = Rutinas.Padl((kk + 1).ToString(), DetFacturacion.Columns["nro_itm"].MaxLength, "0");
-                    kk += 1;
+                    Filanew["nro_itm"] = Rutinas.Padl((lc_item + 1).ToString(), DetFacturacion.Columns["nro_itm"].MaxLength, "0");
+                    lc_item += 1;
                     DetFacturacionNew.Rows.Add(Filanew);
                 }
             }
