@@ -259,8 +259,8 @@ namespace CapaPresentaciones.Taller
             var porcentaje_impuesto = Convert.ToDecimal(Txtrec_igv.EditValue) / 100;
             decimal Precio = 0;
             decimal PrecioCalculado = 0;
-            decimal PrecioNeto = 0;
-            decimal Totalkk = 0;
+            decimal ImpuestoLinea = 0;
+            decimal TotalLinea = 0;
             decimal pSubTotal = 0;
             decimal pTotalImpuesto = 0;
             decimal pTotalNeto = 0;
@@ -277,16 +277,16 @@ namespace CapaPresentaciones.Taller
                 var DesctoSumado = Descuentos(X);
                 PrecioCalculado = Precio - DesctoSumado;
 
-                // Despite its name, this holds the tax on the discounted amount. For example, a
+                // ImpuestoLinea holds the tax on the discounted amount. For example, a
                 // line of 100 with 14.50 of discount gives 85.50 net, 15.39 tax at 18%, and 100.89
                 // total.
-                PrecioNeto = PrecioCalculado * porcentaje_impuesto;
-                Totalkk = PrecioCalculado + PrecioNeto;
+                ImpuestoLinea = PrecioCalculado * porcentaje_impuesto;
+                TotalLinea = PrecioCalculado + ImpuestoLinea;
                 pSubTotal += PrecioCalculado;
-                pTotalImpuesto += PrecioNeto;
-                pTotalNeto += Totalkk;
+                pTotalImpuesto += ImpuestoLinea;
+                pTotalNeto += TotalLinea;
 
-                AcxDetalles_.SetRowCellValue(X, AcxDetalles_.Columns[Col_Det_tct_igv], PrecioNeto);
+                AcxDetalles_.SetRowCellValue(X, AcxDetalles_.Columns[Col_Det_tct_igv], ImpuestoLinea);
                 AcxDetalles_.SetRowCellValue(X, AcxDetalles_.Columns[Col_Det_tct_importedescuento], DesctoSumado);
                 AcxDetalles_.SetRowCellValue(X, AcxDetalles_.Columns[Col_Det_tct_precioneto], PrecioCalculado);
 
