@@ -383,21 +383,21 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     return;
                 }
-                // Despite its name, this flag is true when the worker already exists, and such
+                // This flag is true when the worker already exists in the timesheet, and such
                 // workers are skipped.
-                bool lbolNoExiste;
+                bool lbolExiste;
                 for (int i = 0; i < lstAdicionales.Count; i++)
                 {
-                    lbolNoExiste = false;
+                    lbolExiste = false;
                     for (int x = 0; x < lstDeTareo.Count; x++)
                     {
                         if (lstDeTareo[x].id_trabajador == lstAdicionales[i].id_trabajador)
                         {
-                            lbolNoExiste = true;
+                            lbolExiste = true;
                             break;
                         }
                     }
-                    if (!lbolNoExiste)
+                    if (!lbolExiste)
                     {
                         lstDeTareo.Add(lstAdicionales[i]);
                     }
