@@ -838,7 +838,7 @@ namespace CapaPresentaciones.Taller
 
 		public void OpcionEliminar()
 		{
-			int k = 0;
+			int iIntRetorno = 0;
 			int j = 0;
 			int i = 0;
 			bool iBolElimino = false;
@@ -848,7 +848,7 @@ namespace CapaPresentaciones.Taller
 				iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", "");
 				return;
 			}
-			k = 0;
+			iIntRetorno = 0;
 			try
 			{
 				if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -866,7 +866,7 @@ namespace CapaPresentaciones.Taller
 					// Only the technician id is sent for deletion. A null cell becomes a null id
 					// instead of throwing.
 					pEntENT_ttecnicos_remuneracion.trt_idtecnico = (AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_trt_idtecnico]) != null) ? (int?)Convert.ToInt32(AcxControl_.GetRowCellValue(AcxControl_.FocusedRowHandle, AcxControl_.Columns[Col_trt_idtecnico])) : null;
-					if (CapaLogicaNegocio.LN_ttecnicos_remuneracion.setEliminarttecnicos_remuneracion(pEntENT_ttecnicos_remuneracion, out k))
+					if (CapaLogicaNegocio.LN_ttecnicos_remuneracion.setEliminarttecnicos_remuneracion(pEntENT_ttecnicos_remuneracion, out iIntRetorno))
 					{
 						// The grid row is removed only when the business layer reports success, so
 						// the list keeps the row when deletion fails.
