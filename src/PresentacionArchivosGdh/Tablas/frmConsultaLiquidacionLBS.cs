@@ -824,12 +824,12 @@ namespace PresentacionArchivosGdh.Tablas
 
 
             int? in_id_trabajador = null;
-            DateTime? dt_0 = null;
-            DateTime? dt_1 = null;
-            DateTime? dt_2 = null;
-            DateTime? dt_3 = null;
-            DateTime? dt_4 = null;
-            DateTime? dt_5 = null;
+            DateTime? fechaRegistroDesde = null;
+            DateTime? fechaRegistroHasta = null;
+            DateTime? fechaIngresoDesde = null;
+            DateTime? fechaIngresoHasta = null;
+            DateTime? fechaCeseDesde = null;
+            DateTime? fechaCeseHasta = null;
             List<ENT_tliquidaciones_lbs> lis = null;
 
 
@@ -855,23 +855,23 @@ namespace PresentacionArchivosGdh.Tablas
             // query returns for those two bounds.
             if (Chkfecha_registro_Filtro.Checked)
             {
-                dt_0 = Convert.ToDateTime(Dtpfecha_registro_Filtro.EditValue);
-                dt_1 = Convert.ToDateTime(Dtpfecha_registro2_Filtro.EditValue);
+                fechaRegistroDesde = Convert.ToDateTime(Dtpfecha_registro_Filtro.EditValue);
+                fechaRegistroHasta = Convert.ToDateTime(Dtpfecha_registro2_Filtro.EditValue);
             }
             if (Chkf_ingreso_Filtro.Checked)
             {
-                dt_2 = Convert.ToDateTime(Dtpf_ingreso_Filtro.EditValue);
-                dt_3 = Convert.ToDateTime(Dtpf_ingreso2_Filtro.EditValue);
+                fechaIngresoDesde = Convert.ToDateTime(Dtpf_ingreso_Filtro.EditValue);
+                fechaIngresoHasta = Convert.ToDateTime(Dtpf_ingreso2_Filtro.EditValue);
             }            
             if (Chkf_cese_Filtro.Checked)
             {
-                dt_4 = Convert.ToDateTime(Dtpf_cese_Filtro.EditValue);
-                dt_5 = Convert.ToDateTime(Dtpf_cese2_Filtro.EditValue);
+                fechaCeseDesde = Convert.ToDateTime(Dtpf_cese_Filtro.EditValue);
+                fechaCeseHasta = Convert.ToDateTime(Dtpf_cese2_Filtro.EditValue);
             }
             
 
             //trae el detalle
-           lis = LN_tliquidaciones_lbs.getListartliquidaciones_lbs(GlobalesVariables.company, in_id_trabajador, null, dt_0, dt_1, dt_2, dt_3, dt_4, dt_5);
+           lis = LN_tliquidaciones_lbs.getListartliquidaciones_lbs(GlobalesVariables.company, in_id_trabajador, null, fechaRegistroDesde, fechaRegistroHasta, fechaIngresoDesde, fechaIngresoHasta, fechaCeseDesde, fechaCeseHasta);
         
             Mnu_Detener.Visible = true;
 
