@@ -258,39 +258,39 @@ namespace PresentacionArchivosGdh.Tareos
             // All calculations here act on the focused row only, so the caller must focus the
             // edited row first.
             int iRow = AcxDetalles_.FocusedRowHandle;
-            decimal dHoras1 = 0, dHoras2 = 0;
+            decimal dHoras = 0, dDias = 0;
 
             if (GlobalesVariables._tipotareoplanillas == 2)
             {
                 // Requires columns hora_01 through hora_30. Days worked are hours over 8, so 240
-                // hours give 30 days. In any other timesheet type dHoras1 stays 0 and 0 is written
+                // hours give 30 days. In any other timesheet type dHoras stays 0 and 0 is written
                 // as total hours.
                 for (int i = 1; i <= 30; i++)
                 {
-                    dHoras1 = dHoras1 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns["hora_" + i.ToString().PadLeft(2, '0')]));
+                    dHoras = dHoras + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns["hora_" + i.ToString().PadLeft(2, '0')]));
                 }
 
-                AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor], (dHoras1 / 8));
+                AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor], (dHoras / 8));
             }
 
             // Only null cells are skipped. Any other cell value must convert to decimal, or the
             // exception leaves the row partly updated.
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_dm]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_dm]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_subsidio]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_subsidio]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_maternidad]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_maternidad]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_paternidad]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_paternidad]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_feriado]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_feriado]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones_compradas]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones_compradas]));
-            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_fallecimiento]) != null) dHoras2 = dHoras2 + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_fallecimiento]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_labor]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_dm]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_dm]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_subsidio]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_subsidio]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_maternidad]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_maternidad]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_paternidad]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_paternidad]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_feriado]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_feriado]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones_compradas]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_vacaciones_compradas]));
+            if (AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_fallecimiento]) != null) dDias = dDias + Convert.ToDecimal(AcxDetalles_.GetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_fallecimiento]));
 
             // Convert.ToInt32 on a decimal rounds half to even, so 22.5 days become 22 and 23.5
             // become 24. The days not worked below use this rounded count and go negative when it
             // exceeds the period's days.
-            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_total], Convert.ToInt32(dHoras2));
-            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_no_laborados], GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(dHoras2));
-            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_total_horas], dHoras1);
+            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_total], Convert.ToInt32(dDias));
+            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_ndias_no_laborados], GlobalesVariables._totaldiastareoplanillas - Convert.ToInt32(dDias));
+            AcxDetalles_.SetRowCellValue(iRow, AcxDetalles_.Columns[Col_Det_total_horas], dHoras);
         }
 
         private void u_CalculaValorMontoIngresos()
