@@ -354,7 +354,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         internal int DetalleNuevoItem()
         {
-            int retorno = 0; var nuevoItem = 0;
+            int retorno = 0;
             List<int> items = new List<int>();
             // Validando lista items
             if (AcxDetalles_.RowCount > 0)
@@ -366,8 +366,7 @@ namespace CapaPresentaciones.Taller
             }
             else { items.Add(0); }
 
-            nuevoItem = items.Max() + 1;
-            return nuevoItem;
+            return items.Max() + 1;
         }
 
         #endregion

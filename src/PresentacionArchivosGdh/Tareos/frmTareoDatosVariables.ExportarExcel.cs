@@ -259,11 +259,9 @@ namespace PresentacionArchivosGdh.Tareos
             // Only 1 to 40 are valid; anything else throws IndexOutOfRangeException. The widest
             // sheet uses 38 columns.
             string _linea;  
-            string lastrColumnas;
             _linea = "A|B|C|D|E|F|G|H|I|J|K|L|M|N|O|P|Q|R|S|T|U|V|W|X|Y|Z|AA|AB|AC|AD|AE|AF|AG|AH|AI|AJ|AK|AL|AM|AN" ;    
             string[] columnas = _linea.Split('|');    
-            lastrColumnas = columnas[lIntPosicion-1];
-            return lastrColumnas;
+            return columnas[lIntPosicion-1];
         }
         #endregion
 
