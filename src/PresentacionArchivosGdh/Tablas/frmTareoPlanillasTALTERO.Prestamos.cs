@@ -52,7 +52,7 @@ namespace PresentacionArchivosGdh.Tablas
                                             join Det in ListPresDet on Cab.ppc_registro equals Det.ppd_registro into PlaF
                                             from PLF in PlaF.DefaultIfEmpty()
                                             select new { Cab, PLF } into View
-                                            select new { View.Cab.ppc_empresa, View.Cab.ppc_periodo, View.Cab.ppc_tipo, View.Cab.ppc_registro, ppd_montopagar = View.PLF == null ? 0 : (View.PLF.ppd_montopagar == null ? 0 : View.PLF.ppd_montopagar), ppd_item = View.PLF == null ? 0 : (View.PLF.ppd_item == null ? 0 : View.PLF.ppd_item), ppd_fechapagar = View.PLF == null ? (DateTime?)null : (View.PLF.ppd_fechapagar == null ? (DateTime?)null : View.PLF.ppd_fechapagar) }).ToList().Where(result => Convert.ToDateTime(result.ppd_fechapagar).ToString("yyyMM").ToString() == txtPeriodoPlanilla.Text + txtMesPlanilla.Text);
+                                            select new { View.Cab.ppc_empresa, View.Cab.ppc_periodo, View.Cab.ppc_tipo, View.Cab.ppc_registro, ppd_montopagar = View.PLF == null ? 0 : (View.PLF.ppd_montopagar == null ? 0 : View.PLF.ppd_montopagar), ppd_item = View.PLF == null ? 0 : (View.PLF.ppd_item == null ? 0 : View.PLF.ppd_item), ppd_fechapagar = View.PLF == null ? (DateTime?)null : (View.PLF.ppd_fechapagar == null ? (DateTime?)null : View.PLF.ppd_fechapagar) }).ToList().Where(result => Convert.ToDateTime(result.ppd_fechapagar).ToString("yyyMM") == txtPeriodoPlanilla.Text + txtMesPlanilla.Text);
 
                     if (ListPresPlanilla.ToList().Count() > 0)
                     {
