@@ -17,8 +17,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<Tmeses> USP_TMESES_CONSULTA(string mes_Cod, int ntipo )
         {
-            var q = new List<Tmeses>();
-            var e = new Tmeses();
+            var lista = new List<Tmeses>();
+            var entidad = new Tmeses();
 
             if (SqlConexion(false))
             {
@@ -39,13 +39,13 @@ namespace CapaAccesoDatos.Contabilidad
                             // A new object is made for every row. Reusing the one created before
                             // the loop would fill the list with references to a single object
                             // holding the last row.
-                            e = new Tmeses();
+                            entidad = new Tmeses();
                             // Convert.ToString turns a DBNull column into an empty string, so
                             // these fields are never null.
-                            e.mes_cod = Convert.ToString(sdr["mes_cod"]);
-                            e.mes_descripcion = Convert.ToString(sdr["mes_descripcion"]);
+                            entidad.mes_cod = Convert.ToString(sdr["mes_cod"]);
+                            entidad.mes_descripcion = Convert.ToString(sdr["mes_descripcion"]);
 
-                            q.Add(e);
+                            lista.Add(entidad);
                         }
                     }
                     // Closing the reader before SqlDesconexion lets the command's connection be
@@ -60,7 +60,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return q;
+            return lista;
         }
 
         #endregion
@@ -72,8 +72,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<Ttipocambio> USP_TTIPOCAMBIO_CONSULTA(string periodo, string mes, string fecha)
         {
-            var q = new List<Ttipocambio>();
-            var e = new Ttipocambio();
+            var lista = new List<Ttipocambio>();
+            var entidad = new Ttipocambio();
 
             if (SqlConexion(false))
             {
@@ -88,14 +88,14 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new Ttipocambio();
-                            e.tcam_fecha = Convert.ToDateTime(sdr["tcam_fecha"]);
-                            e.tcam_dfecha = Convert.ToString(sdr["tcam_dfecha"]);
-                            e.tcam_compra = Convert.ToDouble(sdr["tcam_compra"]);
-                            e.tcam_venta = Convert.ToDouble(sdr["tcam_venta"]);
-                            e.tcam_promedio = Convert.ToDouble(sdr["tcam_promedio"]);
+                            entidad = new Ttipocambio();
+                            entidad.tcam_fecha = Convert.ToDateTime(sdr["tcam_fecha"]);
+                            entidad.tcam_dfecha = Convert.ToString(sdr["tcam_dfecha"]);
+                            entidad.tcam_compra = Convert.ToDouble(sdr["tcam_compra"]);
+                            entidad.tcam_venta = Convert.ToDouble(sdr["tcam_venta"]);
+                            entidad.tcam_promedio = Convert.ToDouble(sdr["tcam_promedio"]);
 
-                            q.Add(e);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -108,7 +108,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return q;
+            return lista;
         }
 
 
@@ -196,8 +196,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<TCENTRO_COSTO> USP_TCENTROCOSTO_CONSULTA(string pStrEmpresa, int? pIntIdCosto, string codigo, string nomlike, Int32 norden, string codigomayor)
         {
-            var q = new List<TCENTRO_COSTO>();
-            var e = new TCENTRO_COSTO();
+            var lista = new List<TCENTRO_COSTO>();
+            var entidad = new TCENTRO_COSTO();
             DataTable dtSchema = new DataTable();
 
             if (SqlConexion(false))
@@ -228,30 +228,30 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new TCENTRO_COSTO();
+                            entidad = new TCENTRO_COSTO();
                             // The id is read as Int64 here but sent as SqlDbType.Int by the update
                             // and delete methods. A value above Int32.MaxValue would not
                             // round-trip.
-                            e.id_centro_costo = Convert.ToInt64(sdr["id_centro_costo"]);
-                            e.c_centro_costo = Convert.ToString(sdr["c_centro_costo"]);
-                            e.t_centro_costo = Convert.ToString(sdr["t_centro_costo"]);
-                            e.t_centro_costo_abr = Convert.ToString(sdr["t_centro_costo_abr"]);
-                            e.u_crea = Convert.ToString(sdr["u_crea"]);
+                            entidad.id_centro_costo = Convert.ToInt64(sdr["id_centro_costo"]);
+                            entidad.c_centro_costo = Convert.ToString(sdr["c_centro_costo"]);
+                            entidad.t_centro_costo = Convert.ToString(sdr["t_centro_costo"]);
+                            entidad.t_centro_costo_abr = Convert.ToString(sdr["t_centro_costo_abr"]);
+                            entidad.u_crea = Convert.ToString(sdr["u_crea"]);
                             // DBNull.ToString() is empty, so a NULL date becomes a null DateTime
                             // instead of throwing. A column holding only blanks is treated the
                             // same way.
-                            e.d_crea = sdr["d_crea"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_crea"]);
-                            e.h_crea = Convert.ToString(sdr["h_crea"]);
-                            e.u_edita = Convert.ToString(sdr["u_edita"]);
-                            e.d_edita = sdr["d_edita"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_edita"]);
-                            e.h_edita = Convert.ToString(sdr["h_edita"]);
-                            e.u_anula = Convert.ToString(sdr["u_anula"]);
-                            e.d_anula = sdr["d_anula"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_anula"]);
-                            e.h_anula = Convert.ToString(sdr["h_anula"]);
-                            e.tcc_cuentamayor = Convert.ToString(sdr["tcc_cuentamayor"]);
-                            e.tcc_dcuentamayor = Convert.ToString(sdr["tcc_dcuentamayor"]);
+                            entidad.d_crea = sdr["d_crea"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_crea"]);
+                            entidad.h_crea = Convert.ToString(sdr["h_crea"]);
+                            entidad.u_edita = Convert.ToString(sdr["u_edita"]);
+                            entidad.d_edita = sdr["d_edita"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_edita"]);
+                            entidad.h_edita = Convert.ToString(sdr["h_edita"]);
+                            entidad.u_anula = Convert.ToString(sdr["u_anula"]);
+                            entidad.d_anula = sdr["d_anula"].ToString().Trim().Length == 0 ? null : Convert.ToDateTime(sdr["d_anula"]);
+                            entidad.h_anula = Convert.ToString(sdr["h_anula"]);
+                            entidad.tcc_cuentamayor = Convert.ToString(sdr["tcc_cuentamayor"]);
+                            entidad.tcc_dcuentamayor = Convert.ToString(sdr["tcc_dcuentamayor"]);
 
-                            q.Add(e);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -264,7 +264,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return q;
+            return lista;
         }
 
         /// <summary>
@@ -361,8 +361,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<Tplancontable> USP_CUENTASNDIGITOS(string empresa, int cantidaddigitos, int solocantidadigitos, string nomlike, string cuenta)
         {
-            var q = new List<Tplancontable>();
-            var e = new Tplancontable();
+            var lista = new List<Tplancontable>();
+            var entidad = new Tplancontable();
 
             DataTable dtSchema = new DataTable();
             if (SqlConexion(false))
@@ -389,11 +389,11 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new Tplancontable();
-                            e.plc_empresa = Convert.ToString(sdr["plc_empresa"]);
-                            e.plc_cuenta = Convert.ToString(sdr["plc_cuenta"]);
-                            e.plc_descripcion = Convert.ToString(sdr["plc_descripcion"]);
-                            q.Add(e);
+                            entidad = new Tplancontable();
+                            entidad.plc_empresa = Convert.ToString(sdr["plc_empresa"]);
+                            entidad.plc_cuenta = Convert.ToString(sdr["plc_cuenta"]);
+                            entidad.plc_descripcion = Convert.ToString(sdr["plc_descripcion"]);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -405,7 +405,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
 
             }
-            return q;
+            return lista;
         }
         /// <summary>
         /// This has the same parameters and row mapping as USP_CUENTASNDIGITOS, but it calls a
@@ -413,8 +413,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<Tplancontable> USP_CUENTASMAYORINVENTARIOBALANCE(string empresa, int cantidaddigitos, int solocantidadigitos, string nomlike, string cuenta)
         {
-            var q = new List<Tplancontable>();
-            var e = new Tplancontable();
+            var lista = new List<Tplancontable>();
+            var entidad = new Tplancontable();
             DataTable dtSchema = new DataTable();
 
             if (SqlConexion(false))
@@ -438,11 +438,11 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new Tplancontable();
-                            e.plc_empresa = Convert.ToString(sdr["plc_empresa"]);
-                            e.plc_cuenta = Convert.ToString(sdr["plc_cuenta"]);
-                            e.plc_descripcion = Convert.ToString(sdr["plc_descripcion"]);
-                            q.Add(e);
+                            entidad = new Tplancontable();
+                            entidad.plc_empresa = Convert.ToString(sdr["plc_empresa"]);
+                            entidad.plc_cuenta = Convert.ToString(sdr["plc_cuenta"]);
+                            entidad.plc_descripcion = Convert.ToString(sdr["plc_descripcion"]);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -453,7 +453,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 SqlDesconexion();
             }
-            return q;
+            return lista;
         }
 
         #endregion
@@ -464,8 +464,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<TSUNAT_MEDIOSPAGO> USP_TSUNAT_MEDIOSPAGO_CONSULTA(string codigo, string nomlike, Int32 norden, Int32 ver_blanco)
         {
-            var q = new List<TSUNAT_MEDIOSPAGO>();
-            var e = new TSUNAT_MEDIOSPAGO();
+            var lista = new List<TSUNAT_MEDIOSPAGO>();
+            var entidad = new TSUNAT_MEDIOSPAGO();
             DataTable dtSchema = new DataTable();
 
             if (SqlConexion(false))
@@ -488,14 +488,14 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new TSUNAT_MEDIOSPAGO();
-                            e.tsmp_codigo = Convert.ToString(sdr["tsmp_codigo"]);
-                            e.tsmp_descripcion = Convert.ToString(sdr["tsmp_descripcion"]);
+                            entidad = new TSUNAT_MEDIOSPAGO();
+                            entidad.tsmp_codigo = Convert.ToString(sdr["tsmp_codigo"]);
+                            entidad.tsmp_descripcion = Convert.ToString(sdr["tsmp_descripcion"]);
                             // Convert.ToInt32 throws on DBNull, so a NULL here stops the read at
                             // that row.
-                            e.tsmp_id_forma_pago_sunat = Convert.ToInt32(sdr["tsmp_id_forma_pago_sunat"]);
+                            entidad.tsmp_id_forma_pago_sunat = Convert.ToInt32(sdr["tsmp_id_forma_pago_sunat"]);
 
-                            q.Add(e);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -508,7 +508,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return q;
+            return lista;
         }
 
         /// <summary>
@@ -585,8 +585,8 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public List<Tventasrubrosingreso> USP_TVENTASRUBROSINGRESO_CONSULTA(string empresa, string codigo, string nomlike, Int32 norden)
         {
-            var q = new List<Tventasrubrosingreso>();
-            var e = new Tventasrubrosingreso();
+            var lista = new List<Tventasrubrosingreso>();
+            var entidad = new Tventasrubrosingreso();
             DataTable dtSchema = new DataTable();
 
             if (SqlConexion(false))
@@ -610,16 +610,16 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (sdr.Read())
                         {
-                            e = new Tventasrubrosingreso();
-                            e.tvrb_empresa = Convert.ToString(sdr["tvrb_empresa"]);
-                            e.tvrb_codigo = Convert.ToString(sdr["tvrb_codigo"]);
-                            e.tvrb_descripcion = Convert.ToString(sdr["tvrb_descripcion"]);
+                            entidad = new Tventasrubrosingreso();
+                            entidad.tvrb_empresa = Convert.ToString(sdr["tvrb_empresa"]);
+                            entidad.tvrb_codigo = Convert.ToString(sdr["tvrb_codigo"]);
+                            entidad.tvrb_descripcion = Convert.ToString(sdr["tvrb_descripcion"]);
                             // Convert.ToBoolean throws on DBNull, so both flag columns must be
                             // non-NULL for a row to load.
-                            e.tvrb_leearticulo = Convert.ToBoolean(sdr["tvrb_leearticulo"]);
-                            e.tvrb_leepedido = Convert.ToBoolean(sdr["tvrb_leepedido"]);
+                            entidad.tvrb_leearticulo = Convert.ToBoolean(sdr["tvrb_leearticulo"]);
+                            entidad.tvrb_leepedido = Convert.ToBoolean(sdr["tvrb_leepedido"]);
 
-                            q.Add(e);
+                            lista.Add(entidad);
                         }
                     }
                     sdr.Close();
@@ -632,7 +632,7 @@ namespace CapaAccesoDatos.Contabilidad
             }
 
 
-            return q;
+            return lista;
         }
 
         /// <summary>
