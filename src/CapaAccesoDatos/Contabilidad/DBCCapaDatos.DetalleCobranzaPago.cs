@@ -454,7 +454,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public bool USP_TCONCEPTOS_CONTABLES_UDPATE(List<Tconceptos_Contables> tabla)
         {
-            int aux = 0;
+            int iResult = 0;
             if (SqlConexion(true))
             {
                 try
@@ -482,17 +482,17 @@ namespace CapaAccesoDatos.Contabilidad
                 catch (System.Exception ex)
                 {
                     SqlError = ex.Message;
-                    // aux is 1 when an exception was caught. A failed connection also sets it to 1
+                    // iResult is 1 when an exception was caught. A failed connection also sets it to 1
                     // below, so the method returns false.
-                    aux = 1;
+                    iResult = 1;
                 }
                 SqlDesconexion();
             }
             else
             {
-                aux = 1;
+                iResult = 1;
             }
-            return (aux == 0);
+            return (iResult == 0);
         }
     }
 }
