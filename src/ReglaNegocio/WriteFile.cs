@@ -266,21 +266,21 @@ namespace ReglaNegocio
                     // rows.
                     _StrExcel.Append(_StrExcelDetalle.ToString());
 
-                    // k numbers only the movement blocks that are actually written. If the first
+                    // _NroMovimiento numbers only the movement blocks that are actually written. If the first
                     // block is skipped, the second one gets number 1.
-                    int k = 0;
+                    int _NroMovimiento = 0;
 
                     // The contents of c_NroLin01 serve only as a presence flag. The number written
-                    // is k, not this field.
+                    // is _NroMovimiento, not this field.
                     _NroLinea1 = _ECabecera.Cabecera.c_NroLin01.Trim();
                     // Movement 1 is written only when c_NroLin01 is non-empty and TipoDTE is not
                     // "07".
                     if (_NroLinea1 != "" && _TipoDTE != "07")
                     {
-                        k++;
+                        _NroMovimiento++;
                         // For example, if only movement 2 is present, its rows read
                         // "C;NroLinDR;1;1".
-                        _NroLinea1 = (k).ToString().Trim();
+                        _NroLinea1 = (_NroMovimiento).ToString().Trim();
 
                         //Cabecera
                         //Nro lineas del registro
@@ -299,8 +299,8 @@ namespace ReglaNegocio
                     // non-empty.
                     if (_NroLinea2 != "")
                     {
-                        k++;
-                        _NroLinea2 = (k).ToString().Trim();
+                        _NroMovimiento++;
+                        _NroLinea2 = (_NroMovimiento).ToString().Trim();
 
                         //Nro lineas del registro
                         _StrExcel.AppendLine(string.Format("C;NroLinDR;{0};{1}", _NroLinea2, _NroLinea2));
@@ -313,18 +313,18 @@ namespace ReglaNegocio
 
                     }
 
-                    // h numbers the written reference blocks consecutively in the order OC, Fact,
+                    // _NroReferencia numbers the written reference blocks consecutively in the order OC, Fact,
                     // Guia. Skipped blocks leave no gap, so a lone Guia reference is numbered 1.
-                    int h = 0;
+                    int _NroReferencia = 0;
                     //tag D = Documentos / Letras
                     if (_ECabecera.Cabecera.d_TDocOC.Trim() != "" && _TipoDTE != "07")
                     {
-                        h++;
+                        _NroReferencia++;
 
-                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", h, h));
-                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", h, _ECabecera.Cabecera.d_TDocOC.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", h, _ECabecera.Cabecera.d_SerOC.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", h, _ECabecera.Cabecera.d_NroOC.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", _NroReferencia, _NroReferencia));
+                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_TDocOC.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_SerOC.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_NroOC.Trim()));
 
                     }
 
@@ -332,23 +332,23 @@ namespace ReglaNegocio
                     // series and number are written even if they are blank.
                     if (_ECabecera.Cabecera.d_TDocFact.Trim() != "")
                     {
-                        h++;
+                        _NroReferencia++;
 
-                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", h, h));
-                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", h, _ECabecera.Cabecera.d_TDocFact.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", h, _ECabecera.Cabecera.d_SerFact.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", h, _ECabecera.Cabecera.d_NroFact.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", _NroReferencia, _NroReferencia));
+                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_TDocFact.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_SerFact.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_NroFact.Trim()));
                     }
 
                     // The Guia reference block depends only on d_TDocGuia being non-empty.
                     if (_ECabecera.Cabecera.d_TDocGuia.Trim() != "")
                     {
-                        h++;
+                        _NroReferencia++;
 
-                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", h, h));
-                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", h, _ECabecera.Cabecera.d_TDocGuia.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", h, _ECabecera.Cabecera.d_SerGuia.Trim()));
-                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", h, _ECabecera.Cabecera.d_NroGuia.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;NroLinRef;{0};{1}", _NroReferencia, _NroReferencia));
+                        _StrExcel.AppendLine(string.Format("D;TpoDocRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_TDocGuia.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;SerieRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_SerGuia.Trim()));
+                        _StrExcel.AppendLine(string.Format("D;FolioRef;{0};{1}", _NroReferencia, _ECabecera.Cabecera.d_NroGuia.Trim()));
                     }
 
                     //Cabecera
