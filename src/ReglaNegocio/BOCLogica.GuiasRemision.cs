@@ -91,9 +91,9 @@ namespace ReglaNegocio
 
             olist = oDatos.USP_TTIPOCAMBIO_CONSULTAUTIMO(fecha);
 
-            List<Ttipocambio> o1list = new List<Ttipocambio>();
+            List<Ttipocambio> oListaResultado = new List<Ttipocambio>();
 
-            Ttipocambio o = new Ttipocambio();
+            Ttipocambio oItem = new Ttipocambio();
 
 
             // The rows are copied only when the data layer reported no error. On any error the
@@ -107,16 +107,16 @@ namespace ReglaNegocio
                     // Each item gets a new instance so the returned list shares no objects with
                     // the data layer's list. Only the five rate fields below are carried over; any
                     // other property of Ttipocambio keeps its default value.
-                    o = new Ttipocambio();
+                    oItem = new Ttipocambio();
 
-                    o.tcam_fecha = olist[i].tcam_fecha;
-                    o.tcam_dfecha = olist[i].tcam_dfecha;
-                    o.tcam_compra = olist[i].tcam_compra;
-                    o.tcam_venta = olist[i].tcam_venta;
-                    o.tcam_promedio = olist[i].tcam_promedio;
+                    oItem.tcam_fecha = olist[i].tcam_fecha;
+                    oItem.tcam_dfecha = olist[i].tcam_dfecha;
+                    oItem.tcam_compra = olist[i].tcam_compra;
+                    oItem.tcam_venta = olist[i].tcam_venta;
+                    oItem.tcam_promedio = olist[i].tcam_promedio;
 
 
-                    o1list.Add(o);
+                    oListaResultado.Add(oItem);
                 }
             }
 
@@ -125,7 +125,7 @@ namespace ReglaNegocio
             // call.
             this.SqlError = oDatos.SqlError;
 
-            return o1list;
+            return oListaResultado;
 
         }
 
@@ -140,8 +140,8 @@ namespace ReglaNegocio
 
             olist = oDatos.TORTEDEX_DOCUMENTOS_CONSULTA();
 
-            List<Tsunat_Documentos> o1list = new List<Tsunat_Documentos>();
-            Tsunat_Documentos o = new Tsunat_Documentos();
+            List<Tsunat_Documentos> oListaResultado = new List<Tsunat_Documentos>();
+            Tsunat_Documentos oItem = new Tsunat_Documentos();
 
             // An empty list is returned both on a database error and when there are no documents;
             // SqlError is what tells the two cases apart.
@@ -152,19 +152,19 @@ namespace ReglaNegocio
                 {
                     // Only the code and the description are copied into each new item; other
                     // properties of Tsunat_Documentos stay at their defaults.
-                    o = new Tsunat_Documentos();
+                    oItem = new Tsunat_Documentos();
 
-                    o.GCOD02 = olist[i].GCOD02;
-                    o.GDESCR = olist[i].GDESCR;
+                    oItem.GCOD02 = olist[i].GCOD02;
+                    oItem.GDESCR = olist[i].GDESCR;
 
-                    o1list.Add(o);
+                    oListaResultado.Add(oItem);
                 }
             }
 
 
             this.SqlError = oDatos.SqlError;
 
-            return o1list;
+            return oListaResultado;
 
         }
 
@@ -270,8 +270,8 @@ namespace ReglaNegocio
 
             olist = oDatos.USP_TIPO_OPERACION_BANCO_CONSULTA(StrId, StrCod);
 
-            List<TIPO_OPERACION_BANCO> o1list = new List<TIPO_OPERACION_BANCO>();
-            TIPO_OPERACION_BANCO o = new TIPO_OPERACION_BANCO();
+            List<TIPO_OPERACION_BANCO> oListaResultado = new List<TIPO_OPERACION_BANCO>();
+            TIPO_OPERACION_BANCO oItem = new TIPO_OPERACION_BANCO();
 
             // If SqlError is not empty, the loop is skipped and the caller receives an empty list,
             // even when the data layer returned rows.
@@ -282,18 +282,18 @@ namespace ReglaNegocio
                 {
                     // Only id_tob and nom_tob are copied into each new item; other properties keep
                     // their default values.
-                    o = new TIPO_OPERACION_BANCO();
+                    oItem = new TIPO_OPERACION_BANCO();
 
-                    o.id_tob = olist[i].id_tob;
-                    o.nom_tob = olist[i].nom_tob;
+                    oItem.id_tob = olist[i].id_tob;
+                    oItem.nom_tob = olist[i].nom_tob;
 
-                    o1list.Add(o);
+                    oListaResultado.Add(oItem);
                 }
             }
 
             this.SqlError = oDatos.SqlError;
 
-            return o1list;
+            return oListaResultado;
 
         }
 
