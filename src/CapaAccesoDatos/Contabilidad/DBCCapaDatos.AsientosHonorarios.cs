@@ -21,7 +21,7 @@ namespace CapaAccesoDatos.Contabilidad
                                                                             int LP_ORDEN, int LP_VER_BLANCO)
         {
             List <Entidades.Tforma_Pago> ListaClas = new List<Entidades.Tforma_Pago>();
-            Entidades.Tforma_Pago u = new Entidades.Tforma_Pago();
+            Entidades.Tforma_Pago entidad = new Entidades.Tforma_Pago();
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TFORMA_PAGO_CHEQUES_CONSULTA");
@@ -43,37 +43,37 @@ namespace CapaAccesoDatos.Contabilidad
                         {
                             // A new instance per row is needed because the list holds references.
                             // Reusing one object would make every entry show the last row.
-                            u = new Entidades.Tforma_Pago();
-                            u.id_forma_pago = Convert.ToInt32(dr["id_forma_pago"]);
-                            u.c_forma_pago = Convert.ToString(dr["c_forma_pago"]);
-                            u.t_forma_pago = Convert.ToString(dr["t_forma_pago"]);
-                            u.id_forma_pago_cadena = Convert.ToString(dr["id_forma_pago_cadena"]);
+                            entidad = new Entidades.Tforma_Pago();
+                            entidad.id_forma_pago = Convert.ToInt32(dr["id_forma_pago"]);
+                            entidad.c_forma_pago = Convert.ToString(dr["c_forma_pago"]);
+                            entidad.t_forma_pago = Convert.ToString(dr["t_forma_pago"]);
+                            entidad.id_forma_pago_cadena = Convert.ToString(dr["id_forma_pago_cadena"]);
                             // These integer columns have no NULL guard. A NULL here throws, is
                             // caught below, and leaves the list with only the rows read so far.
-                            u.n_dias = Convert.ToInt32(dr["n_dias"]);
-                            u.f_compras = Convert.ToInt32(dr["f_compras"]);
-                            u.u_crea = Convert.ToString(dr["u_crea"]);
+                            entidad.n_dias = Convert.ToInt32(dr["n_dias"]);
+                            entidad.f_compras = Convert.ToInt32(dr["f_compras"]);
+                            entidad.u_crea = Convert.ToString(dr["u_crea"]);
 
                             // A database NULL reads back as DBNull, whose ToString is empty.
                             // Checking the trimmed text maps it to a null date instead of letting
                             // Convert.ToDateTime throw.
-                            if (dr["d_crea"].ToString().Trim().Length == 0) u.d_crea = null; else u.d_crea = Convert.ToDateTime(dr["d_crea"]);
-                            u.h_crea = Convert.ToString(dr["h_crea"]);
+                            if (dr["d_crea"].ToString().Trim().Length == 0) entidad.d_crea = null; else entidad.d_crea = Convert.ToDateTime(dr["d_crea"]);
+                            entidad.h_crea = Convert.ToString(dr["h_crea"]);
 
-                            u.u_edita = Convert.ToString(dr["u_edita"]);
+                            entidad.u_edita = Convert.ToString(dr["u_edita"]);
                             // The same NULL-to-null rule as d_crea applies to the edit date.
-                            if (dr["d_edita"].ToString().Trim().Length == 0) u.d_edita = null; else u.d_edita = Convert.ToDateTime(dr["d_edita"]);
-                            u.h_edita = Convert.ToString(dr["h_edita"]);
+                            if (dr["d_edita"].ToString().Trim().Length == 0) entidad.d_edita = null; else entidad.d_edita = Convert.ToDateTime(dr["d_edita"]);
+                            entidad.h_edita = Convert.ToString(dr["h_edita"]);
 
-                            u.u_anula = Convert.ToString(dr["u_anula"]);
+                            entidad.u_anula = Convert.ToString(dr["u_anula"]);
                             // The same NULL-to-null rule applies to the annulment date.
-                            if (dr["d_anula"].ToString().Trim().Length == 0) u.d_anula = null; else u.d_anula = Convert.ToDateTime(dr["d_anula"]);
-                            u.h_anula = Convert.ToString(dr["h_anula"]);
+                            if (dr["d_anula"].ToString().Trim().Length == 0) entidad.d_anula = null; else entidad.d_anula = Convert.ToDateTime(dr["d_anula"]);
+                            entidad.h_anula = Convert.ToString(dr["h_anula"]);
 
-                            u.n_categ_fp = Convert.ToInt32(dr["n_categ_fp"]);
-                            u.forma_pago_sunat = Convert.ToString(dr["forma_pago_sunat"]);
+                            entidad.n_categ_fp = Convert.ToInt32(dr["n_categ_fp"]);
+                            entidad.forma_pago_sunat = Convert.ToString(dr["forma_pago_sunat"]);
                        
-                            ListaClas.Add(u);
+                            ListaClas.Add(entidad);
                         }
                     }
                     dr.Close();
@@ -225,7 +225,7 @@ namespace CapaAccesoDatos.Contabilidad
         public BindingList<Entidades.THONORARIOS_DET> USP_THONORARIOS_DET_CONSULTA(string LP_ID_REGISTRO, string LP_EMPRESA, string LP_PERIODO, string LP_REG_MES, string LP_REG_NUMERO)
         {
             BindingList<Entidades.THONORARIOS_DET> ListaClas = new BindingList<Entidades.THONORARIOS_DET>();
-            Entidades.THONORARIOS_DET u = new Entidades.THONORARIOS_DET();
+            Entidades.THONORARIOS_DET entidad = new Entidades.THONORARIOS_DET();
             DataTable TablaColumnas = new DataTable();
 
 
@@ -254,23 +254,23 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (dr.Read())
                         {
-                            u = new Entidades.THONORARIOS_DET();
-                            u.rhp_id_registro = Convert.ToInt32(dr["rhp_id_registro"]);
-                            u.rhp_correltivo = Convert.ToString(dr["rhp_correltivo"]);
-                            u.rhp_cuenta = Convert.ToString(dr["rhp_cuenta"]);
-                            u.rhp_id_ccosto = Convert.ToInt32(dr["rhp_id_ccosto"]);
-                            u.rhp_valor1 = Convert.ToDecimal(dr["rhp_valor1"]);
-                            u.rhp_valor2 = Convert.ToDecimal(dr["rhp_valor2"]);
-                            u.rhp_dcuenta = Convert.ToString(dr["rhp_dcuenta"]);
-                            u.rhp_c_ccosto = Convert.ToString(dr["rhp_c_ccosto"]);
-                            u.rhp_t_ccosto = Convert.ToString(dr["rhp_t_ccosto"]);
-                            u.rhp_valor = Convert.ToDecimal(dr["rhp_valor"]);
-                            u.rhp_empresa = Convert.ToString(dr["rhp_empresa"]);
-                            u.rhp_periodo = Convert.ToString(dr["rhp_periodo"]);
-                            u.rhp_registro = Convert.ToString(dr["rhp_registro"]);
-                            u.rhp_rubro = Convert.ToString(dr["rhp_rubro"]);
+                            entidad = new Entidades.THONORARIOS_DET();
+                            entidad.rhp_id_registro = Convert.ToInt32(dr["rhp_id_registro"]);
+                            entidad.rhp_correltivo = Convert.ToString(dr["rhp_correltivo"]);
+                            entidad.rhp_cuenta = Convert.ToString(dr["rhp_cuenta"]);
+                            entidad.rhp_id_ccosto = Convert.ToInt32(dr["rhp_id_ccosto"]);
+                            entidad.rhp_valor1 = Convert.ToDecimal(dr["rhp_valor1"]);
+                            entidad.rhp_valor2 = Convert.ToDecimal(dr["rhp_valor2"]);
+                            entidad.rhp_dcuenta = Convert.ToString(dr["rhp_dcuenta"]);
+                            entidad.rhp_c_ccosto = Convert.ToString(dr["rhp_c_ccosto"]);
+                            entidad.rhp_t_ccosto = Convert.ToString(dr["rhp_t_ccosto"]);
+                            entidad.rhp_valor = Convert.ToDecimal(dr["rhp_valor"]);
+                            entidad.rhp_empresa = Convert.ToString(dr["rhp_empresa"]);
+                            entidad.rhp_periodo = Convert.ToString(dr["rhp_periodo"]);
+                            entidad.rhp_registro = Convert.ToString(dr["rhp_registro"]);
+                            entidad.rhp_rubro = Convert.ToString(dr["rhp_rubro"]);
 
-                            ListaClas.Add(u);
+                            ListaClas.Add(entidad);
                         }
                     }
                     dr.Close();
@@ -289,7 +289,7 @@ namespace CapaAccesoDatos.Contabilidad
                                                                                                               string LP_FECHA1, string LP_FECHA2)
         {
             List<Entidades.DTO_UspValidarGeneracionAsientoRhp> ListaClas = new List<Entidades.DTO_UspValidarGeneracionAsientoRhp>();
-            Entidades.DTO_UspValidarGeneracionAsientoRhp u = new Entidades.DTO_UspValidarGeneracionAsientoRhp();
+            Entidades.DTO_UspValidarGeneracionAsientoRhp entidad = new Entidades.DTO_UspValidarGeneracionAsientoRhp();
 
             if (this.SqlConexion(false))
             {
@@ -311,17 +311,17 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (dr.Read())
                         {
-                            u = new Entidades.DTO_UspValidarGeneracionAsientoRhp();
-                            u.periodo = Convert.ToString(dr["periodo"]);
-                            u.registro = Convert.ToString(dr["registro"]);
-                            u.tipdocu = Convert.ToString(dr["tipdocu"]);
-                            u.serie = Convert.ToString(dr["serie"]);
-                            u.numero = Convert.ToString(dr["numero"]);
-                            u.concepto = Convert.ToString(dr["concepto"]);
-                            u.asiento = Convert.ToString(dr["asiento"]);
-                            u.mensaje = Convert.ToString(dr["mensaje"]);
+                            entidad = new Entidades.DTO_UspValidarGeneracionAsientoRhp();
+                            entidad.periodo = Convert.ToString(dr["periodo"]);
+                            entidad.registro = Convert.ToString(dr["registro"]);
+                            entidad.tipdocu = Convert.ToString(dr["tipdocu"]);
+                            entidad.serie = Convert.ToString(dr["serie"]);
+                            entidad.numero = Convert.ToString(dr["numero"]);
+                            entidad.concepto = Convert.ToString(dr["concepto"]);
+                            entidad.asiento = Convert.ToString(dr["asiento"]);
+                            entidad.mensaje = Convert.ToString(dr["mensaje"]);
 
-                            ListaClas.Add(u);
+                            ListaClas.Add(entidad);
                         }
                     }
                     dr.Close();
@@ -338,7 +338,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS> USP_TRCOMPRAS_VALIDADOR_CUENTAS(string LP_EMPRESA, string LP_FREG_INI, string LP_FREG_FIN, string LP_PERIODO, string LP_TIPO, string LP_REGISTRO)
         {
             List<Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS> ListaClas = new List<Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS>();
-            Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS u = new Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS();
+            Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS entidad = new Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS();
 
             if (this.SqlConexion(false))
             {
@@ -360,21 +360,21 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (dr.Read())
                         {
-                            u = new Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS();
-                            u.codigo_rcompra = Convert.ToString(dr["codigo_rcompra"]);
-                            u.id_asiento = Convert.ToInt32(dr["id_asiento"]);
-                            u.cod_asiento = Convert.ToString(dr["cod_asiento"]);
-                            u.descripcion_asiento = Convert.ToString(dr["descripcion_asiento"]);
-                            u.periodo = Convert.ToString(dr["periodo"]);
-                            u.registro = Convert.ToString(dr["registro"]);
-                            u.concepto = Convert.ToString(dr["concepto"]);
-                            u.mensaje = Convert.ToString(dr["mensaje"]);
+                            entidad = new Entidades.dto_USP_TRCOMPRAS_VALIDADOR_CUENTAS();
+                            entidad.codigo_rcompra = Convert.ToString(dr["codigo_rcompra"]);
+                            entidad.id_asiento = Convert.ToInt32(dr["id_asiento"]);
+                            entidad.cod_asiento = Convert.ToString(dr["cod_asiento"]);
+                            entidad.descripcion_asiento = Convert.ToString(dr["descripcion_asiento"]);
+                            entidad.periodo = Convert.ToString(dr["periodo"]);
+                            entidad.registro = Convert.ToString(dr["registro"]);
+                            entidad.concepto = Convert.ToString(dr["concepto"]);
+                            entidad.mensaje = Convert.ToString(dr["mensaje"]);
                             // These dates are converted without a NULL check, so a row with no
                             // registration or emission date ends the read through the catch.
-                            u.f_registro = Convert.ToDateTime(dr["f_registro"]);
-                            u.f_emision = Convert.ToDateTime(dr["f_emision"]); 
+                            entidad.f_registro = Convert.ToDateTime(dr["f_registro"]);
+                            entidad.f_emision = Convert.ToDateTime(dr["f_emision"]); 
 
-                            ListaClas.Add(u);
+                            ListaClas.Add(entidad);
                         }
                     }
                     dr.Close();
@@ -463,7 +463,7 @@ namespace CapaAccesoDatos.Contabilidad
         public List<Entidades.T_TIPOEEFF_EGP> USP_T_TIPOEEFF_EGP_CONSULTA(string codigo, string nombre,int ver_blanco, int norden)
         {
             List<Entidades.T_TIPOEEFF_EGP> ListaClas = new List<Entidades.T_TIPOEEFF_EGP>();
-            Entidades.T_TIPOEEFF_EGP u = new Entidades.T_TIPOEEFF_EGP();
+            Entidades.T_TIPOEEFF_EGP entidad = new Entidades.T_TIPOEEFF_EGP();
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_T_TIPOEEFF_EGP_CONSULTA");
@@ -482,11 +482,11 @@ namespace CapaAccesoDatos.Contabilidad
                     {
                         while (dr.Read())
                         {
-                            u = new Entidades.T_TIPOEEFF_EGP();
-                            u.tpccon_codigo = Convert.ToString(dr["tpccon_codigo"]);
-                            u.tpccon_descripcion = Convert.ToString(dr["tpccon_descripcion"]);
+                            entidad = new Entidades.T_TIPOEEFF_EGP();
+                            entidad.tpccon_codigo = Convert.ToString(dr["tpccon_codigo"]);
+                            entidad.tpccon_descripcion = Convert.ToString(dr["tpccon_descripcion"]);
 
-                            ListaClas.Add(u);
+                            ListaClas.Add(entidad);
                         }
                     }
                     dr.Close();
