@@ -24,7 +24,7 @@ public class ADNT_ttecnicos : IADNT_ttecnicos<ENT_ttecnicos>
         sqlCon.Open();
 
         SqlCommand sqlCmd = new();
-        List<ENT_ttecnicos> ts = null;
+        List<ENT_ttecnicos> tecnicos = null;
 
         sqlCmd.Connection = sqlCon;
         sqlCmd.CommandType = CommandType.StoredProcedure;
@@ -101,7 +101,7 @@ public class ADNT_ttecnicos : IADNT_ttecnicos<ENT_ttecnicos>
             // result gives an empty list. Null is returned only when the count is exactly zero.
             if (dr.RecordsAffected != 0)
             {
-                ts = [];
+                tecnicos = [];
                 while (dr.Read())
                 {
                     // All values of the row are copied in one call, and each field is then taken
@@ -112,7 +112,7 @@ public class ADNT_ttecnicos : IADNT_ttecnicos<ENT_ttecnicos>
                     // Convert.ToString(null) gives null. The two DateTime fields are the
                     // exception: they stay null. So a NULL ttc_sexo reads back as 0, the same
                     // value the filter treats as "any".
-                    ENT_ttecnicos t = new()
+                    ENT_ttecnicos tecnico = new()
                     {
                         ttc_id = Convert.IsDBNull(valores[ordttc_id]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordttc_id]),
                         ttc_empresa = Convert.IsDBNull(valores[ordttc_empresa]) ? Convert.ToString(null) : Convert.ToString(valores[ordttc_empresa]),
@@ -159,12 +159,12 @@ public class ADNT_ttecnicos : IADNT_ttecnicos<ENT_ttecnicos>
                     };
                     // Rows are added in the order the procedure returns them. No sorting is done
                     // here.
-                    ts.Add(t);
+                    tecnicos.Add(tecnico);
                 }
             }
             // The reader is disposed when this block exits, and the connection when the method
             // returns.
-            return ts;
+            return tecnicos;
         }
     }
 }

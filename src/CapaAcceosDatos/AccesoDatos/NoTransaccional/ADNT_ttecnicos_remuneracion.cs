@@ -75,13 +75,13 @@ public class ADNT_ttecnicos_remuneracion : IADNT_ttecnicos_remuneracion<ENT_ttec
         // empty result normally gives an empty list.
         if (dr.RecordsAffected == 0) return null;
 
-        List<ENT_ttecnicos_remuneracion> ts = [];
+        List<ENT_ttecnicos_remuneracion> remuneraciones = [];
         while (dr.Read())
         {
             dr.GetValues(valores);
             // NULL money and day counts read back as 0, NULL validity dates as DateTime.MinValue,
             // and NULL text as null. A missing amount and a real zero therefore look the same.
-            ENT_ttecnicos_remuneracion t = new()
+            ENT_ttecnicos_remuneracion remuneracion = new()
             {
                 trt_idtecnico = Convert.IsDBNull(valores[ordtrt_idtecnico]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrt_idtecnico]),
                 ttc_codigo = Convert.IsDBNull(valores[ordttc_codigo]) ? null : Convert.ToString(valores[ordttc_codigo]),
@@ -101,9 +101,9 @@ public class ADNT_ttecnicos_remuneracion : IADNT_ttecnicos_remuneracion<ENT_ttec
                 trt_boniotros = Convert.IsDBNull(valores[ordtrt_boniotros]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtrt_boniotros]),
             };
             // Rows are kept in the order the procedure returns them.
-            ts.Add(t);
+            remuneraciones.Add(remuneracion);
         }
 
-        return ts;
+        return remuneraciones;
     }
 }
