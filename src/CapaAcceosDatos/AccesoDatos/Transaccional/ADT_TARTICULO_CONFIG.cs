@@ -115,11 +115,11 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // the outer catch, and the connection is then closed without an explicit rollback.
                 try
                 {
-                    int r = cmd.ExecuteNonQuery();
+                    int rowsAfec = cmd.ExecuteNonQuery();
                     // ExecuteNonQuery reports -1 when the procedure runs with SET NOCOUNT ON, so
                     // the count only exceeds zero if the procedure lets its row counts through. A
                     // zero or -1 here leads to a rollback, not a commit.
-                    if (r > 0)
+                    if (rowsAfec > 0)
                     {
                         vIntComit = vIntComit + 1;
                     }
@@ -241,10 +241,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    int r = cmd.ExecuteNonQuery();
+                    int rowsAfec = cmd.ExecuteNonQuery();
                     // The update commits only when the procedure reports an affected row. If no
                     // row matches empresa and id_articulo, the update is rolled back.
-                    if (r > 0)
+                    if (rowsAfec > 0)
                     {
                         vIntComit = vIntComit + 1;
                     }
@@ -313,10 +313,10 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 try
                 {
-                    int r = cmd.ExecuteNonQuery();
+                    int rowsAfec = cmd.ExecuteNonQuery();
                     // If no row was removed, the transaction is rolled back and the method
                     // returns false.
-                    if (r > 0)
+                    if (rowsAfec > 0)
                     {
                         vIntComit = vIntComit + 1;
                     }
