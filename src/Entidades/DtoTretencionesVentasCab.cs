@@ -138,7 +138,7 @@ namespace Entidades
                 // DBNull.ToString gives an empty string, so a null trr_fcob column leaves the
                 // property null; a non-empty value must parse as a date or Convert.ToDateTime
                 // throws.
-                if (Convert.ToString(pDataReader["trr_fcob"].ToString()).Length > 0)
+                if (pDataReader["trr_fcob"].ToString().Length > 0)
                     trr_fcob = Convert.ToDateTime(pDataReader["trr_fcob"]);
                 else
                     trr_fcob = null;

@@ -117,7 +117,7 @@ namespace Entidades
                 trr_ventas_id_registro = Convert.ToInt32(pDataReader["trr_ventas_id_registro"]);
                 // An empty or null due date leaves trrd_fvenc null; any other text must parse as a
                 // date.
-                if (Convert.ToString(pDataReader["trrd_fvenc"].ToString()).Length > 0)
+                if (pDataReader["trrd_fvenc"].ToString().Length > 0)
                     trrd_fvenc = Convert.ToDateTime(pDataReader["trrd_fvenc"]);
                 else
                     trrd_fvenc = null;
