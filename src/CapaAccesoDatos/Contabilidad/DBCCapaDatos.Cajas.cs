@@ -23,7 +23,7 @@ namespace CapaAccesoDatos.Contabilidad
                 AddStore("USP_REPORTE_VENTAS_VENDEDOR_RUTA_ZONA");
                 // The company code is not mapped to NULL, so an empty string is sent as an empty
                 // Char value.
-                AddParametro("@LP_CCIA", SqlDbType.Char, (String)LP_CCIA);
+                AddParametro("@LP_CCIA", SqlDbType.Char, LP_CCIA);
                 // A null or empty filter is sent as NULL rather than as an empty string, so "not
                 // given" and "" reach the procedure the same way. The same rule holds for every
                 // optional string parameter in this class.
@@ -73,7 +73,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false) == true)
             {
                 AddStore("USP_REPORTE_VENTAS_VENDEDOR_ZONA_GEOGRAFICA");
-                AddParametro("@LP_CCIA", SqlDbType.Char, (String)LP_CCIA);
+                AddParametro("@LP_CCIA", SqlDbType.Char, LP_CCIA);
                 AddParametro("@LP_FECHAINI", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAINI) == true) ? ToDBNull(null) : LP_FECHAINI);
                 AddParametro("@LP_FECHAFIN", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAFIN) == true) ? ToDBNull(null) : LP_FECHAFIN);
                 // Unlike the other strings here, this value is not mapped to NULL when empty.
@@ -116,7 +116,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false) == true)
             {
                 AddStore("USP_REPORTE_VENTAS_CONDICION_PAGO");
-                AddParametro("@LP_CCIA", SqlDbType.Char, (String)LP_CCIA);
+                AddParametro("@LP_CCIA", SqlDbType.Char, LP_CCIA);
                 AddParametro("@LP_FECHAINI", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAINI) == true) ? ToDBNull(null) : LP_FECHAINI);
                 AddParametro("@LP_FECHAFIN", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAFIN) == true) ? ToDBNull(null) : LP_FECHAFIN);
                 AddParametro("@LP_ID_DETALLE", SqlDbType.VarChar, (String.IsNullOrEmpty(LP_ID_DETALLE) == true) ? ToDBNull(null) : LP_ID_DETALLE);
@@ -246,7 +246,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false) == true)
             {
                 AddStore("USP_REPORTE_FACTURACION_LIQUIDACION_DISTRIB");
-                AddParametro("@LP_CCIA", SqlDbType.Char, (String)LP_CCIA);
+                AddParametro("@LP_CCIA", SqlDbType.Char, LP_CCIA);
                 AddParametro("@LP_FECHAINI", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAINI) == true) ? ToDBNull(null) : LP_FECHAINI);
                 AddParametro("@LP_FECHAFIN", SqlDbType.Char, (String.IsNullOrEmpty(LP_FECHAFIN) == true) ? ToDBNull(null) : LP_FECHAFIN);
                 AddParametro("@LP_NRO_LIQUIDACION_LIKE", SqlDbType.VarChar, (String.IsNullOrEmpty(LP_NRO_LIQUIDACION_LIKE) == true) ? ToDBNull(null) : LP_NRO_LIQUIDACION_LIKE);
@@ -324,7 +324,7 @@ namespace CapaAccesoDatos.Contabilidad
             if (SqlConexion(false) == true)
             {
                 AddStore("USP_TCAJAS_CONSULTA");
-                AddParametro("@LP_EMPRESA", SqlDbType.Char, (String)LP_EMPRESA);
+                AddParametro("@LP_EMPRESA", SqlDbType.Char, LP_EMPRESA);
                 AddParametro("@LP_ID_CODIGO", SqlDbType.VarChar, (String.IsNullOrEmpty(LP_ID_CODIGO) == true) ? ToDBNull(null) : LP_ID_CODIGO);
                 AddParametro("@LP_CODIGO", SqlDbType.VarChar, (String.IsNullOrEmpty(LP_CODIGO) == true) ? ToDBNull(null) : LP_CODIGO);
                 AddParametro("@LP_NOMBRE", SqlDbType.VarChar, (String.IsNullOrEmpty(LP_NOMBRE) == true) ? ToDBNull(null) : LP_NOMBRE);
