@@ -149,12 +149,10 @@ public partial class DBCCapaDatos
             AddParametro("@LP_EMPRESA", SqlDbType.Char, string.IsNullOrEmpty(LP_EMPRESA) ? ToDBNull(null) : LP_EMPRESA);
             AddParametro("@LP_TIPO_COMPROBANTE", SqlDbType.Char,
                 string.IsNullOrEmpty(LP_TIPO_COMPROBANTE) ? ToDBNull(null) : LP_TIPO_COMPROBANTE);
-            // Convert.ToString on a non-empty string returns that same value, so this branch sends
-            // it as given.
             AddParametro("@LP_SERIE_COMPROBANTE", SqlDbType.Char,
                 string.IsNullOrEmpty(LP_SERIE_COMPROBANTE)
                     ? ToDBNull(null)
-                    : Convert.ToString(LP_SERIE_COMPROBANTE));
+                    : LP_SERIE_COMPROBANTE);
             AddParametro("@LP_NUMERO_COMPROBANTE", SqlDbType.Char,
                 string.IsNullOrEmpty(LP_NUMERO_COMPROBANTE) ? ToDBNull(null) : LP_NUMERO_COMPROBANTE);
             AddParametro("@LP_RUC", SqlDbType.Char, string.IsNullOrEmpty(LP_RUC) ? ToDBNull(null) : LP_RUC);
