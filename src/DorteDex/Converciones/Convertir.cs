@@ -112,7 +112,7 @@ namespace DorteDex.Converciones
             }
             int vintNumero = Int32.Parse(pObjCadena.ToString());
             //
-            vRetorno = Convert.ToInt32(vintNumero);
+            vRetorno = vintNumero;
             //
             return vRetorno;
         }
