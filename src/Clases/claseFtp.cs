@@ -264,8 +264,8 @@ namespace Clases
                 {
                     for (int i = 0; i < parts[0].Length; i++)
                     {
-                        if (parts[0].ToString().Substring(i, 1).IndexOf("0") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("1") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("2") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("3") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("4") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("5") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("6") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("7") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("8") >= 0 || parts[0].ToString().Substring(i, 1).IndexOf("9") >= 0)
-                            digitos = digitos + parts[0].ToString().Substring(i, 1);
+                        if (parts[0].Substring(i, 1).IndexOf("0") >= 0 || parts[0].Substring(i, 1).IndexOf("1") >= 0 || parts[0].Substring(i, 1).IndexOf("2") >= 0 || parts[0].Substring(i, 1).IndexOf("3") >= 0 || parts[0].Substring(i, 1).IndexOf("4") >= 0 || parts[0].Substring(i, 1).IndexOf("5") >= 0 || parts[0].Substring(i, 1).IndexOf("6") >= 0 || parts[0].Substring(i, 1).IndexOf("7") >= 0 || parts[0].Substring(i, 1).IndexOf("8") >= 0 || parts[0].Substring(i, 1).IndexOf("9") >= 0)
+                            digitos = digitos + parts[0].Substring(i, 1);
                     }
                     if (digitos.Length > 0)
                         nMaxCorrelativo = Convert.ToInt32(digitos);
