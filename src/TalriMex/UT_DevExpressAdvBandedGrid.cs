@@ -148,7 +148,7 @@ namespace TalriMex
 
             // Each case builds its own editor and column and then appends the column. Header text
             // is always centred, and cell alignment starts at Near before the alignment switch.
-            switch (TipodeCampo.ToString().ToUpper())
+            switch (TipodeCampo.ToUpper())
             {
                 case "TEXT":
                 case "TEXTO":

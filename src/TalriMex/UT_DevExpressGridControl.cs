@@ -85,7 +85,7 @@ namespace TalriMex
 
             // Builds the edit and display mask for numeric types from NumerodeDecimales. Only 0 to
             // 10 are mapped. Other values keep the "n2" default, so 11 decimals displays as 2.
-            if (TipodeCampo.ToString().ToUpper() == "NUM" || TipodeCampo.ToString().ToUpper() == "NUMERO" || TipodeCampo.ToString().ToUpper() == "SPIN" || TipodeCampo.ToString().ToUpper() == "DECIMAL")
+            if (TipodeCampo.ToUpper() == "NUM" || TipodeCampo.ToUpper() == "NUMERO" || TipodeCampo.ToUpper() == "SPIN" || TipodeCampo.ToUpper() == "DECIMAL")
             {
                 if (NumerodeDecimales == 0) pStrmascara = "n0";
                 if (NumerodeDecimales == 1) pStrmascara = "n1";
@@ -99,7 +99,7 @@ namespace TalriMex
                 if (NumerodeDecimales == 9) pStrmascara = "n9";
                 if (NumerodeDecimales == 10) pStrmascara = "n10";
             }
-            else if (TipodeCampo.ToString().ToUpper() == "PORCENTAJE")
+            else if (TipodeCampo.ToUpper() == "PORCENTAJE")
             {
                 if (NumerodeDecimales == 0) pStrmascara = "0 \\%";
                 if (NumerodeDecimales == 1) pStrmascara = "0.0 \\%";
@@ -113,7 +113,7 @@ namespace TalriMex
                 if (NumerodeDecimales == 9) pStrmascara = "0.000000000 \\%";
                 if (NumerodeDecimales == 10) pStrmascara = "0.0000000000 \\%";
             }
-            else if (TipodeCampo.ToString().ToUpper() == "DOLARES")
+            else if (TipodeCampo.ToUpper() == "DOLARES")
             {
                 if (NumerodeDecimales == 0) pStrmascara = "$ #,0";
                 if (NumerodeDecimales == 1) pStrmascara = "$ #,0.0";
@@ -127,7 +127,7 @@ namespace TalriMex
                 if (NumerodeDecimales == 9) pStrmascara = "$ #,0.000000000";
                 if (NumerodeDecimales == 10) pStrmascara = "$ #,0.000000000";
             }
-            else if (TipodeCampo.ToString().ToUpper() == "SOLES")
+            else if (TipodeCampo.ToUpper() == "SOLES")
             {
                 if (NumerodeDecimales == 0) pStrmascara = "S/ #,0";
                 if (NumerodeDecimales == 1) pStrmascara = "S/ #,0.0";
@@ -145,7 +145,7 @@ namespace TalriMex
 
             // The "DEC" type is not in the mask list above, so it always uses "n2" whatever
             // NumerodeDecimales is.
-            switch (TipodeCampo.ToString().ToUpper())
+            switch (TipodeCampo.ToUpper())
             {
                 case "TEXT":
                 case "TEXTO":
@@ -333,7 +333,7 @@ namespace TalriMex
                         spinEdit.EditMask = pStrmascara;
                         // Percent and currency masks are custom patterns, not standard numeric
                         // specifiers. The format type must be Custom for them to be applied.
-                        if (TipodeCampo.ToString().ToUpper() == "PORCENTAJE" || TipodeCampo.ToString().ToUpper() == "DOLARES" || TipodeCampo.ToString().ToUpper() == "SOLES")
+                        if (TipodeCampo.ToUpper() == "PORCENTAJE" || TipodeCampo.ToUpper() == "DOLARES" || TipodeCampo.ToUpper() == "SOLES")
                             spinEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
                         if (TamañodeCampo == 0)
                             spinEdit.ReadOnly = true;

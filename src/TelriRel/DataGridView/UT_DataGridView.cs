@@ -71,7 +71,7 @@ namespace TelriRel.DataGridView
                                     bool SoloMayusculas = false )
         {
             int vNumeroDeColumna = 0;
-            switch (TipodeCampo.ToString().ToUpper())
+            switch (TipodeCampo.ToUpper())
             {
                 case "TEXT":
                     DataGridViewTextBoxColumn NombreDeColTxt = new DataGridViewTextBoxColumn();
