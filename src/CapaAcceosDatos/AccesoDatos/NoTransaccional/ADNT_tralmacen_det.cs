@@ -175,8 +175,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // An empty string counts as no list, the same as null, so the procedure never receives
             // "" for these two filters.
-            cmd.Parameters.Add(new SqlParameter("@idarticulo_in", SqlDbType.VarChar)).Value = (lStridarticulo_in == null || lStridarticulo_in == "" ? null : lStridarticulo_in.ToString());
-            cmd.Parameters.Add(new SqlParameter("@idlote_in", SqlDbType.VarChar)).Value = (lStridlote_in == null || lStridlote_in == "" ? null : lStridlote_in.ToString());
+            cmd.Parameters.Add(new SqlParameter("@idarticulo_in", SqlDbType.VarChar)).Value = (lStridarticulo_in == null || lStridarticulo_in == "" ? null : lStridarticulo_in);
+            cmd.Parameters.Add(new SqlParameter("@idlote_in", SqlDbType.VarChar)).Value = (lStridlote_in == null || lStridlote_in == "" ? null : lStridlote_in);
 
             
 
