@@ -519,9 +519,7 @@ namespace ReglaNegocio
         public string UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO()
         {
             var objDAL = new DBCCapaDatos(sql_setea());
-            string id = objDAL.UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO();
-
-            return id;
+            return objDAL.UFC_TTIPO_COBRANZAPAGO_GASTO_MAXIMO_CODIGO();
         }
 
 

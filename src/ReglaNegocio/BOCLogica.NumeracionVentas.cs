@@ -11,11 +11,7 @@ namespace ReglaNegocio
         public string USP_RVENTAS_NUMERO_DOCUMENTO(string lpempresa, string lptipdocu, string lpseriedocu)
         {
             DBCCapaDatos DBC = new DBCCapaDatos(sql_setea());
-            string numero;
-
-            numero = DBC.USP_RVENTAS_NUMERO_DOCUMENTO(lpempresa, lptipdocu, lpseriedocu);
-
-            return numero;
+            return DBC.USP_RVENTAS_NUMERO_DOCUMENTO(lpempresa, lptipdocu, lpseriedocu);
         }
 
         /// <summary>
@@ -26,11 +22,7 @@ namespace ReglaNegocio
         { 
             
             DBCCapaDatos DBC = new DBCCapaDatos(sql_setea());
-            string serie;
-
-            serie = DBC.USP_RVENTAS_SERIE_DOCUMENTO(lpempresa, lptipdocu);
-
-            return serie;
+            return DBC.USP_RVENTAS_SERIE_DOCUMENTO(lpempresa, lptipdocu);
         }
 
         /// <summary>
@@ -39,11 +31,7 @@ namespace ReglaNegocio
         public string USP_RVENTAS_SERIE_DOCUMENTO_N(string lpempresa, string lptipdocu)
         {
             DBCCapaDatos DBC = new DBCCapaDatos(sql_setea());
-            string serie;
-
-            serie = DBC.USP_RVENTAS_SERIE_DOCUMENTO_N(lpempresa, lptipdocu);
-
-            return serie;
+            return DBC.USP_RVENTAS_SERIE_DOCUMENTO_N(lpempresa, lptipdocu);
         }
 
         /// <summary>
