@@ -90,9 +90,7 @@ namespace DorteDex.Converciones
         //
         public bool aBoolean(Object pBolNumero)
         {
-            bool vRetorno;
-            vRetorno = vClsBoolean.IsBoolean(pBolNumero);
-            return vRetorno;
+            return vClsBoolean.IsBoolean(pBolNumero);
         }
         //
         public int aBit(Object pObjCadena)
