@@ -128,65 +128,65 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     listado = new List<ENT_trimportacion_cab>();
                     while (dr.Read())
                     {
-                        ENT_trimportacion_cab listado1 = new ENT_trimportacion_cab();
+                        ENT_trimportacion_cab entidad = new ENT_trimportacion_cab();
                         // The mapping below reads from the buffer by the ordinals found above, not
                         // by column name. The column order of the procedure can change, but its
                         // names cannot.
                         dr.GetValues(result);
-                        listado1.ica_empresa = System.Convert.IsDBNull(result[ica_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_empresa]);
-                        listado1.ica_periodo = System.Convert.IsDBNull(result[ica_periodo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_periodo]);
-                        listado1.ica_tipo = System.Convert.IsDBNull(result[ica_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tipo]);
-                        listado1.ica_registro = System.Convert.IsDBNull(result[ica_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_registro]);
-                        listado1.ica_mes = System.Convert.IsDBNull(result[ica_mes]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_mes]);
-                        listado1.ica_num_registro = System.Convert.IsDBNull(result[ica_num_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_num_registro]);
-                        listado1.ica_nplanilla = System.Convert.IsDBNull(result[ica_nplanilla]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_nplanilla]);
+                        entidad.ica_empresa = System.Convert.IsDBNull(result[ica_empresa]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_empresa]);
+                        entidad.ica_periodo = System.Convert.IsDBNull(result[ica_periodo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_periodo]);
+                        entidad.ica_tipo = System.Convert.IsDBNull(result[ica_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tipo]);
+                        entidad.ica_registro = System.Convert.IsDBNull(result[ica_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_registro]);
+                        entidad.ica_mes = System.Convert.IsDBNull(result[ica_mes]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_mes]);
+                        entidad.ica_num_registro = System.Convert.IsDBNull(result[ica_num_registro]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_num_registro]);
+                        entidad.ica_nplanilla = System.Convert.IsDBNull(result[ica_nplanilla]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_nplanilla]);
                         // Convert.ToDateTime(null) yields DateTime.MinValue, so a NULL date shows
                         // up in the entity as MinValue, not as a nullable null.
-                        listado1.ica_fechaplanilla = System.Convert.IsDBNull(result[ica_fechaplanilla]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechaplanilla]);
-                        listado1.ica_fechallegada = System.Convert.IsDBNull(result[ica_fechallegada]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechallegada]);
+                        entidad.ica_fechaplanilla = System.Convert.IsDBNull(result[ica_fechaplanilla]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechaplanilla]);
+                        entidad.ica_fechallegada = System.Convert.IsDBNull(result[ica_fechallegada]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechallegada]);
                         // Convert.ToInt32(null) yields 0, so a NULL id and a stored 0 look the
                         // same to callers.
-                        listado1.ica_idctacte = System.Convert.IsDBNull(result[ica_idctacte]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idctacte]);
-                        listado1.ica_idformaenvio = System.Convert.IsDBNull(result[ica_idformaenvio]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idformaenvio]);
-                        listado1.ica_idformapago = System.Convert.IsDBNull(result[ica_idformapago]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idformapago]);
-                        listado1.ica_tipoimportacion = System.Convert.IsDBNull(result[ica_tipoimportacion]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tipoimportacion]);
-                        listado1.ica_idpaisprocedencia = System.Convert.IsDBNull(result[ica_idpaisprocedencia]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idpaisprocedencia]);
-                        listado1.ica_tdoc = System.Convert.IsDBNull(result[ica_tdoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tdoc]);
-                        listado1.ica_sdoc = System.Convert.IsDBNull(result[ica_sdoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_sdoc]);
-                        listado1.ica_ndoc = System.Convert.IsDBNull(result[ica_ndoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_ndoc]);
-                        listado1.ica_fechadoc = System.Convert.IsDBNull(result[ica_fechadoc]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechadoc]);
-                        listado1.ica_moneda = System.Convert.IsDBNull(result[ica_moneda]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_moneda]);
-                        listado1.ica_clasecambio = System.Convert.IsDBNull(result[ica_clasecambio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_clasecambio]);
+                        entidad.ica_idctacte = System.Convert.IsDBNull(result[ica_idctacte]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idctacte]);
+                        entidad.ica_idformaenvio = System.Convert.IsDBNull(result[ica_idformaenvio]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idformaenvio]);
+                        entidad.ica_idformapago = System.Convert.IsDBNull(result[ica_idformapago]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idformapago]);
+                        entidad.ica_tipoimportacion = System.Convert.IsDBNull(result[ica_tipoimportacion]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tipoimportacion]);
+                        entidad.ica_idpaisprocedencia = System.Convert.IsDBNull(result[ica_idpaisprocedencia]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_idpaisprocedencia]);
+                        entidad.ica_tdoc = System.Convert.IsDBNull(result[ica_tdoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_tdoc]);
+                        entidad.ica_sdoc = System.Convert.IsDBNull(result[ica_sdoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_sdoc]);
+                        entidad.ica_ndoc = System.Convert.IsDBNull(result[ica_ndoc]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_ndoc]);
+                        entidad.ica_fechadoc = System.Convert.IsDBNull(result[ica_fechadoc]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechadoc]);
+                        entidad.ica_moneda = System.Convert.IsDBNull(result[ica_moneda]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_moneda]);
+                        entidad.ica_clasecambio = System.Convert.IsDBNull(result[ica_clasecambio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_clasecambio]);
                         // Convert.ToDecimal(null) yields 0, so a NULL exchange rate reads as 0.
                         // Any caller that divides by it must check first.
-                        listado1.ica_tcambio = System.Convert.IsDBNull(result[ica_tcambio]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(result[ica_tcambio]);
+                        entidad.ica_tcambio = System.Convert.IsDBNull(result[ica_tcambio]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(result[ica_tcambio]);
                         // Convert.ToBoolean(null) yields false, so NULL and false are not told
                         // apart.
-                        listado1.ica_afecto = System.Convert.IsDBNull(result[ica_afecto]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(result[ica_afecto]);
-                        listado1.ica_numerodua = System.Convert.IsDBNull(result[ica_numerodua]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_numerodua]);
-                        listado1.ica_fechadua = System.Convert.IsDBNull(result[ica_fechadua]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechadua]);
-                        listado1.ica_factorconversion = System.Convert.IsDBNull(result[ica_factorconversion]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(result[ica_factorconversion]);
-                        listado1.ica_metodocalculo = System.Convert.IsDBNull(result[ica_metodocalculo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_metodocalculo]);
-                        listado1.ica_estado = System.Convert.IsDBNull(result[ica_estado]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(result[ica_estado]);
-                        listado1.ica_usuario = System.Convert.IsDBNull(result[ica_usuario]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_usuario]);
-                        listado1.ica_fechamodificacion = System.Convert.IsDBNull(result[ica_fechamodificacion]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechamodificacion]);
-                        listado1.ica_id_agenciaaduana = System.Convert.IsDBNull(result[ica_id_agenciaaduana]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_id_agenciaaduana]);
-                        listado1.ica_factura_agenciaaduana = System.Convert.IsDBNull(result[ica_factura_agenciaaduana]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_factura_agenciaaduana]);
-                        listado1.ica_fechafactura_agenciaaduana = System.Convert.IsDBNull(result[ica_fechafactura_agenciaaduana]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechafactura_agenciaaduana]);
-                        listado1.t_tipo = System.Convert.IsDBNull(result[t_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_tipo]);
-                        listado1.c_ctacte = System.Convert.IsDBNull(result[c_ctacte]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_ctacte]);
-                        listado1.t_ctacte = System.Convert.IsDBNull(result[t_ctacte]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_ctacte]);
-                        listado1.c_formaenvio = System.Convert.IsDBNull(result[c_formaenvio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_formaenvio]);
-                        listado1.t_formaenvio = System.Convert.IsDBNull(result[t_formaenvio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_formaenvio]);
-                        listado1.c_forma_pago = System.Convert.IsDBNull(result[c_forma_pago]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_forma_pago]);
-                        listado1.t_forma_pago = System.Convert.IsDBNull(result[t_forma_pago]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_forma_pago]);
-                        listado1.c_paisprocedencia = System.Convert.IsDBNull(result[c_paisprocedencia]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_paisprocedencia]);
-                        listado1.t_paisprocedencia = System.Convert.IsDBNull(result[t_paisprocedencia]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_paisprocedencia]);
-                        listado1.t_tipodocumento = System.Convert.IsDBNull(result[t_tipodocumento]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_tipodocumento]);
-                        listado1.t_moneda = System.Convert.IsDBNull(result[t_moneda]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_moneda]);
-                        listado1.c_aduanas = System.Convert.IsDBNull(result[c_aduanas]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_aduanas]);
-                        listado1.t_aduanas = System.Convert.IsDBNull(result[t_aduanas]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_aduanas]);
-                        listado.Add(listado1);
+                        entidad.ica_afecto = System.Convert.IsDBNull(result[ica_afecto]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(result[ica_afecto]);
+                        entidad.ica_numerodua = System.Convert.IsDBNull(result[ica_numerodua]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_numerodua]);
+                        entidad.ica_fechadua = System.Convert.IsDBNull(result[ica_fechadua]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechadua]);
+                        entidad.ica_factorconversion = System.Convert.IsDBNull(result[ica_factorconversion]) ? System.Convert.ToDecimal(null) : System.Convert.ToDecimal(result[ica_factorconversion]);
+                        entidad.ica_metodocalculo = System.Convert.IsDBNull(result[ica_metodocalculo]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_metodocalculo]);
+                        entidad.ica_estado = System.Convert.IsDBNull(result[ica_estado]) ? System.Convert.ToBoolean(null) : System.Convert.ToBoolean(result[ica_estado]);
+                        entidad.ica_usuario = System.Convert.IsDBNull(result[ica_usuario]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_usuario]);
+                        entidad.ica_fechamodificacion = System.Convert.IsDBNull(result[ica_fechamodificacion]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechamodificacion]);
+                        entidad.ica_id_agenciaaduana = System.Convert.IsDBNull(result[ica_id_agenciaaduana]) ? System.Convert.ToInt32(null) : System.Convert.ToInt32(result[ica_id_agenciaaduana]);
+                        entidad.ica_factura_agenciaaduana = System.Convert.IsDBNull(result[ica_factura_agenciaaduana]) ? System.Convert.ToString(null) : System.Convert.ToString(result[ica_factura_agenciaaduana]);
+                        entidad.ica_fechafactura_agenciaaduana = System.Convert.IsDBNull(result[ica_fechafactura_agenciaaduana]) ? System.Convert.ToDateTime(null) : System.Convert.ToDateTime(result[ica_fechafactura_agenciaaduana]);
+                        entidad.t_tipo = System.Convert.IsDBNull(result[t_tipo]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_tipo]);
+                        entidad.c_ctacte = System.Convert.IsDBNull(result[c_ctacte]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_ctacte]);
+                        entidad.t_ctacte = System.Convert.IsDBNull(result[t_ctacte]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_ctacte]);
+                        entidad.c_formaenvio = System.Convert.IsDBNull(result[c_formaenvio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_formaenvio]);
+                        entidad.t_formaenvio = System.Convert.IsDBNull(result[t_formaenvio]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_formaenvio]);
+                        entidad.c_forma_pago = System.Convert.IsDBNull(result[c_forma_pago]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_forma_pago]);
+                        entidad.t_forma_pago = System.Convert.IsDBNull(result[t_forma_pago]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_forma_pago]);
+                        entidad.c_paisprocedencia = System.Convert.IsDBNull(result[c_paisprocedencia]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_paisprocedencia]);
+                        entidad.t_paisprocedencia = System.Convert.IsDBNull(result[t_paisprocedencia]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_paisprocedencia]);
+                        entidad.t_tipodocumento = System.Convert.IsDBNull(result[t_tipodocumento]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_tipodocumento]);
+                        entidad.t_moneda = System.Convert.IsDBNull(result[t_moneda]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_moneda]);
+                        entidad.c_aduanas = System.Convert.IsDBNull(result[c_aduanas]) ? System.Convert.ToString(null) : System.Convert.ToString(result[c_aduanas]);
+                        entidad.t_aduanas = System.Convert.IsDBNull(result[t_aduanas]) ? System.Convert.ToString(null) : System.Convert.ToString(result[t_aduanas]);
+                        listado.Add(entidad);
                     }
                 }
             }
