@@ -37,9 +37,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 // Open and BeginTransaction run outside the try, so a failure here reaches the
                 // caller as an exception instead of a message box and false.
                 conexion.Open();
-                SqlTransaction tran1 = conexion.BeginTransaction();
+                SqlTransaction tran = conexion.BeginTransaction();
                 command1.Connection = conexion;
-                command1.Transaction = tran1;
+                command1.Transaction = tran;
                 command1.CommandType = CommandType.StoredProcedure;
                 // Lines are deleted by the header key before the header itself, so the header
                 // delete never meets remaining child rows. On a first save these deletes find
@@ -52,7 +52,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command1.Parameters.Add(new SqlParameter("@picd_tipo", SqlDbType.VarChar)).Value = pEntCab.ica_tipo != null && pEntCab.ica_tipo != "" ? pEntCab.ica_tipo : (object)DBNull.Value;
                 command1.Parameters.Add(new SqlParameter("@picd_registro", SqlDbType.VarChar)).Value = pEntCab.ica_registro != null && pEntCab.ica_registro != "" ? pEntCab.ica_registro : (object)DBNull.Value;
                 command2.Connection = conexion;
-                command2.Transaction = tran1;
+                command2.Transaction = tran;
                 command2.CommandType = CommandType.StoredProcedure;
                 command2.CommandText = "SPU_ELIMINAR_trimportacion_cab";
                 command2.Parameters.Add(new SqlParameter("@pica_empresa", SqlDbType.VarChar)).Value = pEntCab.ica_empresa != null && pEntCab.ica_empresa != "" ? pEntCab.ica_empresa : (object)DBNull.Value;
@@ -61,7 +61,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command2.Parameters.Add(new SqlParameter("@pica_registro", SqlDbType.VarChar)).Value = pEntCab.ica_registro != null && pEntCab.ica_registro != "" ? pEntCab.ica_registro : (object)DBNull.Value;
                 command3 = new SqlCommand();
                 command3.Connection = conexion;
-                command3.Transaction = tran1;
+                command3.Transaction = tran;
                 command3.CommandType = CommandType.StoredProcedure;
                 command3.CommandText = "SPU_INSERTAR_trimportacion_cab";
                 command3.Parameters.Add(new SqlParameter("@pica_empresa", SqlDbType.VarChar)).Value = pEntCab.ica_empresa != null && pEntCab.ica_empresa != "" ? pEntCab.ica_empresa : (object)DBNull.Value;
@@ -101,7 +101,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command3.Parameters.Add(new SqlParameter("@pica_id_agenciaaduana", SqlDbType.Int)).Value = (!pEntCab.ica_id_agenciaaduana.HasValue ? (object)DBNull.Value : (pEntCab.ica_id_agenciaaduana.HasValue ? pEntCab.ica_id_agenciaaduana.GetValueOrDefault() == 0 ? (object)DBNull.Value : (object)pEntCab.ica_id_agenciaaduana : (object)null));
                 command3.Parameters.Add(new SqlParameter("@pica_factura_agenciaaduana", SqlDbType.VarChar)).Value = pEntCab.ica_factura_agenciaaduana != null && pEntCab.ica_factura_agenciaaduana != "" ? pEntCab.ica_factura_agenciaaduana : (object)DBNull.Value;
                 command3.Parameters.Add(new SqlParameter("@pica_fechafactura_agenciaaduana", SqlDbType.Date)).Value = (!pEntCab.ica_fechafactura_agenciaaduana.HasValue ? (object)DBNull.Value : (pEntCab.ica_fechafactura_agenciaaduana.HasValue ? pEntCab.ica_fechafactura_agenciaaduana.GetValueOrDefault() == new DateTime() ? (object)DBNull.Value : (object)pEntCab.ica_fechafactura_agenciaaduana : (object)null));
-                // All commands share tran1. Any exception in this block rolls back every delete
+                // All commands share tran. Any exception in this block rolls back every delete
                 // and insert made so far, leaving the previous header and lines in place.
                 try
                 {
@@ -118,7 +118,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // names.
                         command4 = new SqlCommand();
                         command4.Connection = conexion;
-                        command4.Transaction = tran1;
+                        command4.Transaction = tran;
                         command4.CommandType = CommandType.StoredProcedure;
                         command4.CommandText = "SPU_INSERTAR_trimportacion_det";
                         command4.Parameters.Add(new SqlParameter("@picd_empresa", SqlDbType.VarChar)).Value = ent.icd_empresa != null && ent.icd_empresa != "" ? ent.icd_empresa : (object)DBNull.Value;
@@ -152,9 +152,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     // rowsAfectBL can only be 0 or 1, so this check is the same as the
                     // rowsAfectados > 0 test above.
                     if (rowsAfectBL == 1)
-                        tran1.Commit();
+                        tran.Commit();
                     else
-                        tran1.Rollback();
+                        tran.Rollback();
                     // false is returned after a rollback, so true means the data was saved.
                     return rowsAfectBL == 1;
                 }
@@ -162,7 +162,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 {
                     // The exception is not rethrown. The user sees the message, and the caller
                     // only gets false.
-                    tran1.Rollback();
+                    tran.Rollback();
                     // The same caption is used by the update and delete methods as well.
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN trimportacion_cab", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
@@ -193,9 +193,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             using (SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString))
             {
                 conexion.Open();
-                SqlTransaction tran1 = conexion.BeginTransaction();
+                SqlTransaction tran = conexion.BeginTransaction();
                 command1.Connection = conexion;
-                command1.Transaction = tran1;
+                command1.Transaction = tran;
                 command1.CommandType = CommandType.StoredProcedure;
                 // Existing lines are removed first and then rebuilt from pLisDet, so any line left
                 // out of the list is deleted when this commits.
@@ -205,7 +205,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command1.Parameters.Add(new SqlParameter("@picd_tipo", SqlDbType.VarChar)).Value = pEntCab.ica_tipo != null && pEntCab.ica_tipo != "" ? pEntCab.ica_tipo : (object)DBNull.Value;
                 command1.Parameters.Add(new SqlParameter("@picd_registro", SqlDbType.VarChar)).Value = pEntCab.ica_registro != null && pEntCab.ica_registro != "" ? pEntCab.ica_registro : (object)DBNull.Value;
                 command2.Connection = conexion;
-                command2.Transaction = tran1;
+                command2.Transaction = tran;
                 command2.CommandType = CommandType.StoredProcedure;
                 // The header is updated in place, not deleted and reinserted, so the header key
                 // must already exist. Whether no match raises an error or affects 0 rows depends
@@ -256,7 +256,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                         // A new command per line prevents duplicate parameter names.
                         command3 = new SqlCommand();
                         command3.Connection = conexion;
-                        command3.Transaction = tran1;
+                        command3.Transaction = tran;
                         command3.CommandType = CommandType.StoredProcedure;
                         command3.CommandText = "SPU_INSERTAR_trimportacion_det";
                         command3.Parameters.Add(new SqlParameter("@picd_empresa", SqlDbType.VarChar)).Value = ent.icd_empresa != null && ent.icd_empresa != "" ? ent.icd_empresa : (object)DBNull.Value;
@@ -284,16 +284,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (rowsAfectados > 0)
                         ++rowsAfectBL;
                     if (rowsAfectBL == 1)
-                        tran1.Commit();
+                        tran.Commit();
                     else
-                        tran1.Rollback();
+                        tran.Rollback();
                     // False when the transaction was rolled back above.
                     return rowsAfectBL == 1;
                 }
                 catch (Exception ex)
                 {
                     // The rollback undoes the line delete, so a failed update keeps the old lines.
-                    tran1.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN trimportacion_cab", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
@@ -320,9 +320,9 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
             using (SqlConnection conexion = new SqlConnection(DBCCapaDatos.pStrConString))
             {
                 conexion.Open();
-                SqlTransaction tran1 = conexion.BeginTransaction();
+                SqlTransaction tran = conexion.BeginTransaction();
                 command1.Connection = conexion;
-                command1.Transaction = tran1;
+                command1.Transaction = tran;
                 command1.CommandType = CommandType.StoredProcedure;
                 // Lines go first so that no child rows remain under the header when it is removed.
                 command1.CommandText = "SPU_ELIMINAR_trimportacion_det";
@@ -333,7 +333,7 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                 command1.Parameters.Add(new SqlParameter("@picd_tipo", SqlDbType.VarChar)).Value = pEntCab.ica_tipo != null && pEntCab.ica_tipo != "" ? pEntCab.ica_tipo : (object)DBNull.Value;
                 command1.Parameters.Add(new SqlParameter("@picd_registro", SqlDbType.VarChar)).Value = pEntCab.ica_registro != null && pEntCab.ica_registro != "" ? pEntCab.ica_registro : (object)DBNull.Value;
                 command2.Connection = conexion;
-                command2.Transaction = tran1;
+                command2.Transaction = tran;
                 command2.CommandType = CommandType.StoredProcedure;
                 command2.CommandText = "SPU_ELIMINAR_trimportacion_cab";
                 command2.Parameters.Add(new SqlParameter("@pica_empresa", SqlDbType.VarChar)).Value = pEntCab.ica_empresa != null && pEntCab.ica_empresa != "" ? pEntCab.ica_empresa : (object)DBNull.Value;
@@ -349,16 +349,16 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
                     if (rowsAfectados > 0)
                         ++rowsAfectBL;
                     if (rowsAfectBL == 1)
-                        tran1.Commit();
+                        tran.Commit();
                     else
-                        tran1.Rollback();
+                        tran.Rollback();
                     // false when the rollback branch ran, so true confirms the delete.
                     return rowsAfectBL == 1;
                 }
                 catch (Exception ex)
                 {
                     // The error is shown to the user and swallowed. The caller receives false.
-                    tran1.Rollback();
+                    tran.Rollback();
                     UT_Alertas.Show(ex.Message, "ERROR AL INSERTAR EN trimportacion_cab", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
