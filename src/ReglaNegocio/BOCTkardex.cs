@@ -226,14 +226,11 @@ namespace ReglaNegocio
             return dataCollection;
         }
 
-        /// <summary>
-        /// The parameter is named lstCabecera but holds detail rows (DtoTasientoInventarioDet).
-        /// </summary>
-        public bool USP_TASIENTO_INVENTARIO_DET_UPDATE(BindingList<Entidades.DtoTasientoInventarioDet> lstCabecera)
+        public bool USP_TASIENTO_INVENTARIO_DET_UPDATE(BindingList<Entidades.DtoTasientoInventarioDet> lstDetalle)
         {
             DBCTkardex objDBCManiEntidad = new DBCTkardex();
             bool dataCollection = false;
-            dataCollection = objDBCManiEntidad.USP_TASIENTO_INVENTARIO_DET_UPDATE(lstCabecera);
+            dataCollection = objDBCManiEntidad.USP_TASIENTO_INVENTARIO_DET_UPDATE(lstDetalle);
             sqlError = objDBCManiEntidad.SqlError;
             return dataCollection;
         }
@@ -253,14 +250,13 @@ namespace ReglaNegocio
         }
 
         /// <summary>
-        /// Deletes detail rows as a single batch call. The parameter name lstCabecera is kept even
-        /// though it holds detail rows.
+        /// Deletes detail rows as a single batch call.
         /// </summary>
-        public bool USP_TASIENTO_INVENTARIO_DET_DELETE(BindingList<Entidades.DtoTasientoInventarioDet> lstCabecera)
+        public bool USP_TASIENTO_INVENTARIO_DET_DELETE(BindingList<Entidades.DtoTasientoInventarioDet> lstDetalle)
         {
             DBCTkardex objDBCManiEntidad = new DBCTkardex();
             bool dataCollection = false;
-            dataCollection = objDBCManiEntidad.USP_TASIENTO_INVENTARIO_DET_DELETE(lstCabecera);
+            dataCollection = objDBCManiEntidad.USP_TASIENTO_INVENTARIO_DET_DELETE(lstDetalle);
             sqlError = objDBCManiEntidad.SqlError;
             return dataCollection;
         }

@@ -791,24 +791,24 @@ namespace CapaAccesoDatos.Contabilidad
         /// Writes each detail row by id in its own call. The header, item type, transaction,
         /// account, document type and line ids are all sent as they are on the DTO.
         /// </summary>
-        public bool USP_TASIENTO_INVENTARIO_DET_UPDATE(BindingList<DtoTasientoInventarioDet> lstCabecera)
+        public bool USP_TASIENTO_INVENTARIO_DET_UPDATE(BindingList<DtoTasientoInventarioDet> lstDetalle)
         {
             int error = 0;
             if (SqlConexion(true))
             {
                 try
                 {
-                    for (int i = 0; i < lstCabecera.Count; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddStore("USP_TASIENTO_INVENTARIO_DET_UPDATE");
-                        AddParametro("@id_asiento_inventario_det", SqlDbType.Int, lstCabecera[i].id_asiento_inventario_det);
-                        AddParametro("@id_centro_costo", SqlDbType.Int, lstCabecera[i].id_centro_costo);
-                        AddParametro("@id_asiento_inventario_cab", SqlDbType.Int, lstCabecera[i].id_asiento_inventario_cab);
-                        AddParametro("@id_tipo_articulo", SqlDbType.Int, lstCabecera[i].id_tipo_articulo);
-                        AddParametro("@id_transaccion", SqlDbType.Int, lstCabecera[i].id_transaccion);
-                        AddParametro("@c_cuenta_contable", SqlDbType.VarChar, lstCabecera[i].c_cuenta_contable);
-                        AddParametro("@id_tipo_doc_garbeto", SqlDbType.Int, lstCabecera[i].id_tipo_doc_garbeto);
-                        AddParametro("@id_linea", SqlDbType.Int, lstCabecera[i].id_linea);
+                        AddParametro("@id_asiento_inventario_det", SqlDbType.Int, lstDetalle[i].id_asiento_inventario_det);
+                        AddParametro("@id_centro_costo", SqlDbType.Int, lstDetalle[i].id_centro_costo);
+                        AddParametro("@id_asiento_inventario_cab", SqlDbType.Int, lstDetalle[i].id_asiento_inventario_cab);
+                        AddParametro("@id_tipo_articulo", SqlDbType.Int, lstDetalle[i].id_tipo_articulo);
+                        AddParametro("@id_transaccion", SqlDbType.Int, lstDetalle[i].id_transaccion);
+                        AddParametro("@c_cuenta_contable", SqlDbType.VarChar, lstDetalle[i].c_cuenta_contable);
+                        AddParametro("@id_tipo_doc_garbeto", SqlDbType.Int, lstDetalle[i].id_tipo_doc_garbeto);
+                        AddParametro("@id_linea", SqlDbType.Int, lstDetalle[i].id_linea);
                         ComandoSql.ExecuteNonQuery();
                         ComandoSql.Parameters.Clear();
                     }
@@ -828,17 +828,17 @@ namespace CapaAccesoDatos.Contabilidad
         /// <summary>
         /// Deletes details by id only, one call per row. The first failure stops the loop.
         /// </summary>
-        public bool USP_TASIENTO_INVENTARIO_DET_DELETE(BindingList<DtoTasientoInventarioDet> lstCabecera)
+        public bool USP_TASIENTO_INVENTARIO_DET_DELETE(BindingList<DtoTasientoInventarioDet> lstDetalle)
         {
             int error = 0;
             if (SqlConexion(true))
             {
                 try
                 {
-                    for (int i = 0; i < lstCabecera.Count; i++)
+                    for (int i = 0; i < lstDetalle.Count; i++)
                     {
                         AddStore("USP_TASIENTO_INVENTARIO_DET_DELETE");
-                        AddParametro("@id_asiento_inventario_det", SqlDbType.Int, lstCabecera[i].id_asiento_inventario_det);
+                        AddParametro("@id_asiento_inventario_det", SqlDbType.Int, lstDetalle[i].id_asiento_inventario_det);
 
                         ComandoSql.ExecuteNonQuery();
                         ComandoSql.Parameters.Clear();
