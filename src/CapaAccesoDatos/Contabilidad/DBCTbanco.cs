@@ -21,8 +21,8 @@ namespace CapaAccesoDatos.Contabilidad
             int    norden,
             int    ver_blanco)
         {
-            var lstParametros = new BindingList<DtoTbanco>();
-            DtoTbanco lstRegistro = null;
+            var lstBancos = new BindingList<DtoTbanco>();
+            DtoTbanco registro = null;
 
             // If the connection fails an empty list is returned with no error flag beyond
             // SqlError.
@@ -44,8 +44,8 @@ namespace CapaAccesoDatos.Contabilidad
                         {
                             // Each row is mapped by the DtoTbanco constructor from the current
                             // reader position.
-                            lstRegistro = new DtoTbanco(reader);
-                            lstParametros.Add(lstRegistro);
+                            registro = new DtoTbanco(reader);
+                            lstBancos.Add(registro);
                         }
                     }
                     reader.Close();
@@ -58,7 +58,7 @@ namespace CapaAccesoDatos.Contabilidad
                 SqlDesconexion();
             }
 
-            return lstParametros;
+            return lstBancos;
         }
 
         /// <summary>

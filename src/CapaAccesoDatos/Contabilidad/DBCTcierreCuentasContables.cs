@@ -17,7 +17,7 @@ namespace CapaAccesoDatos.Contabilidad
         public BindingList<TcierreCuentasContables> USP_TCIERRE_CUENTAS_CONTABLES_CONSULTA(TcierreCuentasContables lstParametros)
         {
             var lstCabecera   = new BindingList<TcierreCuentasContables>();
-            TcierreCuentasContables lstRegistro = null;
+            TcierreCuentasContables registro = null;
 
             if (SqlConexion(false))
             {
@@ -39,8 +39,8 @@ namespace CapaAccesoDatos.Contabilidad
                         // reader.
                         while (reader.Read())
                         {
-                            lstRegistro = new TcierreCuentasContables(reader);
-                            lstCabecera.Add(lstRegistro);
+                            registro = new TcierreCuentasContables(reader);
+                            lstCabecera.Add(registro);
                         }
                     }
                     reader.Close();
