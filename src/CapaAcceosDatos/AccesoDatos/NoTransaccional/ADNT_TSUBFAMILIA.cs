@@ -124,7 +124,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             SqlCommand cmd = new SqlCommand();
             // Starts as an empty string. That is the result when no row is read, while a database
             // null in the last row yields null.
-            string lstCapaEntidades = "";
+            string codigoSubfamilia = "";
             cmd.Connection = con;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "SPU_LISTAR_TSUBFAMILIA_R_NUEVO";
@@ -147,10 +147,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         // This entity is created on each row but never used.
                         ENT_TFAMILIA be_TFAMILIA = new ENT_TFAMILIA();
                         dr.GetValues(values);
-                        lstCapaEntidades = Convert.IsDBNull(values[ordc_subfamilia]) ? null : Convert.ToString(values[ordc_subfamilia]);
+                        codigoSubfamilia = Convert.IsDBNull(values[ordc_subfamilia]) ? null : Convert.ToString(values[ordc_subfamilia]);
                     }
                 }
-                return lstCapaEntidades;
+                return codigoSubfamilia;
             }
         }
 
