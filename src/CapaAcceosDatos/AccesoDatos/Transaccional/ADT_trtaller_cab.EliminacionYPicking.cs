@@ -131,8 +131,8 @@ namespace CapaAcceosDatos.AccesoDatos.Transaccional
 
                 // Char without a size lets the provider infer the length from the value. An empty
                 // or null motive goes as SQL NULL.
-                SqlParameter pStrMotivoParm = lokSqlCommand.Parameters.Add(new SqlParameter("@LP_MOTIVO", SqlDbType.Char));
-                pStrMotivoParm.Value = pStrMotivo == null || pStrMotivo == "" ? (object)System.DBNull.Value : pStrMotivo;
+                SqlParameter lokParametroMotivo = lokSqlCommand.Parameters.Add(new SqlParameter("@LP_MOTIVO", SqlDbType.Char));
+                lokParametroMotivo.Value = pStrMotivo == null || pStrMotivo == "" ? (object)System.DBNull.Value : pStrMotivo;
 
 
                 try
