@@ -32,10 +32,10 @@ namespace DorteDex.Excel
             xlAplication.DisplayAlerts = false;
 
             // Opened read-only; the second argument turns off link updates.
-            Excel.Workbook dtArchivo = xlAplication.Workbooks.Open(pStrFileXml, true, true);
+            Excel.Workbook xlLibro = xlAplication.Workbooks.Open(pStrFileXml, true, true);
             // xlWorkbookDefault writes the .xlsx format matching the new extension.
-            dtArchivo.SaveAs(strExtencionExcel, Excel.XlFileFormat.xlWorkbookDefault, System.Reflection.Missing.Value, System.Reflection.Missing.Value, false, false, Excel.XlSaveAsAccessMode.xlShared, Excel.XlSaveConflictResolution.xlLocalSessionChanges, false);
-            dtArchivo.Close(true, strExtencionExcel, System.Reflection.Missing.Value);
+            xlLibro.SaveAs(strExtencionExcel, Excel.XlFileFormat.xlWorkbookDefault, System.Reflection.Missing.Value, System.Reflection.Missing.Value, false, false, Excel.XlSaveAsAccessMode.xlShared, Excel.XlSaveConflictResolution.xlLocalSessionChanges, false);
+            xlLibro.Close(true, strExtencionExcel, System.Reflection.Missing.Value);
             //        '-4-Cerrando la aplicacion Excel
             xlAplication.Quit();
         }
