@@ -20,11 +20,7 @@ namespace CapaLogicaNegocio
         public static List<ENT_tralmacen_transferencia_cab> getListartralmacen_transferencia_cab(string pStrtrc_empresa, string pStrtrc_periodo, string pStrtrc_tipo, string pStrtrc_mes, string pStrtrc_registro, DateTime? pDattrc_fechaini, DateTime? pDattrc_fechafin, int? pInttrc_idconcepto, string pStrtrc_tdoc, string pStrtrc_sdoc, int? pInttrc_identidad, int? pInttrc_idalmacen_origen)
         {
             ADNT_tralmacen_transferencia_cab objAccesoDatos = new ADNT_tralmacen_transferencia_cab();
-            List<ENT_tralmacen_transferencia_cab> lsTabla = new List<ENT_tralmacen_transferencia_cab>();
-            // The list created above is discarded here; the caller receives whatever instance the
-            // data layer returns.
-            lsTabla = objAccesoDatos.getListartralmacen_transferencia_cab(pStrtrc_empresa, pStrtrc_periodo, pStrtrc_tipo, pStrtrc_mes, pStrtrc_registro, pDattrc_fechaini, pDattrc_fechafin, pInttrc_idconcepto, pStrtrc_tdoc, pStrtrc_sdoc, pInttrc_identidad, pInttrc_idalmacen_origen);
-            return lsTabla;
+            return objAccesoDatos.getListartralmacen_transferencia_cab(pStrtrc_empresa, pStrtrc_periodo, pStrtrc_tipo, pStrtrc_mes, pStrtrc_registro, pDattrc_fechaini, pDattrc_fechafin, pInttrc_idconcepto, pStrtrc_tdoc, pStrtrc_sdoc, pInttrc_identidad, pInttrc_idalmacen_origen);
         }
         /// <summary>
         /// Returns the next free record number as a string for the given company, period, type and
@@ -43,11 +39,9 @@ namespace CapaLogicaNegocio
         public static bool setInsertartralmacen_transferencia(List<ENT_tralmacen_transferencia_cab> pListralmacen_transferencia_cab, List<ENT_tralmacen_transferencia_det> pListralmacen_transferencia_det, out int pIntRowsAfect)
         {
             ADT_tralmacen_transferencia_cab objAccesoDatos = new ADT_tralmacen_transferencia_cab();
-            bool resultado;
             // The out value is whatever the data layer reports; callers should check the returned
             // bool rather than infer success from the row count.
-            resultado = objAccesoDatos.setInsertartralmacen_transferencia(pListralmacen_transferencia_cab, pListralmacen_transferencia_det, out pIntRowsAfect);
-            return resultado;
+            return objAccesoDatos.setInsertartralmacen_transferencia(pListralmacen_transferencia_cab, pListralmacen_transferencia_det, out pIntRowsAfect);
         }
         /// <summary>
         /// Deletion takes only headers; any detail removal is left to the transactional data class.
