@@ -90,7 +90,7 @@ namespace DorteDex.Converciones
         //
         public bool aBoolean(Object pBolNumero)
         {
-            return vClsBoolean.IsBoolean(pBolNumero);
+            return vClsBoolean.ParseBoolean(pBolNumero);
         }
         //
         public int aBit(Object pObjCadena)

@@ -6,11 +6,10 @@ namespace DorteDex.Logicos
     public class Booleano
     {
         /// <summary>
-        /// Despite the name, this returns the parsed value rather than whether the text is boolean.
-        /// Matching ignores case, e.g. "YES" gives true. Any unlisted text throws
-        /// InvalidCastException.
+        /// Returns the parsed value of the text. Matching ignores case, e.g. "YES" gives true. Any
+        /// unlisted text throws InvalidCastException.
         /// </summary>
-        public bool IsBoolean(Object pObjCadena)
+        public bool ParseBoolean(Object pObjCadena)
         {
             string[] true_strings = new []{ "1", "y", "yes", "true" };            
             string[] false_strings = new[] { "0", "n", "no", "false" };
