@@ -48,7 +48,7 @@ namespace DorteDex.Texto
         public string Mid(string param, int startIndex, int length)
         {
             // An empty string returns "" for any arguments; other out-of-range values throw.
-            if (param.ToString() == "")
+            if (param == "")
                 return "";
             else
             {
@@ -79,9 +79,7 @@ namespace DorteDex.Texto
         public string Replace(Object pObjCadena, string pStrTextoBuscado, string pStrTextoReemplazar)
         {
 
-            string strCadena = "";
-            strCadena = pObjCadena.ToString();
-            return strCadena.Replace(pStrTextoBuscado, pStrTextoReemplazar);
+            return pObjCadena.ToString().Replace(pStrTextoBuscado, pStrTextoReemplazar);
         }
 
         public int Len(Object pObjCadena)
