@@ -128,8 +128,8 @@ namespace DorteDex.Validaciones
 
             // en-GB culture is used, so the patterns are read as day-month-year and MMM expects
             // English month abbreviations, e.g. "5-Mar-24".
-            DateTimeFormatInfo usDtfi = new CultureInfo("en-GB").DateTimeFormat;
-            return IsDate(pObjValue, usDtfi);
+            DateTimeFormatInfo gbDtfi = new CultureInfo("en-GB").DateTimeFormat;
+            return IsDate(pObjValue, gbDtfi);
 
         }
 
