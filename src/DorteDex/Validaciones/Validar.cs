@@ -104,9 +104,9 @@ namespace DorteDex.Validaciones
                 pObjCadena = 0;
 
             try{
-                decimal dblCaracter;
+                decimal decCaracter;
                 bool blnEsNumero;
-                blnEsNumero = decimal.TryParse(pObjCadena.ToString(), out dblCaracter);
+                blnEsNumero = decimal.TryParse(pObjCadena.ToString(), out decCaracter);
                 if (blnEsNumero){
                     return true;
                 }
