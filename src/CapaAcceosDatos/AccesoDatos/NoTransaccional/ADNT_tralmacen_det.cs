@@ -84,42 +84,42 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                     while (dr.Read())
                     {
                         // Init Row: Entity Object  
-                        ENT_tralmacen_det oENT_trequerimiento_det = new ENT_tralmacen_det();
+                        ENT_tralmacen_det oENT_tralmacen_det = new ENT_tralmacen_det();
                         // Reading values  
                         dr.GetValues(values);
                         // Making Entity  
-                        oENT_trequerimiento_det.ind_empresa = Convert.IsDBNull(values[ind_empresaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_empresaColumnIndex]);
-                        oENT_trequerimiento_det.ind_periodo = Convert.IsDBNull(values[ind_periodoColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_periodoColumnIndex]);
-                        oENT_trequerimiento_det.ind_tipo = Convert.IsDBNull(values[ind_tipoColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_tipoColumnIndex]);
-                        oENT_trequerimiento_det.ind_registro = Convert.IsDBNull(values[ind_registroColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_registroColumnIndex]);
-                        oENT_trequerimiento_det.ind_item = Convert.IsDBNull(values[ind_itemColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_itemColumnIndex]);
-                        oENT_trequerimiento_det.ind_idarticulo = Convert.IsDBNull(values[ind_idarticuloColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idarticuloColumnIndex]);
-                        oENT_trequerimiento_det.c_articulo = Convert.IsDBNull(values[c_articuloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_articuloColumnIndex]);
-                        oENT_trequerimiento_det.t_marca = Convert.IsDBNull(values[t_marcaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_marcaColumnIndex]);
-                        oENT_trequerimiento_det.t_modelo = Convert.IsDBNull(values[t_modeloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_modeloColumnIndex]);
-                        oENT_trequerimiento_det.t_serie = Convert.IsDBNull(values[t_serieColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_serieColumnIndex]);
-                        oENT_trequerimiento_det.c_articulo_master= Convert.IsDBNull(values[c_articulo_masterColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_articulo_masterColumnIndex]);
-                        oENT_trequerimiento_det.t_articulo = Convert.IsDBNull(values[t_articuloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_articuloColumnIndex]);
+                        oENT_tralmacen_det.ind_empresa = Convert.IsDBNull(values[ind_empresaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_empresaColumnIndex]);
+                        oENT_tralmacen_det.ind_periodo = Convert.IsDBNull(values[ind_periodoColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_periodoColumnIndex]);
+                        oENT_tralmacen_det.ind_tipo = Convert.IsDBNull(values[ind_tipoColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_tipoColumnIndex]);
+                        oENT_tralmacen_det.ind_registro = Convert.IsDBNull(values[ind_registroColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_registroColumnIndex]);
+                        oENT_tralmacen_det.ind_item = Convert.IsDBNull(values[ind_itemColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_itemColumnIndex]);
+                        oENT_tralmacen_det.ind_idarticulo = Convert.IsDBNull(values[ind_idarticuloColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idarticuloColumnIndex]);
+                        oENT_tralmacen_det.c_articulo = Convert.IsDBNull(values[c_articuloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_articuloColumnIndex]);
+                        oENT_tralmacen_det.t_marca = Convert.IsDBNull(values[t_marcaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_marcaColumnIndex]);
+                        oENT_tralmacen_det.t_modelo = Convert.IsDBNull(values[t_modeloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_modeloColumnIndex]);
+                        oENT_tralmacen_det.t_serie = Convert.IsDBNull(values[t_serieColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_serieColumnIndex]);
+                        oENT_tralmacen_det.c_articulo_master= Convert.IsDBNull(values[c_articulo_masterColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_articulo_masterColumnIndex]);
+                        oENT_tralmacen_det.t_articulo = Convert.IsDBNull(values[t_articuloColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_articuloColumnIndex]);
 
 
                         // A line without a lot comes back with ind_idlote = 0 and c_lote = null.
-                        oENT_trequerimiento_det.ind_idlote = Convert.IsDBNull(values[ind_idloteColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idloteColumnIndex]);
-                        oENT_trequerimiento_det.c_lote = Convert.IsDBNull(values[c_loteColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_loteColumnIndex]);
+                        oENT_tralmacen_det.ind_idlote = Convert.IsDBNull(values[ind_idloteColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idloteColumnIndex]);
+                        oENT_tralmacen_det.c_lote = Convert.IsDBNull(values[c_loteColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_loteColumnIndex]);
 
-                        oENT_trequerimiento_det.ind_cantidad = Convert.IsDBNull(values[ind_cantidadColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_cantidadColumnIndex]);
-                        oENT_trequerimiento_det.ind_alpumn= Convert.IsDBNull(values[ind_alpumnColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_alpumnColumnIndex]);
-                        oENT_trequerimiento_det.ind_alpume = Convert.IsDBNull(values[ind_alpumeColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_alpumeColumnIndex]);
-                        oENT_trequerimiento_det.ind_altotitmmn = Convert.IsDBNull(values[ind_altotitmmnColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_altotitmmnColumnIndex]);
-                        oENT_trequerimiento_det.ind_altotitmme = Convert.IsDBNull(values[ind_altotitmmeColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_altotitmmeColumnIndex]);
-                        oENT_trequerimiento_det.ind_glosa = Convert.IsDBNull(values[ind_glosaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_glosaColumnIndex]);
+                        oENT_tralmacen_det.ind_cantidad = Convert.IsDBNull(values[ind_cantidadColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_cantidadColumnIndex]);
+                        oENT_tralmacen_det.ind_alpumn= Convert.IsDBNull(values[ind_alpumnColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_alpumnColumnIndex]);
+                        oENT_tralmacen_det.ind_alpume = Convert.IsDBNull(values[ind_alpumeColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_alpumeColumnIndex]);
+                        oENT_tralmacen_det.ind_altotitmmn = Convert.IsDBNull(values[ind_altotitmmnColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_altotitmmnColumnIndex]);
+                        oENT_tralmacen_det.ind_altotitmme = Convert.IsDBNull(values[ind_altotitmmeColumnIndex]) ? Convert.ToDecimal(null) : Convert.ToDecimal(values[ind_altotitmmeColumnIndex]);
+                        oENT_tralmacen_det.ind_glosa = Convert.IsDBNull(values[ind_glosaColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[ind_glosaColumnIndex]);
 
 
                         // A line without a location comes back with ind_idubicacion = 0.
-                        oENT_trequerimiento_det.ind_idubicacion = Convert.IsDBNull(values[ind_idubicacionColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idubicacionColumnIndex]);
-                        oENT_trequerimiento_det.c_ubicacion = Convert.IsDBNull(values[c_ubicacionColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_ubicacionColumnIndex]);
-                        oENT_trequerimiento_det.t_ubicacion = Convert.IsDBNull(values[t_ubicacionColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_ubicacionColumnIndex]);
+                        oENT_tralmacen_det.ind_idubicacion = Convert.IsDBNull(values[ind_idubicacionColumnIndex]) ? Convert.ToInt32(null) : Convert.ToInt32(values[ind_idubicacionColumnIndex]);
+                        oENT_tralmacen_det.c_ubicacion = Convert.IsDBNull(values[c_ubicacionColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[c_ubicacionColumnIndex]);
+                        oENT_tralmacen_det.t_ubicacion = Convert.IsDBNull(values[t_ubicacionColumnIndex]) ? Convert.ToString(null) : Convert.ToString(values[t_ubicacionColumnIndex]);
 
-                        oListartralmacen_det.Add(oENT_trequerimiento_det);
+                        oListartralmacen_det.Add(oENT_tralmacen_det);
                     }
                 }
             }
