@@ -15,7 +15,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(BE_PARAMETROS dtoParametros)
         {
-            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> FEnlaces = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR>();
+            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> tabla = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR>();
             BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR itemSelect = null;
             if (SqlConexion(false))
             {
@@ -39,13 +39,13 @@ namespace CapaAccesoDatos.Contabilidad
                     // The reader is closed only on success; when Read or the entity constructor
                     // throws, the error text goes to SqlError and the list returned holds the rows
                     // read so far.
-                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR(reader); FEnlaces.Add(itemSelect); } }
+                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR(reader); tabla.Add(itemSelect); } }
                     reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
         /// <summary>
         /// Sends the header and the detail rows as two table-valued parameters in one call. The
@@ -81,7 +81,7 @@ namespace CapaAccesoDatos.Contabilidad
         }
         public DataTable USP_ROLEO_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR(BE_PARAMETROS dtoParametros)
         {
-            DataTable FEnlaces = new DataTable();
+            DataTable tabla = new DataTable();
             if (SqlConexion(false))
             {
 
@@ -99,20 +99,20 @@ namespace CapaAccesoDatos.Contabilidad
                     // DataTable.Load can mark columns as read-only, depending on the result set,
                     // such as computed or key columns. The loop below clears that flag so callers
                     // can edit the reshaped grid before sending it back.
-                    FEnlaces.Load(ComandoSql.ExecuteReader());
+                    tabla.Load(ComandoSql.ExecuteReader());
                     //HABILITO ESCRITURA DTATABLE
-                   for (int i = 0; i < FEnlaces.Columns.Count; i++)
-                       FEnlaces.Columns[i].ReadOnly = false;
+                   for (int i = 0; i < tabla.Columns.Count; i++)
+                       tabla.Columns[i].ReadOnly = false;
 
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
         public BindingList<BE_TNACIONALIDADES> USP_TNACIONALIDADES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
-            BindingList<BE_TNACIONALIDADES> FEnlaces = new BindingList<BE_TNACIONALIDADES>();
+            BindingList<BE_TNACIONALIDADES> tabla = new BindingList<BE_TNACIONALIDADES>();
             BE_TNACIONALIDADES itemSelect = null;
             if (SqlConexion(false))
             {
@@ -135,17 +135,17 @@ namespace CapaAccesoDatos.Contabilidad
                 try
                 {
                     SqlDataReader reader = ComandoSql.ExecuteReader();
-                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TNACIONALIDADES(reader); FEnlaces.Add(itemSelect); } }
+                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TNACIONALIDADES(reader); tabla.Add(itemSelect); } }
                     reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
         public BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
-            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> FEnlaces = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES>();
+            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> tabla = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES>();
             BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES itemSelect = null;
             if (SqlConexion(false))
             {
@@ -164,13 +164,13 @@ namespace CapaAccesoDatos.Contabilidad
                 try
                 {
                     SqlDataReader reader = ComandoSql.ExecuteReader();
-                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES(reader); FEnlaces.Add(itemSelect); } }
+                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES(reader); tabla.Add(itemSelect); } }
                     reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
         /// <summary>
         /// Same contract as the employer-contribution bulk update: true unless the connection
@@ -198,7 +198,7 @@ namespace CapaAccesoDatos.Contabilidad
         }
         public DataTable SPU_FORMATO_PLANILLAGENERAL(BE_PARAMETROS dtoParametros)
         {
-            DataTable FEnlaces = new DataTable();
+            DataTable tabla = new DataTable();
             if (SqlConexion(false))
             {
 
@@ -221,16 +221,16 @@ namespace CapaAccesoDatos.Contabilidad
                     // The column layout comes from the procedure, so the columns are not fixed
                     // here. After loading, every column is made writable, as in the reshaped
                     // query.
-                    FEnlaces.Load(ComandoSql.ExecuteReader());
+                    tabla.Load(ComandoSql.ExecuteReader());
                     //HABILITO ESCRITURA DTATABLE
-                    for (int i = 0; i < FEnlaces.Columns.Count; i++)
-                        FEnlaces.Columns[i].ReadOnly = false;
+                    for (int i = 0; i < tabla.Columns.Count; i++)
+                        tabla.Columns[i].ReadOnly = false;
 
                 } catch (Exception ex) { SqlError = ex.Message; }
 
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace CapaAccesoDatos.Contabilidad
 
         public BindingList<BE_TPLANILLAS_ADELANTOS_CAB> USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA(BE_PARAMETROS dtoParametros)
         {
-            BindingList<BE_TPLANILLAS_ADELANTOS_CAB> FEnlaces = new BindingList<BE_TPLANILLAS_ADELANTOS_CAB>();
+            BindingList<BE_TPLANILLAS_ADELANTOS_CAB> tabla = new BindingList<BE_TPLANILLAS_ADELANTOS_CAB>();
             BE_TPLANILLAS_ADELANTOS_CAB itemSelect = null;
             if (SqlConexion(false))
             {
@@ -273,13 +273,13 @@ namespace CapaAccesoDatos.Contabilidad
                 try
                 {
                     SqlDataReader reader = ComandoSql.ExecuteReader();
-                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TPLANILLAS_ADELANTOS_CAB(reader); FEnlaces.Add(itemSelect); } }
+                    if (reader.HasRows) { while (reader.Read()) { itemSelect = new BE_TPLANILLAS_ADELANTOS_CAB(reader); tabla.Add(itemSelect); } }
                     reader.Close();
                 }
                 catch (Exception ex) { SqlError = ex.Message; }
                 SqlDesconexion();
             }
-            return FEnlaces;
+            return tabla;
         }
     }
 }
