@@ -21,7 +21,7 @@ namespace CapaAccesoDatos.Contabilidad
 
             // The instance built here is never added to the list. Each row gets its own new object
             // inside the loop, so list entries do not share state.
-            DTOPle_RegistrocomprasNoDomiciliadosVs5 vendedores = new DTOPle_RegistrocomprasNoDomiciliadosVs5();
+            DTOPle_RegistrocomprasNoDomiciliadosVs5 registro = new DTOPle_RegistrocomprasNoDomiciliadosVs5();
             // SqlConexion(false) is used for read-only calls. When it returns false, no procedure
             // runs and an empty list comes back with no error message set.
             if (SqlConexion(false))
@@ -44,55 +44,55 @@ namespace CapaAccesoDatos.Contabilidad
                         {
                             // A fresh DTO per row is needed. Reusing one instance would make every
                             // list entry point to the last row read.
-                            vendedores = new DTOPle_RegistrocomprasNoDomiciliadosVs5();
-                            vendedores.periodo = Convert.ToString(reader["periodo"]);
-                            vendedores.cuo = Convert.ToString(reader["cuo"]);
-                            vendedores.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
-                            vendedores.f_emision = Convert.ToString(reader["f_emision"]);
-                            vendedores.tipo_documento = Convert.ToString(reader["tipo_documento"]);
-                            vendedores.serie_documento = Convert.ToString(reader["serie_documento"]);
-                            vendedores.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
+                            registro = new DTOPle_RegistrocomprasNoDomiciliadosVs5();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.f_emision = Convert.ToString(reader["f_emision"]);
+                            registro.tipo_documento = Convert.ToString(reader["tipo_documento"]);
+                            registro.serie_documento = Convert.ToString(reader["serie_documento"]);
+                            registro.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
                             // Convert.ToDecimal throws InvalidCastException on DBNull. A single
                             // NULL amount therefore aborts the whole read, and the rows already
                             // added stay in the list. Convert.ToString turns DBNull into an empty
                             // string instead.
-                            vendedores.valor_adquisiciones_no_gravadas = Convert.ToDecimal(reader["valor_adquisiciones_no_gravadas"]);
-                            vendedores.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
-                            vendedores.importe_total = Convert.ToDecimal(reader["importe_total"]);
-                            vendedores.tipo_comprobante_pago_sustento_credito_fiscal = Convert.ToString(reader["tipo_comprobante_pago_sustento_credito_fiscal"]);
-                            vendedores.codigo_aduana = Convert.ToString(reader["codigo_aduana"]);
-                            vendedores.periodo_dua = Convert.ToString(reader["periodo_dua"]);
-                            vendedores.numero_comprobante_pago_sustento_credito_fiscal = Convert.ToString(reader["numero_comprobante_pago_sustento_credito_fiscal"]);
-                            vendedores.monto_retencion_igv = Convert.ToDecimal(reader["monto_retencion_igv"]);
-                            vendedores.moneda_operacion = Convert.ToString(reader["moneda_operacion"]);
+                            registro.valor_adquisiciones_no_gravadas = Convert.ToDecimal(reader["valor_adquisiciones_no_gravadas"]);
+                            registro.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
+                            registro.importe_total = Convert.ToDecimal(reader["importe_total"]);
+                            registro.tipo_comprobante_pago_sustento_credito_fiscal = Convert.ToString(reader["tipo_comprobante_pago_sustento_credito_fiscal"]);
+                            registro.codigo_aduana = Convert.ToString(reader["codigo_aduana"]);
+                            registro.periodo_dua = Convert.ToString(reader["periodo_dua"]);
+                            registro.numero_comprobante_pago_sustento_credito_fiscal = Convert.ToString(reader["numero_comprobante_pago_sustento_credito_fiscal"]);
+                            registro.monto_retencion_igv = Convert.ToDecimal(reader["monto_retencion_igv"]);
+                            registro.moneda_operacion = Convert.ToString(reader["moneda_operacion"]);
                             // tipo_cambio is kept as text, not decimal, so its formatting is
                             // whatever the procedure returns.
-                            vendedores.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
-                            vendedores.pais_residencia_no_domiciliado = Convert.ToString(reader["pais_residencia_no_domiciliado"]);
-                            vendedores.nombre_proveedor = Convert.ToString(reader["nombre_proveedor"]);
-                            vendedores.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
-                            vendedores.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
-                            vendedores.numero_docu_identidad_proveedor = Convert.ToString(reader["numero_docu_identidad_proveedor"]);
-                            vendedores.numero_identificacion_fiscal_beneficiario_efectivo_pagos = Convert.ToString(reader["numero_identificacion_fiscal_beneficiario_efectivo_pagos"]);
-                            vendedores.nombre_beneficiario_efectivo_pagos = Convert.ToString(reader["nombre_beneficiario_efectivo_pagos"]);
-                            vendedores.pais_residencia_beneficiario_efectivo_pagos = Convert.ToString(reader["pais_residencia_beneficiario_efectivo_pagos"]);
-                            vendedores.tipo_vinculo_contribuyente_y_residente_extranjero = Convert.ToString(reader["tipo_vinculo_contribuyente_y_residente_extranjero"]);
+                            registro.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
+                            registro.pais_residencia_no_domiciliado = Convert.ToString(reader["pais_residencia_no_domiciliado"]);
+                            registro.nombre_proveedor = Convert.ToString(reader["nombre_proveedor"]);
+                            registro.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
+                            registro.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
+                            registro.numero_docu_identidad_proveedor = Convert.ToString(reader["numero_docu_identidad_proveedor"]);
+                            registro.numero_identificacion_fiscal_beneficiario_efectivo_pagos = Convert.ToString(reader["numero_identificacion_fiscal_beneficiario_efectivo_pagos"]);
+                            registro.nombre_beneficiario_efectivo_pagos = Convert.ToString(reader["nombre_beneficiario_efectivo_pagos"]);
+                            registro.pais_residencia_beneficiario_efectivo_pagos = Convert.ToString(reader["pais_residencia_beneficiario_efectivo_pagos"]);
+                            registro.tipo_vinculo_contribuyente_y_residente_extranjero = Convert.ToString(reader["tipo_vinculo_contribuyente_y_residente_extranjero"]);
                             // The amount columns from renta_bruta to impuesto_retenido are
                             // decimals and follow the same NULL rule as the other
                             // Convert.ToDecimal reads.
-                            vendedores.renta_bruta = Convert.ToDecimal(reader["renta_bruta"]);
-                            vendedores.deduccion_costo_capital = Convert.ToDecimal(reader["deduccion_costo_capital"]);
-                            vendedores.renta_neta = Convert.ToDecimal(reader["renta_neta"]);
-                            vendedores.tasa_retencion = Convert.ToDecimal(reader["tasa_retencion"]);
-                            vendedores.impuesto_retenido = Convert.ToDecimal(reader["impuesto_retenido"]);
-                            vendedores.convenio_evitar_doble_imposicion = Convert.ToString(reader["convenio_evitar_doble_imposicion"]);
-                            vendedores.exoneracion_aplicada = Convert.ToString(reader["exoneracion_aplicada"]);
-                            vendedores.tipo_renta = Convert.ToString(reader["tipo_renta"]);
-                            vendedores.modalidad_servicio_prestado_no_domiciliado = Convert.ToString(reader["modalidad_servicio_prestado_no_domiciliado"]);
-                            vendedores.aplicacion_penultimo_parrafo_ley_imp_renta = Convert.ToString(reader["aplicacion_penultimo_parrafo_ley_imp_renta"]);
-                            vendedores.estado_registro = Convert.ToString(reader["estado_registro"]);
-                            vendedores.fill_campo = Convert.ToString(reader["fill_campo"]);
-                            tabla.Add(vendedores);
+                            registro.renta_bruta = Convert.ToDecimal(reader["renta_bruta"]);
+                            registro.deduccion_costo_capital = Convert.ToDecimal(reader["deduccion_costo_capital"]);
+                            registro.renta_neta = Convert.ToDecimal(reader["renta_neta"]);
+                            registro.tasa_retencion = Convert.ToDecimal(reader["tasa_retencion"]);
+                            registro.impuesto_retenido = Convert.ToDecimal(reader["impuesto_retenido"]);
+                            registro.convenio_evitar_doble_imposicion = Convert.ToString(reader["convenio_evitar_doble_imposicion"]);
+                            registro.exoneracion_aplicada = Convert.ToString(reader["exoneracion_aplicada"]);
+                            registro.tipo_renta = Convert.ToString(reader["tipo_renta"]);
+                            registro.modalidad_servicio_prestado_no_domiciliado = Convert.ToString(reader["modalidad_servicio_prestado_no_domiciliado"]);
+                            registro.aplicacion_penultimo_parrafo_ley_imp_renta = Convert.ToString(reader["aplicacion_penultimo_parrafo_ley_imp_renta"]);
+                            registro.estado_registro = Convert.ToString(reader["estado_registro"]);
+                            registro.fill_campo = Convert.ToString(reader["fill_campo"]);
+                            tabla.Add(registro);
                         }
                     }
                     reader.Close();
@@ -118,7 +118,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<DTOPle_registroventasVs5> tabla = new List<DTOPle_registroventasVs5>();
 
-            DTOPle_registroventasVs5 vendedores = new DTOPle_registroventasVs5();
+            DTOPle_registroventasVs5 registro = new DTOPle_registroventasVs5();
             if (SqlConexion(false))
             {
                 AddStore("USP_PLEVS5_REGISTROVENTAS");
@@ -135,47 +135,47 @@ namespace CapaAccesoDatos.Contabilidad
                         {
                             
                             // A new DTO per row, so rows stay independent in the list.
-                            vendedores = new DTOPle_registroventasVs5();
-                            vendedores.periodo = Convert.ToString(reader["periodo"]);
-                            vendedores.cuo = Convert.ToString(reader["cuo"]);
-                            vendedores.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
-                            vendedores.f_emision = Convert.ToString(reader["f_emision"]);
-                            vendedores.f_vencimiento = Convert.ToString(reader["f_vencimiento"]);
-                            vendedores.tipo_documento = Convert.ToString(reader["tipo_documento"]);
-                            vendedores.serie_documento = Convert.ToString(reader["serie_documento"]);
-                            vendedores.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
-                            vendedores.numero_documento_final = Convert.ToString(reader["numero_documento_final"]);
-                            vendedores.tipo_docu_identidad_cliente = Convert.ToString(reader["tipo_docu_identidad_cliente"]);
-                            vendedores.numero_docu_identidad_cliente = Convert.ToString(reader["numero_docu_identidad_cliente"]);
-                            vendedores.nombre_cliente = Convert.ToString(reader["nombre_cliente"]);
+                            registro = new DTOPle_registroventasVs5();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.f_emision = Convert.ToString(reader["f_emision"]);
+                            registro.f_vencimiento = Convert.ToString(reader["f_vencimiento"]);
+                            registro.tipo_documento = Convert.ToString(reader["tipo_documento"]);
+                            registro.serie_documento = Convert.ToString(reader["serie_documento"]);
+                            registro.numero_documento_inicial = Convert.ToString(reader["numero_documento_inicial"]);
+                            registro.numero_documento_final = Convert.ToString(reader["numero_documento_final"]);
+                            registro.tipo_docu_identidad_cliente = Convert.ToString(reader["tipo_docu_identidad_cliente"]);
+                            registro.numero_docu_identidad_cliente = Convert.ToString(reader["numero_docu_identidad_cliente"]);
+                            registro.nombre_cliente = Convert.ToString(reader["nombre_cliente"]);
                             // A NULL in any of these amount columns throws, which ends the loop
                             // and leaves a partial list with SqlError set.
-                            vendedores.valor_facturado_exportacion = Convert.ToDecimal(reader["valor_facturado_exportacion"]);
-                            vendedores.base_imponible_operacion_gravada = Convert.ToDecimal(reader["base_imponible_operacion_gravada"]);
-                            vendedores.descuento_base_imponible = Convert.ToDecimal(reader["descuento_base_imponible"]);
-                            vendedores.igv = Convert.ToDecimal(reader["igv"]);
-                            vendedores.descuento_igv = Convert.ToDecimal(reader["descuento_igv"]);
-                            vendedores.importe_total_operacion_exonerada = Convert.ToDecimal(reader["importe_total_operacion_exonerada"]);
-                            vendedores.importe_total_operacion_inafecta = Convert.ToDecimal(reader["importe_total_operacion_inafecta"]);
-                            vendedores.isc = Convert.ToDecimal(reader["isc"]);
-                            vendedores.base_imponible_arroz_pilado = Convert.ToDecimal(reader["base_imponible_arroz_pilado"]);
-                            vendedores.igv_arroz_pilado = Convert.ToDecimal(reader["igv_arroz_pilado"]);
-                            vendedores.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
-                            vendedores.importe_total = Convert.ToDecimal(reader["importe_total"]);
-                            vendedores.importe_impuesto_plastico = Convert.ToDecimal(reader["importe_impuesto_plastico"]);
-                            vendedores.moneda_operacion = Convert.ToString(reader["moneda_operacion"]);
-                            vendedores.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
-                            vendedores.fecha_emision_comprobante_modificado = Convert.ToString(reader["fecha_emision_comprobante_modificado"]);
-                            vendedores.tipo_comprobante_modificado = Convert.ToString(reader["tipo_comprobante_modificado"]);
-                            vendedores.serie_comprobante_modificado = Convert.ToString(reader["serie_comprobante_modificado"]);
-                            vendedores.numero_comprobante_modificado = Convert.ToString(reader["numero_comprobante_modificado"]);
-                            vendedores.identif_contrato_proyecto = Convert.ToString(reader["identif_contrato_proyecto"]);
+                            registro.valor_facturado_exportacion = Convert.ToDecimal(reader["valor_facturado_exportacion"]);
+                            registro.base_imponible_operacion_gravada = Convert.ToDecimal(reader["base_imponible_operacion_gravada"]);
+                            registro.descuento_base_imponible = Convert.ToDecimal(reader["descuento_base_imponible"]);
+                            registro.igv = Convert.ToDecimal(reader["igv"]);
+                            registro.descuento_igv = Convert.ToDecimal(reader["descuento_igv"]);
+                            registro.importe_total_operacion_exonerada = Convert.ToDecimal(reader["importe_total_operacion_exonerada"]);
+                            registro.importe_total_operacion_inafecta = Convert.ToDecimal(reader["importe_total_operacion_inafecta"]);
+                            registro.isc = Convert.ToDecimal(reader["isc"]);
+                            registro.base_imponible_arroz_pilado = Convert.ToDecimal(reader["base_imponible_arroz_pilado"]);
+                            registro.igv_arroz_pilado = Convert.ToDecimal(reader["igv_arroz_pilado"]);
+                            registro.otros_importes = Convert.ToDecimal(reader["otros_importes"]);
+                            registro.importe_total = Convert.ToDecimal(reader["importe_total"]);
+                            registro.importe_impuesto_plastico = Convert.ToDecimal(reader["importe_impuesto_plastico"]);
+                            registro.moneda_operacion = Convert.ToString(reader["moneda_operacion"]);
+                            registro.tipo_cambio = Convert.ToString(reader["tipo_cambio"]);
+                            registro.fecha_emision_comprobante_modificado = Convert.ToString(reader["fecha_emision_comprobante_modificado"]);
+                            registro.tipo_comprobante_modificado = Convert.ToString(reader["tipo_comprobante_modificado"]);
+                            registro.serie_comprobante_modificado = Convert.ToString(reader["serie_comprobante_modificado"]);
+                            registro.numero_comprobante_modificado = Convert.ToString(reader["numero_comprobante_modificado"]);
+                            registro.identif_contrato_proyecto = Convert.ToString(reader["identif_contrato_proyecto"]);
                             // The inconsistency and cancelled-payment indicators are read as text,
                             // exactly as the procedure returns them.
-                            vendedores.error_1_inconsistencia_tcambio = Convert.ToString(reader["error_1_inconsistencia_tcambio"]);
-                            vendedores.indicador_comprobantes_pago_cancelados = Convert.ToString(reader["indicador_comprobantes_pago_cancelados"]);
-                            vendedores.estado_registro = Convert.ToString(reader["estado_registro"]);
-                            tabla.Add(vendedores);
+                            registro.error_1_inconsistencia_tcambio = Convert.ToString(reader["error_1_inconsistencia_tcambio"]);
+                            registro.indicador_comprobantes_pago_cancelados = Convert.ToString(reader["indicador_comprobantes_pago_cancelados"]);
+                            registro.estado_registro = Convert.ToString(reader["estado_registro"]);
+                            tabla.Add(registro);
                         }
                     }
                     reader.Close();
@@ -198,7 +198,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<DTOPle_LibroDiarioV5> tabla = new List<DTOPle_LibroDiarioV5>();
 
-            DTOPle_LibroDiarioV5 vendedores = new DTOPle_LibroDiarioV5();
+            DTOPle_LibroDiarioV5 registro = new DTOPle_LibroDiarioV5();
             if (SqlConexion(false))
             {
                 AddStore("USP_PLE_50_LIBRODIARIO");
@@ -214,31 +214,31 @@ namespace CapaAccesoDatos.Contabilidad
                         while (reader.Read())
                         {
 
-                            vendedores = new DTOPle_LibroDiarioV5();
-                            vendedores.periodo = Convert.ToString(reader["periodo"]);
-                            vendedores.cuo = Convert.ToString(reader["cuo"]);
-                            vendedores.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
-                            vendedores.cuenta = Convert.ToString(reader["cuenta"]);
-                            vendedores.codigo_unidad_operacion = Convert.ToString(reader["codigo_unidad_operacion"]);
-                            vendedores.codigo_centro_costo = Convert.ToString(reader["codigo_centro_costo"]);
-                            vendedores.codigo_moneda = Convert.ToString(reader["codigo_moneda"]);
-                            vendedores.tipo_documento_identidad = Convert.ToString(reader["tipo_documento_identidad"]);
-                            vendedores.numero_documento_identidad = Convert.ToString(reader["numero_documento_identidad"]);
-                            vendedores.tipo_comprobante_pago = Convert.ToString(reader["tipo_comprobante_pago"]);
-                            vendedores.serie_comprobante_pago = Convert.ToString(reader["serie_comprobante_pago"]);
-                            vendedores.numero_comprobante_pago = Convert.ToString(reader["numero_comprobante_pago"]);
-                            vendedores.fecha_contable = Convert.ToString(reader["fecha_contable"]);
-                            vendedores.fecha_vencimiento = Convert.ToString(reader["fecha_vencimiento"]);
-                            vendedores.fecha_operacion_emision = Convert.ToString(reader["fecha_operacion_emision"]);
-                            vendedores.glosa = Convert.ToString(reader["glosa"]);
-                            vendedores.glosa_referencial = Convert.ToString(reader["glosa_referencial"]);
+                            registro = new DTOPle_LibroDiarioV5();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.codigo_unidad_operacion = Convert.ToString(reader["codigo_unidad_operacion"]);
+                            registro.codigo_centro_costo = Convert.ToString(reader["codigo_centro_costo"]);
+                            registro.codigo_moneda = Convert.ToString(reader["codigo_moneda"]);
+                            registro.tipo_documento_identidad = Convert.ToString(reader["tipo_documento_identidad"]);
+                            registro.numero_documento_identidad = Convert.ToString(reader["numero_documento_identidad"]);
+                            registro.tipo_comprobante_pago = Convert.ToString(reader["tipo_comprobante_pago"]);
+                            registro.serie_comprobante_pago = Convert.ToString(reader["serie_comprobante_pago"]);
+                            registro.numero_comprobante_pago = Convert.ToString(reader["numero_comprobante_pago"]);
+                            registro.fecha_contable = Convert.ToString(reader["fecha_contable"]);
+                            registro.fecha_vencimiento = Convert.ToString(reader["fecha_vencimiento"]);
+                            registro.fecha_operacion_emision = Convert.ToString(reader["fecha_operacion_emision"]);
+                            registro.glosa = Convert.ToString(reader["glosa"]);
+                            registro.glosa_referencial = Convert.ToString(reader["glosa_referencial"]);
                             // The debit and credit amounts must not be NULL in the result set.
                             // Convert.ToDecimal throws on DBNull.
-                            vendedores.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
-                            vendedores.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
-                            vendedores.dato_estructurado = Convert.ToString(reader["dato_estructurado"]);
-                            vendedores.estado_operacion = Convert.ToString(reader["estado_operacion"]);
-                            tabla.Add(vendedores);
+                            registro.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
+                            registro.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
+                            registro.dato_estructurado = Convert.ToString(reader["dato_estructurado"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            tabla.Add(registro);
                         }
                     }
                     reader.Close();
@@ -260,7 +260,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<DTOPle_LibroDiarioDetallesV5> tabla = new List<DTOPle_LibroDiarioDetallesV5>();
 
-            DTOPle_LibroDiarioDetallesV5 vendedores = new DTOPle_LibroDiarioDetallesV5();
+            DTOPle_LibroDiarioDetallesV5 registro = new DTOPle_LibroDiarioDetallesV5();
             if (SqlConexion(false))
             {
                 AddStore("USP_PLE_50_LIBRO_DIARIO_DETALLEPLANCONTABLE");
@@ -276,17 +276,17 @@ namespace CapaAccesoDatos.Contabilidad
                         while (reader.Read())
                         {
 
-                            vendedores = new DTOPle_LibroDiarioDetallesV5();
-                            vendedores.periodo = Convert.ToString(reader["periodo"]);
-                            vendedores.cuenta = Convert.ToString(reader["cuenta"]);
-                            vendedores.descripcion_cuenta = Convert.ToString(reader["descripcion_cuenta"]);
-                            vendedores.cuenta = Convert.ToString(reader["cuenta"]);
-                            vendedores.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
-                            vendedores.descripcion_plan_cuentas = Convert.ToString(reader["descripcion_plan_cuentas"]);
-                            vendedores.codigo_cuenta_contable_corporativa = Convert.ToString(reader["codigo_cuenta_contable_corporativa"]);
-                            vendedores.descripcion_cuenta_contable_corporativa = Convert.ToString(reader["descripcion_cuenta_contable_corporativa"]);
-                            vendedores.estado_operacion = Convert.ToString(reader["estado_operacion"]);
-                            tabla.Add(vendedores);
+                            registro = new DTOPle_LibroDiarioDetallesV5();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.descripcion_cuenta = Convert.ToString(reader["descripcion_cuenta"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
+                            registro.descripcion_plan_cuentas = Convert.ToString(reader["descripcion_plan_cuentas"]);
+                            registro.codigo_cuenta_contable_corporativa = Convert.ToString(reader["codigo_cuenta_contable_corporativa"]);
+                            registro.descripcion_cuenta_contable_corporativa = Convert.ToString(reader["descripcion_cuenta_contable_corporativa"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            tabla.Add(registro);
                         }
                     }
                     reader.Close();
@@ -309,7 +309,7 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<DTOPle_LibroMayorV5> tabla = new List<DTOPle_LibroMayorV5>();
 
-            DTOPle_LibroMayorV5 vendedores = new DTOPle_LibroMayorV5();
+            DTOPle_LibroMayorV5 registro = new DTOPle_LibroMayorV5();
             if (SqlConexion(false))
             {
                 AddStore("USP_PLE_50_LIBROMAYOR");
@@ -325,31 +325,31 @@ namespace CapaAccesoDatos.Contabilidad
                         while (reader.Read())
                         {
 
-                            vendedores = new DTOPle_LibroMayorV5();
-                            vendedores.periodo = Convert.ToString(reader["periodo"]);
-                            vendedores.cuo = Convert.ToString(reader["cuo"]);
-                            vendedores.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
-                            vendedores.cuenta = Convert.ToString(reader["cuenta"]);
-                            vendedores.codigo_unidad_operacion = Convert.ToString(reader["codigo_unidad_operacion"]);
-                            vendedores.codigo_centro_costo = Convert.ToString(reader["codigo_centro_costo"]);
-                            vendedores.codigo_moneda = Convert.ToString(reader["codigo_moneda"]);
-                            vendedores.tipo_documento_identidad = Convert.ToString(reader["tipo_documento_identidad"]);
-                            vendedores.numero_documento_identidad = Convert.ToString(reader["numero_documento_identidad"]);
-                            vendedores.tipo_comprobante_pago = Convert.ToString(reader["tipo_comprobante_pago"]);
-                            vendedores.serie_comprobante_pago = Convert.ToString(reader["serie_comprobante_pago"]);
-                            vendedores.numero_comprobante_pago = Convert.ToString(reader["numero_comprobante_pago"]);
-                            vendedores.fecha_contable = Convert.ToString(reader["fecha_contable"]);
-                            vendedores.fecha_vencimiento = Convert.ToString(reader["fecha_vencimiento"]);
-                            vendedores.fecha_operacion_emision = Convert.ToString(reader["fecha_operacion_emision"]);
-                            vendedores.glosa = Convert.ToString(reader["glosa"]);
-                            vendedores.glosa_referencial = Convert.ToString(reader["glosa_referencial"]);
+                            registro = new DTOPle_LibroMayorV5();
+                            registro.periodo = Convert.ToString(reader["periodo"]);
+                            registro.cuo = Convert.ToString(reader["cuo"]);
+                            registro.correlativo_cuo = Convert.ToString(reader["correlativo_cuo"]);
+                            registro.cuenta = Convert.ToString(reader["cuenta"]);
+                            registro.codigo_unidad_operacion = Convert.ToString(reader["codigo_unidad_operacion"]);
+                            registro.codigo_centro_costo = Convert.ToString(reader["codigo_centro_costo"]);
+                            registro.codigo_moneda = Convert.ToString(reader["codigo_moneda"]);
+                            registro.tipo_documento_identidad = Convert.ToString(reader["tipo_documento_identidad"]);
+                            registro.numero_documento_identidad = Convert.ToString(reader["numero_documento_identidad"]);
+                            registro.tipo_comprobante_pago = Convert.ToString(reader["tipo_comprobante_pago"]);
+                            registro.serie_comprobante_pago = Convert.ToString(reader["serie_comprobante_pago"]);
+                            registro.numero_comprobante_pago = Convert.ToString(reader["numero_comprobante_pago"]);
+                            registro.fecha_contable = Convert.ToString(reader["fecha_contable"]);
+                            registro.fecha_vencimiento = Convert.ToString(reader["fecha_vencimiento"]);
+                            registro.fecha_operacion_emision = Convert.ToString(reader["fecha_operacion_emision"]);
+                            registro.glosa = Convert.ToString(reader["glosa"]);
+                            registro.glosa_referencial = Convert.ToString(reader["glosa_referencial"]);
                             // As in the journal read, a NULL debit or credit aborts the rest of
                             // the rows.
-                            vendedores.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
-                            vendedores.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
-                            vendedores.dato_estructurado = Convert.ToString(reader["dato_estructurado"]);
-                            vendedores.estado_operacion = Convert.ToString(reader["estado_operacion"]);
-                            tabla.Add(vendedores);
+                            registro.movimiento_debe = Convert.ToDecimal(reader["movimiento_debe"]);
+                            registro.movimiento_haber = Convert.ToDecimal(reader["movimiento_haber"]);
+                            registro.dato_estructurado = Convert.ToString(reader["dato_estructurado"]);
+                            registro.estado_operacion = Convert.ToString(reader["estado_operacion"]);
+                            tabla.Add(registro);
                         }
                     }
                     reader.Close();
