@@ -46,11 +46,11 @@ namespace ReglaNegocio
         public DataTable USP_REPORTECONCILIACIONBANCARIA(DTOConciliacionBancaria lp_Entidad)
         {
             DataTable dtResultado = new DataTable();
-            CapaAccesoDatos.Contabilidad.DBCConciliacionBancaria dtoFichaConsumo = new CapaAccesoDatos.Contabilidad.DBCConciliacionBancaria();
-            dtResultado = dtoFichaConsumo.USP_REPORTECONCILIACIONBANCARIA(lp_Entidad);
+            CapaAccesoDatos.Contabilidad.DBCConciliacionBancaria objDBCConciliacion = new CapaAccesoDatos.Contabilidad.DBCConciliacionBancaria();
+            dtResultado = objDBCConciliacion.USP_REPORTECONCILIACIONBANCARIA(lp_Entidad);
             // The error is copied even on success, so an empty result with a non-empty sqlError
             // means the query failed.
-            sqlError = dtoFichaConsumo.SqlError;
+            sqlError = objDBCConciliacion.SqlError;
             return dtResultado;
         }
     }
