@@ -294,10 +294,10 @@ namespace ReglaNegocio
         public List<Tforma_Pago> USP_TFORMA_PAGO_LETRAS_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            List<Tforma_Pago> tplarticu = new List<Tforma_Pago>();
-            tplarticu = spDBCCapaDatos.USP_TFORMA_PAGO_LETRAS_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            List<Tforma_Pago> oE = new List<Tforma_Pago>();
+            oE = spDBCCapaDatos.USP_TFORMA_PAGO_LETRAS_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
             SqlError = spDBCCapaDatos.SqlError;
-            return tplarticu;
+            return oE;
         }
 
         /// <summary>
@@ -654,10 +654,10 @@ namespace ReglaNegocio
         public List<T_TIPOEEFF_EGP> USP_T_TIPOEEFF_EGP_CONSULTA(string codigo, string nombre, int ver_blanco, int norden)
         {
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            List<T_TIPOEEFF_EGP> tregdocumentoscuentas = new List<T_TIPOEEFF_EGP>();
-            tregdocumentoscuentas = spDBCCapaDatos.USP_T_TIPOEEFF_EGP_CONSULTA(codigo, nombre, ver_blanco, norden);
+            List<T_TIPOEEFF_EGP> oE = new List<T_TIPOEEFF_EGP>();
+            oE = spDBCCapaDatos.USP_T_TIPOEEFF_EGP_CONSULTA(codigo, nombre, ver_blanco, norden);
             SqlError = spDBCCapaDatos.SqlError;
-            return tregdocumentoscuentas;
+            return oE;
         }
 
         /// <summary>
