@@ -25,7 +25,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TordenFabricacionCab> USP_TORDEN_FABRICACION_CAB_CONSULTA(DTOOrdenesFabricacion lstParametros)
         {
-            BindingList<TordenFabricacionCab> v_Cadena = new BindingList<TordenFabricacionCab>();
+            BindingList<TordenFabricacionCab> v_Lista = new BindingList<TordenFabricacionCab>();
             TordenFabricacionCab v_Registro = null;
             if (this.SqlConexion())
             {
@@ -48,7 +48,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TordenFabricacionCab(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
 
@@ -61,7 +61,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -72,7 +72,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TordenFabricacionDet> USP_TORDEN_FABRICACION_DET_CONSULTA(DTOOrdenesFabricacion lstParametros)
         {
-            BindingList<TordenFabricacionDet> v_Cadena = new BindingList<TordenFabricacionDet>();
+            BindingList<TordenFabricacionDet> v_Lista = new BindingList<TordenFabricacionDet>();
             TordenFabricacionDet v_Registro = null;
             if (this.SqlConexion())
             {
@@ -91,7 +91,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TordenFabricacionDet(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
 
@@ -104,7 +104,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -396,7 +396,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TordenAcondicionamientoCab> USP_TORDEN_ACONDICIONAMIENTO_CAB_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TordenAcondicionamientoCab> v_Cadena = new BindingList<TordenAcondicionamientoCab>();
+            BindingList<TordenAcondicionamientoCab> v_Lista = new BindingList<TordenAcondicionamientoCab>();
             TordenAcondicionamientoCab v_Registro = null;
             if (this.SqlConexion())
             {
@@ -416,7 +416,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TordenAcondicionamientoCab(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
 
@@ -429,7 +429,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -440,7 +440,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TordenAcondicionamientoDet> USP_TORDEN_ACONDICIONAMIENTO_DET_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TordenAcondicionamientoDet> v_Cadena = new BindingList<TordenAcondicionamientoDet>();
+            BindingList<TordenAcondicionamientoDet> v_Lista = new BindingList<TordenAcondicionamientoDet>();
             TordenAcondicionamientoDet v_Registro = null;
             if (this.SqlConexion())
             {
@@ -459,7 +459,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TordenAcondicionamientoDet(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
 
@@ -472,7 +472,7 @@ namespace CapaAccesoDatos.Contabilidad
 
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -953,7 +953,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TuspCargaItemsDespachoOp> USP_CARGA_ITEMS_DESPACHO_OP(DTOOrdenesFabricacion lstParametros)
         {
-            BindingList<TuspCargaItemsDespachoOp> v_Cadena = new BindingList<TuspCargaItemsDespachoOp>();
+            BindingList<TuspCargaItemsDespachoOp> v_Lista = new BindingList<TuspCargaItemsDespachoOp>();
             TuspCargaItemsDespachoOp v_Registro = null;
             if (this.SqlConexion())
             {
@@ -972,7 +972,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TuspCargaItemsDespachoOp(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -983,7 +983,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -994,7 +994,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspObtenerCostoManoObraPlanilla> USP_OBTENER_COSTO_MANO_OBRA_PLANILLA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspObtenerCostoManoObraPlanilla> v_Cadena = new BindingList<DtoUspObtenerCostoManoObraPlanilla>();
+            BindingList<DtoUspObtenerCostoManoObraPlanilla> v_Lista = new BindingList<DtoUspObtenerCostoManoObraPlanilla>();
             DtoUspObtenerCostoManoObraPlanilla v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1013,7 +1013,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspObtenerCostoManoObraPlanilla(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1024,7 +1024,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1065,7 +1065,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TrubrosCostosPlanilla> USP_TRUBROS_COSTOS_PLANILLA_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TrubrosCostosPlanilla> v_Cadena = new BindingList<TrubrosCostosPlanilla>();
+            BindingList<TrubrosCostosPlanilla> v_Lista = new BindingList<TrubrosCostosPlanilla>();
             TrubrosCostosPlanilla v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1085,7 +1085,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TrubrosCostosPlanilla(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1096,7 +1096,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1204,7 +1204,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TtipoManoObraCostosPlanilla> USP_TTIPO_MANO_OBRA_COSTOS_PLANILLA_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TtipoManoObraCostosPlanilla> v_Cadena = new BindingList<TtipoManoObraCostosPlanilla>();
+            BindingList<TtipoManoObraCostosPlanilla> v_Lista = new BindingList<TtipoManoObraCostosPlanilla>();
             TtipoManoObraCostosPlanilla v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1222,7 +1222,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TtipoManoObraCostosPlanilla(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1233,7 +1233,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1244,7 +1244,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TcuentasCosteoManoObra> USP_TCUENTAS_COSTEO_MANO_OBRA_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TcuentasCosteoManoObra> v_Cadena = new BindingList<TcuentasCosteoManoObra>();
+            BindingList<TcuentasCosteoManoObra> v_Lista = new BindingList<TcuentasCosteoManoObra>();
             TcuentasCosteoManoObra v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1263,7 +1263,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TcuentasCosteoManoObra(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1274,7 +1274,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         /// <summary>
         /// lstCabecera lists the rows to delete and lstDetalle the rows to upsert. The steps run in
@@ -1350,7 +1350,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DTOTitulosTrubrosCostosPlanillaConsulta> USP_TITULOS_TRUBROS_COSTOS_PLANILLA_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DTOTitulosTrubrosCostosPlanillaConsulta> v_Cadena = new BindingList<DTOTitulosTrubrosCostosPlanillaConsulta>();
+            BindingList<DTOTitulosTrubrosCostosPlanillaConsulta> v_Lista = new BindingList<DTOTitulosTrubrosCostosPlanillaConsulta>();
             DTOTitulosTrubrosCostosPlanillaConsulta v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1366,7 +1366,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DTOTitulosTrubrosCostosPlanillaConsulta(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1377,7 +1377,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1389,7 +1389,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspValorizaHorasManoObra> USP_VALORIZA_HORAS_MANO_OBRA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspValorizaHorasManoObra> v_Cadena = new BindingList<DtoUspValorizaHorasManoObra>();
+            BindingList<DtoUspValorizaHorasManoObra> v_Lista = new BindingList<DtoUspValorizaHorasManoObra>();
             DtoUspValorizaHorasManoObra v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1408,7 +1408,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspValorizaHorasManoObra(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1419,7 +1419,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1526,7 +1526,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<dtoIrRegistros> USP_IR_TARTICULOS_FABRICAR(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<dtoIrRegistros> v_Cadena = new BindingList<dtoIrRegistros>();
+            BindingList<dtoIrRegistros> v_Lista = new BindingList<dtoIrRegistros>();
             dtoIrRegistros v_Registro = new dtoIrRegistros();
             if (this.SqlConexion())
             {
@@ -1544,7 +1544,7 @@ namespace CapaAccesoDatos.Contabilidad
                             v_Registro.Codigo = Convert.ToString(v_Resultado["Codigo"]);
                             v_Registro.Descripcion = Convert.ToString(v_Resultado["Descripcion"]);
                             v_Registro.Relacion = Convert.ToString(v_Resultado["Relacion"]);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1555,7 +1555,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1667,7 +1667,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspExtraerHorasOrdenes> USP_EXTRAER_HORAS_ORDENES(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspExtraerHorasOrdenes> v_Cadena = new BindingList<DtoUspExtraerHorasOrdenes>();
+            BindingList<DtoUspExtraerHorasOrdenes> v_Lista = new BindingList<DtoUspExtraerHorasOrdenes>();
             DtoUspExtraerHorasOrdenes v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1686,7 +1686,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspExtraerHorasOrdenes(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1697,7 +1697,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1741,7 +1741,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TordenAcondicionamientoDetMm> USP_TORDEN_ACONDICIONAMIENTO_DET_MM_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TordenAcondicionamientoDetMm> v_Cadena = new BindingList<TordenAcondicionamientoDetMm>();
+            BindingList<TordenAcondicionamientoDetMm> v_Lista = new BindingList<TordenAcondicionamientoDetMm>();
             TordenAcondicionamientoDetMm v_Registro = null;
             if (this.SqlConexion())
             {
@@ -1759,7 +1759,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TordenAcondicionamientoDetMm(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1770,7 +1770,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1781,7 +1781,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspValorizaSegunKardex> USP_VALORIZA_SEGUN_KARDEX(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspValorizaSegunKardex> v_Cadena = new BindingList<DtoUspValorizaSegunKardex>();
+            BindingList<DtoUspValorizaSegunKardex> v_Lista = new BindingList<DtoUspValorizaSegunKardex>();
             DtoUspValorizaSegunKardex v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1802,7 +1802,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspValorizaSegunKardex(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1813,7 +1813,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1824,7 +1824,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspObtenCostoOrdenFabricacion> USP_OBTEN_COSTO_ORDEN_FABRICACION(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspObtenCostoOrdenFabricacion> v_Cadena = new BindingList<DtoUspObtenCostoOrdenFabricacion>();
+            BindingList<DtoUspObtenCostoOrdenFabricacion> v_Lista = new BindingList<DtoUspObtenCostoOrdenFabricacion>();
             DtoUspObtenCostoOrdenFabricacion v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1844,7 +1844,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspObtenCostoOrdenFabricacion(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1855,7 +1855,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1866,7 +1866,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoUspUnidadesProducidas> USP_UNIDADES_PRODUCIDAS(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoUspUnidadesProducidas> v_Cadena = new BindingList<DtoUspUnidadesProducidas>();
+            BindingList<DtoUspUnidadesProducidas> v_Lista = new BindingList<DtoUspUnidadesProducidas>();
             DtoUspUnidadesProducidas v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1884,7 +1884,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoUspUnidadesProducidas(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1895,7 +1895,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1905,7 +1905,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TestadoOrdenProduccion> USP_TESTADO_ORDEN_PRODUCCION_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TestadoOrdenProduccion> v_Cadena = new BindingList<TestadoOrdenProduccion>();
+            BindingList<TestadoOrdenProduccion> v_Lista = new BindingList<TestadoOrdenProduccion>();
             TestadoOrdenProduccion v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1924,7 +1924,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TestadoOrdenProduccion(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1935,7 +1935,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -1945,7 +1945,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<TtipoOrdenProduccion> USP_TTIPO_ORDEN_PRODUCCION_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<TtipoOrdenProduccion> v_Cadena = new BindingList<TtipoOrdenProduccion>();
+            BindingList<TtipoOrdenProduccion> v_Lista = new BindingList<TtipoOrdenProduccion>();
             TtipoOrdenProduccion v_Registro = null;
             if (this.SqlConexion(true))
             {
@@ -1964,7 +1964,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new TtipoOrdenProduccion(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -1975,7 +1975,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -2093,7 +2093,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<ENT_TTIPO_ARTICULO> USP_TTIPO_ARTICULO_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<ENT_TTIPO_ARTICULO> v_Cadena = new BindingList<ENT_TTIPO_ARTICULO>();
+            BindingList<ENT_TTIPO_ARTICULO> v_Lista = new BindingList<ENT_TTIPO_ARTICULO>();
             ENT_TTIPO_ARTICULO v_Registro = null;
             if (this.SqlConexion())
             {
@@ -2119,7 +2119,7 @@ namespace CapaAccesoDatos.Contabilidad
                             v_Registro.t_tipo_articulo = Convert.ToString(v_Resultado["t_tipo_articulo"]);
                             v_Registro.f_mostrar = Convert.ToInt32(v_Resultado["f_mostrar"]);
                             v_Registro.id_tipo_articulo_cadena = Convert.ToString(v_Resultado["id_tipo_articulo_cadena"]);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -2130,7 +2130,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -2140,7 +2140,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<UspTcierreInventarioSelect> USP_TCIERRE_INVENTARIO_SELECT(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<UspTcierreInventarioSelect> v_Cadena = new BindingList<UspTcierreInventarioSelect>();
+            BindingList<UspTcierreInventarioSelect> v_Lista = new BindingList<UspTcierreInventarioSelect>();
             UspTcierreInventarioSelect v_Registro = null;
             if (this.SqlConexion())
             {
@@ -2157,7 +2157,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new UspTcierreInventarioSelect(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -2168,7 +2168,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -2179,7 +2179,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoTasientoInventarioCab> USP_TASIENTO_INVENTARIO_CAB_CONSULTA(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoTasientoInventarioCab> v_Cadena = new BindingList<DtoTasientoInventarioCab>();
+            BindingList<DtoTasientoInventarioCab> v_Lista = new BindingList<DtoTasientoInventarioCab>();
             DtoTasientoInventarioCab v_Registro = null;
             if (this.SqlConexion())
             {
@@ -2196,7 +2196,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoTasientoInventarioCab(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -2207,7 +2207,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
 
@@ -2219,7 +2219,7 @@ namespace CapaAccesoDatos.Contabilidad
         /// </summary>
         public BindingList<DtoTasientoContableInventario> USP_ASIENTO_CONTABLE_INVENTARIO_OP(DTOOrdenesFabricacion lp_Entidad)
         {
-            BindingList<DtoTasientoContableInventario> v_Cadena = new BindingList<DtoTasientoContableInventario>();
+            BindingList<DtoTasientoContableInventario> v_Lista = new BindingList<DtoTasientoContableInventario>();
             DtoTasientoContableInventario v_Registro = null;
             if (this.SqlConexion())
             {
@@ -2237,7 +2237,7 @@ namespace CapaAccesoDatos.Contabilidad
                         while (v_Resultado.Read())
                         {
                             v_Registro = new DtoTasientoContableInventario(v_Resultado);
-                            v_Cadena.Add(v_Registro);
+                            v_Lista.Add(v_Registro);
                         }
                     }
                     v_Resultado.Close();
@@ -2248,7 +2248,7 @@ namespace CapaAccesoDatos.Contabilidad
                 }
                 this.SqlDesconexion();
             }
-            return v_Cadena;
+            return v_Lista;
         }
         #endregion
     }
