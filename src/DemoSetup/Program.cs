@@ -416,34 +416,34 @@ static void ConfigurarIniDeConexion(string installDir, string connStr)
         // kept as it is.
         for (int i = 0; i < lineas.Count; i++)
         {
-            var l = lineas[i].TrimStart();
-            if (l.StartsWith("DB_SERVIDOR", StringComparison.OrdinalIgnoreCase))
+            var linea = lineas[i].TrimStart();
+            if (linea.StartsWith("DB_SERVIDOR", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "DB_SERVIDOR = " + servidor;
                 encontradoServer = true;
             }
-            else if (l.StartsWith("DB_DATABASE", StringComparison.OrdinalIgnoreCase))
+            else if (linea.StartsWith("DB_DATABASE", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "DB_DATABASE = db_telvolor";
                 encontradoDb = true;
             }
-            else if (l.StartsWith("DB_USUARIO", StringComparison.OrdinalIgnoreCase))
+            else if (linea.StartsWith("DB_USUARIO", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "DB_USUARIO = conta";
                 encontradoUsuario = true;
             }
-            else if (l.StartsWith("DB_PASSWORD", StringComparison.OrdinalIgnoreCase))
+            else if (linea.StartsWith("DB_PASSWORD", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "DB_PASSWORD =<CONTRASENA_CIFRADA>";
                 encontradoPass = true;
             }
-            else if (l.StartsWith("AUTENTICACION", StringComparison.OrdinalIgnoreCase))
+            else if (linea.StartsWith("AUTENTICACION", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "AUTENTICACION=NO";
                 encontradoAutenticacion = true;
             }
-            else if (l.StartsWith("ACTUALIZAR_APP", StringComparison.OrdinalIgnoreCase) && 
-                     !l.StartsWith("ACTUALIZAR_APP_", StringComparison.OrdinalIgnoreCase))
+            else if (linea.StartsWith("ACTUALIZAR_APP", StringComparison.OrdinalIgnoreCase) && 
+                     !linea.StartsWith("ACTUALIZAR_APP_", StringComparison.OrdinalIgnoreCase))
             {
                 lineas[i] = "ACTUALIZAR_APP = NO";
             }
