@@ -29,7 +29,7 @@ namespace Clases.FormulariosPadres
         /// Runs on Load rather than in the constructor, so the controls a derived screen adds in
         /// its own InitializeComponent are already present when the walk starts.
         /// </summary>
-        private void frmPadreDevExpress_Load(object sender, EventArgs e)
+        private void frmPadreForm_Load(object sender, EventArgs e)
         {
             FormatControls(this);
         }
@@ -191,7 +191,7 @@ namespace Clases.FormulariosPadres
             this.ClientSize = new System.Drawing.Size(134, 7);
             this.Name = "frmPadreDevExpress";
             this.Text = "frmPadreDevExpress";
-            this.Load += new System.EventHandler(this.frmPadreDevExpress_Load);
+            this.Load += new System.EventHandler(this.frmPadreForm_Load);
             this.ResumeLayout(false);
         }
     }

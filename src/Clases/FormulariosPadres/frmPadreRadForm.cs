@@ -27,7 +27,7 @@ namespace Clases.FormulariosPadres
             InitializeComponent();
         }
 
-        private void frmPadreDevExpress_Load(object sender, EventArgs e)
+        private void frmPadreRadForm_Load(object sender, EventArgs e)
         {
             // The skin is set on the shared default look-and-feel before formatting, so it changes
             // every DevExpress form that uses the default, not just this one. Its values come from
@@ -203,7 +203,7 @@ namespace Clases.FormulariosPadres
             this.IconOptions.Icon = ((System.Drawing.Icon)(resources.GetObject("frmPadreRadForm.IconOptions.Icon")));
             this.Name = "frmPadreRadForm";
             this.Text = "frmPadreDevExpress";
-            this.Load += new System.EventHandler(this.frmPadreDevExpress_Load);
+            this.Load += new System.EventHandler(this.frmPadreRadForm_Load);
             this.ResumeLayout(false);
         }
     }
