@@ -153,7 +153,7 @@ namespace DorteDex.Converciones
 
             if (pBolQuitarBlancos)
             {
-                vStrRetorno = vStrRetorno.ToString().Trim();
+                vStrRetorno = vStrRetorno.Trim();
             }
 
             return vStrRetorno;
@@ -181,7 +181,7 @@ namespace DorteDex.Converciones
 
             if (pBolQuitarBlancos)
             {
-                vStrRetorno = vStrRetorno.ToString().Trim();
+                vStrRetorno = vStrRetorno.Trim();
             }
 
             // Upper-casing follows the current culture, so the result can differ between cultures
@@ -211,7 +211,7 @@ namespace DorteDex.Converciones
             //
             if (pBolQuitarBlancos)
             {
-                vStrRetorno = vStrRetorno.ToString().Trim();
+                vStrRetorno = vStrRetorno.Trim();
             }
             //
             return vStrRetorno.ToLower();
