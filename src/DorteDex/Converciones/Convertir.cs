@@ -242,9 +242,7 @@ namespace DorteDex.Converciones
         /// <returns></returns>
         public string[] aSplit(Object pObjCadena, char pChrCaracter)
         {
-            string vStrCadena = "";
-            vStrCadena = aString(pObjCadena.ToString());
-            return vStrCadena.Split(pChrCaracter);
+            return aString(pObjCadena.ToString()).Split(pChrCaracter);
         }
         /// <summary>
         /// Creates one column per public property, in TypeDescriptor order. Nullable property types
