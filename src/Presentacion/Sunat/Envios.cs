@@ -154,8 +154,8 @@ namespace Presentacion.Sunat
                 // processing the receipt happens after the user already saw this message.
                 UT_Alertas.Show("Archivo generado con exito");
                 EmitirFactura iClsEmitirFactura = new EmitirFactura();
-                // This must read the same path written above. If the naming at line 91 changes,
-                // change it here too.
+                // This must read the same path the receipt was written to above. If that naming
+                // changes, change it here too.
                 iClsEmitirFactura.ObtenerRespuestaZIPSunat(RutaCDR + "R-" + Archivo);
             }
             catch (FaultException fex)
@@ -254,7 +254,7 @@ namespace Presentacion.Sunat
             Factura.CustomizationID.Value = pEntTempresas.fe_version_estr;
             Factura.ID = new IDType();
             // The document ID is series + "-" + formatted number, for example "F001-00000123". The
-            // file name uses the same two values at line 713.
+            // file name made by CrearArchivoComprobanteVenta uses the same two values.
             Factura.ID.Value = parametros.trv_sdoc + "-" + parametros.ndoc_formato_sunat;
             Factura.IssueDate = new IssueDateType();
             // The date is formatted and then parsed back so the value keeps no time part. Both
@@ -289,7 +289,7 @@ namespace Presentacion.Sunat
             Note.Value = "MONTO EN SOLES";
             lstNotas.Add(Note);
             // The detraction note is added only when trv_detraccion is set. The same flag adds the
-            // payment-means and Detraccion terms at line 469.
+            // payment-means and Detraccion terms further down.
             if (parametros.trv_detraccion)
             {
                 NoteType Note3 = new NoteType();
@@ -425,7 +425,7 @@ namespace Presentacion.Sunat
             PartyLegalEntity.RegistrationAddress = RegistrationAddress;
             PartyLegalEntities.Add(PartyLegalEntity);
             // PartyIdentification and PartyName are assigned again right after with the same
-            // content, so lines 320 and 321 are no-ops.
+            // content, so their earlier assignments above are no-ops.
             Party2.PartyLegalEntity = PartyLegalEntities.ToArray();
             Party2.PartyIdentification = PartyIdentifications2;
             Party2.PartyName = PartyNames2.ToArray();
@@ -476,8 +476,8 @@ namespace Presentacion.Sunat
             PaymentMeansIDs[0] = PaymentMeansID;
             PaymentTerms.PaymentMeansID = PaymentMeansIDs;
             PaymentTermss[0] = PaymentTerms;
-            // This single FormaPago/Contado term is the default. When detraction applies, line 511
-            // replaces the whole array.
+            // This single FormaPago/Contado term is the default. When detraction applies, the block
+            // after the monetary totals replaces the whole array.
             Factura.PaymentTerms = PaymentTermss;
 
             TaxTotalType TaxTotal = new TaxTotalType();
@@ -562,7 +562,7 @@ namespace Presentacion.Sunat
             TaxInclusiveAmountType TaxInclusiveAmount = new TaxInclusiveAmountType();
             TaxInclusiveAmount.currencyID = parametros.c_moneda_sunat;
             // The tax-inclusive total adds ICBPER to the header total. For example, 118.00 + 0.50
-            // = 118.50. PayableAmount at line 463 uses the same sum.
+            // = 118.50. PayableAmount below uses the same sum.
             TaxInclusiveAmount.Value = Convert.ToDecimal(string.Format("{0:0.00}", (parametros.trv_moneda == GlobalesVariables._monedasoles
                                                             ? parametros.trv_total1 + parametros.trv_icbper_mn : parametros.trv_total2 + parametros.trv_icbper_me)));
             LegalMonetaryTotal.TaxInclusiveAmount = TaxInclusiveAmount;
@@ -680,7 +680,7 @@ namespace Presentacion.Sunat
                 // rounds to 100.00, and at 18% that gives 18.00, so Importe is 118.00.
                 Valor = Math.Round(Disitem.trvd_valor, 2);
                 IGVItem = Math.Round(Valor * (IGV / 100), 2);
-                // Each line's tax total adds this item-level ICBPER to the IGV at line 582.
+                // Each line's tax total adds this item-level ICBPER to the line's IGV.
                 decimal icbper_valor = Disitem.trvd_icbper_1;
                 Importe = Math.Round(Valor + IGVItem, 2);
                 InvoiceLineType InvoiceLine = new InvoiceLineType();
@@ -698,7 +698,7 @@ namespace Presentacion.Sunat
                 LineExtensionAmountType LineExtensionAmount3 = new LineExtensionAmountType();
                 LineExtensionAmount3.currencyID = parametros.c_moneda_sunat;
                 // The line amount is quantity × list price, not trvd_valor. For example, 3 × 10.50
-                // = 31.50. The taxable amount at line 589 uses the same product.
+                // = 31.50. The line's taxable amount below uses the same product.
                 LineExtensionAmount3.Value = Convert.ToDecimal(string.Format("{0:0.00}", (Disitem.trvd_cant *
                                                                         Disitem.trvd_preciolista)));
                 InvoiceLine.LineExtensionAmount = LineExtensionAmount3;
@@ -930,7 +930,7 @@ namespace Presentacion.Sunat
             Guia.ID.Value = parametros.inc_sdoc + "-" + parametros.inc_ndoc;
             Guia.IssueDate = new IssueDateType();
             // This uses the same date/time split as the invoice. inc_fecha also feeds the transit
-            // start date at line 923.
+            // start date further down.
             string fechaEmision = (Convert.ToDateTime(parametros.inc_fecha).ToString("yyyy-MM-dd"));
             Guia.IssueDate.Value = Convert.ToDateTime(fechaEmision);
             Guia.IssueTime = new IssueTimeType();
@@ -1003,7 +1003,7 @@ namespace Presentacion.Sunat
             ID2.Value = pEntTempresas.Emp_ruc;
             PartyIdentification3.ID = ID2;
             PartyIdentifications3[0] = PartyIdentification3;
-            // This replaces the identification array set at line 817 with an equivalent one that
+            // This replaces the identification array set above with an equivalent one that
             // holds its own ID instance.
             Party2.PartyIdentification = PartyIdentifications3;
             PartyNameType PartyName = new PartyNameType();
@@ -1391,7 +1391,7 @@ namespace Presentacion.Sunat
             AddressLineType AddressLine = new AddressLineType();
             LineType Line = new LineType();
             Line.Value = pEntTempresas.Emp_direccion;
-            // This is overwritten at line 1200 after the line is added, so only the one-line array
+            // This is overwritten right after the line is added, so only the one-line array
             // is kept.
             RegistrationAddress2.AddressLine = lstlLines.ToArray();
             AddressLine.Line = Line;
@@ -1495,7 +1495,7 @@ namespace Presentacion.Sunat
             TaxAmountType TaxAmount = new TaxAmountType();
             TaxAmount.currencyID = parametros.c_moneda_sunat;
             // The header tax amount is not normalized through "0.00". It keeps whatever scale the
-            // source decimal has, unlike the subtotal at line 1305.
+            // source decimal has, unlike the taxable amount below.
             TaxAmount.Value = Convert.ToDecimal(parametros.trv_moneda == GlobalesVariables._monedasoles ? parametros.trv_igv1 : parametros.trv_igv2);
             TaxTotal.TaxAmount = TaxAmount;
            
@@ -1537,7 +1537,7 @@ namespace Presentacion.Sunat
             TaxCategory.TaxScheme = TaxScheme2;
             TaxSubtotal.TaxCategory = TaxCategory;
             TaxSubtotals[0] = TaxSubtotal;
-            // This is replaced at line 1338 by a one-element array, so the fixed-size array's
+            // This is replaced right after by a one-element array, so the fixed-size array's
             // empty slot is not serialized.
             TaxTotal.TaxSubtotal = TaxSubtotals;
             List<TaxSubtotalType> lstTaxSubtotals = new List<TaxSubtotalType>();
@@ -1789,7 +1789,7 @@ namespace Presentacion.Sunat
             ReferenceID.Value = parametros.trv_sdocr + "-" + parametros.trv_ndocr;
             ResponseCodeType ResponseCode = new ResponseCodeType();
             // The debit reason code comes from its own field, not the referenced document type
-            // used at line 1590.
+            // that the credit note uses.
             ResponseCode.Value = parametros.trv_c_tipo_not_deb;
 
             DescriptionType Description = new DescriptionType();
@@ -2179,7 +2179,7 @@ namespace Presentacion.Sunat
                 Contador++;
             }
             NotaDebito.DebitNoteLine = DebitNoteLines.ToArray();
-            // The file stem uses ndoc_formato_sunat, matching the document ID at line 1553.
+            // The file stem uses ndoc_formato_sunat, matching NotaDebito.ID.
             var xml = CrearArchivoxmlNotaDebito(NotaDebito, pEntTempresas.Emp_ruc, parametros.trv_sdoc, parametros.ndoc_formato_sunat);
 
             Presentacion.Sunat2.Core.FirmadorXml.Firmar(xml, File.ReadAllBytes(Ruta_Certificado), Password_Certificado, parametros.tipo_documento_sunat);

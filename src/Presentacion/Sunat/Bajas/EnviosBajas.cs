@@ -247,7 +247,7 @@ namespace Presentacion.Sunat.Bajas
             byte[] binarios = File.ReadAllBytes(archivos);
             lListTSUNAT_SERVICIOWEB = LN_TSUNAT_SERVICIOWEB.getListarTSUNAT_SERVICIOWEB(null);
             // Test and production endpoints are told apart by a code prefix ("PRU" or "PRO") plus
-            // a name containing "FACTURA". Only the first match is used on line 235. With no
+            // a name containing "FACTURA". Only the first match is used, for the endpoint. With no
             // match, ToList()[0] throws an exception that neither catch below handles.
             if (!GlobalesVariables.gBolSunatModoroduccion)
                 lListTSUNAT_SERVICIOWEB = lListTSUNAT_SERVICIOWEB.Where(Qry => Qry.ser_codigo.ToUpper().StartsWith("PRU") && Qry.ser_nombre.ToUpper().Contains("FACTURA".Trim().ToUpper()) == true);
@@ -275,8 +275,8 @@ namespace Presentacion.Sunat.Bajas
                     File.Delete(pth_nombre_arvhivo_zip);
 
                 // The zip must hold a single entry named exactly like the XML file. The zip itself
-                // shares the same base name, since that name is also sent as the file name on line
-                // 240.
+                // shares the same base name, since that name is also sent as the file name to
+                // sendSummary.
                 using (var archive = ZipFile.Open(pth_nombre_arvhivo_zip, ZipArchiveMode.Create))
                     archive.CreateEntryFromFile(ruta_archivo_zip, nombre_archivo_xml, CompressionLevel.Fastest);
 
