@@ -183,7 +183,7 @@ namespace Presentacion.Comercial
             var ListaDetalles = new List<CapaEntidades.ENT_trconsumo_det>();
             var E = new CapaEntidades.ENT_trconsumo_cab();
             var lenDE = new CapaEntidades.ENT_trconsumo_det();
-            var c = 0;
+            var nRetorno = 0;
             var item = 0;
             var pStrinc_Id = "";
             var pStrTipoMda = "002";
@@ -293,7 +293,7 @@ namespace Presentacion.Comercial
                 // Header and details go in one call. The original document gets its back-reference
                 // only if that call succeeds. If the reference update fails, false is returned
                 // even though the insert call has already succeeded.
-                if (LN_trconsumo_cab.setInsertartrconsumo(ListaEncabezado, ListaDetalles, out c))
+                if (LN_trconsumo_cab.setInsertartrconsumo(ListaEncabezado, ListaDetalles, out nRetorno))
                 {
                     E = new CapaEntidades.ENT_trconsumo_cab();
                     E.inc_empresa = GlobalesVariables.company;
@@ -303,7 +303,7 @@ namespace Presentacion.Comercial
                     // The back-reference written on the source is period + "/" + type + "-" + new
                     // register, and it points the source at the copy.
                     E.inc_registro_ref = pStrPeriodo + "/" + pStrTipoMda + "-" + pStrRegistroMda;
-                    if (!LN_trconsumo_cab.setActualizartrconsumo_Referencia(E, out c))
+                    if (!LN_trconsumo_cab.setActualizartrconsumo_Referencia(E, out nRetorno))
                     {
                         return false;
                     }
