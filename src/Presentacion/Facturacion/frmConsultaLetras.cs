@@ -419,11 +419,11 @@ namespace Presentacion.Facturacion
             }
 
             // The "-1" is overwritten on both paths.
-            string t = "-1";
-            try { t = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_detalle"].Value.ToString(); }
-            catch { t = string.Empty; }
-            string aId = string.Empty;
-            dtMovimientos = ocapa.USP_REPORTE_RVENTAS_DEVOLUCIONES(GlobalesVariables.company, FechaIni, FechaFin, t, string.Empty, aId, 2, 1 ,2);
+            string vlIdCtaCte = "-1";
+            try { vlIdCtaCte = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_detalle"].Value.ToString(); }
+            catch { vlIdCtaCte = string.Empty; }
+            string vlMonedaCod = string.Empty;
+            dtMovimientos = ocapa.USP_REPORTE_RVENTAS_DEVOLUCIONES(GlobalesVariables.company, FechaIni, FechaFin, vlIdCtaCte, string.Empty, vlMonedaCod, 2, 1 ,2);
 
         if (ocapa.SqlError.Length == 0)
             {
