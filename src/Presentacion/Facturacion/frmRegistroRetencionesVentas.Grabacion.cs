@@ -282,12 +282,12 @@ namespace Presentacion.Facturacion
                         // The register is passed as both start and end of the range, so only this
                         // record is checked. Any returned row stops generation, and only the first
                         // row's message is shown.
-                        BindingList<DtoUspValidarDatosRelacionesContables > tServicios = oCapa.USP_VALIDAR_DATOS_RELACIONES_CONTABLES(dtoParametros);
+                        BindingList<DtoUspValidarDatosRelacionesContables > tValidaciones = oCapa.USP_VALIDAR_DATOS_RELACIONES_CONTABLES(dtoParametros);
                         if (oCapa.sqlError.Length == 0)
                         {
-                            if (tServicios.Count > 0)
+                            if (tValidaciones.Count > 0)
 
-                                UT_Alertas.Show(this, "Imposible Generar Asiento de Retención " + GlobalesVariables._saltolinea + tServicios[0].mensaje_error, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                UT_Alertas.Show(this, "Imposible Generar Asiento de Retención " + GlobalesVariables._saltolinea + tValidaciones[0].mensaje_error, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             else
                             {
 
@@ -303,14 +303,14 @@ namespace Presentacion.Facturacion
                         //Fin validando
 
 
-                        var t = txtRegistro.Text;
+                        var lStrRegistro = txtRegistro.Text;
                         // The log key is company, period, month and register, for example company
                         // 01, period 2024, month 03 and register 00012 give 01202403000012.
                         oCapaGeneral.USP_TLOG_UPDATE(Name.ToUpper(), GlobalesVariables.company + GlobalesVariables.Periodo + txtMes.Text + txtRegistro.Text, GlobalesVariables._LoginUsuario, Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, string.Empty, GlobalesVariables._LoginUsuarioCodigo);
-                        // The number is kept in t because u_CancelarEdicion clears the form; it is
+                        // The number is kept in lStrRegistro because u_CancelarEdicion clears the form; it is
                         // restored before reloading the saved record.
                         u_CancelarEdicion(true);
-                        txtRegistro.Text = t;
+                        txtRegistro.Text = lStrRegistro;
                         u_ProcesaNumero(false);
 
                     }
