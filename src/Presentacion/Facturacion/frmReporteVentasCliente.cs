@@ -303,16 +303,16 @@ namespace Presentacion.Facturacion
 			} else {
 				List<Tctacte> LitsCtaCte;
 				bool VhayCtatre = false;
-				string x;
+				string lStrFiltro;
 				if (Rutinas.IsNumeric(txtDetCtaCte.Text)) {
 					LitsCtaCte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetCtaCte.Text, string.Empty);
 					if (ocapa.SqlError.Length == 0) {
 						if (LitsCtaCte.Count > 1) {
 							// Keep the typed value before restoring the old text, because it
 							// becomes the filter for the help list.
-							x = txtDetCtaCte.Text;
+							lStrFiltro = txtDetCtaCte.Text;
 							txtDetCtaCte.Text = j_txtDetCtaCte;
-							u_AyudaEntidad(x, string.Empty);
+							u_AyudaEntidad(lStrFiltro, string.Empty);
 							return;
 						}
 						VhayCtatre = (LitsCtaCte.Count == 1);
@@ -321,9 +321,9 @@ namespace Presentacion.Facturacion
 					LitsCtaCte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetCtaCte.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
 					if (ocapa.SqlError.Length == 0) {
 						if (LitsCtaCte.Count > 1) {
-							x = txtDetCtaCte.Text;
+							lStrFiltro = txtDetCtaCte.Text;
 							txtDetCtaCte.Text = j_txtDetCtaCte;
-							u_AyudaEntidad(string.Empty, x);
+							u_AyudaEntidad(string.Empty, lStrFiltro);
 							return;
 						}
 						VhayCtatre = (LitsCtaCte.Count == 1);
@@ -490,7 +490,7 @@ namespace Presentacion.Facturacion
             {
                 List<Tctacte> LitsCtaCte;
                 bool VhayCtatre = false;
-                string x;
+                string lStrFiltro;
                 if (Rutinas.IsNumeric(txtCtaCteFin.Text))
                 {
                     LitsCtaCte = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtCtaCteFin.Text, string.Empty);
@@ -498,9 +498,9 @@ namespace Presentacion.Facturacion
                     {
                         if (LitsCtaCte.Count > 1)
                         {
-                            x = txtCtaCteFin.Text;
+                            lStrFiltro = txtCtaCteFin.Text;
                             txtCtaCteFin.Text = j_txtCtaCteFin;
-                            u_AyudaEntidadFin(x, string.Empty);
+                            u_AyudaEntidadFin(lStrFiltro, string.Empty);
                             return;
                         }
                         VhayCtatre = (LitsCtaCte.Count == 1);
@@ -513,9 +513,9 @@ namespace Presentacion.Facturacion
                     {
                         if (LitsCtaCte.Count > 1)
                         {
-                            x = txtCtaCteFin.Text;
+                            lStrFiltro = txtCtaCteFin.Text;
                             txtCtaCteFin.Text = j_txtCtaCteFin;
-                            u_AyudaEntidadFin(string.Empty, x);
+                            u_AyudaEntidadFin(string.Empty, lStrFiltro);
                             return;
                         }
                         VhayCtatre = (LitsCtaCte.Count == 1);
