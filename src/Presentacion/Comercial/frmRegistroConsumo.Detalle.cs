@@ -344,26 +344,26 @@ namespace Presentacion.Comercial
         private bool getValidarPrevioCotizacion()
         {
             // obtener los vendedores vinculados al usuario
-            var V = LN_TRELACIONES_USUARIO_VENDEDOR.getListarTRELACIONES_USUARIO_VENDEDOR(GlobalesVariables.company, GlobalesVariables._LoginUsuarioCodigo, null);
+            var vlstVendedores = LN_TRELACIONES_USUARIO_VENDEDOR.getListarTRELACIONES_USUARIO_VENDEDOR(GlobalesVariables.company, GlobalesVariables._LoginUsuarioCodigo, null);
 
             // obtener los listado de centro costos
-            var dtt = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, string.Empty, string.Empty, 0, string.Empty);
+            var lstTCENTRO_COSTO = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, string.Empty, string.Empty, 0, string.Empty);
 
             // validar que el usuario tenga vendedores asignados
 
-            if (V == null ||V.ToList().Count()==0)
+            if (vlstVendedores == null ||vlstVendedores.ToList().Count()==0)
             {
                 // A user with no linked salesperson cannot proceed.
                 return false;
             }
-            else if (dtt == null || dtt.ToList().Count() == 0)
+            else if (lstTCENTRO_COSTO == null || lstTCENTRO_COSTO.ToList().Count() == 0)
             {
                 // At least one cost centre must exist.
                 return false;
             }
 
             // The first cost centre returned becomes the default code.
-            iStrCodigoCentroCosto = dtt.ToList()[0].c_centro_costo;
+            iStrCodigoCentroCosto = lstTCENTRO_COSTO.ToList()[0].c_centro_costo;
             return true;
         }
     }
