@@ -560,8 +560,8 @@ namespace Presentacion.Comercial
                     // setGrabarDatos joins them into a single key.
                     var vLisCodigo = LN_tralmacen_transferencia_cab.getListartralmacen_transferencia_cab(
                        GlobalesVariables.company,
-                       Convert.ToString(Txttrc_periodo.Text.Trim()),
-                       Convert.ToString(Txttrc_tipo.Text.Trim()),
+                       Txttrc_periodo.Text.Trim(),
+                       Txttrc_tipo.Text.Trim(),
                        TxtMes.Text, Txttrc_registro.Text,
                        null,
                        null,

@@ -449,7 +449,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
         p_Tipo = Txtinc_tipo.Text;
         // The "0#" format pads the month to two digits, for example 3 becomes "03", to match the
         // stored month text.
-        p_Mes = System.Convert.ToString(TxtMes.Value.ToString("0#"));
+        p_Mes = TxtMes.Value.ToString("0#");
         p_CodFuncion = Txtinc_registro.Text;
         p_registro_ref = Txtinc_registro_ref.Text;
         p_registro_guia = TxtNumeroGuia.Text;
@@ -475,8 +475,8 @@ public partial class frmRegistroConsumo : frmPadreRadForm
 
                 //COMPARACIONES A REALIZAR EN NUEVO
 
-                oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, System.Convert.ToString(Txtinc_periodo.Value.ToString().Trim()),
-                            System.Convert.ToString(Txtinc_tipo.Text.Trim()), System.Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null);
+                oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Value.ToString().Trim(),
+                            Txtinc_tipo.Text.Trim(), TxtMes.Value.ToString("0#"), Txtinc_registro.Text, null, null, null, null, null, null);
 
                 // Any matching row means the key is taken, whatever its status.
                 if ((oGrupos.ToList()).Count() > 0)

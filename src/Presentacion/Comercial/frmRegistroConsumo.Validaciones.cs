@@ -44,7 +44,7 @@ namespace Presentacion.Comercial
                 // The stored record number is the month padded to two digits followed by the typed
                 // number. For example, month 3 and "000125" give "03000125". The detail lines
                 // build it the same way so they match the header.
-                _Ent.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
+                _Ent.inc_registro = TxtMes.Value.ToString("0#") + Txtinc_registro.Text;
                 _Ent.inc_fecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 // Convert.ToInt32 on a null Tag gives 0, but a Tag holding non-numeric text
                 // throws. The catch below then shows the message and returns false.
@@ -100,7 +100,7 @@ namespace Presentacion.Comercial
                     _EntDetalle.ind_empresa = GlobalesVariables.company;
                     _EntDetalle.ind_periodo = Convert.ToString(Txtinc_periodo.Value);
                     _EntDetalle.ind_tipo = Txtinc_tipo.Text;
-                    _EntDetalle.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
+                    _EntDetalle.ind_registro = TxtMes.Value.ToString("0#") + Txtinc_registro.Text;
                     _EntDetalle.ind_item = i + 1;
                     // Convert.ToDecimal on a null cell gives 0, so an empty discount or amount
                     // cell is saved as zero.

@@ -34,7 +34,7 @@ namespace Presentacion.Comercial
 
             string vPeriodo = Convert.ToString(Txtinc_periodo.Value);
             string vTipo = Txtinc_tipo.Text;
-            string vMes = Convert.ToString(TxtMes.Value.ToString("0#"));
+            string vMes = TxtMes.Value.ToString("0#");
             string vRegistro = Txtinc_registro.Text;
             string vRegistroRef = Txtinc_registro_ref.Text;
             string vRegistroReg = Txtcotizacion_rventareg.Text;
@@ -59,7 +59,7 @@ namespace Presentacion.Comercial
                 //valido que la clave de registro no exista
                 if (iIntModo != 2)
                 {
-                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Convert.ToString(Txtinc_periodo.Value.ToString().Trim()), Convert.ToString(Txtinc_tipo.Text.Trim()), Convert.ToString(TxtMes.Value.ToString("0#")), Txtinc_registro.Text, null, null, null, null, null, null).ToList();
+                    var res = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Txtinc_periodo.Value.ToString().Trim(), Txtinc_tipo.Text.Trim(), TxtMes.Value.ToString("0#"), Txtinc_registro.Text, null, null, null, null, null, null).ToList();
                     // Any matching row, even one, means the key is taken.
                     if (res.ToList().Count() > 0)
                     {
@@ -85,20 +85,20 @@ namespace Presentacion.Comercial
                 var C = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
                 foreach (var r in C)
                 {
-                    vPeriodo = Convert.ToString(r.inc_periodo);
-                    vTipo = Convert.ToString(r.inc_tipo);
-                    vMes = Convert.ToString(r.inc_mes);
-                    vRegistro = Convert.ToString(r.inc_correlativo);
-                    vRegistroRef = Convert.ToString(r.inc_registro_ref);
+                    vPeriodo = r.inc_periodo;
+                    vTipo = r.inc_tipo;
+                    vMes = r.inc_mes;
+                    vRegistro = r.inc_correlativo;
+                    vRegistroRef = r.inc_registro_ref;
                     // Only a header in mode 2 that already has a sale register keeps that sale's
                     // series, number and document type. In every other case the voucher number is
                     // cleared to null before the sale is created.
                     if (r.cotizacion_rventareg != null && iIntModo == 2)
                     {
-                        vRegistroReg = Convert.ToString(r.cotizacion_rventareg);
-                        vComSerie = Convert.ToString(r.cotizacion_rventasdoc);
-                        vComNumero = Convert.ToString(r.cotizacion_rventandoc);
-                        vTipoEntDestino = Convert.ToString(r.cotizacion_rventatdoc);
+                        vRegistroReg = r.cotizacion_rventareg;
+                        vComSerie = r.cotizacion_rventasdoc;
+                        vComNumero = r.cotizacion_rventandoc;
+                        vTipoEntDestino = r.cotizacion_rventatdoc;
                     }
                     else
                         vComNumero = Convert.ToString(null);
@@ -165,7 +165,7 @@ namespace Presentacion.Comercial
                 // The stored key is the two-digit month followed by the register text. For month 3
                 // and register "000125", the key is "03000125". The line key on the detail rows
                 // must be built the same way.
-                cabecera_bd.inc_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
+                cabecera_bd.inc_registro = TxtMes.Value.ToString("0#") + Txtinc_registro.Text;
                 cabecera_bd.inc_fecha = Convert.ToDateTime(Dtpinc_fecha.EditValue);
                 cabecera_bd.inc_identidad = Convert.ToInt32(Btninc_identidad.Tag);
                 cabecera_bd.inc_idformapago = Convert.ToInt32(Btninc_idformapago.Tag);
@@ -220,7 +220,7 @@ namespace Presentacion.Comercial
                     detalle_bd.ind_empresa = GlobalesVariables.company;
                     detalle_bd.ind_periodo = Txtinc_periodo.Value.ToString();
                     detalle_bd.ind_tipo = Txtinc_tipo.Text;
-                    detalle_bd.ind_registro = Convert.ToString(TxtMes.Value.ToString("0#")) + Txtinc_registro.Text;
+                    detalle_bd.ind_registro = TxtMes.Value.ToString("0#") + Txtinc_registro.Text;
                     // Items are numbered from 1 in grid order, so grid row 0 is saved as item 1.
                     detalle_bd.ind_item = Item + 1;
                     // Convert.To* turns an empty (null) cell into 0. A non-numeric value throws,
