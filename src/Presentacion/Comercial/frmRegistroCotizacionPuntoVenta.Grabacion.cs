@@ -82,8 +82,8 @@ namespace Presentacion.Comercial
                 // replace the form values used for the order and sale. When no row matches, the
                 // loop body never runs and the form values stay. If several rows match, the last
                 // one wins.
-                var C = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
-                foreach (var r in C)
+                var lstCabeceras = LN_trpedido_cab.getListartrpedido_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
+                foreach (var r in lstCabeceras)
                 {
                     vPeriodo = r.inc_periodo;
                     vTipo = r.inc_tipo;
