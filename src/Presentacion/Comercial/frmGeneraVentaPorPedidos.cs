@@ -32,7 +32,7 @@ namespace Presentacion.Comercial
         /// Customer account code that setDatosInicializa puts into the account box on load. Set it
         /// before the form loads.
         /// </summary>
-        public string vIntCodigoEntidad;
+        public string vStrCodigoEntidad;
         /// <summary>
         /// Seller code copied into the seller box during Load and then validated. Set it before the
         /// form loads.
@@ -473,7 +473,7 @@ namespace Presentacion.Comercial
             // The date starts at the application's working date, not today's date.
             Dtpinc_fecha.Value = GlobalesVariables._FechaTrabajo;
 
-            Txtinc_identidad.Text = vIntCodigoEntidad;
+            Txtinc_identidad.Text = vStrCodigoEntidad;
             ValidaTCTACTE_inc_identidad();
             Txtinc_idccosto.Text = "";
             Txtinc_idccosto_Des.Text = "";

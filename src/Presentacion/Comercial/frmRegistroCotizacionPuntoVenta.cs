@@ -67,7 +67,7 @@ namespace Presentacion.Comercial
                             ofrmGeneraVentaPorPedidos.Owner = this;
                             // The entity and seller for the sale come from the first returned
                             // record only.
-                            ofrmGeneraVentaPorPedidos.vIntCodigoEntidad = _Listado.ToList()[0].c_ctacte;
+                            ofrmGeneraVentaPorPedidos.vStrCodigoEntidad = _Listado.ToList()[0].c_ctacte;
                             ofrmGeneraVentaPorPedidos.vStrCodVendedor = _Listado.ToList()[0].c_vendedor;
                             // The dialog reports the generated sale back through getRecibeVenta
                             // while it is still open.
