@@ -572,7 +572,6 @@ namespace Presentacion.Comercial
         public bool getValidacionFicha()
         {
             int iCount = 0;
-            int ixx = 0;
             string sMns = "";
 
             try
