@@ -482,7 +482,7 @@ namespace Presentacion.Facturacion
             {
                 bool IsEncontro = false;
                 List<Tctacte> odatos;
-                string strtemp;
+                string strFiltro;
                 if (Rutinas.IsNumeric(txtDetCtaCte.Text))
                 {
                     odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetCtaCte.Text, string.Empty);
@@ -490,9 +490,9 @@ namespace Presentacion.Facturacion
                     {
                         if (odatos.Count > 1)
                         {
-                            strtemp = txtDetCtaCte.Text;
+                            strFiltro = txtDetCtaCte.Text;
                             txtDetCtaCte.Text = j_txtDetCtaCte;
-                            u_AyudaEntidad(strtemp, string.Empty);
+                            u_AyudaEntidad(strFiltro, string.Empty);
                             return;
                         }
                         else IsEncontro = odatos.Count == 1;
@@ -505,9 +505,9 @@ namespace Presentacion.Facturacion
                     {
                         if (odatos.Count > 1)
                         {
-                            strtemp = txtDetCtaCte.Text;
+                            strFiltro = txtDetCtaCte.Text;
                             txtDetCtaCte.Text = j_txtDetCtaCte;
-                            u_AyudaEntidad(string.Empty, strtemp);
+                            u_AyudaEntidad(string.Empty, strFiltro);
                             return;
                         }
                         else IsEncontro = odatos.Count == 1;
