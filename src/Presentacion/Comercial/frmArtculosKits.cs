@@ -121,10 +121,10 @@ namespace Presentacion.Comercial
             // is the key up to the first dot; for example "Carpeta006.png" becomes "Carpeta006".
             for (var i = 1; i <= this.ImgListaIconos.Images.Count - 1; i++)
             {
-                string name = (string)this.ImgListaIconos.Images.Keys[i];
-                int punto = name.ToString().IndexOf('.');
-                int Long = name.ToString().Length;
-                string name1 = name.ToString().Substring(0, punto);
+                string name = this.ImgListaIconos.Images.Keys[i];
+                int punto = name.IndexOf('.');
+                int Long = name.Length;
+                string name1 = name.Substring(0, punto);
                 repositoryItemImageComboBox1.Items.AddRange(new DevExpress.XtraEditors.Controls.ImageComboBoxItem[] {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem(name1, name, i)});
             }
