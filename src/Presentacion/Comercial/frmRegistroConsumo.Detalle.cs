@@ -203,7 +203,7 @@ namespace Presentacion.Comercial
                 // anything is saved.
                 if (iConvertir.aString(vProvRegRef, false).Trim().Length > 0)
                 {
-                    var pStrinc_Ref = iConvertir.aString(vProvRegRef, false).Trim().ToString().Split('/');
+                    var pStrinc_Ref = iConvertir.aString(vProvRegRef, false).Trim().Split('/');
                     if (pStrinc_Ref.Count() > 1) pStrPeriodo = pStrinc_Ref[0];
                     else return false;
                     var pStrinc_ReferenciaMes = pStrinc_Ref[1].ToString().Split('-');

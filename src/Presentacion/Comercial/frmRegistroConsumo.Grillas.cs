@@ -376,8 +376,8 @@ public partial class frmRegistroConsumo : frmPadreRadForm
         if (Chkinc_fecha_Filtro.Checked)
         {
 
-            if (Dtpinc_fecha_Filtro1.Text.ToString().Length > 0) vinc_fecha1 = iConvertir.aFecha(Dtpinc_fecha_Filtro1.Text);
-            if (Dtpinc_fecha_Filtro2.Text.ToString().Length > 0) vinc_fecha2 = iConvertir.aFecha(Dtpinc_fecha_Filtro2.Text);
+            if (Dtpinc_fecha_Filtro1.Text.Length > 0) vinc_fecha1 = iConvertir.aFecha(Dtpinc_fecha_Filtro1.Text);
+            if (Dtpinc_fecha_Filtro2.Text.Length > 0) vinc_fecha2 = iConvertir.aFecha(Dtpinc_fecha_Filtro2.Text);
         }
 
         // Convert.ToInt32 throws FormatException when the box holds non-numeric text while the

@@ -87,7 +87,7 @@ string pStrCodigoDetraccion)
                 // The register part is a two-digit month followed by a six-digit number. For
                 // "P/T-01000042" this gives period "P", type "T", month "01" and register
                 // "000042".
-                string[] larrDocu = iConvertir.aString(lStrCodigoRegistro, false).Trim().ToString().Split('/');
+                string[] larrDocu = iConvertir.aString(lStrCodigoRegistro, false).Trim().Split('/');
 
                 if (larrDocu.Count() > 1)
                     lStrPeriodoVenta = larrDocu[0];
@@ -287,7 +287,7 @@ string pStrCodigoDetraccion)
                 if (iConvertir.aString(lStrCodigoRegistro, false).Trim().Length > 0)
                 {
                     string[] larrDocu = iConvertir.aString(lStrCodigoRegistro, false)
-                                            .Trim().ToString().Split('/');
+                                            .Trim().Split('/');
 
                     if (larrDocu.Count() > 1)
                         pStrPeriodo = larrDocu[0];

@@ -428,10 +428,10 @@ namespace Presentacion.Comercial
             // alone gives an open-ended range.
             if (Chkinc_fecha_Filtro.Checked == true)
             {
-                if (Dtpinc_fecha_Filtro1.Text.ToString().Length > 0)
+                if (Dtpinc_fecha_Filtro1.Text.Length > 0)
                     fecIni = iConvertir.aFecha(Dtpinc_fecha_Filtro1.Text);
 
-                if (Dtpinc_fecha_Filtro2.Text.ToString().Length > 0)
+                if (Dtpinc_fecha_Filtro2.Text.Length > 0)
                     fecFin = iConvertir.aFecha(Dtpinc_fecha_Filtro2.Text);
 
             }

@@ -724,13 +724,13 @@ namespace Presentacion.Sunat_Sire
             {
                 this.Cursor = Cursors.WaitCursor;
                 ////*********** Paso de validaciones Uno N° 1 *******************//
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_id.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_id.Text.ToString() + " ]"; Txtsir_id.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_tocken.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_tocken.Text.ToString() + " ]"; Txtsir_tocken.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_ticket.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_ticket.Text.ToString() + " ]"; Txtsir_ticket.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_archivo.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_archivo.Text.ToString() + " ]"; Txtsir_archivo.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado_carga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado_carga.Text.ToString() + " ]"; Txtsir_estado_carga.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_solicitud.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_solicitud.Text.ToString() + " ]"; Txtsir_fecha_solicitud.Focus(); } }
-                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_descarga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_descarga.Text.ToString() + " ]"; Txtsir_fecha_descarga.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_id.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_id.Text + " ]"; Txtsir_id.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_tocken.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_tocken.Text + " ]"; Txtsir_tocken.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_ticket.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_ticket.Text + " ]"; Txtsir_ticket.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_archivo.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_archivo.Text + " ]"; Txtsir_archivo.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_estado_carga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_estado_carga.Text + " ]"; Txtsir_estado_carga.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_solicitud.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_solicitud.Text + " ]"; Txtsir_fecha_solicitud.Focus(); } }
+                if (pStrMensaje == "") { if (iValidar.EsVacio(Txtsir_fecha_descarga.Text)) { pStrMensaje = "Debe especificar [ " + Lblsir_fecha_descarga.Text + " ]"; Txtsir_fecha_descarga.Focus(); } }
                 ////**********************************************************//
                 if (iConvertir.aString(pStrMensaje, false).Trim() != "")
                 {
