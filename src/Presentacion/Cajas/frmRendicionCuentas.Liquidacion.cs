@@ -32,7 +32,7 @@ namespace Presentacion.Cajas
             }
             else
             {
-                List<Tunidad_medida> l = ocapa.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value.ToString(), string.Empty, 0, 0);
+                List<Tunidad_medida> lstUnidad = ocapa.USP_TUNIDAD_MEDIDA_CONSULTA(string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value.ToString(), string.Empty, 0, 0);
                 // On a lookup error the previous text saved on Enter is put back, but the unit id
                 // cell keeps its old value.
                 if (ocapa.SqlError.Length > 0)
@@ -41,10 +41,10 @@ namespace Presentacion.Cajas
                 }
                 else
                 {
-                    if (l.Count > 0)
+                    if (lstUnidad.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(l[0].c_unidad_medida);
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(l[0].id_unidad_medida);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(lstUnidad[0].c_unidad_medida);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(lstUnidad[0].id_unidad_medida);
                         // The matching LstDetalle entry is found by trcd_nroitm, so the grid row
                         // and the list copy of the same item stay in step. Only the first match is
                         // updated.
@@ -52,8 +52,8 @@ namespace Presentacion.Cajas
                         {
                             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_nroitm"].Value.ToString() == LstDetalle[i].trcd_nroitm)
                             {
-                                LstDetalle[i].sigla_unidad_medida_compra = System.Convert.ToString(l[0].c_unidad_medida);
-                                LstDetalle[i].trcd_idumdcompra = System.Convert.ToInt32(l[0].id_unidad_medida);
+                                LstDetalle[i].sigla_unidad_medida_compra = System.Convert.ToString(lstUnidad[0].c_unidad_medida);
+                                LstDetalle[i].trcd_idumdcompra = System.Convert.ToInt32(lstUnidad[0].id_unidad_medida);
                                 break;
                             }
                         }
@@ -210,7 +210,7 @@ namespace Presentacion.Cajas
                 {
                     // EditOnEnter is set only for the duration of the writes and totals
                     // recalculation, and the caller's edit mode is restored afterward.
-                    DataGridViewEditMode c = dgvRegistros.EditMode;
+                    DataGridViewEditMode modoEdicionAnterior = dgvRegistros.EditMode;
                     dgvRegistros.EditMode = DataGridViewEditMode.EditOnEnter;
                     // A new line defaults to quantity 1 in the unit named "UNIDAD", with the
                     // purchase unit equal to the stock unit, so no conversion factor is needed.
@@ -221,7 +221,7 @@ namespace Presentacion.Cajas
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = Lsttunidad[0].c_unidad_medida;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_unidad_medida"].Value = Lsttunidad[0].c_unidad_medida;
                     u_CalculoTotalesDetalle(false);
-                    dgvRegistros.EditMode = c;
+                    dgvRegistros.EditMode = modoEdicionAnterior;
                 }
             }
         }
@@ -392,16 +392,16 @@ namespace Presentacion.Cajas
                     // Changing the cash box clears the settlement and record numbers, then loads
                     // the box's latest fund when one exists.
                     txtNroLiquidacion.Text = txtRegistro.Text = string.Empty;
-                    List<UFC_TFONDOS_A_RENDIR_ULTIMO_REGISTRO_CAJA> l = ocapa.UFC_TFONDOS_A_RENDIR_ULTIMO_REGISTRO_CAJA(GlobalesVariables.company, txtIdTipoCaja.Text);
+                    List<UFC_TFONDOS_A_RENDIR_ULTIMO_REGISTRO_CAJA> lstFondos = ocapa.UFC_TFONDOS_A_RENDIR_ULTIMO_REGISTRO_CAJA(GlobalesVariables.company, txtIdTipoCaja.Text);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (l.Count > 0)
+                        if (lstFondos.Count > 0)
                         {
-                            txtNroLiquidacion.Text = l[0].MAXIMO_NUMERO;
-                            txtIdRendicionCaja.Text = System.Convert.ToString(l[0].ID_REGISTRO);
-                            txtNumDocu.Text = l[0].FR_NRODOC;
-                            if (l[0].FR_FECHA.HasValue)
-                                txtFechaLiq.Text = l[0].FR_FECHA.ToString().Substring(0, 10);
+                            txtNroLiquidacion.Text = lstFondos[0].MAXIMO_NUMERO;
+                            txtIdRendicionCaja.Text = System.Convert.ToString(lstFondos[0].ID_REGISTRO);
+                            txtNumDocu.Text = lstFondos[0].FR_NRODOC;
+                            if (lstFondos[0].FR_FECHA.HasValue)
+                                txtFechaLiq.Text = lstFondos[0].FR_FECHA.ToString().Substring(0, 10);
                             else
                                 txtFechaLiq.Text = string.Empty;
                             u_GeneraRegistro();

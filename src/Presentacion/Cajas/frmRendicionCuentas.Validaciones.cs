@@ -287,10 +287,10 @@ namespace Presentacion.Cajas
             // by code, so loading a record does not trigger queries.
             if (u_n_opsel > 0 && IsCamposEditando == false)
             {
-                List<Tdocumentos> x = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, global::Clases.Rutinas.ValorComboBox(cbTipDoc), string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
+                List<Tdocumentos> lstDocumentos = ocapa.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, global::Clases.Rutinas.ValorComboBox(cbTipDoc), string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty);
                 if (ocapa.SqlError.Length > 0) Clases.VerError.MostrarError("Error al Extraer Tipo de Documento" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
                 else
-                    if (x.Count > 0) txtUsoRCompra.Text = x[0].tdoc_uso_rcompra;
+                    if (lstDocumentos.Count > 0) txtUsoRCompra.Text = lstDocumentos[0].tdoc_uso_rcompra;
                 else
                    UT_Alertas.Show(this, GlobalesVariables._mensajenohayregistros, string.Empty, MessageBoxButtons.OK);
             }
