@@ -37,14 +37,14 @@ namespace Presentacion.Cajas
                 // cell keeps its old value.
                 if (ocapa.SqlError.Length > 0)
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(jsigla_unidad_medida_compra);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = jsigla_unidad_medida_compra;
                 }
                 else
                 {
                     if (lstUnidad.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(lstUnidad[0].c_unidad_medida);
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(lstUnidad[0].id_unidad_medida);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = lstUnidad[0].c_unidad_medida;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = lstUnidad[0].id_unidad_medida;
                         // The matching LstDetalle entry is found by trcd_nroitm, so the grid row
                         // and the list copy of the same item stay in step. Only the first match is
                         // updated.
@@ -52,8 +52,8 @@ namespace Presentacion.Cajas
                         {
                             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_nroitm"].Value.ToString() == LstDetalle[i].trcd_nroitm)
                             {
-                                LstDetalle[i].sigla_unidad_medida_compra = System.Convert.ToString(lstUnidad[0].c_unidad_medida);
-                                LstDetalle[i].trcd_idumdcompra = System.Convert.ToInt32(lstUnidad[0].id_unidad_medida);
+                                LstDetalle[i].sigla_unidad_medida_compra = lstUnidad[0].c_unidad_medida;
+                                LstDetalle[i].trcd_idumdcompra = lstUnidad[0].id_unidad_medida;
                                 break;
                             }
                         }
@@ -62,7 +62,7 @@ namespace Presentacion.Cajas
                     {
                         // An unknown unit also restores the previous text. The conversion below
                         // still runs, using whatever unit ids the row already holds.
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(jsigla_unidad_medida_compra);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = jsigla_unidad_medida_compra;
                     }
                 }
                 u_ConvierteCantidades();
@@ -117,8 +117,8 @@ namespace Presentacion.Cajas
         {
             if (IsSelecciona)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = System.Convert.ToString(codigo);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = System.Convert.ToInt32(idcodigo);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = codigo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_idumdcompra"].Value = idcodigo;
                 // A unit chosen from help skips the text validation, so quantities are converted
                 // here directly.
                 u_ConvierteCantidades();
