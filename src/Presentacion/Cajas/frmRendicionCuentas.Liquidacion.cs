@@ -109,11 +109,11 @@ namespace Presentacion.Cajas
             f.Owner = this;
             // The selection arrives through this callback while the modal dialog is open, before
             // ShowDialog returns.
-            f.ParametroDelegado += new Ayudas.frmAyudaUnidadesMedida._PasaCuentaDelegado(RecibeRubroCompras);
+            f.ParametroDelegado += new Ayudas.frmAyudaUnidadesMedida._PasaCuentaDelegado(RecibeUmdCompras);
             f.ShowDialog();
         }
 
-        private void RecibeRubroCompras(int idcodigo, string codigo, string nombre, bool IsSelecciona)
+        private void RecibeUmdCompras(int idcodigo, string codigo, string nombre, bool IsSelecciona)
         {
             if (IsSelecciona)
             {

@@ -732,11 +732,11 @@ namespace Presentacion.Facturacion
         {
             Presentacion.Ayudas.frmAyudaUnidadesMedida xfrmayudaunidadmedida = new Presentacion.Ayudas.frmAyudaUnidadesMedida();
             xfrmayudaunidadmedida.Owner = this;
-            xfrmayudaunidadmedida.ParametroDelegado += RecibeRubroCompras;
+            xfrmayudaunidadmedida.ParametroDelegado += RecibeUmdCompras;
             xfrmayudaunidadmedida.ShowDialog();
         }
 
-        private void RecibeRubroCompras(int idcodigo, string codigo, string nombre, bool IsSelecciona)
+        private void RecibeUmdCompras(int idcodigo, string codigo, string nombre, bool IsSelecciona)
         {
             if (IsSelecciona)
             {
