@@ -411,8 +411,8 @@ namespace Presentacion.Facturacion
             if (IsSelecciona)
             {
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idalmacen"].Value = Convert.ToInt32(id_codigo);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_calmacen"].Value = Convert.ToString(codigo);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_talmacen"].Value = Convert.ToString(nombre);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_calmacen"].Value = codigo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_talmacen"].Value = nombre;
             }
         }
         private void u_ValidaAlmacen()

@@ -740,8 +740,8 @@ namespace Presentacion.Facturacion
         {
             if (IsSelecciona)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = Convert.ToString(codigo);
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idumdcompra"].Value = Convert.ToInt32(idcodigo);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = codigo;
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idumdcompra"].Value = idcodigo;
                 u_ConvierteCantidades();
             }
         }
