@@ -35,16 +35,16 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rpedido_inc_tipo()
         {
-            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
+            List<ENT_ttipo_rpedido> lstBuscar = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
                 // Tag and Text both hold the order-type code here. The customer, payment,
                 // cost-centre and seller lookups instead store the record id in Tag and show the
                 // code in Text.
-                Btninc_tipo.Tag = LEichequedevolucion.ToList()[0].tven_codigo;
-                Txtinc_tipo.Text = LEichequedevolucion.ToList()[0].tven_codigo;
-                Txtinc_tipo_Des.Text = LEichequedevolucion.ToList()[0].tven_descripcion;
+                Btninc_tipo.Tag = lstBuscar.ToList()[0].tven_codigo;
+                Txtinc_tipo.Text = lstBuscar.ToList()[0].tven_codigo;
+                Txtinc_tipo_Des.Text = lstBuscar.ToList()[0].tven_descripcion;
                 // The register number depends on Btninc_tipo.Tag, so it is fetched only after the
                 // Tag holds the matched code. On a miss the register number is left unchanged.
                 getRegistroMaximo();
@@ -63,7 +63,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTCTACTE_inc_identidad()
         {
-            var LEichequedevolucion = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
+            var lstBuscar = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
                                                                  Txtinc_identidad.Text, 
                                                                  string.Empty, 
                                                                  string.Empty, 
@@ -74,11 +74,11 @@ namespace Presentacion.Comercial
                                                                  string.Empty, 
                                                                  string.Empty).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_identidad.Tag = LEichequedevolucion.ToList()[0].id_ctacte.ToString();
-                Txtinc_identidad.Text = LEichequedevolucion.ToList()[0].c_ctacte.ToString();
-                Txtinc_identidad_Des.Text = LEichequedevolucion.ToList()[0].t_razon_social.ToString();
+                Btninc_identidad.Tag = lstBuscar.ToList()[0].id_ctacte.ToString();
+                Txtinc_identidad.Text = lstBuscar.ToList()[0].c_ctacte.ToString();
+                Txtinc_identidad_Des.Text = lstBuscar.ToList()[0].t_razon_social.ToString();
             }
             else
             {
@@ -94,18 +94,18 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTFORMA_PAGO_inc_idformapago()
         {
-            var LEichequedevolucion = vLogi.USP_TFORMA_PAGO_CONSULTA(string.Empty
+            var lstBuscar = vLogi.USP_TFORMA_PAGO_CONSULTA(string.Empty
                                                                        ,Txtinc_idformapago.Text
                                                                        ,string.Empty
                                                                        ,0
                                                                        ,0
                                                                        ,string.Empty).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_idformapago.Tag = LEichequedevolucion.ToList()[0].id_forma_pago.ToString();
-                Txtinc_idformapago.Text = LEichequedevolucion.ToList()[0].c_forma_pago.ToString();
-                Txtinc_idformapago_Des.Text = LEichequedevolucion.ToList()[0].t_forma_pago.ToString();
+                Btninc_idformapago.Tag = lstBuscar.ToList()[0].id_forma_pago.ToString();
+                Txtinc_idformapago.Text = lstBuscar.ToList()[0].c_forma_pago.ToString();
+                Txtinc_idformapago_Des.Text = lstBuscar.ToList()[0].t_forma_pago.ToString();
             }
             else
             {
@@ -121,18 +121,18 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTCENTRO_COSTO_inc_idccosto()
         {
-            var LEichequedevolucion = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company
+            var lstBuscar = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company
                                                                      ,null
                                                                      ,Txtinc_idccosto.Text
                                                                      ,string.Empty
                                                                      ,0
                                                                      ,string.Empty).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_idccosto.Tag = LEichequedevolucion.ToList()[0].id_centro_costo.ToString();
-                Txtinc_idccosto.Text = LEichequedevolucion.ToList()[0].c_centro_costo.ToString();
-                Txtinc_idccosto_Des.Text = LEichequedevolucion.ToList()[0].t_centro_costo.ToString();
+                Btninc_idccosto.Tag = lstBuscar.ToList()[0].id_centro_costo.ToString();
+                Txtinc_idccosto.Text = lstBuscar.ToList()[0].c_centro_costo.ToString();
+                Txtinc_idccosto_Des.Text = lstBuscar.ToList()[0].t_centro_costo.ToString();
             }
             else
             {
@@ -147,7 +147,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTVENDEDOR_inc_idvendedor()
         {
-            var LEichequedevolucion = vLogi.USP_TVENDEDOR_CONSULTA(string.Empty
+            var lstBuscar = vLogi.USP_TVENDEDOR_CONSULTA(string.Empty
                                                                   ,string.Empty
                                                                   ,Txtinc_idvendedor.Text
                                                                   ,string.Empty
@@ -158,11 +158,11 @@ namespace Presentacion.Comercial
                                                                   ,GlobalesVariables.company).Select(LE => LE).ToList();
 
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_idvendedor.Tag = LEichequedevolucion.ToList()[0].id_vendedor.ToString();
-                Txtinc_idvendedor.Text = LEichequedevolucion.ToList()[0].c_vendedor.ToString();
-                Txtinc_idvendedor_Des.Text = LEichequedevolucion.ToList()[0].t_vendedor.ToString();
+                Btninc_idvendedor.Tag = lstBuscar.ToList()[0].id_vendedor.ToString();
+                Txtinc_idvendedor.Text = lstBuscar.ToList()[0].c_vendedor.ToString();
+                Txtinc_idvendedor_Des.Text = lstBuscar.ToList()[0].t_vendedor.ToString();
             }
             else
             {
@@ -177,13 +177,13 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTCLASE_CAMBIO_inc_alclc()
         {
-            var LEichequedevolucion = vLogi.USP_TCLASE_CAMBIO_CONSULTA(Txtinc_alclc.Text, 0).Select(LE => LE).ToList();
+            var lstBuscar = vLogi.USP_TCLASE_CAMBIO_CONSULTA(Txtinc_alclc.Text, 0).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_alclc.Tag = LEichequedevolucion.ToList()[0].cc_codigo;
-                Txtinc_alclc.Text = LEichequedevolucion.ToList()[0].cc_codigo;
-                Txtinc_alclc_Des.Text = LEichequedevolucion.ToList()[0].cc_descripcion;
+                Btninc_alclc.Tag = lstBuscar.ToList()[0].cc_codigo;
+                Txtinc_alclc.Text = lstBuscar.ToList()[0].cc_codigo;
+                Txtinc_alclc_Des.Text = lstBuscar.ToList()[0].cc_descripcion;
             }
             else
             {
@@ -225,16 +225,16 @@ namespace Presentacion.Comercial
         }
         private void ValidaTMONEDAS_inc_almon()
         {
-            var LEichequedevolucion = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text,
+            var lstBuscar = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text,
                                                                  0,
                                                                  0,
                                                                  string.Empty).Select(LE => LE);
 
-            if (LEichequedevolucion.ToList().Count > 0)
+            if (lstBuscar.ToList().Count > 0)
             {
-                Txtinc_almon.Text = LEichequedevolucion.ToList()[0].mnd_cod;
-                Txtinc_almon_Des.Text = LEichequedevolucion.ToList()[0].mnd_des;
-                Btninc_almon.Tag = LEichequedevolucion.ToList()[0].mnd_cod;
+                Txtinc_almon.Text = lstBuscar.ToList()[0].mnd_cod;
+                Txtinc_almon_Des.Text = lstBuscar.ToList()[0].mnd_des;
+                Btninc_almon.Tag = lstBuscar.ToList()[0].mnd_cod;
 
                 // Totals are recalculated on both a hit and a miss, so a cleared currency also
                 // triggers a recalculation.
@@ -255,7 +255,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTCTACTE_inc_identidad_referencia()
         {
-            var LEichequedevolucion = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
+            var lstBuscar = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
                                                                  Txtinc_identidad_referencia.Text, 
                                                                  string.Empty, 
                                                                  string.Empty, 
@@ -266,11 +266,11 @@ namespace Presentacion.Comercial
                                                                  string.Empty, 
                                                                  string.Empty).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_identidad_referencia.Tag = LEichequedevolucion.ToList()[0].id_ctacte.ToString();
-                Txtinc_identidad_referencia.Text = LEichequedevolucion.ToList()[0].c_ctacte.ToString();
-                Txtinc_identidad_referencia_Des.Text = LEichequedevolucion.ToList()[0].t_razon_social.ToString();
+                Btninc_identidad_referencia.Tag = lstBuscar.ToList()[0].id_ctacte.ToString();
+                Txtinc_identidad_referencia.Text = lstBuscar.ToList()[0].c_ctacte.ToString();
+                Txtinc_identidad_referencia_Des.Text = lstBuscar.ToList()[0].t_razon_social.ToString();
             }
             else
             {
@@ -286,13 +286,13 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rpedido_inc_tipo_Filtro()
         {
-            List<ENT_ttipo_rpedido> LEichequedevolucion = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo_Filtro.Text).Select(LE => LE).ToList();
+            List<ENT_ttipo_rpedido> lstBuscar = CapaLogicaNegocio.LN_ttipo_rpedido.getListarttipo_rpedido(GlobalesVariables.company, Txtinc_tipo_Filtro.Text).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_tipo_Filtro.Tag = LEichequedevolucion.ToList()[0].tven_codigo;
-                Txtinc_tipo_Filtro.Text = LEichequedevolucion.ToList()[0].tven_codigo;
-                Txtinc_tipo_Filtro_Des.Text = LEichequedevolucion.ToList()[0].tven_descripcion;
+                Btninc_tipo_Filtro.Tag = lstBuscar.ToList()[0].tven_codigo;
+                Txtinc_tipo_Filtro.Text = lstBuscar.ToList()[0].tven_codigo;
+                Txtinc_tipo_Filtro_Des.Text = lstBuscar.ToList()[0].tven_descripcion;
             }
             else
             {
@@ -307,7 +307,7 @@ namespace Presentacion.Comercial
         /// </summary>
         private void ValidaTCTACTE_inc_identidad_Filtro()
         {
-            var LEichequedevolucion = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
+            var lstBuscar = vLogi.USP_TCTACTE_CONSULTA(string.Empty,
                                                                  Txtinc_identidad_Filtro.Text, 
                                                                  string.Empty, 
                                                                  string.Empty, 
@@ -318,11 +318,11 @@ namespace Presentacion.Comercial
                                                                  string.Empty, 
                                                                  string.Empty).Select(LE => LE).ToList();
 
-            if (LEichequedevolucion.ToList().Count() > 0)
+            if (lstBuscar.ToList().Count() > 0)
             {
-                Btninc_identidad_Filtro.Tag = LEichequedevolucion.ToList()[0].id_ctacte.ToString();
-                Txtinc_identidad_Filtro.Text = LEichequedevolucion.ToList()[0].c_ctacte.ToString();
-                Txtinc_identidad_Filtro_Des.Text = LEichequedevolucion.ToList()[0].t_razon_social.ToString();
+                Btninc_identidad_Filtro.Tag = lstBuscar.ToList()[0].id_ctacte.ToString();
+                Txtinc_identidad_Filtro.Text = lstBuscar.ToList()[0].c_ctacte.ToString();
+                Txtinc_identidad_Filtro_Des.Text = lstBuscar.ToList()[0].t_razon_social.ToString();
             }
             else
             {
