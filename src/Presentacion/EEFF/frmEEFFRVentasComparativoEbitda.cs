@@ -254,14 +254,14 @@ namespace Presentacion.EEFF
         }
         private void ValidaTMONEDAS_toc_moneda_Filtro()
         {
-            List<Entidades.Tmonedas> dt = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda_Filtro.Text, 0, 0, string.Empty).Select(LE => LE).ToList();
-            if (dt.ToList().Count() > 0)
+            List<Entidades.Tmonedas> lstMoneda = vLogi.USP_TMONEDAS_CONSULTA(Txttoc_moneda_Filtro.Text, 0, 0, string.Empty).Select(LE => LE).ToList();
+            if (lstMoneda.ToList().Count() > 0)
             {
                 // Only the first match is used. The button's Tag, the code and the description are
                 // written together so they stay in step.
-                Btntoc_moneda_Filtro.Tag = dt.ToList()[0].mnd_cod.ToString();
-                Txttoc_moneda_Filtro.Text = dt.ToList()[0].mnd_cod.ToString();
-                Txttoc_moneda_Filtro_Des.Text = dt.ToList()[0].mnd_des.ToString();
+                Btntoc_moneda_Filtro.Tag = lstMoneda.ToList()[0].mnd_cod.ToString();
+                Txttoc_moneda_Filtro.Text = lstMoneda.ToList()[0].mnd_cod.ToString();
+                Txttoc_moneda_Filtro_Des.Text = lstMoneda.ToList()[0].mnd_des.ToString();
             }
             else
             {
@@ -275,8 +275,8 @@ namespace Presentacion.EEFF
         }
         private void getSucursales()
         {
-            List<Entidades.LOCALIDAD> dt = vLogi.USP_LOCALIDAD(GlobalesVariables.company, string.Empty);
-            TxtLocalidad.Properties.DataSource = new BindingList<Entidades.LOCALIDAD>(dt);
+            List<Entidades.LOCALIDAD> lstLocalidad = vLogi.USP_LOCALIDAD(GlobalesVariables.company, string.Empty);
+            TxtLocalidad.Properties.DataSource = new BindingList<Entidades.LOCALIDAD>(lstLocalidad);
             TxtLocalidad.Properties.DisplayMember = "NOM_LOCALIDAD";
             TxtLocalidad.Properties.ValueMember = "COD_LOCALIDAD";
             // Columns are added on every call. getSucursales runs only once, from Load, so the
@@ -290,7 +290,7 @@ namespace Presentacion.EEFF
             coll[1].Width = 80;
             // The first branch is selected by default. An empty or null list leaves EditValue
             // unset.
-            if (dt != null && dt.ToList().Count > 0) TxtLocalidad.EditValue = dt.ToList()[0].COD_LOCALIDAD;
+            if (lstLocalidad != null && lstLocalidad.ToList().Count > 0) TxtLocalidad.EditValue = lstLocalidad.ToList()[0].COD_LOCALIDAD;
         }
     }
 }
