@@ -132,14 +132,14 @@ namespace Presentacion.Facturacion
             else
             {
                 // The lookup is by abbreviation, the third argument, not by code.
-                List<Tdocumentos> dt = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value.ToString(), string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
+                List<Tdocumentos> tDocumentos = oCapaGeneral.USP_TDOCUMENTOS_CONSULTA(GlobalesVariables.company, string.Empty, dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value.ToString(), string.Empty, GlobalesVariables._numerocero, GlobalesVariables._clasedocumentotodos, GlobalesVariables._numerocero, string.Empty);
                 if (oCapaGeneral.SqlError.Length > 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value = jsiglatipdoc_3a; else
                 {
-                    if (dt.Count > 0)
+                    if (tDocumentos.Count > 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_tipdoc"].Value = dt[0].tdoc_codigo;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value = dt[0].tdoc_sigla;
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dtipdoc_3a"].Value = dt[0].tdoc_descripcion;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_tipdoc"].Value = tDocumentos[0].tdoc_codigo;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value = tDocumentos[0].tdoc_sigla;
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dtipdoc_3a"].Value = tDocumentos[0].tdoc_descripcion;
 
                     }
                     else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["siglatipdoc_3a"].Value = jsiglatipdoc_3a;
