@@ -223,18 +223,18 @@ namespace Presentacion.Cajas
                     if (!ocapa.USP_GENERA_REGCOMPRAS_LIQ_RENDCTAS_EN_BLOQUE(TablaCabecera)) vrespuesta += GlobalesVariables._saltolinea + "Error en Proceso " + ocapa.SqlError;
                     else
                     {//VALIDA RELACION DE CUENTAS CONTABLES
-                        List<DTO_ComprasDeRendCtas> D = ocapa.USP_CONSULTA_RCOMPRAS_DE_REND_CTAS(GlobalesVariables.company, txtIdRendicionCaja.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
+                        List<DTO_ComprasDeRendCtas> lstCompras = ocapa.USP_CONSULTA_RCOMPRAS_DE_REND_CTAS(GlobalesVariables.company, txtIdRendicionCaja.Text, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                         if (ocapa.SqlError.Length > 0)
                             vrespuesta += GlobalesVariables._saltolinea + "Error en Proceso Para Obtener Información Para Generar Asientos Contables " + ocapa.SqlError;
                         else
                         {
-                            if (D.Count > 0)
+                            if (lstCompras.Count > 0)
                             {
-                                for (int i = 0; i < D.Count; i++)
+                                for (int i = 0; i < lstCompras.Count; i++)
                                 {
                                     // The entry is identified by the month and the number joined
                                     // together as one string.
-                                    var xSqlValidadorContable = ocapa.USP_TRCOMPRAS_VALIDADOR_CUENTAS(D[i].trc_empresa, string.Empty, string.Empty, D[i].rcompras_periodo, D[i].rcompras_tipo, D[i].rcompras_regmes + D[i].rcompras_regnumero);
+                                    var xSqlValidadorContable = ocapa.USP_TRCOMPRAS_VALIDADOR_CUENTAS(lstCompras[i].trc_empresa, string.Empty, string.Empty, lstCompras[i].rcompras_periodo, lstCompras[i].rcompras_tipo, lstCompras[i].rcompras_regmes + lstCompras[i].rcompras_regnumero);
                                     if (ocapa.SqlError.Length > 0)
                                         vrespuesta += GlobalesVariables._saltolinea + "Error al Validar Información Para Generar Asiento R.Compra" + ocapa.SqlError;
                                     else
@@ -269,9 +269,9 @@ namespace Presentacion.Cajas
                         }
                         else
                         {
-                            // The same list D that was validated is passed on, so provisioning
+                            // The same list lstCompras that was validated is passed on, so provisioning
                             // covers exactly the purchases that were checked.
-                            if (ocapa.USP_PROVISIONA_RCOMPRAS_DESDE_MOV_RENDCAJA(D, GlobalesVariables._LoginUsuario))
+                            if (ocapa.USP_PROVISIONA_RCOMPRAS_DESDE_MOV_RENDCAJA(lstCompras, GlobalesVariables._LoginUsuario))
                                 UT_Alertas.Show(this, GlobalesVariables._procesoCulminadoOk, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             else Clases.VerError.MostrarError("Error al Generar Asientos de Compra" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
                         }
