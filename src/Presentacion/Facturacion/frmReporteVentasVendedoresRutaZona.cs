@@ -477,16 +477,16 @@ namespace Presentacion.Facturacion
                 txtNomVendedor.Text = string.Empty;
                 return;
             }
-            List<Tvendedor> _dt = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, txtCodVendedor.Text, string.Empty, 0, 0, string.Empty, string.Empty, "");
+            List<Tvendedor> lstVendedor = ocapa.USP_TVENDEDOR_CONSULTA(string.Empty, string.Empty, txtCodVendedor.Text, string.Empty, 0, 0, string.Empty, string.Empty, "");
             if (ocapa.SqlError.Length > 0)
                 txtCodVendedor.Text = j_txtCodVendedor;
             else
             {
-                if (_dt.Count > 0)
+                if (lstVendedor.Count > 0)
                 {
-                    txtCodVendedor.Text = _dt[0].c_vendedor;
-                    txtNomVendedor.Text = _dt[0].t_vendedor;
-                    txtIdVendedor.Text = _dt[0].id_vendedor.ToString();
+                    txtCodVendedor.Text = lstVendedor[0].c_vendedor;
+                    txtNomVendedor.Text = lstVendedor[0].t_vendedor;
+                    txtIdVendedor.Text = lstVendedor[0].id_vendedor.ToString();
                 }
                 else
                     txtCodVendedor.Text = j_txtCodVendedor;
