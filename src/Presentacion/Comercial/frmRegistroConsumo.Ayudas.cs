@@ -231,14 +231,14 @@ namespace Presentacion.Comercial
         /// </summary>
         private void Validattipo_rconsumo_inc_tipo()
         {
-            List<ENT_ttipo_rconsumo> validaex = LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
-            if (validaex.ToList().Count() > 0)
+            List<ENT_ttipo_rconsumo> ttipo_rconsumo = LN_ttipo_rconsumo.getListarttipo_rconsumo(GlobalesVariables.company, Txtinc_tipo.Text).Select(LE => LE).ToList();
+            if (ttipo_rconsumo.ToList().Count() > 0)
             {
                 // For the type, the Tag holds the code itself, not a numeric id as in the other
                 // checks.
-                Btninc_tipo.Tag = validaex.ToList()[0].tven_codigo;
-                Txtinc_tipo.Text = validaex.ToList()[0].tven_codigo;
-                Txtinc_tipo_Des.Text = validaex.ToList()[0].tven_descripcion;
+                Btninc_tipo.Tag = ttipo_rconsumo.ToList()[0].tven_codigo;
+                Txtinc_tipo.Text = ttipo_rconsumo.ToList()[0].tven_codigo;
+                Txtinc_tipo_Des.Text = ttipo_rconsumo.ToList()[0].tven_descripcion;
                 // Runs only after a valid type has been confirmed, never after a failed lookup.
                 getRegistroMaximo();
             }
@@ -301,12 +301,12 @@ namespace Presentacion.Comercial
         {
             // Cost centres are looked up within the current company only, so a code from another
             // company counts as missing.
-            List<TCENTRO_COSTO> tczcosto = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, Txtinc_idccosto.Text, string.Empty, 0, string.Empty).Select(LE => LE).ToList();
-            if (tczcosto.ToList().Count() > 0)
+            List<TCENTRO_COSTO> tccosto = vLogi.USP_TCENTROCOSTO_CONSULTA(GlobalesVariables.company, null, Txtinc_idccosto.Text, string.Empty, 0, string.Empty).Select(LE => LE).ToList();
+            if (tccosto.ToList().Count() > 0)
             {
-                Btninc_idccosto.Tag = tczcosto.ToList()[0].id_centro_costo.ToString();
-                Txtinc_idccosto.Text = tczcosto.ToList()[0].c_centro_costo.ToString();
-                Txtinc_idccosto_Des.Text = tczcosto.ToList()[0].t_centro_costo.ToString();
+                Btninc_idccosto.Tag = tccosto.ToList()[0].id_centro_costo.ToString();
+                Txtinc_idccosto.Text = tccosto.ToList()[0].c_centro_costo.ToString();
+                Txtinc_idccosto_Des.Text = tccosto.ToList()[0].t_centro_costo.ToString();
             }
             else
             {
