@@ -256,17 +256,17 @@ namespace Presentacion.Facturacion
             }
             else
             {
-                List<Tarticulo> lets = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticulo.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
+                List<Tarticulo> odatos = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticulo.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
                 // On a query error the entered text is discarded and the text held on entry is put
                 // back.
                 if (ocapa.SqlError.Length > 0) txtArticulo.Text = j_txtArticulo;
                 else
                 {
-                    if (lets.Count > 0)
+                    if (odatos.Count > 0)
                     {
-                        txtIdArticulo.Text = lets[0].id_articulo.ToString();
-                        txtArticulo.Text = lets[0].c_articulo;
-                        txtNomArticulo.Text = lets[0].t_articulo;
+                        txtIdArticulo.Text = odatos[0].id_articulo.ToString();
+                        txtArticulo.Text = odatos[0].c_articulo;
+                        txtNomArticulo.Text = odatos[0].t_articulo;
                     }
                     else txtArticulo.Text = j_txtArticulo;
                 }
@@ -343,15 +343,15 @@ namespace Presentacion.Facturacion
             }
             else
             {
-                List<Tarticulo> lets = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticuloFin.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
+                List<Tarticulo> odatos = ocapa.USP_TARTICULO_CONSULTA(string.Empty, txtArticuloFin.Text, string.Empty, string.Empty, string.Empty, 0, GlobalesVariables.company, null);
                 if (ocapa.SqlError.Length > 0) txtArticuloFin.Text = j_txtArticuloFin;
                 else
                 {
-                    if (lets.Count > 0)
+                    if (odatos.Count > 0)
                     {
-                        txtIdArticuloFin.Text = lets[0].id_articulo.ToString();
-                        txtArticuloFin.Text = lets[0].c_articulo;
-                        txtNomArticuloFin.Text = lets[0].t_articulo;
+                        txtIdArticuloFin.Text = odatos[0].id_articulo.ToString();
+                        txtArticuloFin.Text = odatos[0].c_articulo;
+                        txtNomArticuloFin.Text = odatos[0].t_articulo;
                     }
                     else txtArticuloFin.Text = j_txtArticuloFin;
                 }
@@ -418,7 +418,7 @@ namespace Presentacion.Facturacion
             else
             {
                 bool IsConsulta = false;
-                List<Tctacte> lets;
+                List<Tctacte> odatos;
                 string cadena;
                 // A numeric entry is looked up first by the number column of the account; a text
                 // entry by the name column. Several matches open the help dialog prefilled with
@@ -426,10 +426,10 @@ namespace Presentacion.Facturacion
                 // previous account.
                 if (Rutinas.IsNumeric(txtDetalle.Text))
                 {
-                    lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
+                    odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetalle.Text, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (lets.Count > 1)
+                        if (odatos.Count > 1)
                         {
                             cadena = txtDetalle.Text;
                             txtDetalle.Text = j_txtDetalle;
@@ -438,38 +438,38 @@ namespace Presentacion.Facturacion
                             u_AyudaCtaCte(cadena, string.Empty);
                             return;
                         }
-                        else IsConsulta = lets.Count == 1;
+                        else IsConsulta = odatos.Count == 1;
                     }
                 }
                 else
                 {
-                    lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                    odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetalle.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (lets.Count > 1)
+                        if (odatos.Count > 1)
                         {
                             cadena = txtDetalle.Text;
                             txtDetalle.Text = j_txtDetalle;
                             u_AyudaCtaCte(string.Empty, cadena);
                             return;
                         }
-                        else IsConsulta = lets.Count == 1;
+                        else IsConsulta = odatos.Count == 1;
                     }
                 }
                 // Neither first lookup gave exactly one match, so a lookup by account code is
-                // tried. When IsConsulta is true, lets already holds that single row and is
+                // tried. When IsConsulta is true, odatos already holds that single row and is
                 // reused.
-                if (IsConsulta != true) lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetalle.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                if (IsConsulta != true) odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetalle.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 // A query error or an empty result restores the text held on entry instead of
                 // keeping an unknown code.
                 if (ocapa.SqlError.Length > 0) txtDetalle.Text = j_txtDetalle;
                 else
                 {
-                    if (lets.Count > 0)
+                    if (odatos.Count > 0)
                     {
-                        txtDetalle.Text = lets[0].c_ctacte;
-                        txtnomdetalle.Text = lets[0].t_ctacte;
-                        txtIdDetalle.Text = lets[0].id_ctacte.ToString();
+                        txtDetalle.Text = odatos[0].c_ctacte;
+                        txtnomdetalle.Text = odatos[0].t_ctacte;
+                        txtIdDetalle.Text = odatos[0].id_ctacte.ToString();
                     }
                     else txtDetalle.Text = j_txtDetalle;
                 }
@@ -558,49 +558,49 @@ namespace Presentacion.Facturacion
             else
             {
                 bool IsConsulta = false;
-                List<Tctacte> lets;
+                List<Tctacte> odatos;
                 string cadena;
                 // Same lookup order as u_ValidaDetalle: number, then name, then code, with the
                 // help dialog on more than one match.
                 if (Rutinas.IsNumeric(txtDetCtacteHasta.Text))
                 {
-                    lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetCtacteHasta.Text, string.Empty);
+                    odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, txtDetCtacteHasta.Text, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (lets.Count > 1)
+                        if (odatos.Count > 1)
                         {
                             cadena = txtDetCtacteHasta.Text;
                             txtDetCtacteHasta.Text = j_txtDetCtacteHasta;
                             u_AyudaCtaCteHasta(cadena, string.Empty);
                             return;
                         }
-                        else IsConsulta = lets.Count == 1;
+                        else IsConsulta = odatos.Count == 1;
                     }
                 }
                 else
                 {
-                    lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetCtacteHasta.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                    odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, string.Empty, string.Empty, txtDetCtacteHasta.Text, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                     if (ocapa.SqlError.Length == 0)
                     {
-                        if (lets.Count > 1)
+                        if (odatos.Count > 1)
                         {
                             cadena = txtDetCtacteHasta.Text;
                             txtDetCtacteHasta.Text = j_txtDetCtacteHasta;
                             u_AyudaCtaCteHasta(string.Empty, cadena);
                             return;
                         }
-                        else IsConsulta = lets.Count == 1;
+                        else IsConsulta = odatos.Count == 1;
                     }
                 }
-                if (IsConsulta != true) lets = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtacteHasta.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
+                if (IsConsulta != true) odatos = ocapa.USP_TCTACTE_CONSULTA(string.Empty, txtDetCtacteHasta.Text, string.Empty, string.Empty, string.Empty, string.Empty, 0, string.Empty, string.Empty, string.Empty);
                 if (ocapa.SqlError.Length > 0) txtDetCtacteHasta.Text = j_txtDetCtacteHasta;
                 else
                 {
-                    if (lets.Count > 0)
+                    if (odatos.Count > 0)
                     {
-                        txtDetCtacteHasta.Text = lets[0].c_ctacte;
-                        txtNomCtacteHasta.Text = lets[0].t_ctacte;
-                        txtIdCtacteHasta.Text = lets[0].id_ctacte.ToString();
+                        txtDetCtacteHasta.Text = odatos[0].c_ctacte;
+                        txtNomCtacteHasta.Text = odatos[0].t_ctacte;
+                        txtIdCtacteHasta.Text = odatos[0].id_ctacte.ToString();
                     }
                     else txtDetCtacteHasta.Text = j_txtDetCtacteHasta;
                 }
