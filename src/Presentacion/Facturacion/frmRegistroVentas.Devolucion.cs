@@ -466,7 +466,7 @@ namespace Presentacion.Facturacion
             }
             // The first application row found for the document and entity provides the entry to
             // show.
-            BindingList<TaplicacionesDocus> v_TablaTemporal = ocapa.USP_TAPLICACIONES_DOCUS_CONSULTA(TablaCabecera[0].trv_empresa, TablaCabecera[0].trv_tdoc, TablaCabecera[0].trv_sdoc, 
+            BindingList<TaplicacionesDocus> lstAplicaciones = ocapa.USP_TAPLICACIONES_DOCUS_CONSULTA(TablaCabecera[0].trv_empresa, TablaCabecera[0].trv_tdoc, TablaCabecera[0].trv_sdoc, 
                 TablaCabecera[0].trv_ndoc, TablaCabecera[0].trv_entidad.ToString(), string.Empty, string.Empty, string.Empty);
 
             if (ocapa.SqlError.Length > 0)
@@ -475,14 +475,14 @@ namespace Presentacion.Facturacion
                 return;
             }
 
-            if (v_TablaTemporal.Count > 0)
+            if (lstAplicaciones.Count > 0)
             {
                 Contabilidad.frmMovimientosContables f = new Contabilidad.frmMovimientosContables();
 
                 f.Owner = this;
-                f._lpCodSubDiario = v_TablaTemporal[0].tapl_vou_c_asiento;
-                f._lpIdSubDiario = v_TablaTemporal[0].tapl_vou_id_asiento;
-                f._lpRegistro = v_TablaTemporal[0].tapl_vou_registro;
+                f._lpCodSubDiario = lstAplicaciones[0].tapl_vou_c_asiento;
+                f._lpIdSubDiario = lstAplicaciones[0].tapl_vou_id_asiento;
+                f._lpRegistro = lstAplicaciones[0].tapl_vou_registro;
 
                 f.ShowDialog();
             }

@@ -115,11 +115,11 @@ namespace Presentacion.Facturacion
             cbMoneda.Enabled = false;
             if (txtCodVendedor.Text.Trim().Length > 0)
             {
-                BindingList<DTOTrelaciones_Vendedores_Conceptos> lstTemp = ocapa.USP_TRELACIONES_CONCEPTOS_VENDEDOR_CONSULTA(GlobalesVariables.company, string.Empty, txtCodVendedor.Text, string.Empty);
+                BindingList<DTOTrelaciones_Vendedores_Conceptos> lstConceptosVendedor = ocapa.USP_TRELACIONES_CONCEPTOS_VENDEDOR_CONSULTA(GlobalesVariables.company, string.Empty, txtCodVendedor.Text, string.Empty);
                 // After a failed query (SqlError not empty), the currency stays disabled.
                 if (ocapa.SqlError.Length == 0)
                 {
-                    if (lstTemp.Count > 0) cbMoneda.Enabled = u_n_opsel != GlobalesVariables._numerocero && lstTemp[0].trcc_leer_moneda == 1;
+                    if (lstConceptosVendedor.Count > 0) cbMoneda.Enabled = u_n_opsel != GlobalesVariables._numerocero && lstConceptosVendedor[0].trcc_leer_moneda == 1;
                 }
             }
 
