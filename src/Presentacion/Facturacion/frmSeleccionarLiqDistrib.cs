@@ -197,14 +197,14 @@ namespace Presentacion.Facturacion
         private void u_CargaDatos()
         {
             // --> Memorizo las columnas de ordenamiento cuando se selecciono la "opcion 1".
-            SortOrder IsSortColumnOrder = dgvRegistros.SortOrder;
+            SortOrder SortColumnOrder = dgvRegistros.SortOrder;
             // Resetting DataSource drops the grid's sort, so the column and direction are saved
             // first and reapplied after binding.
-            string IsSortColumnName = string.Empty;
+            string SortColumnName = string.Empty;
             if (dgvRegistros.SortedColumn != null)
             {
-                IsSortColumnName = dgvRegistros.Columns[dgvRegistros.SortedColumn.Index].Name;
-                IsSortColumnOrder = dgvRegistros.SortOrder;
+                SortColumnName = dgvRegistros.Columns[dgvRegistros.SortedColumn.Index].Name;
+                SortColumnOrder = dgvRegistros.SortOrder;
             }
 
             string xCodigoNroLiquidacion = string.Empty;
@@ -245,20 +245,20 @@ namespace Presentacion.Facturacion
                 dgvRegistros.AutoGenerateColumns=false;
                 dgvRegistros.DataSource=dtRegistros;
 
-                if (IsSortColumnName.Trim().Length == 0)
+                if (SortColumnName.Trim().Length == 0)
                 {
                     // With no earlier sort the newest settlement numbers come first.
                     dgvRegistros.Sort(dgvRegistros.Columns["nro_liquidacion"], ListSortDirection.Descending);
                 }
                 else
                 {
-                    if (IsSortColumnOrder == SortOrder.Ascending)
+                    if (SortColumnOrder == SortOrder.Ascending)
                     {
-                        dgvRegistros.Sort(dgvRegistros.Columns[IsSortColumnName], ListSortDirection.Ascending);
+                        dgvRegistros.Sort(dgvRegistros.Columns[SortColumnName], ListSortDirection.Ascending);
                     }
                     else
                     {
-                        dgvRegistros.Sort(dgvRegistros.Columns[IsSortColumnName], ListSortDirection.Descending);
+                        dgvRegistros.Sort(dgvRegistros.Columns[SortColumnName], ListSortDirection.Descending);
                     }
                 }
             }
