@@ -439,7 +439,7 @@ namespace Presentacion.Comercial
 
             LisKit = LN_TKIT_DET.getListarTKIT_DET(GlobalesVariables.company, vIntKit_Registro, null, null, null);
             // When nothing is saved yet, the tree is seeded with a single root built from the
-            // public vStrKit and vIntKit fields the caller sets before showing the form, with Set
+            // public vStrKit_*, vIntKit_* and vDecKit_* fields the caller sets before showing the form, with Set
             // and print-in-quotation turned on.
             if (!(LisKit.ToList().Count > 0))
             {

@@ -24,14 +24,14 @@ namespace Presentacion.Sunat
     /// <summary>
     /// Builds UBL documents from sale and dispatch entities, then writes, signs, zips and sends
     /// each one to the billing web service. Every Generar* method runs the same pipeline: build the
-    /// object graph, serialize it to Rutaxml, call FirmarXML on that file, zip it into RutaEnvios,
+    /// object graph, serialize it to Rutaxml, sign that file with FirmadorXml.Firmar, zip it into RutaEnvios,
     /// and call Enviardocumento. Only the send step catches exceptions, so a failure while
     /// building, writing, signing or zipping reaches the caller.
     /// </summary>
     public class Envios
     {
         /// <summary>
-        /// The certificate path and password are passed to FirmarXML for every document. Set them
+        /// The certificate path and password are passed to FirmadorXml.Firmar for every document. Set them
         /// before calling any Generar* method.
         /// </summary>
         public string Ruta_Certificado { get; set; }
@@ -243,7 +243,7 @@ namespace Presentacion.Sunat
             Factura.Udt = "urn:un:unece:uncefact:data:specification:UnqualifiedDataTypesSchemaModule:2";
 
             // An array of 11 slots with only element 0 filled. An empty extension element is
-            // emitted, and FirmarXML later works on the written file.
+            // emitted, and FirmadorXml.Firmar later works on the written file.
             UBLExtensionType[] UBLExtensions = new UBLExtensionType[11];
             UBLExtensionType UBLExtensionFactura = new UBLExtensionType();
             UBLExtensions[0] = UBLExtensionFactura;
