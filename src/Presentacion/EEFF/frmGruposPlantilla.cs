@@ -990,9 +990,9 @@ namespace Presentacion.EEFF
 
         private void tsbReportes_Click(object sender, EventArgs e)
         {
-            frmReportePlantillaEEFF frmmantenimiento = new frmReportePlantillaEEFF();
-            frmmantenimiento.Owner = this;
-            frmmantenimiento.ShowDialog();
+            frmReportePlantillaEEFF frmReporte = new frmReportePlantillaEEFF();
+            frmReporte.Owner = this;
+            frmReporte.ShowDialog();
         }
 
         private void cbGrupo_SelectedIndexChanged(object sender, EventArgs e)

@@ -350,12 +350,12 @@ namespace Presentacion.Facturacion
         /// </summary>
         private void u_AyudaEntidad(string lpFiltroCodigo, string lpFiltroNombre)
         {
-            frmAyudaDetalleCtaCte frmx = new frmAyudaDetalleCtaCte();
-            frmx._lpCodigo = lpFiltroCodigo;
-            frmx._lpNombre = lpFiltroNombre;
-            frmx.Owner = this;
-            frmx.ParametroDelegado += new frmAyudaDetalleCtaCte._PasaCuentaDelegado(u_RecibeDetCtacte);
-            frmx.ShowDialog();
+            frmAyudaDetalleCtaCte frmAyuda = new frmAyudaDetalleCtaCte();
+            frmAyuda._lpCodigo = lpFiltroCodigo;
+            frmAyuda._lpNombre = lpFiltroNombre;
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += new frmAyudaDetalleCtaCte._PasaCuentaDelegado(u_RecibeDetCtacte);
+            frmAyuda.ShowDialog();
         }
 
         private void u_RecibeDetCtacte(int codigo_identidad, string codigo, string nombre, bool IsSelecciona)
