@@ -172,7 +172,7 @@ namespace Telvolor.SunatFacturacionEectronica2.Core {
             string customizationId = configSunat?.esc_customization_id ?? "2.0";
 
             string serie = (guia.inc_sdoc ?? "T001").Trim();
-            string numero = (guia.inc_ndoc ?? "1").ToString().Trim();
+            string numero = (guia.inc_ndoc ?? "1").Trim();
             // Numbers shorter than eight characters are zero-padded, and longer ones are kept as
             // they are. For example, series "T001" with number "123" gives "T001-00000123".
             string normalizedNum = numero.Length < 8 ? numero.PadLeft(8, '0') : numero;
