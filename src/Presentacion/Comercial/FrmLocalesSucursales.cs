@@ -2264,9 +2264,9 @@ namespace Presentacion.Comercial
                 lIpais = Convert.ToInt32(BtnLId_pais_Filtro.Tag);
             }
             // Filters that are off are still sent through Convert.ToInt32, which turns a null id
-            // or country into 0, so the query receives 0 rather than null. Likewise
-            // Convert.ToString turns a null code into an empty string.
-            lLisP = CapaLogicaNegocio.LN_TLOCAL.getListarTLOCAL(Convert.ToInt32(lLocal_Id), Convert.ToString(GlobalesVariables.company), Convert.ToString(pLcodigo),Convert.ToInt32(lIpais),"","");
+            // or country into 0, so the query receives 0 rather than null. A code filter that is
+            // off is sent as null.
+            lLisP = CapaLogicaNegocio.LN_TLOCAL.getListarTLOCAL(Convert.ToInt32(lLocal_Id), GlobalesVariables.company, pLcodigo,Convert.ToInt32(lIpais),"","");
             Mnu_Detener.Visible = true;
             AcxControl.DataSource = null;
             // Grid events that run while the data source is swapped see iBolCambiaEstatus false. A
