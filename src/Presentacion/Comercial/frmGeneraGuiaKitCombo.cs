@@ -1576,8 +1576,8 @@ new clsColumnsGrilla("tdocs_numerador", "Numerador", 500, true, true, "TEXT", 50
             }
             else
             {
-                aStrPeriodo = Convert.ToString(pStrPeriodo);
-                aStrPrimeroNumero = Convert.ToString(pStrMes);
+                aStrPeriodo = pStrPeriodo;
+                aStrPrimeroNumero = pStrMes;
                 // The first stock register type in the list is used, so the order of the master
                 // list decides which type is applied.
                 if (iLisENTttipo_ralmacen.ToList().Count > 0)

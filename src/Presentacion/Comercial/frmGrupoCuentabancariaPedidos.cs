@@ -716,7 +716,7 @@ namespace Presentacion.Comercial
             if (Chktcb_nombre_Filtro.Checked) strtcb_nombre = Txttcb_nombre_Filtro.Text;
             if (Chktcb_descripcion_Filtro.Checked) strtcb_descripcion = Txttcb_descripcion_Filtro.Text;
 
-            iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, Convert.ToString(strtcb_codigo), Convert.ToString(strtcb_nombre), Convert.ToString(strtcb_descripcion));
+            iLisENT_tgrupo_cuentabancaria = LN_tgrupo_cuentabancaria.getListartgrupo_cuentabancaria(null, GlobalesVariables.company, strtcb_codigo, strtcb_nombre, strtcb_descripcion);
 
             Mnu_Detener.Visible = true;
             // The grid is detached first, so a null result leaves it empty rather than showing the

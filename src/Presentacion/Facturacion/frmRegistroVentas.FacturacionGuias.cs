@@ -410,7 +410,7 @@ namespace Presentacion.Facturacion
         {
             if (IsSelecciona)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idalmacen"].Value = Convert.ToInt32(id_codigo);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idalmacen"].Value = id_codigo;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_calmacen"].Value = codigo;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_talmacen"].Value = nombre;
             }

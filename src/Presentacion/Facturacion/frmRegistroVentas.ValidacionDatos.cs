@@ -77,7 +77,7 @@ namespace Presentacion.Facturacion
                     }
                 }
                 txtNroLiq.Text = c_NroLiquidacion;
-                txtIdLiq.Text = Convert.ToInt32(id_NroLiquidacion).ToString();
+                txtIdLiq.Text = id_NroLiquidacion.ToString();
                 for (int i = 0; i < dtSeleccion.Rows.Count; i++)
                 {
                     if (LstDetalle == null)
