@@ -535,7 +535,7 @@ namespace Presentacion.Facturacion
             txtRetencionSol.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, TablaCabecera[0].trr_impret1);
             txtRetencionDol.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, TablaCabecera[0].trr_impret2);
             txtPorcentajeRetencion.Text = string.Format(GlobalesVariables._formatoporcentajeigv, TablaCabecera[0].trr_porcretencion);
-            dtpFemision.Value = Convert.ToDateTime(TablaCabecera[0].trr_fcome);
+            dtpFemision.Value = TablaCabecera[0].trr_fcome;
             cmbmoneda.SelectedValue = TablaCabecera[0].trr_moneda;
             chkactivo.Checked = TablaCabecera[0].trr_flag == GlobalesVariables._flagactivo;
             txtTipoCambio.Text = string.Format(GlobalesVariables._formatotipocambio, TablaCabecera[0].trr_tcam);

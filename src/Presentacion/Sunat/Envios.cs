@@ -257,14 +257,14 @@ namespace Presentacion.Sunat
             // file name made by CrearArchivoComprobanteVenta uses the same two values.
             Factura.ID.Value = parametros.trv_sdoc + "-" + parametros.ndoc_formato_sunat;
             Factura.IssueDate = new IssueDateType();
-            // The date is formatted and then parsed back so the value keeps no time part. Both
-            // Convert calls use the current culture.
-            string fechaEmision = Convert.ToDateTime(parametros.trv_femision).ToString("yyyy-MM-dd");
+            // The date is formatted and then parsed back so the value keeps no time part. The
+            // parse back uses the current culture.
+            string fechaEmision = parametros.trv_femision.ToString("yyyy-MM-dd");
             Factura.IssueDate.Value = Convert.ToDateTime(fechaEmision);
             Factura.IssueTime = new IssueTimeType();
             // Parsing "HH:mm:ss" alone gives today's date with that time. Only the time portion is
             // meant to be used for IssueTime.
-            string horaEmision = Convert.ToDateTime(parametros.trv_femision).ToString("HH:mm:ss");
+            string horaEmision = parametros.trv_femision.ToString("HH:mm:ss");
             Factura.IssueTime.Value = Convert.ToDateTime(horaEmision);
             Factura.DueDate = new DueDateType();
             // trv_fvencimiento must be convertible to DateTime. A null value becomes
@@ -1267,10 +1267,10 @@ namespace Presentacion.Sunat
             NotaCredito.ID = new IDType();
             NotaCredito.ID.Value = parametros.trv_sdoc + "-" + parametros.ndoc_formato_sunat;
             NotaCredito.IssueDate = new IssueDateType();
-            string fechaEmision = (Convert.ToDateTime(parametros.trv_femision).ToString("yyyy-MM-dd"));
+            string fechaEmision = (parametros.trv_femision.ToString("yyyy-MM-dd"));
             NotaCredito.IssueDate.Value = Convert.ToDateTime(fechaEmision);
             NotaCredito.IssueTime = new IssueTimeType();
-            string horaEmision = (Convert.ToDateTime(parametros.trv_femision).ToString("HH:mm:ss"));
+            string horaEmision = (parametros.trv_femision.ToString("HH:mm:ss"));
             NotaCredito.IssueTime.Value = Convert.ToDateTime(horaEmision);
             DocumentCurrencyCodeType DocumentCurrencyCode = new DocumentCurrencyCodeType();
             DocumentCurrencyCode.listID = "ISO 4217 Alpha";
@@ -1771,10 +1771,10 @@ namespace Presentacion.Sunat
             NotaDebito.ID = new IDType();
             NotaDebito.ID.Value = parametros.trv_sdoc + "-" + parametros.ndoc_formato_sunat;
             NotaDebito.IssueDate = new IssueDateType();
-            string fechaEmision = (Convert.ToDateTime(parametros.trv_femision).ToString("yyyy-MM-dd"));
+            string fechaEmision = (parametros.trv_femision.ToString("yyyy-MM-dd"));
             NotaDebito.IssueDate.Value = Convert.ToDateTime(fechaEmision);
             NotaDebito.IssueTime = new IssueTimeType();
-            string horaEmision = (Convert.ToDateTime(parametros.trv_femision).ToString("HH:mm:ss"));
+            string horaEmision = (parametros.trv_femision.ToString("HH:mm:ss"));
             NotaDebito.IssueTime.Value = Convert.ToDateTime(horaEmision);
             DocumentCurrencyCodeType DocumentCurrencyCode = new DocumentCurrencyCodeType();
             DocumentCurrencyCode.listID = "ISO 4217 Alpha";

@@ -93,7 +93,7 @@ namespace Presentacion.Sunat.Bajas
                 ReferenceDateType rdate = new ReferenceDateType();
                 // ReferenceDate is the issue date of the voided invoice, while IssueDate below is
                 // the day the notice is generated.
-                rdate.Value = Convert.ToDateTime(iEntTrventas_cab.trv_femision);
+                rdate.Value = iEntTrventas_cab.trv_femision;
                 Baja.ReferenceDate = rdate;
                 Baja.IssueDate = new IssueDateType();
                 var date = DateTime.Now.Date;

@@ -61,8 +61,8 @@ namespace Presentacion.Sunat2.Core
             // The currency test is repeated in AgregarTaxTotal and AgregarLegalMonetaryTotal. All
             // three must agree on which amount fields (…1 or …2) they read.
             bool esSoles = venta.trv_moneda == GlobalesVariables._monedasoles;
-            string fechaEmision = Convert.ToDateTime(venta.trv_femision).ToString("yyyy-MM-dd");
-            string horaEmision  = Convert.ToDateTime(venta.trv_femision).ToString("HH:mm:ss");
+            string fechaEmision = venta.trv_femision.ToString("yyyy-MM-dd");
+            string horaEmision  = venta.trv_femision.ToString("HH:mm:ss");
             // The ID is the series and formatted number joined by a hyphen. With a series of B001
             // and a number of 00000123, the ID is B001-00000123.
             string ndoc = venta.trv_sdoc + "-" + venta.ndoc_formato_sunat;

@@ -50,10 +50,9 @@ namespace Presentacion.Sunat2.Core
             string moneda = venta.c_moneda_sunat;
 
             // Fechas
-            string fechaEmision = Convert.ToDateTime(venta.trv_femision).ToString("yyyy-MM-dd");
-            // Date and time both come from the same trv_femision value. Convert.ToDateTime throws
-            // if it cannot be converted.
-            string horaEmision = Convert.ToDateTime(venta.trv_femision).ToString("HH:mm:ss");
+            string fechaEmision = venta.trv_femision.ToString("yyyy-MM-dd");
+            // Date and time both come from the same trv_femision value.
+            string horaEmision = venta.trv_femision.ToString("HH:mm:ss");
 
             // Serie + número del documento
             string serieNum = venta.trv_sdoc + "-" + venta.ndoc_formato_sunat;

@@ -58,11 +58,9 @@ namespace Presentacion.Sunat2.Core
             // one copy changes, all three must pick the same amount set, or the totals will mix
             // currencies.
             bool   esSoles      = (venta.trv_moneda == GlobalesVariables._monedasoles);
-            // Convert.ToDateTime throws on null or on an unparseable value, and it is evaluated
-            // twice. The date and time are formatted separately into the fields IssueDate and
-            // IssueTime.
-            string fechaEmision = Convert.ToDateTime(venta.trv_femision).ToString("yyyy-MM-dd");
-            string horaEmision  = Convert.ToDateTime(venta.trv_femision).ToString("HH:mm:ss");
+            // The date and time are formatted separately into the fields IssueDate and IssueTime.
+            string fechaEmision = venta.trv_femision.ToString("yyyy-MM-dd");
+            string horaEmision  = venta.trv_femision.ToString("HH:mm:ss");
 
             // Numero: "{serie-letras}-{correlativo}" ej. "FC57-15"
             // trv_sdoc = NC letter serie, ndoc_formato_sunat = correlativo

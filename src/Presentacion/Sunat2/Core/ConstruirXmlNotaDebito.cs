@@ -56,11 +56,10 @@ namespace Presentacion.Sunat2.Core
             // agreement.
             var monedaSoles = venta.trv_moneda == GlobalesVariables._monedasoles;
 
-            // Convert.ToDateTime throws if trv_femision is null or cannot be parsed. Date and time
-            // are formatted separately so that IssueDate and IssueTime each carry only their own
-            // part.
-            var fecha = Convert.ToDateTime(venta.trv_femision).ToString("yyyy-MM-dd");
-            var hora = Convert.ToDateTime(venta.trv_femision).ToString("HH:mm:ss");
+            // Date and time are formatted separately so that IssueDate and IssueTime each carry
+            // only their own part.
+            var fecha = venta.trv_femision.ToString("yyyy-MM-dd");
+            var hora = venta.trv_femision.ToString("HH:mm:ss");
             var serieDoc = venta.trv_sdoc + "-" + venta.ndoc_formato_sunat;
             // The same series-number string is written to both DiscrepancyResponse/ReferenceID and
             // InvoiceDocumentReference/ID. Both must name the document being debited.
