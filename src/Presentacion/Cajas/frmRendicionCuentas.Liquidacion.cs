@@ -386,8 +386,8 @@ namespace Presentacion.Cajas
             {
                 if (lst.Count > 0)
                 {
-                    txtTipoCaja.Text = System.Convert.ToString(lst[0].tcj_codigo_caja);
-                    txtNomTipoCaja.Text = System.Convert.ToString(lst[0].tcj_descripcion);
+                    txtTipoCaja.Text = lst[0].tcj_codigo_caja;
+                    txtNomTipoCaja.Text = lst[0].tcj_descripcion;
                     txtIdTipoCaja.Text = System.Convert.ToString(lst[0].tcj_id_caja);
                     // Changing the cash box clears the settlement and record numbers, then loads
                     // the box's latest fund when one exists.

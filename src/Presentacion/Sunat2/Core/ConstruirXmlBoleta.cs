@@ -387,7 +387,7 @@ namespace Presentacion.Sunat2.Core
                 baseUnitMeasure.SetAttribute("unitCode", "NIU");
                 var taxCatIcbper = doc.CreateElement("cac", "TaxCategory", NS_CAC);
                 var perUnitAmt = AddCbc(doc, taxCatIcbper, "PerUnitAmount",
-                    Convert.ToDecimal(venta.trv_icbper_valor).ToString("F2", CultureInfo.InvariantCulture));
+                    venta.trv_icbper_valor.ToString("F2", CultureInfo.InvariantCulture));
                 perUnitAmt.SetAttribute("currencyID", moneda);
                 var tsIcbperScheme = doc.CreateElement("cac", "TaxScheme", NS_CAC);
                 AddCbc(doc, tsIcbperScheme, "ID", "7152");

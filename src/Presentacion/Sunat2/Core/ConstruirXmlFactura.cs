@@ -508,9 +508,8 @@ namespace Presentacion.Sunat2.Core
                 var baseUnit = AddCbc(doc, icbSub, "BaseUnitMeasure", Math.Round(det.trvd_cant, 0).ToString("F0", CultureInfo.InvariantCulture));
                 baseUnit.SetAttribute("unitCode", "NIU");
                 var icbCat = doc.CreateElement("cac", "TaxCategory", NS_CAC);
-                // Convert.ToDecimal is used because trv_icbper_valor may not already be a decimal.
                 // The per-unit rate is printed with the document currency.
-                var perUnit = AddCbc(doc, icbCat, "PerUnitAmount", Convert.ToDecimal(venta.trv_icbper_valor).ToString("F2", CultureInfo.InvariantCulture));
+                var perUnit = AddCbc(doc, icbCat, "PerUnitAmount", venta.trv_icbper_valor.ToString("F2", CultureInfo.InvariantCulture));
                 perUnit.SetAttribute("currencyID", moneda);
                 var icbScheme = doc.CreateElement("cac", "TaxScheme", NS_CAC);
                 AddCbc(doc, icbScheme, "ID", "7152");

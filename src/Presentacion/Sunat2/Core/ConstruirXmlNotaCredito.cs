@@ -404,7 +404,7 @@ namespace Presentacion.Sunat2.Core
                 bum.SetAttribute("unitCode", "NIU");
                 var icTax = doc.CreateElement("cac", "TaxCategory", NS_CAC);
                 var perUnit = AddCbc(doc, icTax, "PerUnitAmount",
-                    System.Convert.ToDecimal(venta.trv_icbper_valor).ToString("F2", CultureInfo.InvariantCulture));
+                    venta.trv_icbper_valor.ToString("F2", CultureInfo.InvariantCulture));
                 perUnit.SetAttribute("currencyID", moneda);
                 var icScheme = doc.CreateElement("cac", "TaxScheme", NS_CAC);
                 AddCbc(doc, icScheme, "ID",          "7152");

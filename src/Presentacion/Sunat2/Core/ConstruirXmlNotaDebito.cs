@@ -378,12 +378,11 @@ namespace Presentacion.Sunat2.Core
                 XmlElement taxSubtotalBp = doc.CreateElement("cac", "TaxSubtotal", NS_CAC);
                 AddAmount(doc, taxSubtotalBp, "TaxAmount", icbper, moneda);
                 // The bag quantity is rounded to whole units, so 2.50 becomes 2 because of
-                // banker's rounding. PerUnitAmount is the header's trv_icbper_valor, and
-                // Convert.ToDecimal throws if that value cannot be converted.
+                // banker's rounding. PerUnitAmount is the header's trv_icbper_valor.
                 var baseUnit = AddCbc(doc, taxSubtotalBp, "BaseUnitMeasure", Math.Round(cantidad, 0).ToString("F0", CultureInfo.InvariantCulture));
                 baseUnit.SetAttribute("unitCode", "NIU");
                 XmlElement taxCatBp = doc.CreateElement("cac", "TaxCategory", NS_CAC);
-                var perUnit = AddCbc(doc, taxCatBp, "PerUnitAmount", Convert.ToDecimal(venta.trv_icbper_valor).ToString("F2", CultureInfo.InvariantCulture));
+                var perUnit = AddCbc(doc, taxCatBp, "PerUnitAmount", venta.trv_icbper_valor.ToString("F2", CultureInfo.InvariantCulture));
                 perUnit.SetAttribute("currencyID", moneda);
                 XmlElement schemeBp = doc.CreateElement("cac", "TaxScheme", NS_CAC);
                 AddCbc(doc, schemeBp, "ID", "7152");
