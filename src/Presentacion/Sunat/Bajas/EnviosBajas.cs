@@ -182,7 +182,7 @@ namespace Presentacion.Sunat.Bajas
                 lStrRespuestaSunat = EnviarResumenDiario(xmlPath);
                 // Success means a non-empty reply without the "Error : " prefix that
                 // EnviarResumenDiario puts on every failure it catches.
-                if (lStrRespuestaSunat.ToString().Trim() != "" && !lStrRespuestaSunat.StartsWith("Error : "))
+                if (lStrRespuestaSunat.Trim() != "" && !lStrRespuestaSunat.StartsWith("Error : "))
                     TalriMex.UT_Alertas.Show("Baja generada y aceptada");
                 return lStrRespuestaSunat;
                 
