@@ -205,7 +205,7 @@ namespace Presentacion.EEFF
                 if (this.Visible) this.Cursor = Cursors.WaitCursor;
                 DataTable dt;
 
-                string perido = Txttoc_periodo_Filtro.Value.ToString();
+                string periodo = Txttoc_periodo_Filtro.Value.ToString();
                 string mes = Txttoc_mes_Filtro.Value.ToString();
                 string moneda = Txttoc_moneda_Filtro.Text;
 
@@ -243,7 +243,7 @@ namespace Presentacion.EEFF
                 // to 3), three management (4 to 6), two solvency (7 and 8) and four profitability
                 // (9 to 12). For example, Solvencia with its second item gives 8. If no group or
                 // item index matches, the value stays 1.
-                dt = vLogi.USP_RATIOS_CONTABLES(GlobalesVariables.company, perido, mes, moneda, Modo);
+                dt = vLogi.USP_RATIOS_CONTABLES(GlobalesVariables.company, periodo, mes, moneda, Modo);
 
                 // A null table and an empty table are both treated as no data. No preview opens,
                 // and the status flag is left untouched.
