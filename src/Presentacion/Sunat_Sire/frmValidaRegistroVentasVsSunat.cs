@@ -654,7 +654,7 @@ namespace Presentacion.Sunat_Sire
             if (Chk_Periodo.Checked == true) { vStrPeriodo = Dtp_Periodo.Value.ToString(); }
             if (Chk_Mes.Checked == true) { vStrMes = Dtp_Mes.EditValue == null ? "" : Dtp_Mes.EditValue.ToString(); }
 
-            List<ENT_Sunat_LibroElectronicoSire> vLtsComision = null;
+            List<ENT_Sunat_LibroElectronicoSire> vlstSire_RegistroVentas = null;
 
 
 
@@ -675,7 +675,7 @@ namespace Presentacion.Sunat_Sire
 
             // The old binding is dropped before the new list is attached. If the query returns
             // null, the grid is left with no data source and is not showing stale rows.
-            vLtsComision = LN_TSUNAT_SIRE_REGISTROVENTAS.getListarRegistroVentasVsSunat(GlobalesVariables.company, vStrPeriodo, vStrMes);
+            vlstSire_RegistroVentas = LN_TSUNAT_SIRE_REGISTROVENTAS.getListarRegistroVentasVsSunat(GlobalesVariables.company, vStrPeriodo, vStrMes);
 
             Mnu_Detener.Visible = true;
             AcxControl.DataSource = null;
@@ -683,9 +683,9 @@ namespace Presentacion.Sunat_Sire
             // loads ignore events raised by the binding. It is raised again afterwards.
             iBolCambiaEstatus = false;
 
-            if (vLtsComision != null)
+            if (vlstSire_RegistroVentas != null)
             {
-                iBsctemp_sire_Cab.DataSource = vLtsComision;
+                iBsctemp_sire_Cab.DataSource = vlstSire_RegistroVentas;
                 AcxControl.DataSource = iBsctemp_sire_Cab;
 
             }
