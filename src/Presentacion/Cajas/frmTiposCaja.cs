@@ -344,7 +344,7 @@ namespace Presentacion.Cajas
 				if (tbctabcontrol.SelectedTab.Name.ToUpper() == tabpDatos.Name.ToUpper())
 					cvaloridproceso = txtCodigo.Text; else if (dgvRegistros.CurrentRow != null)
 				cvaloridproceso = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcj_id_caja"].Value.ToString();
-				DataTable RiesgoAdmin = ocapa.USP_IR_TCAJAS(cvaloridproceso);
+				DataTable drelaciones = ocapa.USP_IR_TCAJAS(cvaloridproceso);
 				// A failed relation check aborts editing, so no related-record warning is skipped
 				// silently.
 				if (ocapa.SqlError.Length > 0)
@@ -356,12 +356,12 @@ namespace Presentacion.Cajas
 				{
 					// With related records the user must confirm, and the default button is No.
 					// With none, editing proceeds straight away.
-					if (RiesgoAdmin.Rows.Count != 0)
+					if (drelaciones.Rows.Count != 0)
 					{
 						string cvalorescapturados = string.Empty;
-						for (int i = 0; i <= RiesgoAdmin.Rows.Count - 1; i++)
+						for (int i = 0; i <= drelaciones.Rows.Count - 1; i++)
 						{
-							cvalorescapturados = cvalorescapturados + (RiesgoAdmin.Rows[i]["relacion"] == null ? "" : RiesgoAdmin.Rows[i]["relacion"].ToString()) + GlobalesVariables._saltolinea;        
+							cvalorescapturados = cvalorescapturados + (drelaciones.Rows[i]["relacion"] == null ? "" : drelaciones.Rows[i]["relacion"].ToString()) + GlobalesVariables._saltolinea;        
                         
                                     // The break runs after row 11 has been appended, so at most 12
                                     // related records (rows 0 to 11) are listed in the warning.
@@ -399,16 +399,16 @@ namespace Presentacion.Cajas
 				cvaloridproceso = dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["tcj_id_caja"].Value.ToString();
 
 
-				DataTable RiesgoAdmin = ocapa.USP_IR_TCAJAS(cvaloridproceso);
+				DataTable drelaciones = ocapa.USP_IR_TCAJAS(cvaloridproceso);
 				if (ocapa.SqlError.Length > 0)
 					Presentacion.Clases.VerError.MostrarError(ocapa.SqlError, this, this.Text);
 				else { 
-				if (RiesgoAdmin.Rows.Count != 0)
+				if (drelaciones.Rows.Count != 0)
 				{
 					string cvalorescapturados = string.Empty;
-					for (int i = 0; i <= RiesgoAdmin.Rows.Count - 1; i++)
+					for (int i = 0; i <= drelaciones.Rows.Count - 1; i++)
 					{
-						cvalorescapturados = cvalorescapturados + (RiesgoAdmin.Rows[i]["relacion"] == null ? "" : RiesgoAdmin.Rows[i]["relacion"].ToString()) + GlobalesVariables._saltolinea;        
+						cvalorescapturados = cvalorescapturados + (drelaciones.Rows[i]["relacion"] == null ? "" : drelaciones.Rows[i]["relacion"].ToString()) + GlobalesVariables._saltolinea;        
 						if (i >10)
 							{ break; }
 					}
