@@ -401,14 +401,14 @@ namespace Presentacion.AnexosCajaBancos
 
                 if (lstRelaciones.Count > 0)
                 {
-                    string wval = string.Empty;
+                    string wRelaciones = string.Empty;
 
                     // The list shown is capped. The break runs after index 11 has been appended,
                     // so at most 12 relations appear. For example, 30 relations give lines 0
                     // through 11.
                     for (int i = 0; i < lstRelaciones.Count; i++)
                     {
-                        wval = wval + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                        wRelaciones = wRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                         if(i>10)
                         {
                             break;
@@ -418,7 +418,7 @@ namespace Presentacion.AnexosCajaBancos
 
                     // If related records exist, editing still continues when the user answers Yes.
                     // No is the default button.
-                    xpreguntaAbrirEdicion = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + wval + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
+                    xpreguntaAbrirEdicion = TalriMex.UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + wRelaciones + GlobalesVariables._saltolinea + GlobalesVariables._Mensaje_Ir_Registros_Modificar + GlobalesVariables._saltolinea + "¿ Desea Continuar Edición ?", string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes;
                 }
                 else xpreguntaAbrirEdicion = true;
 
@@ -462,11 +462,11 @@ namespace Presentacion.AnexosCajaBancos
                 {
                     if (lstRelaciones.Count > 0)
                     {
-                        string wval = string.Empty;
+                        string wRelaciones = string.Empty;
 
                         for (int i = 0; i < lstRelaciones.Count; i++)
                         {
-                            wval = wval + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
+                            wRelaciones = wRelaciones + lstRelaciones[i].Relacion + GlobalesVariables._saltolinea;
                             if (i > 10)
                             {
                                 break;
@@ -474,7 +474,7 @@ namespace Presentacion.AnexosCajaBancos
                         }
 
 
-                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + wval + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
+                        UT_Alertas.Show("Existen Registros Relacionados " + GlobalesVariables._saltolinea + wRelaciones + GlobalesVariables._saltolinea, GlobalesVariables._mensajeimposibleeliminar, MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2);
                     }
                     else xpreguntaAbrirEdicion = true;
 
