@@ -320,13 +320,13 @@ namespace Presentacion.Facturacion
         private void u_AyudaTransaccion()
         {
             {
-                Ayudas.frmAyudaTransacciones var = new Ayudas.frmAyudaTransacciones();
-                var.Owner = this;
+                Ayudas.frmAyudaTransacciones frmAyuda = new Ayudas.frmAyudaTransacciones();
+                frmAyuda.Owner = this;
                 // The help form returns its choice through this delegate. u_RecibeDatosTransaccion
                 // changes the fields only when IsSelecciona is true, so cancelling leaves them as
                 // they were.
-                var.ParametroDelegado += new Ayudas.frmAyudaTransacciones._PasaDatosTransaccion(u_RecibeDatosTransaccion);
-                var.ShowDialog();
+                frmAyuda.ParametroDelegado += new Ayudas.frmAyudaTransacciones._PasaDatosTransaccion(u_RecibeDatosTransaccion);
+                frmAyuda.ShowDialog();
             }
         }
         private void u_RecibeDatosTransaccion(int codigo_identidad, string codigo, string nombre, bool IsSelecciona)
@@ -385,10 +385,10 @@ namespace Presentacion.Facturacion
         private void u_AyudaTransaccionFin()
         {
             {
-                Ayudas.frmAyudaTransacciones var = new Ayudas.frmAyudaTransacciones();
-                var.Owner = this;
-                var.ParametroDelegado += new Ayudas.frmAyudaTransacciones._PasaDatosTransaccion(u_RecibeDatosTransaccionFin);
-                var.ShowDialog();
+                Ayudas.frmAyudaTransacciones frmAyuda = new Ayudas.frmAyudaTransacciones();
+                frmAyuda.Owner = this;
+                frmAyuda.ParametroDelegado += new Ayudas.frmAyudaTransacciones._PasaDatosTransaccion(u_RecibeDatosTransaccionFin);
+                frmAyuda.ShowDialog();
             }
         }
         private void u_RecibeDatosTransaccionFin(Int32 codigo_identidad, string codigo, string nombre, bool IsSelecciona)
@@ -426,10 +426,10 @@ namespace Presentacion.Facturacion
         }
         private void u_AyudaVendedor(string lpFiltroCodigo, string lpFiltroNombre)
         {
-            frmAyudaVendedores var = new frmAyudaVendedores();
-            var.Owner = this;
-            var.ParametroDelegado += new frmAyudaVendedores._PasaCuentaDelegado(u_RecibeVendedor);
-            var.ShowDialog();
+            frmAyudaVendedores frmAyuda = new frmAyudaVendedores();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += new frmAyudaVendedores._PasaCuentaDelegado(u_RecibeVendedor);
+            frmAyuda.ShowDialog();
         }
         private void u_RecibeVendedor(Int32 codigo_identidad, string codigo, string nombre, bool IsSelecciona)
         {
