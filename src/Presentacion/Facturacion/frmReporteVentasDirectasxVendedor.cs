@@ -177,10 +177,10 @@ namespace Presentacion.Facturacion
 
         private void u_AyudaVendedor()
         {
-            frmAyudaVendedores var = new frmAyudaVendedores();
-            var.Owner = this;
-            var.ParametroDelegado += new frmAyudaVendedores._PasaCuentaDelegado(u_RecibeVendedor);
-            var.ShowDialog();
+            frmAyudaVendedores frmAyuda = new frmAyudaVendedores();
+            frmAyuda.Owner = this;
+            frmAyuda.ParametroDelegado += new frmAyudaVendedores._PasaCuentaDelegado(u_RecibeVendedor);
+            frmAyuda.ShowDialog();
         }
 
         private void u_RecibeVendedor(Int32 codigo_identidad, string codigo, string nombre, bool IsSelecciona)
