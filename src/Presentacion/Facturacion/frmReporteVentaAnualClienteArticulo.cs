@@ -368,9 +368,9 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
                             {
                                 // The typed value is kept before restoring the old text, because
                                 // the help dialog needs it as its filter.
-                                String laux = txtDetCtaCte.Text;
+                                String lStrFiltro = txtDetCtaCte.Text;
                                 txtDetCtaCte.Text = j_txtDetCtaCte;
-                                u_AyudaEntidad(laux, string.Empty);
+                                u_AyudaEntidad(lStrFiltro, string.Empty);
                                 return;
                             }
                             LIsRecibeFoco = lentidad.Count == 1;
@@ -383,9 +383,9 @@ public  class frmReporteVentaAnualClienteArticulo : global::Clases.FormulariosPa
                         {
                             if (lentidad.Count > 1)
                             {
-                                String laux = txtDetCtaCte.Text;
+                                String lStrFiltro = txtDetCtaCte.Text;
                                 txtDetCtaCte.Text = j_txtDetCtaCte;
-                                u_AyudaEntidad(string.Empty, laux);
+                                u_AyudaEntidad(string.Empty, lStrFiltro);
                                 return;
                             }
                             LIsRecibeFoco = lentidad.Count == 1;
