@@ -16,10 +16,10 @@ namespace Presentacion.Comercial
     {
         private void getDatosDetalles()
         {
-            int intx = 0;
+            int iFila = 0;
             // If no row is focused, the form is cleared and nothing is loaded.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0) { setDatosInicializa(); return; }
-            intx = AcxControl_.GetFocusedDataSourceRowIndex();
+            iFila = AcxControl_.GetFocusedDataSourceRowIndex();
             this.Cursor = Cursors.WaitCursor;
             // This stays false while the controls are filled, so code that checks it can tell
             // loading apart from user edits. It is set back to true only at the end of this
@@ -197,7 +197,7 @@ namespace Presentacion.Comercial
 
             iBolCambiaEstatus = true;
             this.Cursor = Cursors.Default;
-            intx = 0;
+            iFila = 0;
             if (this.Visible) this.Cursor = Cursors.Default;
 
         }
@@ -292,7 +292,7 @@ namespace Presentacion.Comercial
         }
         public void OpcionModificar()                           // Modificara
         {
-            int intx = 0;
+            int iFila = 0;
             // Read-only access blocks editing just as the edit restriction does.
             if (vBolRestriccionEditar || vBolRestriccionSoloVista) { iUT_Telerik.setRadMensaje("No tiene permiso para realizar esta acción", "E", ""); }
             else
@@ -303,15 +303,15 @@ namespace Presentacion.Comercial
                 }
                 else
                 {
-                    intx = AcxControl_.FocusedRowHandle;
+                    iFila = AcxControl_.FocusedRowHandle;
                     iIntFlgOcultar = 0;
                     GuardarAncho();
 
-                    string period = Convert.ToString(AcxControl_.GetRowCellValue(intx, AcxControl_.Columns[Col_inc_periodo]));
-                    string tipo = Convert.ToString(AcxControl_.GetRowCellValue(intx, AcxControl_.Columns[Col_inc_tipo]));
-                    string mes = Convert.ToString(AcxControl_.GetRowCellValue(intx, AcxControl_.Columns[Col_Mes]));
-                    string iregistro = Convert.ToString(AcxControl_.GetRowCellValue(intx, AcxControl_.Columns[Col_inc_registro]));
-                    string iregistroref = Convert.ToString(AcxControl_.GetRowCellValue(intx, AcxControl_.Columns[col_inc_registro_ref]));
+                    string period = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[Col_inc_periodo]));
+                    string tipo = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[Col_inc_tipo]));
+                    string mes = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[Col_Mes]));
+                    string iregistro = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[Col_inc_registro]));
+                    string iregistroref = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[col_inc_registro_ref]));
 
                     // Only type "001" can be edited. Any other type returns here before iIntModo
                     // and the menu change, so the form stays in browse state.
