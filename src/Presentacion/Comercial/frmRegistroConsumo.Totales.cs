@@ -184,7 +184,7 @@ namespace Presentacion.Comercial
 			// Txtinc_igv holds a percentage, so 18 becomes 0.18.
 			Decimal igv = iConvertir.aDecimal(Txtinc_igv.Text) / 100;
 			Decimal vigv = 0;
-			Decimal vtemp;
+			Decimal vventa;
 			Decimal vtotal;
 			Decimal vImpBruto;
 			Decimal vdescuento;
@@ -202,22 +202,22 @@ namespace Presentacion.Comercial
 				// would compute discounts from the previous gross.
 				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_vbruto], string.Format(GlobalesVariables._formatonumerosmillares2decimales, vImpBruto));
 				vdescuento = Descuentos(i);
-				vtemp = vImpBruto - vdescuento;
+				vventa = vImpBruto - vdescuento;
 
 				if (Chkinc_afecto.Checked)
-					vigv = vtemp * igv;
+					vigv = vventa * igv;
 				else
 					vigv = 0;
 
-				vtotal = vtemp + vigv;
+				vtotal = vventa + vigv;
 
 				//Acumuladores
-				acvalor = acvalor + vtemp;
+				acvalor = acvalor + vventa;
 				acigv = acigv + vigv;
 				acneto = acneto + vtotal;
 
 				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_totaldescuento], vdescuento);
-				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_vventa], vtemp);
+				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_vventa], vventa);
 				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_vigv], vigv);
 				AcxDetalles_.SetRowCellValue(i, AcxDetalles_.Columns[Col_Det_ind_vtotal], vtotal);
 			}
