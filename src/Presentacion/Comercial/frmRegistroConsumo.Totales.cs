@@ -59,12 +59,12 @@ namespace Presentacion.Comercial
 
 		private void ValidaTMONEDAS_inc_almon()
 		{
-			var xced = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text, 0, 0, string.Empty).Select(LE => LE);
-			if (xced.ToList().Count() > 0)
+			var tmonedas = vLogi.USP_TMONEDAS_CONSULTA(Txtinc_almon.Text, 0, 0, string.Empty).Select(LE => LE);
+			if (tmonedas.ToList().Count() > 0)
 			{
-				Txtinc_almon.Text = xced.ToList()[0].mnd_cod;
-				Txtinc_almon_Des.Text = xced.ToList()[0].mnd_des;
-				Btninc_almon.Tag = xced.ToList()[0].mnd_cod;
+				Txtinc_almon.Text = tmonedas.ToList()[0].mnd_cod;
+				Txtinc_almon_Des.Text = tmonedas.ToList()[0].mnd_des;
+				Btninc_almon.Tag = tmonedas.ToList()[0].mnd_cod;
 				// Totals are refreshed in both branches, so a cleared currency also triggers a
 				// recalculation.
 				setTotales();
