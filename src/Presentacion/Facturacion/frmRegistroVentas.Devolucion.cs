@@ -495,10 +495,10 @@ namespace Presentacion.Facturacion
 
         private void u_ActFormaPagoVarios()
         {
-            List<Entidades.Tforma_Pago> LstTemporal;
+            List<Entidades.Tforma_Pago> LstFormaPago;
             // The fields are cleared before the error check, so on a failure or no match they stay
             // empty.
-            LstTemporal = ocapa.USP_TFORMA_PAGO_CONSULTA(string.Empty, GlobalesVariables._codFormaPagoVarios, 
+            LstFormaPago = ocapa.USP_TFORMA_PAGO_CONSULTA(string.Empty, GlobalesVariables._codFormaPagoVarios, 
                 string.Empty, 0, 0, string.Empty);
             txtCodFormaPago.Text = string.Empty;
             txtIdFormaPago.Text = string.Empty;
@@ -509,11 +509,11 @@ namespace Presentacion.Facturacion
                 Presentacion.Clases.VerError.MostrarError("Error al Extraer Forma de Pago Varios" + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
                 return;
             }
-            if (LstTemporal.Count > 0)
+            if (LstFormaPago.Count > 0)
             {
-                txtCodFormaPago.Text = LstTemporal[0].c_forma_pago;
-                txtNomFormaPago.Text = LstTemporal[0].t_forma_pago;
-                txtIdFormaPago.Text = LstTemporal[0].id_forma_pago.ToString();
+                txtCodFormaPago.Text = LstFormaPago[0].c_forma_pago;
+                txtNomFormaPago.Text = LstFormaPago[0].t_forma_pago;
+                txtIdFormaPago.Text = LstFormaPago[0].id_forma_pago.ToString();
             }
         }
 
