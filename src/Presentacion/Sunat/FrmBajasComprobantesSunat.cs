@@ -297,12 +297,12 @@ namespace Presentacion.Sunat
 
                 // Only SUNAT document types "01" and "03" produce a communication. Any other type
                 // leaves documento empty, which clears the send and approval dates below.
-                if (oCab.tipo_documento_sunat.ToString().Trim().ToUpper() == "01")
+                if (oCab.tipo_documento_sunat.Trim().ToUpper() == "01")
                 {
                     //Factura
                     documento = Bja.GenerarComunicacionBaja();
                 }
-                if (oCab.tipo_documento_sunat.ToString().Trim().ToUpper()  == "03")
+                if (oCab.tipo_documento_sunat.Trim().ToUpper()  == "03")
                 {
                     //Boleta
                     documento = Bja.GenerarComunicacionBaja();
