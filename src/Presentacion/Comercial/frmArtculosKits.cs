@@ -467,7 +467,7 @@ namespace Presentacion.Comercial
             // parent code, and siblings are ordered by kit_orden.
             var query =
              from LE in LisKit
-             where LE.kit_opcion_parent.ToString().Trim() == ""
+             where LE.kit_opcion_parent.Trim() == ""
              orderby LE.kit_orden
              select new { LE };
 
@@ -515,7 +515,7 @@ namespace Presentacion.Comercial
                 // are not shown.
                 var query01 =
                  from LE in LisKit
-                 where LE.kit_opcion_parent.ToString().Trim() == lLisKit00.kit_opcion.ToString().Trim()
+                 where LE.kit_opcion_parent.Trim() == lLisKit00.kit_opcion.Trim()
                  orderby LE.kit_orden
                  select new { LE };
 
@@ -561,7 +561,7 @@ namespace Presentacion.Comercial
                     LisMenu.Selection.UnselectAll();
                     var query02 =
                         from LE in LisKit
-                        where LE.kit_opcion_parent.ToString().Trim() == lLisKit01.kit_opcion.ToString().Trim()
+                        where LE.kit_opcion_parent.Trim() == lLisKit01.kit_opcion.Trim()
                         orderby LE.kit_orden
                         select new { LE };
 
@@ -605,7 +605,7 @@ namespace Presentacion.Comercial
                         LisMenu.Selection.UnselectAll();
                         var query03 =
                             from LE in LisKit
-                            where LE.kit_opcion_parent.ToString().Trim() == lLisKit02.kit_opcion.ToString().Trim()
+                            where LE.kit_opcion_parent.Trim() == lLisKit02.kit_opcion.Trim()
                             orderby LE.kit_orden
                             select new { LE };
 
@@ -649,7 +649,7 @@ namespace Presentacion.Comercial
                             LisMenu.Selection.UnselectAll();
                             var query04 =
                                     from LE in LisKit
-                                    where LE.kit_opcion_parent.ToString().Trim() == lLisKit03.kit_opcion.ToString().Trim()
+                                    where LE.kit_opcion_parent.Trim() == lLisKit03.kit_opcion.Trim()
                                     orderby LE.kit_orden
                                     select new { LE };
 
@@ -693,7 +693,7 @@ namespace Presentacion.Comercial
                                 LisMenu.Selection.UnselectAll();
                                 var query05 =
                                         from LE in LisKit
-                                        where LE.kit_opcion_parent.ToString().Trim() == lLisKit04.kit_opcion.ToString().Trim()
+                                        where LE.kit_opcion_parent.Trim() == lLisKit04.kit_opcion.Trim()
                                         orderby LE.kit_orden
                                         select new { LE };
 
@@ -737,7 +737,7 @@ namespace Presentacion.Comercial
                                     LisMenu.Selection.UnselectAll();
                                     var query06 =
                                         from LE in LisKit
-                                        where LE.kit_opcion_parent.ToString().Trim() == lLisKit05.kit_opcion.ToString().Trim()
+                                        where LE.kit_opcion_parent.Trim() == lLisKit05.kit_opcion.Trim()
                                         orderby LE.kit_orden
                                         select new { LE };
 
@@ -781,7 +781,7 @@ namespace Presentacion.Comercial
                                         LisMenu.Selection.UnselectAll();
                                         var query07 =
                                             from LE in LisKit
-                                            where LE.kit_opcion_parent.ToString().Trim() == lLisKit06.kit_opcion.ToString().Trim()
+                                            where LE.kit_opcion_parent.Trim() == lLisKit06.kit_opcion.Trim()
                                             orderby LE.kit_orden
                                             select new { LE };
 
@@ -826,7 +826,7 @@ namespace Presentacion.Comercial
 
                                             var btn = (
                                                     from LE in LisKit
-                                                    where LE.kit_opcion_parent.ToString().Trim() == lLisKit07.kit_opcion.ToString().Trim()
+                                                    where LE.kit_opcion_parent.Trim() == lLisKit07.kit_opcion.Trim()
                                                     orderby LE.kit_orden
                                                     select new { LE }
                     );

@@ -1017,7 +1017,7 @@ namespace Presentacion.EEFF
                            if (Rutinas.StringtoDecimal(txtIdCcosto.Text) > 0)
                            {
                                M_repetido = "Cuenta ya registrada " + txtCodigo.Text + GlobalesVariables._saltolinea + "GRUPO =" + lstTmpTabla[0].t_grupo_plantilla_eff + GlobalesVariables._saltolinea + "RUBRO =" + lstTmpTabla[0].t_rubro_plantilla_eff + GlobalesVariables._saltolinea;
-                               if (lstTmpTabla[0].c_centro_costo.ToString().Trim().Length > 0)
+                               if (lstTmpTabla[0].c_centro_costo.Trim().Length > 0)
                                    M_repetido = M_repetido + "C.COSTO=" + lstTmpTabla[0].c_centro_costo + " - " + lstTmpTabla[0].t_centro_costo;
                            }
                            else

@@ -77,7 +77,7 @@ namespace Presentacion.Sunat2.Core
                                   : DateTime.Today.ToString("yyyy-MM-dd");
 
             string sdoc    = guia.inc_sdoc;
-            string numRaw  = guia.inc_ndoc.ToString().Trim();
+            string numRaw  = guia.inc_ndoc.Trim();
             // Pads the correlative number to at least 8 digits: series "T001" with number 123
             // gives "T001-00000123". Longer numbers pass through untouched.
             string numFmt  = numRaw.Length < 8 ? numRaw.PadLeft(8, '0') : numRaw;
