@@ -1991,27 +1991,27 @@ namespace Presentacion.Comercial
                     foreach (var clisENT_TLOCAL in iLisENT_TLOCAL)
                     {
                         NudLocal_Id.EditValue = Convert.ToInt32(clisENT_TLOCAL.local_id);
-                        TxtLCodigo.EditValue = Convert.ToString(clisENT_TLOCAL.lcodigo);
-                        TxtLDescri.EditValue = Convert.ToString(clisENT_TLOCAL.ldescri);
-                        ChkLInSitu.Checked = Convert.ToBoolean(clisENT_TLOCAL.linsitu);
-                        TxtLDireccion.EditValue = Convert.ToString(clisENT_TLOCAL.ldireccion);
-                        TxtLTelfFij.EditValue = Convert.ToString(clisENT_TLOCAL.ltelffij);
-                        TxtLTelfMov.EditValue = Convert.ToString(clisENT_TLOCAL.ltelfmov);
-                        TxtLHoraAtenc.EditValue = Convert.ToString(clisENT_TLOCAL.lhoraatenc);
-                        BtnIdSupervisor.Tag = Convert.ToInt32(clisENT_TLOCAL.IdSupervisor);
-                        TxtIdSupervisor.EditValue = Convert.ToString(clisENT_TLOCAL.c_supervisor);
-                        TxtIdSupervisor_Des.Text = Convert.ToString(clisENT_TLOCAL.t_supervisor);
-                        ChkLEstado.Checked = Convert.ToBoolean(clisENT_TLOCAL.lestado);
-                        ChkEsPuntoVenta.Checked = Convert.ToBoolean(clisENT_TLOCAL.espuntoventa);
-                        BtnLId_pais.Tag = Convert.ToInt32(clisENT_TLOCAL.lid_pais);
-                        TxtLId_pais.EditValue = Convert.ToString(clisENT_TLOCAL.c_pais);
-                        TxtLId_pais_Des.Text = Convert.ToString(clisENT_TLOCAL.t_pais);
-                        BtnLId_Ubigeo.Tag = Convert.ToInt32(clisENT_TLOCAL.lid_ubigeo);
-                        TxtLId_Ubigeo.EditValue = Convert.ToString(clisENT_TLOCAL.cod_ubigeo);
-                        TxtLId_Ubigeo_Des.Text = Convert.ToString(clisENT_TLOCAL.nom_departamento);
-                        BtnLid_ctacte.Tag = Convert.ToInt32(clisENT_TLOCAL.Lid_ctacte);
-                        TxtLid_ctacte.EditValue = Convert.ToString(clisENT_TLOCAL.c_ctacte);
-                        TxtLid_ctacte_Des.Text = Convert.ToString(clisENT_TLOCAL.t_razon_social);
+                        TxtLCodigo.EditValue = clisENT_TLOCAL.lcodigo;
+                        TxtLDescri.EditValue = clisENT_TLOCAL.ldescri;
+                        ChkLInSitu.Checked = clisENT_TLOCAL.linsitu;
+                        TxtLDireccion.EditValue = clisENT_TLOCAL.ldireccion;
+                        TxtLTelfFij.EditValue = clisENT_TLOCAL.ltelffij;
+                        TxtLTelfMov.EditValue = clisENT_TLOCAL.ltelfmov;
+                        TxtLHoraAtenc.EditValue = clisENT_TLOCAL.lhoraatenc;
+                        BtnIdSupervisor.Tag = clisENT_TLOCAL.IdSupervisor;
+                        TxtIdSupervisor.EditValue = clisENT_TLOCAL.c_supervisor;
+                        TxtIdSupervisor_Des.Text = clisENT_TLOCAL.t_supervisor;
+                        ChkLEstado.Checked = clisENT_TLOCAL.lestado;
+                        ChkEsPuntoVenta.Checked = clisENT_TLOCAL.espuntoventa;
+                        BtnLId_pais.Tag = clisENT_TLOCAL.lid_pais;
+                        TxtLId_pais.EditValue = clisENT_TLOCAL.c_pais;
+                        TxtLId_pais_Des.Text = clisENT_TLOCAL.t_pais;
+                        BtnLId_Ubigeo.Tag = clisENT_TLOCAL.lid_ubigeo;
+                        TxtLId_Ubigeo.EditValue = clisENT_TLOCAL.cod_ubigeo;
+                        TxtLId_Ubigeo_Des.Text = clisENT_TLOCAL.nom_departamento;
+                        BtnLid_ctacte.Tag = clisENT_TLOCAL.Lid_ctacte;
+                        TxtLid_ctacte.EditValue = clisENT_TLOCAL.c_ctacte;
+                        TxtLid_ctacte_Des.Text = clisENT_TLOCAL.t_razon_social;
                         Application.DoEvents();
                     }
                 }

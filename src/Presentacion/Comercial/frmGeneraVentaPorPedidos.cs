@@ -1108,7 +1108,7 @@ namespace Presentacion.Comercial
                 {
                     if (vRetorno.Count > 0)
                     {
-                        Btninc_idvendedor.Tag = Convert.ToInt32(vRetorno[0].id_vendedor);
+                        Btninc_idvendedor.Tag = vRetorno[0].id_vendedor;
                         Txtinc_idvendedor.Text = vRetorno[0].c_vendedor;
                         Txtinc_idvendedor_Des.Text = vRetorno[0].t_vendedor;
                     }

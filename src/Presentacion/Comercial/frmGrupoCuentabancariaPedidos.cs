@@ -489,9 +489,9 @@ namespace Presentacion.Comercial
                 {
                     
                     this.Txttcb_id.Text = Convert.ToInt32(xItem.tcb_id).ToString();
-                    this.Txttcb_codigo.Text = Convert.ToString(xItem.tcb_codigo).ToString();
-                    this.Txttcb_nombre.Text = Convert.ToString(xItem.tcb_nombre).ToString();
-                    this.Txttcb_descripcion.Text = Convert.ToString(xItem.tcb_descripcion).ToString();
+                    this.Txttcb_codigo.Text = xItem.tcb_codigo.ToString();
+                    this.Txttcb_nombre.Text = xItem.tcb_nombre.ToString();
+                    this.Txttcb_descripcion.Text = xItem.tcb_descripcion.ToString();
 
                     Application.DoEvents();
                 }

@@ -500,11 +500,11 @@ public partial class frmRegistroConsumo : frmPadreRadForm
             oGrupos = LN_trconsumo_cab.getListartrconsumo_cab(GlobalesVariables.company, Txtinc_periodo.Text, Txtinc_tipo.Text, TxtMes.Text, Txtinc_registro.Text, null, null, null, null, null, null);
             foreach (ENT_trconsumo_cab oC in oGrupos)
             {
-                p_Periodo = System.Convert.ToString(oC.inc_periodo);
-                p_Tipo = System.Convert.ToString(oC.inc_tipo);
-                p_Mes = System.Convert.ToString(oC.inc_mes);
-                p_CodFuncion = System.Convert.ToString(oC.inc_correlativo);
-                p_registro_ref = System.Convert.ToString(oC.inc_registro_ref);
+                p_Periodo = oC.inc_periodo;
+                p_Tipo = oC.inc_tipo;
+                p_Mes = oC.inc_mes;
+                p_CodFuncion = oC.inc_correlativo;
+                p_registro_ref = oC.inc_registro_ref;
 
 
             }

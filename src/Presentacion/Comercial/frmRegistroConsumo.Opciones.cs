@@ -42,36 +42,36 @@ namespace Presentacion.Comercial
                 {
                     Txtinc_periodo.Value = System.Convert.ToInt32(LCON.inc_periodo);
 
-                    Txtinc_tipo.Text = System.Convert.ToString(LCON.inc_tipo).ToString();
-                    Btninc_tipo.Tag = System.Convert.ToString(LCON.inc_tipo).ToString();
-                    Txtinc_tipo_Des.Text = System.Convert.ToString(LCON.tven_descripcion).ToString();
+                    Txtinc_tipo.Text = LCON.inc_tipo.ToString();
+                    Btninc_tipo.Tag = LCON.inc_tipo.ToString();
+                    Txtinc_tipo_Des.Text = LCON.tven_descripcion.ToString();
 
                     // inc_registro holds the month in its first two characters and the
                     // six-character number after them, e.g. "03000123" gives month 3 and number
                     // "000123". A value shorter than 8 characters throws here.
-                    TxtMes.Value = System.Convert.ToInt32(System.Convert.ToString(LCON.inc_registro).ToString().Substring(0, 2));
-                    Txtinc_registro.Text = System.Convert.ToString(LCON.inc_registro).ToString().Substring(2, 6);
+                    TxtMes.Value = System.Convert.ToInt32(LCON.inc_registro.ToString().Substring(0, 2));
+                    Txtinc_registro.Text = LCON.inc_registro.ToString().Substring(2, 6);
 
                     Txtinc_vvalor.Value = System.Convert.ToDecimal(LCON.inc_vvalor);
                     Txtinc_vigv.Value = System.Convert.ToDecimal(LCON.inc_vigv);
                     Txtinc_vtotal.Value = System.Convert.ToDecimal(LCON.inc_vtotal);
                     Dtpinc_fecha.EditValue = System.Convert.ToDateTime(LCON.inc_fecha);
 
-                    Txtinc_identidad.Text = System.Convert.ToString(LCON.c_ctacte).ToString();
+                    Txtinc_identidad.Text = LCON.c_ctacte.ToString();
                     Btninc_identidad.Tag = System.Convert.ToInt32(LCON.inc_identidad).ToString();
-                    Txtinc_identidad_Des.Text = System.Convert.ToString(LCON.t_razon_social).ToString();
+                    Txtinc_identidad_Des.Text = LCON.t_razon_social.ToString();
 
-                    Txtinc_idformapago.Text = System.Convert.ToString(LCON.c_forma_pago).ToString();
+                    Txtinc_idformapago.Text = LCON.c_forma_pago.ToString();
                     Btninc_idformapago.Tag = System.Convert.ToInt32(LCON.inc_idformapago).ToString();
-                    Txtinc_idformapago_Des.Text = System.Convert.ToString(LCON.t_forma_pago).ToString();
+                    Txtinc_idformapago_Des.Text = LCON.t_forma_pago.ToString();
 
                     Txtinc_idccosto.Text = iConvertir.aString(LCON.c_centro_costo, false).ToString();
                     Btninc_idccosto.Tag = System.Convert.ToInt32(LCON.inc_idccosto).ToString();
                     Txtinc_idccosto_Des.Text = iConvertir.aString(LCON.t_centro_costo, false).ToString();
 
-                    Txtinc_alclc.Text = System.Convert.ToString(LCON.inc_alclc).ToString();
-                    Btninc_alclc.Tag = System.Convert.ToString(LCON.inc_alclc).ToString();
-                    Txtinc_alclc_Des.Text = System.Convert.ToString(LCON.cc_descripcion).ToString();
+                    Txtinc_alclc.Text = LCON.inc_alclc.ToString();
+                    Btninc_alclc.Tag = LCON.inc_alclc.ToString();
+                    Txtinc_alclc_Des.Text = LCON.cc_descripcion.ToString();
                     Txtinc_altc.Value = System.Convert.ToDecimal(LCON.inc_altc);
                     Txtinc_almon.Text = iConvertir.aString(LCON.inc_almon, false).ToString();
                     Btninc_almon.Tag = iConvertir.aString(LCON.inc_almon, false).ToString();
@@ -217,9 +217,9 @@ namespace Presentacion.Comercial
                 foreach (ENT_trconsumo_det LGUIA in iLisENT_trconsumo_det)
                 {
                     Dtpinc_fecha.EditValue = System.Convert.ToDateTime(LGUIA.inc_fecha);
-                    Txtinc_identidad.Text = System.Convert.ToString(LGUIA.c_ctacte).ToString();
+                    Txtinc_identidad.Text = LGUIA.c_ctacte.ToString();
                     Btninc_identidad.Tag = System.Convert.ToInt32(LGUIA.inc_identidad).ToString();
-                    Txtinc_identidad_Des.Text = System.Convert.ToString(LGUIA.t_razon_social).ToString();
+                    Txtinc_identidad_Des.Text = LGUIA.t_razon_social.ToString();
                     Txtinc_registro_ref.Text = iConvertir.aString(LGUIA.inc_registro_ref, false).ToString();
                     Txtinc_registro_guia.Text = iConvertir.aString(LGUIA.guia_registro, false).ToString();
                     TxtNumeroGuia.Text = iConvertir.aString(LGUIA.numero_guia, false).ToString();

@@ -706,9 +706,9 @@ string pStrCodigoDetraccion)
             // With several header rows, the values of the last one are kept.
             foreach (ENT_trpedido_cab itemcab in IprevioLLenadoDatos_cab)
             {
-                lStrTipoDocuVenta = Convert.ToString(itemcab.cotizacion_rventatdoc);
-                lStrSerieDocuVenta = Convert.ToString(itemcab.cotizacion_rventasdoc);
-                lStrNumeroDocuVenta = Convert.ToString(itemcab.cotizacion_rventandoc);
+                lStrTipoDocuVenta = itemcab.cotizacion_rventatdoc;
+                lStrSerieDocuVenta = itemcab.cotizacion_rventasdoc;
+                lStrNumeroDocuVenta = itemcab.cotizacion_rventandoc;
             }
 
             if (lStrTipoDocuVenta == null || lStrTipoDocuVenta == "")

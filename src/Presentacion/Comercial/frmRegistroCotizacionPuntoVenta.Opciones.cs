@@ -42,26 +42,26 @@ namespace Presentacion.Comercial
                     {
                         #region Cargar cabecera pedidos
                         Txtinc_periodo.Value = Convert.ToInt32(LE.inc_periodo);
-                        Txtinc_tipo.Text = Convert.ToString(LE.inc_tipo).ToString();
-                        Btninc_tipo.Tag = Convert.ToString(LE.inc_tipo).ToString();
-                        Txtinc_tipo_Des.Text = Convert.ToString(LE.tven_descripcion).ToString();
+                        Txtinc_tipo.Text = LE.inc_tipo.ToString();
+                        Btninc_tipo.Tag = LE.inc_tipo.ToString();
+                        Txtinc_tipo_Des.Text = LE.tven_descripcion.ToString();
                         // The stored register number packs the month into its first two characters
                         // and the six-digit number into the next six. For example, "03000125"
                         // gives month 3 and number "000125". A value shorter than eight characters
                         // makes Substring throw.
-                        TxtMes.Value = Convert.ToInt32(Convert.ToString(LE.inc_registro).ToString().Substring(0, 2));
-                        Txtinc_registro.Text = Convert.ToString(LE.inc_registro).ToString().Substring(2, 6);
+                        TxtMes.Value = Convert.ToInt32(LE.inc_registro.ToString().Substring(0, 2));
+                        Txtinc_registro.Text = LE.inc_registro.ToString().Substring(2, 6);
                         Txtinc_vvalor.Value = Convert.ToDecimal(LE.inc_vvalor);
                         Txtinc_vigv.Value = Convert.ToDecimal(LE.inc_vigv);
                         Txtinc_vtotal.Value = Convert.ToDecimal(LE.inc_vtotal);
                         Dtpinc_fecha.EditValue = Convert.ToDateTime(LE.inc_fecha); 
-                        Txtinc_identidad.Text = Convert.ToString(LE.c_ctacte).ToString();
+                        Txtinc_identidad.Text = LE.c_ctacte.ToString();
                         Btninc_identidad.Tag = Convert.ToInt32(LE.inc_identidad).ToString();
-                        Txtinc_identidad_Des.Text = Convert.ToString(LE.t_razon_social).ToString();
-                        Txtinc_idformapago.Text = Convert.ToString(LE.c_forma_pago).ToString();
+                        Txtinc_identidad_Des.Text = LE.t_razon_social.ToString();
+                        Txtinc_idformapago.Text = LE.c_forma_pago.ToString();
 
                         Btninc_idformapago.Tag = Convert.ToInt32(LE.inc_idformapago).ToString();
-                        Txtinc_idformapago_Des.Text = Convert.ToString(LE.t_forma_pago).ToString();
+                        Txtinc_idformapago_Des.Text = LE.t_forma_pago.ToString();
 
                         Txtinc_idccosto.Text = iConvertir.aString(LE.c_centro_costo);
                         Btninc_idccosto.Tag = Convert.ToInt32(LE.inc_idccosto).ToString();
@@ -69,9 +69,9 @@ namespace Presentacion.Comercial
 
 
 
-                        Txtinc_alclc.Text = Convert.ToString(LE.inc_alclc).ToString();
-                        Btninc_alclc.Tag = Convert.ToString(LE.inc_alclc).ToString();
-                        Txtinc_alclc_Des.Text = Convert.ToString(LE.cc_descripcion).ToString();
+                        Txtinc_alclc.Text = LE.inc_alclc.ToString();
+                        Btninc_alclc.Tag = LE.inc_alclc.ToString();
+                        Txtinc_alclc_Des.Text = LE.cc_descripcion.ToString();
                         Txtinc_altc.Value = Convert.ToDecimal(LE.inc_altc);
                         Txtinc_almon.Text = iConvertir.aString(LE.inc_almon);
                         Btninc_almon.Tag = iConvertir.aString(LE.inc_almon);
@@ -138,16 +138,16 @@ namespace Presentacion.Comercial
 
                         // The document-type combo is keyed by type and series joined with a
                         // hyphen. For example, type "A" and series "B" give "A-B".
-                        Cbo_tipo_documento.EditValue = Convert.ToString(LE.cotizacion_rventatdoc) + "-" + Convert.ToString(LE.cotizacion_rventasdoc);
-                        Txtserie_comprobante.Text = Convert.ToString(LE.cotizacion_rventasdoc);
-                        Txtnumero_comprobante.Text = Convert.ToString(LE.cotizacion_rventandoc);
-                        Txtcotizacion_rventareg.Text = Convert.ToString(LE.cotizacion_rventareg);
+                        Cbo_tipo_documento.EditValue = LE.cotizacion_rventatdoc + "-" + LE.cotizacion_rventasdoc;
+                        Txtserie_comprobante.Text = LE.cotizacion_rventasdoc;
+                        Txtnumero_comprobante.Text = LE.cotizacion_rventandoc;
+                        Txtcotizacion_rventareg.Text = LE.cotizacion_rventareg;
 
                         Cboinc_idlocal.EditValue = Convert.ToInt32(LE.inc_idlocal);
 
-                        Txttrv_coddet.Text = Convert.ToString(LE.c_detraccion);
-                        Btntrv_coddet.Tag = Convert.ToString(LE.c_detraccion);
-                        Txttrv_coddet_Des.Text = Convert.ToString(LE.t_detraccion);
+                        Txttrv_coddet.Text = LE.c_detraccion;
+                        Btntrv_coddet.Tag = LE.c_detraccion;
+                        Txttrv_coddet_Des.Text = LE.t_detraccion;
                         // Formatted with thousands grouping and two decimals, so 1234.5 shows as
                         // "1,234.50". The separators follow the current culture.
                         Txttrv_coddet_porcent.Text = Convert.ToDecimal(LE.percent_detraccion).ToString("#,##0.00");

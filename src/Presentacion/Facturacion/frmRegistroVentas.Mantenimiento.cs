@@ -696,7 +696,7 @@ namespace Presentacion.Facturacion
             }
             else if (unidadmedida.Count > 0)
             {
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = Convert.ToString(unidadmedida[0].c_unidad_medida);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["sigla_unidad_medida_compra"].Value = unidadmedida[0].c_unidad_medida;
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_idumdcompra"].Value = Convert.ToInt32(unidadmedida[0].id_unidad_medida);
 
 
@@ -709,7 +709,7 @@ namespace Presentacion.Facturacion
                 {
                     if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_nroitm"].Value.ToString() == LstDetalle[X].trvd_nroitm)
                     {
-                        LstDetalle[X].sigla_unidad_medida_compra = Convert.ToString(unidadmedida[0].c_unidad_medida);
+                        LstDetalle[X].sigla_unidad_medida_compra = unidadmedida[0].c_unidad_medida;
                         LstDetalle[X].trvd_idumdcompra = Convert.ToInt32(unidadmedida[0].id_unidad_medida);
                         break;
 

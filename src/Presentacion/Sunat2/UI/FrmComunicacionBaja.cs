@@ -598,7 +598,7 @@ namespace Presentacion.Sunat2.UI
                         Numero = row.ndoc_formato_sunat,
                         RucCliente = row.detctacta_codigo,
                         RazonCliente = row.detctacta_nombre,
-                        FechaEmision = Convert.ToDateTime(row.trv_femision),
+                        FechaEmision = row.trv_femision,
                         Total = row.trv_moneda == GlobalesVariables._monedasoles ? row.trv_total1 : row.trv_total2,
                         Moneda = row.c_moneda_sunat,
                         Estado = estado,

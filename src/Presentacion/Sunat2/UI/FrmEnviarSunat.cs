@@ -807,7 +807,7 @@ namespace Presentacion.Sunat2.UI
                         Numero = tr.ndoc_formato_sunat,
                         RucCliente = tr.detctacta_codigo,
                         RazonCliente = tr.detctacta_nombre,
-                        FechaEmision = Convert.ToDateTime(tr.trv_femision),
+                        FechaEmision = tr.trv_femision,
                         Total = (tr.trv_moneda == GlobalesVariables._monedasoles) ? tr.trv_total1 : tr.trv_total2,
                         Moneda = tr.c_moneda_sunat,
                         Estado = estado,

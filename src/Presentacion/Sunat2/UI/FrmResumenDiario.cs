@@ -213,7 +213,7 @@ namespace Presentacion.Sunat2.UI
                         Numero = x.ndoc_formato_sunat,
                         RucCliente = x.detctacta_codigo,
                         Nombre = x.detctacta_nombre,
-                        FechaEmision = Convert.ToDateTime(x.trv_femision),
+                        FechaEmision = x.trv_femision,
                         Total = esSoles ? x.trv_total1 : x.trv_total2,
                         Moneda = x.c_moneda_sunat
                     });
