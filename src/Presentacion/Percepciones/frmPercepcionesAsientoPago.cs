@@ -66,7 +66,7 @@ namespace Presentacion.Percepciones
         /// <summary>
         /// The month and register boxes are filled only from the header passed in on load.
         /// </summary>
-        bool u_ValidaDatosRcompras()
+        bool u_ValidaDatosPercepcion()
         {
             if (txtMes.Text.Trim().Length == 0 || txtRegistro.Text.Trim().Length == 0)
             {
