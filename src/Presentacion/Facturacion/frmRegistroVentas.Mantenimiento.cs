@@ -656,7 +656,7 @@ namespace Presentacion.Facturacion
 
 
         #region Keys_UP
-        private void frm_registro_compras_KeyUp(object sender, KeyEventArgs e)
+        private void frmRegistroVentas_KeyUp(object sender, KeyEventArgs e)
         {
         }
 

@@ -395,7 +395,7 @@ namespace Presentacion.Facturacion
         /// Load handler: fills lookups, resolves the dispatch-guide document type, generates the
         /// next registry number and applies accounting visibility.
         /// </summary>
-        private void frm_registro_compras_Load(object sender, System.EventArgs e)
+        private void frmRegistroVentas_Load(object sender, System.EventArgs e)
         {
             /////TITULO
             _lpTextoFormulario = this.Text;

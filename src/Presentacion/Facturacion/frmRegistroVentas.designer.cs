@@ -3003,9 +3003,9 @@ namespace Presentacion.Facturacion
             this.Text = "Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmRegistroVentas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroVentas_FormClosing);
-            this.Load += new System.EventHandler(this.frm_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frmRegistroVentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frm_registro_compras_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRegistroVentas_KeyUp);
             this.tsBarra.ResumeLayout(false);
             this.tsBarra.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
