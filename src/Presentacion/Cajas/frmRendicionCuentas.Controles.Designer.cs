@@ -1552,9 +1552,9 @@ public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmP
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rendición de Cuentas";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentas_FormClosing);
-            this.Load += new System.EventHandler(this.frm_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frmRendicionCuentas_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
-            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frm_registro_compras_KeyUp);
+            this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRendicionCuentas_KeyUp);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();

@@ -505,7 +505,7 @@ namespace Presentacion.Cajas
             frm.Show();
         }
 
-        private void frm_registro_compras_KeyUp(object sender, KeyEventArgs e)
+        private void frmRendicionCuentas_KeyUp(object sender, KeyEventArgs e)
         {
         }
 

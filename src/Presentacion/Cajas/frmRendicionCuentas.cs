@@ -260,7 +260,7 @@ namespace Presentacion.Cajas
         /// refreshed, because u_RefrescaCampos reads cbClaseCambio. The loading flag is cleared
         /// last so that events raised during setup are ignored.
         /// </summary>
-        private void frm_registro_compras_Load(object sender, EventArgs e)
+        private void frmRendicionCuentas_Load(object sender, EventArgs e)
         {
             btnNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             btnModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;

@@ -344,7 +344,7 @@ namespace Presentacion.Cajas
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rendición de Cuentas - Imprimir Voucher";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentasVoucher_FormClosing);
-            this.Load += new System.EventHandler(this.frm_registro_compras_Load);
+            this.Load += new System.EventHandler(this.frmRendicionCuentasVoucher_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
             this.gbRegistro.ResumeLayout(false);
             this.gbRegistro.PerformLayout();

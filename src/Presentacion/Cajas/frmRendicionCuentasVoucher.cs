@@ -34,7 +34,7 @@ namespace Presentacion.Cajas
             InitializeComponent();
         }
 
-        private void frm_registro_compras_Load(object sender, EventArgs e)
+        private void frmRendicionCuentasVoucher_Load(object sender, EventArgs e)
         {
             // Both preset values must be non-empty before the box is filled in, because validating
             // the box also looks up its latest settlement and resets the settlement number.
