@@ -2016,9 +2016,9 @@ namespace Presentacion.Comercial
             Name = "frmRegistroConsumo";
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Pedido de Ventas";
-            FormClosing += frmPedidoPuntoVenta_FormClosing;
-            Load += frmPedidoPuntoVenta_Load;
-            KeyDown += frmPedidoPuntoVenta_KeyDown;
+            FormClosing += frmRegistroConsumo_FormClosing;
+            Load += frmRegistroConsumo_Load;
+            KeyDown += frmRegistroConsumo_KeyDown;
             ((System.ComponentModel.ISupportInitialize)TabControl1).EndInit();
             TabControl1.ResumeLayout(false);
             TabPage1.ResumeLayout(false);

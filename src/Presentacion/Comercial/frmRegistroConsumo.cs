@@ -272,7 +272,7 @@ namespace Presentacion.Comercial
         /// save or undo first. This handler runs for every close path, including Escape and the
         /// exit menu.
         /// </summary>
-        private void frmPedidoPuntoVenta_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRegistroConsumo_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (iBolModoEdicion)
             {
@@ -284,7 +284,7 @@ namespace Presentacion.Comercial
         /// Escape is two-stage. While undo is enabled it undoes the current edit. Only when nothing
         /// is pending does it close the form.
         /// </summary>
-        private void frmPedidoPuntoVenta_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroConsumo_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)
@@ -305,7 +305,7 @@ namespace Presentacion.Comercial
         /// getDatosPrincipales call. The three grids are configured before any data is loaded into
         /// them.
         /// </summary>
-        private void frmPedidoPuntoVenta_Load(object sender, EventArgs e)
+        private void frmRegistroConsumo_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             vBolRestriccionNuevo = GlobalesVariables._RestriccionNuevo;
