@@ -2375,9 +2375,9 @@ namespace Presentacion.Comercial
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Pedido de Ventas";
 
-            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmPedidoPuntoVenta_FormClosing);
-            Load += new System.EventHandler(frmPedidoPuntoVenta_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(frmPedidoPuntoVenta_KeyDown);
+            FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmRegistroCotizacionPuntoVenta_FormClosing);
+            Load += new System.EventHandler(frmRegistroCotizacionPuntoVenta_Load);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmRegistroCotizacionPuntoVenta_KeyDown);
 
             ((System.ComponentModel.ISupportInitialize)TabControl1).EndInit();
             TabControl1.ResumeLayout(false);

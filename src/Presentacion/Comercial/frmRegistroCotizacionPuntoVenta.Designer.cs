@@ -333,7 +333,7 @@ namespace Presentacion.Comercial
                 }
             }
         }
-        private void frmPedidoPuntoVenta_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmRegistroCotizacionPuntoVenta_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (iBolModoEdicion)
             {
@@ -341,7 +341,7 @@ namespace Presentacion.Comercial
                 e.Cancel = true;
             }
         }
-        private void frmPedidoPuntoVenta_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmRegistroCotizacionPuntoVenta_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Salir - Cancelar
             if (e.KeyCode == Keys.Escape)
@@ -353,7 +353,7 @@ namespace Presentacion.Comercial
                     this.Dispose();
                 }
         }
-        private void frmPedidoPuntoVenta_Load(System.Object sender, System.EventArgs e)
+        private void frmRegistroCotizacionPuntoVenta_Load(System.Object sender, System.EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             vBolRestriccionNuevo = GlobalesVariables._RestriccionNuevo;
