@@ -75,7 +75,7 @@ namespace Presentacion.Sunat
 
         #region Eventos del Formulario
 
-        private void frmPedidoPuntoVenta_FormClosing(object sender, FormClosingEventArgs e)
+        private void FrmBajasComprobantesSunat_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Closing is refused while in edit mode. setControlMenu(true) at load clears that
             // flag, so normal closing goes through.
@@ -86,7 +86,7 @@ namespace Presentacion.Sunat
             }
         }
 
-        private void frmPedidoPuntoVenta_KeyDown(object sender, KeyEventArgs e)
+        private void FrmBajasComprobantesSunat_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form even when a child control has focus.
             if (e.KeyCode == Keys.Escape)
@@ -100,7 +100,7 @@ namespace Presentacion.Sunat
         /// The grid columns must be configured before getDatosPrincipales binds data, so that the
         /// bound fields map onto the named columns and image columns.
         /// </summary>
-        private void frmPedidoPuntoVenta_Load(object sender, EventArgs e)
+        private void FrmBajasComprobantesSunat_Load(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
 
@@ -1258,9 +1258,9 @@ namespace Presentacion.Sunat
             this.Name = "FrmBajasComprobantesSunat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Solicitar Bajas de Comprobantes a la Sunat";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPedidoPuntoVenta_FormClosing);
-            this.Load += new System.EventHandler(this.frmPedidoPuntoVenta_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPedidoPuntoVenta_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmBajasComprobantesSunat_FormClosing);
+            this.Load += new System.EventHandler(this.FrmBajasComprobantesSunat_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmBajasComprobantesSunat_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);
