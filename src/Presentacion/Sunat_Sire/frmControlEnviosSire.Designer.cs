@@ -1073,9 +1073,9 @@ namespace Presentacion.Sunat_Sire
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "M_Control de Descargas SIRE Sunat";
 			this.Activated += new System.EventHandler(this.frmControlEnviosSire_Activated);
-			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.M_TSUNAT_CONTROLENVIO_SIRE_FormClosing);
-			this.Load += new System.EventHandler(this.M_TSUNAT_CONTROLENVIO_SIRE_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.M_TSUNAT_CONTROLENVIO_SIRE_KeyDown);
+			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmControlEnviosSire_FormClosing);
+			this.Load += new System.EventHandler(this.frmControlEnviosSire_Load);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmControlEnviosSire_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
 			this.TabControl1.ResumeLayout(false);
 			this.TabPage1.ResumeLayout(false);

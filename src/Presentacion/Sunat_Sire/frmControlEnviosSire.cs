@@ -42,7 +42,7 @@ namespace Presentacion.Sunat_Sire
             InitializeComponent();
         }
         #region Metodos
-        private void M_TSUNAT_CONTROLENVIO_SIRE_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmControlEnviosSire_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (iBolModoEdicion)     // Verifica si el formulario esta en modo edición  //
             {
@@ -51,7 +51,7 @@ namespace Presentacion.Sunat_Sire
                 e.Cancel = true; return;
             }
         }
-        private void M_TSUNAT_CONTROLENVIO_SIRE_KeyDown(object sender, KeyEventArgs e)
+        private void frmControlEnviosSire_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -63,7 +63,7 @@ namespace Presentacion.Sunat_Sire
                 }
             }
         }
-        private void M_TSUNAT_CONTROLENVIO_SIRE_Load(object sender, EventArgs e)
+        private void frmControlEnviosSire_Load(object sender, EventArgs e)
         {
             // Restrictions are copied from globals once at load, so permission changes made later
             // do not affect an open form.
