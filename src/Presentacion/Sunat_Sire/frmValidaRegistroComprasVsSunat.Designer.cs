@@ -770,9 +770,9 @@ namespace Presentacion.Sunat_Sire
             this.Name = "frmValidaRegistroComprasVsSunat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Registro de Compras Vs Sunat - SIRE";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmValidaRegistroComprasVsSunat2_FormClosing);
-            this.Load += new System.EventHandler(this.frmValidaRegistroComprasVsSunat2_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidaRegistroComprasVsSunat2_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmValidaRegistroComprasVsSunat_FormClosing);
+            this.Load += new System.EventHandler(this.frmValidaRegistroComprasVsSunat_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidaRegistroComprasVsSunat_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);

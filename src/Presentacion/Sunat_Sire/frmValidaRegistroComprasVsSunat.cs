@@ -74,7 +74,7 @@ namespace Presentacion.Sunat_Sire
 
         #region "Formulario"
 
-        private void frmValidaRegistroComprasVsSunat2_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmValidaRegistroComprasVsSunat_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (iBolModoEdicion == true)
             {
@@ -84,7 +84,7 @@ namespace Presentacion.Sunat_Sire
             }
         }
 
-        private void frmValidaRegistroComprasVsSunat2_KeyDown(object sender, KeyEventArgs e)
+        private void frmValidaRegistroComprasVsSunat_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -94,7 +94,7 @@ namespace Presentacion.Sunat_Sire
             }
         }
 
-        private void frmValidaRegistroComprasVsSunat2_Load(object sender, EventArgs e)
+        private void frmValidaRegistroComprasVsSunat_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
 

@@ -714,9 +714,9 @@ namespace Presentacion.Sunat_Sire
             this.Name = "frmValidaRegistroVentasVsSunat";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Registro de Ventas Vs Sunat - SIRE";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmValidaRegistroVentasVsSunat2_FormClosing);
-            this.Load += new System.EventHandler(this.frmValidaRegistroVentasVsSunat2_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidaRegistroVentasVsSunat2_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmValidaRegistroVentasVsSunat_FormClosing);
+            this.Load += new System.EventHandler(this.frmValidaRegistroVentasVsSunat_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmValidaRegistroVentasVsSunat_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);

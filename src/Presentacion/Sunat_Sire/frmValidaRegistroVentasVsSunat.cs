@@ -63,7 +63,7 @@ namespace Presentacion.Sunat_Sire
         /// While a new, edit or duplicate action is open, closing is refused and the user must save
         /// or undo first.
         /// </summary>
-        private void frmValidaRegistroVentasVsSunat2_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        private void frmValidaRegistroVentasVsSunat_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             if (iBolModoEdicion)
             {
@@ -76,7 +76,7 @@ namespace Presentacion.Sunat_Sire
         /// This relies on KeyPreview, set in the designer, so Escape reaches the form even when a
         /// child control has focus.
         /// </summary>
-        private void frmValidaRegistroVentasVsSunat2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmValidaRegistroVentasVsSunat_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -94,7 +94,7 @@ namespace Presentacion.Sunat_Sire
         /// grid columns must exist before data is bound. The month list is bound before its value
         /// is set. The status bar is set before the first load.
         /// </summary>
-        private void frmValidaRegistroVentasVsSunat2_Load(object sender, EventArgs e)
+        private void frmValidaRegistroVentasVsSunat_Load(object sender, EventArgs e)
         {
 
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
