@@ -436,7 +436,7 @@ namespace Presentacion.Percepciones
             this.Name = "frmPercepcionesAsientoPago";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Generar Asiento Pago Percepciones";
-            this.Activated += new System.EventHandler(this.rbapertura_CheckedChanged);
+            this.Activated += new System.EventHandler(this.frmPercepcionesAsientoPago_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPercepcionesAsientoPago_FormClosing);
             this.Load += new System.EventHandler(this.frmPercepcionesAsientoPago_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPercepcionesAsientoPago_KeyDown);

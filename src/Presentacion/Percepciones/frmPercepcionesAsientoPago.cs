@@ -173,7 +173,7 @@ namespace Presentacion.Percepciones
             u_refrescaControles();
         }
      
-        private void rbapertura_CheckedChanged(object sender, EventArgs e)
+        private void frmPercepcionesAsientoPago_Activated(object sender, EventArgs e)
         {
             u_refrescaControles();
             txtCodSubDiario.Focus();
