@@ -371,11 +371,11 @@ namespace Presentacion.Facturacion
         #region EVENTOS PINTADO DEL CUADRIULA 
 
 
-        private void dgMovimientoAlmacen1_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        private void dgvregistros_CellContentClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
         {
         }
 
-        private void dgMovimientoAlmacen1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        private void dgvregistros_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
         {
         }
 
@@ -647,8 +647,8 @@ namespace Presentacion.Facturacion
             this.dgvregistros.RowHeadersVisible = false;
             this.dgvregistros.Size = new System.Drawing.Size(683, 246);
             this.dgvregistros.TabIndex = 0;
-            this.dgvregistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgMovimientoAlmacen1_CellContentClick);
-            this.dgvregistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgMovimientoAlmacen1_Paint);
+            this.dgvregistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvregistros_CellContentClick);
+            this.dgvregistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvregistros_Paint);
             // 
             // selecciona
             // 

@@ -317,11 +317,11 @@ namespace Presentacion.Facturacion
 			u_CerrarFormulario();
 		}
 
-		private void dgMovimientoAlmacen1_CellContentClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+		private void dgvRegistros_CellContentClick(System.Object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 		{
 		}
 
-		private void dgMovimientoAlmacen1_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
+		private void dgvRegistros_Paint(System.Object sender, System.Windows.Forms.PaintEventArgs e)
 		{
 			for (int i = 0; i < dgvRegistros.Rows.Count; i++) {
 				// Selected rows take the colours of the hidden lblregseleccionado label, and all
@@ -599,8 +599,8 @@ namespace Presentacion.Facturacion
             this.dgvRegistros.RowHeadersVisible = false;
             this.dgvRegistros.Size = new System.Drawing.Size(968, 262);
             this.dgvRegistros.TabIndex = 0;
-            this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgMovimientoAlmacen1_CellContentClick);
-            this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgMovimientoAlmacen1_Paint);
+            this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
+            this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
             this.dgvRegistros.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRegistros_KeyDown);
             //
             //GroupBox1

@@ -264,7 +264,7 @@ namespace Presentacion.Facturacion
         public delegate void _PasaRegistro(bool IsSelecciona, BindingList<DTOSgvDistribuidores> lstTablaPeriodos);
         public _PasaRegistro ParametroDelegado;
 
-        private void dgMovimientoAlmacen1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvregistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (dgvregistros.CurrentCell != null)
                 if (!dgvregistros.Columns[dgvregistros.CurrentCell.ColumnIndex].ReadOnly)
@@ -276,7 +276,7 @@ namespace Presentacion.Facturacion
                 }
         }
 
-        private void dgMovimientoAlmacen1_Paint(object sender, PaintEventArgs e)
+        private void dgvregistros_Paint(object sender, PaintEventArgs e)
         {
             for (int i = 0; i < dgvregistros.Rows.Count; i++)
             {

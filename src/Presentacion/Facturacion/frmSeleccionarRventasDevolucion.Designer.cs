@@ -209,8 +209,8 @@ namespace Presentacion.Facturacion
             this.dgvregistros.RowHeadersVisible = false;
             this.dgvregistros.Size = new System.Drawing.Size(968, 262);
             this.dgvregistros.TabIndex = 0;
-            this.dgvregistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgMovimientoAlmacen1_CellContentClick);
-            this.dgvregistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgMovimientoAlmacen1_Paint);
+            this.dgvregistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvregistros_CellContentClick);
+            this.dgvregistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvregistros_Paint);
             // 
             // txtSerie
             // 

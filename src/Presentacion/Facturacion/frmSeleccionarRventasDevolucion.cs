@@ -381,12 +381,12 @@ namespace Presentacion.Facturacion
             u_CerrarFormulario();
         }
 
-        private void dgMovimientoAlmacen1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvregistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
 
-        private void dgMovimientoAlmacen1_Paint(object sender, PaintEventArgs e)
+        private void dgvregistros_Paint(object sender, PaintEventArgs e)
         {
 
             // Row colours are recomputed on every paint, so marks set by code or by the user show

@@ -448,7 +448,7 @@ namespace Presentacion.Facturacion
         {
             u_CerrarFormulario();
         }
-        private void dgMovimientoAlmacen1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvregistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             dgvregistros.Refresh();
         }
@@ -456,7 +456,7 @@ namespace Presentacion.Facturacion
         /// Colors every row on each paint from the "selecciona" cell: marked rows take the colors
         /// of the hidden label lblregseleccionado, the rest white on black.
         /// </summary>
-        private void dgMovimientoAlmacen1_Paint(object sender, PaintEventArgs e)
+        private void dgvregistros_Paint(object sender, PaintEventArgs e)
         {
             for (int xi = 0; xi < dgvregistros.Rows.Count; xi++)
             {
