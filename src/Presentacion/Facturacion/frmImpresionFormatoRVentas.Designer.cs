@@ -353,10 +353,10 @@ namespace Presentacion.Facturacion
             this.txtTipDocu.Properties.MaxLength = 3;
             this.txtTipDocu.Size = new System.Drawing.Size(50, 20);
             this.txtTipDocu.TabIndex = 72;
-            this.txtTipDocu.TextChanged += new System.EventHandler(this.txtcodigoSubdiario_TextChanged);
-            this.txtTipDocu.Enter += new System.EventHandler(this.txtcodigoSubdiario_Enter);
-            this.txtTipDocu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtcodigoSubdiario_KeyDown);
-            this.txtTipDocu.Leave += new System.EventHandler(this.txtcodigoSubdiario_Leave);
+            this.txtTipDocu.TextChanged += new System.EventHandler(this.txtTipDocu_TextChanged);
+            this.txtTipDocu.Enter += new System.EventHandler(this.txtTipDocu_Enter);
+            this.txtTipDocu.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTipDocu_KeyDown);
+            this.txtTipDocu.Leave += new System.EventHandler(this.txtTipDocu_Leave);
             // 
             // txtNomDocu
             // 
@@ -375,9 +375,9 @@ namespace Presentacion.Facturacion
             this.txtSerie.Properties.ReadOnly = true;
             this.txtSerie.Size = new System.Drawing.Size(50, 20);
             this.txtSerie.TabIndex = 74;
-            this.txtSerie.TextChanged += new System.EventHandler(this.txtmes_TextChanged);
-            this.txtSerie.Enter += new System.EventHandler(this.txtmes_Leave);
-            this.txtSerie.Leave += new System.EventHandler(this.txtmes_Leave);
+            this.txtSerie.TextChanged += new System.EventHandler(this.txtSerie_TextChanged);
+            this.txtSerie.Enter += new System.EventHandler(this.txtSerie_Leave);
+            this.txtSerie.Leave += new System.EventHandler(this.txtSerie_Leave);
             // 
             // Label4
             // 

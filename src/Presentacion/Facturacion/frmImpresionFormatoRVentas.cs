@@ -163,18 +163,18 @@ namespace Presentacion.Facturacion
 
         bool IstxtcodigoSubdiario;
         string jtxtcodigoSubdiario;
-        private void txtcodigoSubdiario_Enter(object sender, EventArgs e)
+        private void txtTipDocu_Enter(object sender, EventArgs e)
         {
             IstxtcodigoSubdiario = false;
             jtxtcodigoSubdiario = txtTipDocu.Text;
         }
         
-        private void txtcodigoSubdiario_TextChanged(object sender, EventArgs e)
+        private void txtTipDocu_TextChanged(object sender, EventArgs e)
         {
             IstxtcodigoSubdiario = true;
         }
 
-        private void txtcodigoSubdiario_Leave(object sender, EventArgs e)
+        private void txtTipDocu_Leave(object sender, EventArgs e)
         {
             // Validation is skipped while the form is still loading, because the Activated handler
             // already validates the preset type.
@@ -182,7 +182,7 @@ namespace Presentacion.Facturacion
                 if (IstxtcodigoSubdiario || txtTipDocu.Text != jtxtcodigoSubdiario) u_ValidaSubDiario();
         }
 
-        private void txtcodigoSubdiario_KeyDown(object sender, KeyEventArgs e)
+        private void txtTipDocu_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == GlobalesVariables._teclaayuda) 
                 u_AyudaSubDiarios();
@@ -191,19 +191,19 @@ namespace Presentacion.Facturacion
 
         bool Istxtmes;
         string jtxtmes;
-        private void txtmes_Enter(object sender, EventArgs e)
+        private void txtSerie_Enter(object sender, EventArgs e)
         {
             Istxtmes = false;
             jtxtmes = txtSerie.Text;
         }
 
-        private void txtmes_TextChanged(object sender, EventArgs e)
+        private void txtSerie_TextChanged(object sender, EventArgs e)
         {
             
             Istxtmes = true;
         }
 
-        private void txtmes_Leave(object sender, EventArgs e)
+        private void txtSerie_Leave(object sender, EventArgs e)
         {
             if (!IsCargaFormulario)
             {
