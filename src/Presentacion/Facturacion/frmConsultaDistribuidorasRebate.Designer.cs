@@ -558,10 +558,10 @@ namespace Presentacion.Facturacion
             this.txtRucFin.Name = "txtRucFin";
             this.txtRucFin.Size = new System.Drawing.Size(129, 20);
             this.txtRucFin.TabIndex = 9;
-            this.txtRucFin.TextChanged += new System.EventHandler(this.txtDetCtacteHasta_TextChanged);
-            this.txtRucFin.Enter += new System.EventHandler(this.txtDetCtacteHasta_Enter);
-            this.txtRucFin.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDetCtacteHasta_KeyDown);
-            this.txtRucFin.Leave += new System.EventHandler(this.txtDetCtacteHasta_Leave);
+            this.txtRucFin.TextChanged += new System.EventHandler(this.txtRucFin_TextChanged);
+            this.txtRucFin.Enter += new System.EventHandler(this.txtRucFin_Enter);
+            this.txtRucFin.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRucFin_KeyDown);
+            this.txtRucFin.Leave += new System.EventHandler(this.txtRucFin_Leave);
             // 
             // txtRucIni
             // 
@@ -571,10 +571,10 @@ namespace Presentacion.Facturacion
             this.txtRucIni.Name = "txtRucIni";
             this.txtRucIni.Size = new System.Drawing.Size(129, 20);
             this.txtRucIni.TabIndex = 8;
-            this.txtRucIni.TextChanged += new System.EventHandler(this.txtDetalle_TextChanged);
-            this.txtRucIni.Enter += new System.EventHandler(this.txtDetalle_Enter);
-            this.txtRucIni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDetalle_KeyDown);
-            this.txtRucIni.Leave += new System.EventHandler(this.txtDetalle_Leave);
+            this.txtRucIni.TextChanged += new System.EventHandler(this.txtRucIni_TextChanged);
+            this.txtRucIni.Enter += new System.EventHandler(this.txtRucIni_Enter);
+            this.txtRucIni.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtRucIni_KeyDown);
+            this.txtRucIni.Leave += new System.EventHandler(this.txtRucIni_Leave);
             // 
             // label22
             // 

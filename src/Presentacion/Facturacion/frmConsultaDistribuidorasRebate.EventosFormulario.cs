@@ -292,12 +292,12 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
         //---------
-        private void txtDetalle_TextChanged(object sender, EventArgs e)
+        private void txtRucIni_TextChanged(object sender, EventArgs e)
         {
             IstxtDetalle = true;
 		}
         //---------
-        private void txtDetalle_Enter(object sender, EventArgs e)
+        private void txtRucIni_Enter(object sender, EventArgs e)
         {
 
 			IstxtDetalle = true;
@@ -305,7 +305,7 @@ namespace Presentacion.Facturacion
       
         }
         //---------
-        private void txtDetalle_Leave(object sender, EventArgs e)
+        private void txtRucIni_Leave(object sender, EventArgs e)
         {
             // The text is trimmed on leave only after the field was entered or changed. The flag
             // is never cleared, so after the first entry the trim runs on every leave.
@@ -313,11 +313,11 @@ namespace Presentacion.Facturacion
                 txtRucIni.Text = txtRucIni.Text.Trim();
         }
 
-        private void txtDetalle_KeyDown(object sender, KeyEventArgs e)
+        private void txtRucIni_KeyDown(object sender, KeyEventArgs e)
         {
             
         }
-        private void txtDetCtacteHasta_KeyDown(object sender, KeyEventArgs e)
+        private void txtRucFin_KeyDown(object sender, KeyEventArgs e)
         {
            
         }
@@ -327,18 +327,18 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void txtDetCtacteHasta_TextChanged(object sender, EventArgs e)
+        private void txtRucFin_TextChanged(object sender, EventArgs e)
         {
             IstxtDetCtacteHasta = true;
         }
 
-        private void txtDetCtacteHasta_Enter(object sender, EventArgs e)
+        private void txtRucFin_Enter(object sender, EventArgs e)
         {
             IstxtDetCtacteHasta = true;
             j_txtDetCtacteHasta = txtRucFin.Text;
         }
 
-        private void txtDetCtacteHasta_Leave(object sender, EventArgs e)
+        private void txtRucFin_Leave(object sender, EventArgs e)
         {
             if (IstxtDetCtacteHasta || j_txtDetCtacteHasta != txtRucFin.Text)
                 txtRucFin.Text = txtRucFin.Text.Trim();
