@@ -294,14 +294,14 @@ namespace Presentacion.Facturacion
         //---------
         private void txtRucIni_TextChanged(object sender, EventArgs e)
         {
-            IstxtDetalle = true;
+            IstxtRucIni = true;
 		}
         //---------
         private void txtRucIni_Enter(object sender, EventArgs e)
         {
 
-			IstxtDetalle = true;
-			j_txtDetalle = txtRucIni.Text;
+			IstxtRucIni = true;
+			j_txtRucIni = txtRucIni.Text;
       
         }
         //---------
@@ -309,7 +309,7 @@ namespace Presentacion.Facturacion
         {
             // The text is trimmed on leave only after the field was entered or changed. The flag
             // is never cleared, so after the first entry the trim runs on every leave.
-            if (IstxtDetalle || j_txtDetalle != txtRucIni.Text)
+            if (IstxtRucIni || j_txtRucIni != txtRucIni.Text)
                 txtRucIni.Text = txtRucIni.Text.Trim();
         }
 
@@ -329,18 +329,18 @@ namespace Presentacion.Facturacion
 
         private void txtRucFin_TextChanged(object sender, EventArgs e)
         {
-            IstxtDetCtacteHasta = true;
+            IstxtRucFin = true;
         }
 
         private void txtRucFin_Enter(object sender, EventArgs e)
         {
-            IstxtDetCtacteHasta = true;
-            j_txtDetCtacteHasta = txtRucFin.Text;
+            IstxtRucFin = true;
+            j_txtRucFin = txtRucFin.Text;
         }
 
         private void txtRucFin_Leave(object sender, EventArgs e)
         {
-            if (IstxtDetCtacteHasta || j_txtDetCtacteHasta != txtRucFin.Text)
+            if (IstxtRucFin || j_txtRucFin != txtRucFin.Text)
                 txtRucFin.Text = txtRucFin.Text.Trim();
         }
 

@@ -30,12 +30,12 @@ namespace Presentacion.Facturacion
         private string xCodCtaCteIni;
         private string xCodCtaCteFin;
         private string xTipDocumento = string.Empty;
-        private bool IstxtDetCtacteHasta;
+        private bool IstxtRucFin;
         private bool IstxtPorDctoFinan1;
         private bool IstxtPorcentajeIgv;
-        private bool IstxtDetalle;
-        private string j_txtDetalle;
-        private string j_txtDetCtacteHasta;
+        private bool IstxtRucIni;
+        private string j_txtRucIni;
+        private string j_txtRucFin;
         private string j_txtPorDctoFinan1;
         private string j_txtPorcentajeIgv;
         private string vmTitulo;
