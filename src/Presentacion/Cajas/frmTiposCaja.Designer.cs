@@ -401,7 +401,7 @@ namespace Presentacion.Cajas
 			this.cbMoneda.Name = "cbMoneda";
 			this.cbMoneda.Size = new System.Drawing.Size(147, 21);
 			this.cbMoneda.TabIndex = 8;
-			this.cbMoneda.Enter += new System.EventHandler(this.cmbDocumentoSunat_Enter);
+			this.cbMoneda.Enter += new System.EventHandler(this.cbMoneda_Enter);
 			// 
 			// Label10
 			// 
@@ -741,7 +741,7 @@ namespace Presentacion.Cajas
 			this.dgvRegistros.Size = new System.Drawing.Size(844, 294);
 			this.dgvRegistros.TabIndex = 1;
 			this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
-			this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEmpresas_ColumnHeaderMouseClick);
+			this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_ColumnHeaderMouseClick);
 			this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
 			// 
 			// tcj_id_caja

@@ -635,7 +635,7 @@ namespace Presentacion.Cajas
 			}
 		}
 
-		private void dgvEmpresas_ColumnHeaderMouseClick(Object sender, DataGridViewCellMouseEventArgs e)
+		private void dgvRegistros_ColumnHeaderMouseClick(Object sender, DataGridViewCellMouseEventArgs e)
 		{
 			// A header click sorts without calling SeteaModoOrden.
 			u_OrdenarGrid(dgvRegistros.Columns[e.ColumnIndex].Name, false);
@@ -806,7 +806,7 @@ namespace Presentacion.Cajas
 
 		}
 
-		private void cmbDocumentoSunat_Enter(object sender, EventArgs e)
+		private void cbMoneda_Enter(object sender, EventArgs e)
 		{
 			// After the first load, the currency list is re-read every time the combo gets focus.
 			if (!IsCargaFormulario) u_CargaCombos();

@@ -267,7 +267,7 @@ namespace Presentacion.Cajas
         {
             
         }
-        private void dgvEmpresas_ColumnHeaderMouseClick(System.Object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+        private void dgvRegistros_ColumnHeaderMouseClick(System.Object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
             u_OrdenarGrid(dgvRegistros.Columns[e.ColumnIndex].Name, false);
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)
