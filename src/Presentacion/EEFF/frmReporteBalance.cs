@@ -126,7 +126,7 @@ namespace Presentacion.EEFF
             this.u_EmitirReporte();
         }
 
-        private void Chkica_periodo_Filtro_CheckedChanged(object sender, EventArgs e)
+        private void ChkComparar_CheckedChanged(object sender, EventArgs e)
         {
             if (ChkComparar.Checked)
             {

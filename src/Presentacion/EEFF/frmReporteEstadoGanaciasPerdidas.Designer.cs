@@ -325,7 +325,7 @@ namespace Presentacion.EEFF
             this.ChkComparar.Properties.Caption = "Comparar con:";
             this.ChkComparar.Size = new System.Drawing.Size(96, 20);
             this.ChkComparar.TabIndex = 0;
-            this.ChkComparar.CheckedChanged += new System.EventHandler(this.Chkica_periodo_Filtro_CheckedChanged);
+            this.ChkComparar.CheckedChanged += new System.EventHandler(this.ChkComparar_CheckedChanged);
             // 
             // UpdPeriodo2
             // 

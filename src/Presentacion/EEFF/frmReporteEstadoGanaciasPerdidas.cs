@@ -174,7 +174,7 @@ namespace Presentacion.EEFF
         /// <summary>
         /// The comparison year can be edited only while ChkComparar is checked.
         /// </summary>
-        private void Chkica_periodo_Filtro_CheckedChanged(object sender, EventArgs e)
+        private void ChkComparar_CheckedChanged(object sender, EventArgs e)
         {
             if (ChkComparar.Checked)
             {
