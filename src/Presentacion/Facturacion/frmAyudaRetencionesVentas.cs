@@ -324,7 +324,7 @@ namespace Presentacion.Facturacion
         }
 
 
-        private void dgvEmpresas_ColumnHeaderMouseClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
+        private void dgvRegistros_ColumnHeaderMouseClick(object sender, System.Windows.Forms.DataGridViewCellMouseEventArgs e)
         {
             u_OrdenarGrid(dgvRegistros.Columns[e.ColumnIndex].Name, false);
             if (ListaOrdenar.NameColumnSort.Trim().Length != 0)

@@ -375,7 +375,7 @@ namespace Presentacion.Facturacion
             this.dgvRegistros.Size = new System.Drawing.Size(520, 228);
             this.dgvRegistros.TabIndex = 1;
             this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
-            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEmpresas_ColumnHeaderMouseClick);
+            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_ColumnHeaderMouseClick);
             this.dgvRegistros.SelectionChanged += new System.EventHandler(this.dgvRegistros_SelectionChanged);
             this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
             // 
@@ -472,7 +472,7 @@ namespace Presentacion.Facturacion
             this.chkFiltroNombre.TabIndex = 0;
             this.chkFiltroNombre.Text = "Buscar Descripción";
             this.chkFiltroNombre.UseVisualStyleBackColor = true;
-            this.chkFiltroNombre.CheckedChanged += new System.EventHandler(this.chkFiltroPeriodo_CheckedChanged);
+            this.chkFiltroNombre.CheckedChanged += new System.EventHandler(this.chkFiltroNombre_CheckedChanged);
             // 
             // tbctabcontrol
             // 

@@ -519,7 +519,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void dgvEmpresas_ColumnHeaderMouseClick(System.Object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvRegistros_ColumnHeaderMouseClick(System.Object sender, DataGridViewCellMouseEventArgs e)
         {
             // Only the code and description columns sort; other headers leave NameColumnSort empty
             // and the grid is not rebound.
@@ -614,7 +614,7 @@ namespace Presentacion.Facturacion
         /// Turning the filter checkbox on or off enables the text box and reloads at once, except
         /// during the first load.
         /// </summary>
-        private void chkFiltroPeriodo_CheckedChanged(System.Object sender, EventArgs e)
+        private void chkFiltroNombre_CheckedChanged(System.Object sender, EventArgs e)
         {
             if (IsCargaFormulario == false)
             {

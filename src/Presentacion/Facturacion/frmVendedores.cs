@@ -755,7 +755,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void dgvEmpresas_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvRegistros_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // A header click sorts only when the column is one of the six known ones. For any
             // other column the sort name stays empty and the grid is not rebound.
