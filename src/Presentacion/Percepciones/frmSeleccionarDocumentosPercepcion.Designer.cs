@@ -343,7 +343,7 @@ namespace Presentacion.Percepciones
         {
         }
 
-        private void dgvEmpresas_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvRegistros_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (dgvRegistros.DataSource != null)
             {
@@ -426,7 +426,7 @@ namespace Presentacion.Percepciones
             }
         }
 
-        private void chkFiltroCodigo_CheckedChanged(object sender, System.EventArgs e)
+        private void chkFiltroSerie_CheckedChanged(object sender, System.EventArgs e)
         {
             u_RefrescaControles();
         }
@@ -545,7 +545,7 @@ namespace Presentacion.Percepciones
             return IsNroRegis;
         }
 
-        private void chkNroPedido_CheckedChanged(object sender, EventArgs e)
+        private void chkNroDocumento_CheckedChanged(object sender, EventArgs e)
         {
             if (!IsCargaFormulario)
             {
@@ -555,18 +555,18 @@ namespace Presentacion.Percepciones
 
         }
 
-        private void txtNroPedido_TextChanged(object sender, EventArgs e)
+        private void txtNroDocumento_TextChanged(object sender, EventArgs e)
         {
             IstxtNroPedido = true;
         }
 
-        private void txtNroPedido_Enter(object sender, EventArgs e)
+        private void txtNroDocumento_Enter(object sender, EventArgs e)
         {
             IstxtNroPedido = false;
             j_txtNroPedido = txtNroDocumento.Text;
         }
 
-        private void txtNroPedido_Leave(object sender, EventArgs e)
+        private void txtNroDocumento_Leave(object sender, EventArgs e)
         {
             if (!IsCargaFormulario)
             {

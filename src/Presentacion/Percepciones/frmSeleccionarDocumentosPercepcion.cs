@@ -137,7 +137,7 @@ namespace Presentacion.Percepciones
             this.dgvRegistros.TabIndex = 2;
             this.dgvRegistros.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
             this.dgvRegistros.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
-            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEmpresas_ColumnHeaderMouseClick);
+            this.dgvRegistros.ColumnHeaderMouseClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_ColumnHeaderMouseClick);
             this.dgvRegistros.Paint += new System.Windows.Forms.PaintEventHandler(this.dgvRegistros_Paint);
             this.dgvRegistros.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvRegistros_KeyDown);
             this.dgvRegistros.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvRegistros_KeyPress);
@@ -289,9 +289,9 @@ namespace Presentacion.Percepciones
             this.txtNroDocumento.Name = "txtNroDocumento";
             this.txtNroDocumento.Size = new System.Drawing.Size(118, 20);
             this.txtNroDocumento.TabIndex = 3;
-            this.txtNroDocumento.TextChanged += new System.EventHandler(this.txtNroPedido_TextChanged);
-            this.txtNroDocumento.Enter += new System.EventHandler(this.txtNroPedido_Enter);
-            this.txtNroDocumento.Leave += new System.EventHandler(this.txtNroPedido_Leave);
+            this.txtNroDocumento.TextChanged += new System.EventHandler(this.txtNroDocumento_TextChanged);
+            this.txtNroDocumento.Enter += new System.EventHandler(this.txtNroDocumento_Enter);
+            this.txtNroDocumento.Leave += new System.EventHandler(this.txtNroDocumento_Leave);
             // 
             // chkNroDocumento
             // 
@@ -303,7 +303,7 @@ namespace Presentacion.Percepciones
             this.chkNroDocumento.TabIndex = 2;
             this.chkNroDocumento.Text = "N° Documento";
             this.chkNroDocumento.UseVisualStyleBackColor = true;
-            this.chkNroDocumento.CheckedChanged += new System.EventHandler(this.chkNroPedido_CheckedChanged);
+            this.chkNroDocumento.CheckedChanged += new System.EventHandler(this.chkNroDocumento_CheckedChanged);
             // 
             // chkFiltroSerie
             // 
@@ -315,7 +315,7 @@ namespace Presentacion.Percepciones
             this.chkFiltroSerie.TabIndex = 0;
             this.chkFiltroSerie.Text = "Serie Documento";
             this.chkFiltroSerie.UseVisualStyleBackColor = true;
-            this.chkFiltroSerie.CheckedChanged += new System.EventHandler(this.chkFiltroCodigo_CheckedChanged);
+            this.chkFiltroSerie.CheckedChanged += new System.EventHandler(this.chkFiltroSerie_CheckedChanged);
             // 
             // txtFiltroSerie
             // 
