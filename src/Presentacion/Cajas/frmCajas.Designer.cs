@@ -138,7 +138,7 @@ namespace Presentacion.Cajas
             this.BtnSalir.Name = "BtnSalir";
             this.BtnSalir.Size = new System.Drawing.Size(49, 28);
             this.BtnSalir.Text = "Salir";
-            this.BtnSalir.Click += new System.EventHandler(this.button1_Click);
+            this.BtnSalir.Click += new System.EventHandler(this.BtnSalir_Click);
             // 
             // ToolStripSeparator1
             // 

@@ -267,7 +267,7 @@ namespace Presentacion.Cajas
             else
                 return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void BtnSalir_Click(object sender, EventArgs e)
         {
             u_CerrarFormulario();
         }

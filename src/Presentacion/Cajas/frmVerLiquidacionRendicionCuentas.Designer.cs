@@ -172,7 +172,7 @@ namespace Presentacion.Cajas
             this.btnEliminar.Text = "Eliminar Liquidación";
             this.btnEliminar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnEliminar.UseVisualStyleBackColor = true;
-            this.btnEliminar.Click += new System.EventHandler(this.Button2_Click);
+            this.btnEliminar.Click += new System.EventHandler(this.btnEliminar_Click);
             // 
             // GroupBox1
             // 

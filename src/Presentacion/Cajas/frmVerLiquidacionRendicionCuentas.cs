@@ -185,7 +185,7 @@ namespace Presentacion.Cajas
         {
             Close();
         }
-        private void Button2_Click(object sender, EventArgs e)
+        private void btnEliminar_Click(object sender, EventArgs e)
         {        
             u_SeleccionaRegistro();
         }     
