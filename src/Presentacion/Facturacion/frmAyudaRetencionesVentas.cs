@@ -204,7 +204,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void Button1_Click(System.Object sender, System.EventArgs e)
+        private void btnCancelar_Click(System.Object sender, System.EventArgs e)
         {
             u_Cancelar();
         }
@@ -227,7 +227,7 @@ namespace Presentacion.Facturacion
             this.Close();
         }
 
-        private void Button2_Click(System.Object sender, System.EventArgs e)
+        private void btnSeleccionar_Click(System.Object sender, System.EventArgs e)
         {
             u_SeleccionaRegistro();
         }

@@ -151,7 +151,7 @@ namespace Presentacion.Facturacion
             this.btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ttMensajes.SetToolTip(this.btnRet, "Regresar a Pantalla Anterior");
             this.btnRet.UseVisualStyleBackColor = true;
-            this.btnRet.Click += new System.EventHandler(this.button1_Click);
+            this.btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // btnImprimeMovimientos
             // 

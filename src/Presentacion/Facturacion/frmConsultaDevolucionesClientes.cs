@@ -268,7 +268,7 @@ namespace Presentacion.Facturacion
             if (!IsCargaFormulario) u_RefrescaControles();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRet_Click(object sender, EventArgs e)
         {
             u_RegresarPanelConsulta();
         }

@@ -680,7 +680,7 @@ namespace Presentacion.Facturacion
             this.btnRet.Text = "Regresar";
             this.btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnRet.UseVisualStyleBackColor = true;
-            this.btnRet.Click += new System.EventHandler(this.button1_Click);
+            this.btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // dgvResumenDistribuidorMes
             // 
@@ -953,7 +953,7 @@ namespace Presentacion.Facturacion
             this.btnCliDocusPreliminar.Text = "Preliminar";
             this.btnCliDocusPreliminar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCliDocusPreliminar.UseVisualStyleBackColor = true;
-            this.btnCliDocusPreliminar.Click += new System.EventHandler(this.button2_Click);
+            this.btnCliDocusPreliminar.Click += new System.EventHandler(this.btnCliDocusPreliminar_Click);
             // 
             // btnCliDocusExcel
             // 
@@ -966,7 +966,7 @@ namespace Presentacion.Facturacion
             this.btnCliDocusExcel.Text = "Copiar";
             this.btnCliDocusExcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCliDocusExcel.UseVisualStyleBackColor = true;
-            this.btnCliDocusExcel.Click += new System.EventHandler(this.button3_Click);
+            this.btnCliDocusExcel.Click += new System.EventHandler(this.btnCliDocusExcel_Click);
             // 
             // btnCliDocusRegresar
             // 
@@ -979,7 +979,7 @@ namespace Presentacion.Facturacion
             this.btnCliDocusRegresar.Text = "Regresar";
             this.btnCliDocusRegresar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCliDocusRegresar.UseVisualStyleBackColor = true;
-            this.btnCliDocusRegresar.Click += new System.EventHandler(this.button4_Click_1);
+            this.btnCliDocusRegresar.Click += new System.EventHandler(this.btnCliDocusRegresar_Click);
             // 
             // dgvDetalleDocumentos
             // 
@@ -1588,7 +1588,7 @@ namespace Presentacion.Facturacion
             this.btnRazonSocialResumenDistribuidorPeriodoCopiar.Text = "Copiar";
             this.btnRazonSocialResumenDistribuidorPeriodoCopiar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnRazonSocialResumenDistribuidorPeriodoCopiar.UseVisualStyleBackColor = true;
-            this.btnRazonSocialResumenDistribuidorPeriodoCopiar.Click += new System.EventHandler(this.button3_Click_1);
+            this.btnRazonSocialResumenDistribuidorPeriodoCopiar.Click += new System.EventHandler(this.btnRazonSocialResumenDistribuidorPeriodoCopiar_Click);
             // 
             // btnRazonSocialResumenDistribuidorPeriodoRegresar
             // 
@@ -1601,7 +1601,7 @@ namespace Presentacion.Facturacion
             this.btnRazonSocialResumenDistribuidorPeriodoRegresar.Text = "Regresar";
             this.btnRazonSocialResumenDistribuidorPeriodoRegresar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnRazonSocialResumenDistribuidorPeriodoRegresar.UseVisualStyleBackColor = true;
-            this.btnRazonSocialResumenDistribuidorPeriodoRegresar.Click += new System.EventHandler(this.button4_Click);
+            this.btnRazonSocialResumenDistribuidorPeriodoRegresar.Click += new System.EventHandler(this.btnRazonSocialResumenDistribuidorPeriodoRegresar_Click);
             // 
             // dgvRazonSocialResumenDistribuidorPeriodo
             // 
@@ -1900,7 +1900,7 @@ namespace Presentacion.Facturacion
             this.BtnDetalleDocumentosxDistribuidorImprimir.Text = "Preliminar";
             this.BtnDetalleDocumentosxDistribuidorImprimir.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BtnDetalleDocumentosxDistribuidorImprimir.UseVisualStyleBackColor = true;
-            this.BtnDetalleDocumentosxDistribuidorImprimir.Click += new System.EventHandler(this.button1_Click_1);
+            this.BtnDetalleDocumentosxDistribuidorImprimir.Click += new System.EventHandler(this.BtnDetalleDocumentosxDistribuidorImprimir_Click);
             // 
             // BtnDetalleDocumentosxDistribuidorCopiar
             // 
@@ -1913,7 +1913,7 @@ namespace Presentacion.Facturacion
             this.BtnDetalleDocumentosxDistribuidorCopiar.Text = "Copiar";
             this.BtnDetalleDocumentosxDistribuidorCopiar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BtnDetalleDocumentosxDistribuidorCopiar.UseVisualStyleBackColor = true;
-            this.BtnDetalleDocumentosxDistribuidorCopiar.Click += new System.EventHandler(this.button2_Click_1);
+            this.BtnDetalleDocumentosxDistribuidorCopiar.Click += new System.EventHandler(this.BtnDetalleDocumentosxDistribuidorCopiar_Click);
             // 
             // BtnDetalleDocumentosxDistribuidorRegresar
             // 

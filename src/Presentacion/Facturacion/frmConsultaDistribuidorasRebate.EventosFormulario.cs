@@ -62,7 +62,7 @@ namespace Presentacion.Facturacion
             if (!IsCargaFormulario) u_RefrescaControles();
         }
         //----------
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRet_Click(object sender, EventArgs e)
         {
             u_AnularPestañas(tbpFiltros);
         }
@@ -477,7 +477,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnCliDocusExcel_Click(object sender, EventArgs e)
         {
             if (!Rutinas.EofTable(dtResumenArticulosClienteDocumentos))
                 Rutinas.CopyToExcel(dtResumenArticulosClienteDocumentos, this.Text);
@@ -486,7 +486,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void button4_Click_1(object sender, EventArgs e)
+        private void btnCliDocusRegresar_Click(object sender, EventArgs e)
         {
             u_AnularPestañas(tbpResumenMes);
         }
@@ -506,7 +506,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCliDocusPreliminar_Click(object sender, EventArgs e)
         {
             if (!Rutinas.EofTable(dtResumenArticulosClienteDocumentos))
             {

@@ -131,14 +131,14 @@ public partial class frmConsultaDistribuidorasRebate : global::Clases.Formulario
         dgvRazonSocialResumenDistribuidorPeriodoTotales.DataSource = dtResumenArticulosClienteDocumentosTotales;
     }
 
-    private void button4_Click(object sender, EventArgs e)
+    private void btnRazonSocialResumenDistribuidorPeriodoRegresar_Click(object sender, EventArgs e)
     {
         // This returns to the distributor summary tab without re-querying, so the grids there keep
         // their last data.
         u_AnularPestañas(tbpRucResumenDistribuidor);
     }
 
-    private void button3_Click_1(object sender, EventArgs e)
+    private void btnRazonSocialResumenDistribuidorPeriodoCopiar_Click(object sender, EventArgs e)
     {
         // Rutinas.EofTable guards the copy, so an empty table gives an alert instead of an empty
         // paste.
@@ -309,7 +309,7 @@ public partial class frmConsultaDistribuidorasRebate : global::Clases.Formulario
         dgvTotalesDetalleDocumentosxDistribuidor.DataSource = dtSumatoriaDetalleDocumentos;
     }
 
-    private void button1_Click_1(object sender, EventArgs e)
+    private void BtnDetalleDocumentosxDistribuidorImprimir_Click(object sender, EventArgs e)
     {
         if (!Rutinas.EofTable(dtReporte))
         {
@@ -325,7 +325,7 @@ public partial class frmConsultaDistribuidorasRebate : global::Clases.Formulario
             UT_Alertas.Show(GlobalesVariables._nohayregistros, "Reporte", MessageBoxButtons.OK, MessageBoxIcon.Warning);
     }
 
-    private void button2_Click_1(object sender, EventArgs e)
+    private void BtnDetalleDocumentosxDistribuidorCopiar_Click(object sender, EventArgs e)
     {
         if (!Rutinas.EofTable(dtDetalleDocumentos))
             Rutinas.CopyToExcel(dtDetalleDocumentos, Text);

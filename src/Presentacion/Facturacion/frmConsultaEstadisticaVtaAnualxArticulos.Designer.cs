@@ -465,7 +465,7 @@ namespace Presentacion.Facturacion
             this.btnRet.Text = "Regresar";
             this.btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnRet.UseVisualStyleBackColor = true;
-            this.btnRet.Click += new System.EventHandler(this.button1_Click);
+            this.btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // dgvResumenArticulos
             // 

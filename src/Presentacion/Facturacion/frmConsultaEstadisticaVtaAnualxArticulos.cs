@@ -295,7 +295,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void button1_Click(object sender, System.EventArgs e)
+        private void btnRet_Click(object sender, System.EventArgs e)
         {
             u_AnularPestañas(tbpFiltros);// Regresar   
         }

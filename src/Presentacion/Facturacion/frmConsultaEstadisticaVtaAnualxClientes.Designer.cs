@@ -533,7 +533,7 @@ namespace Presentacion.Facturacion
             btnRet.Text = "Regresar";
             btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             btnRet.UseVisualStyleBackColor = true;
-            btnRet.Click += new System.EventHandler(this.button1_Click);
+            btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // dgvResumenClientes
             // 
@@ -908,7 +908,7 @@ namespace Presentacion.Facturacion
             btnCliDocusPreliminar.Text = "Preliminar";
             btnCliDocusPreliminar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             btnCliDocusPreliminar.UseVisualStyleBackColor = true;
-            btnCliDocusPreliminar.Click += new System.EventHandler(button2_Click);
+            btnCliDocusPreliminar.Click += new System.EventHandler(btnCliDocusPreliminar_Click);
             // 
             // btnCliDocusExcel
             // 
@@ -921,7 +921,7 @@ namespace Presentacion.Facturacion
             btnCliDocusExcel.Text = "Copiar";
             btnCliDocusExcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             btnCliDocusExcel.UseVisualStyleBackColor = true;
-            btnCliDocusExcel.Click += new System.EventHandler(button3_Click);
+            btnCliDocusExcel.Click += new System.EventHandler(btnCliDocusExcel_Click);
             // 
             // btnCliDocusRegresar
             // 
@@ -934,7 +934,7 @@ namespace Presentacion.Facturacion
             btnCliDocusRegresar.Text = "Regresar";
             btnCliDocusRegresar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             btnCliDocusRegresar.UseVisualStyleBackColor = true;
-            btnCliDocusRegresar.Click += new System.EventHandler(button4_Click_1);
+            btnCliDocusRegresar.Click += new System.EventHandler(btnCliDocusRegresar_Click);
             // 
             // dgvDetalleDocumentos
             // 

@@ -263,7 +263,7 @@ namespace Presentacion.Facturacion
             if(!IsCargaFormulario) u_RefrescaControles();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRet_Click(object sender, EventArgs e)
         {
             u_AnularPestañas(tbpFiltros);
         }
@@ -839,14 +839,14 @@ namespace Presentacion.Facturacion
             dgvDetalleDocumentosTotales.DataSource = dtResumenArticulosClienteDocumentosTotales;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnCliDocusExcel_Click(object sender, EventArgs e)
         {
             if (!Rutinas.EofTable(this.dtResumenArticulosClienteDocumentos)) Rutinas.CopyToExcel(this.dtResumenArticulosClienteDocumentos, this.Text);
             else TalriMex.UT_Alertas.Show(GlobalesVariables._nohayregistros, "Copiar", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 
         }
 
-        private void button4_Click_1(object sender, EventArgs e)
+        private void btnCliDocusRegresar_Click(object sender, EventArgs e)
         {
             u_AnularPestañas(tbpVtasCliente);
         }
@@ -859,7 +859,7 @@ namespace Presentacion.Facturacion
             catch { }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCliDocusPreliminar_Click(object sender, EventArgs e)
         {
             if (!Rutinas.EofTable(this.dtResumenArticulosClienteDocumentos))
             {

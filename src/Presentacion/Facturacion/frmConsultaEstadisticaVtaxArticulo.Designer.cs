@@ -477,7 +477,7 @@ namespace Presentacion.Facturacion
             this.btnRet.Text = "Regresar";
             this.btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnRet.UseVisualStyleBackColor = true;
-            this.btnRet.Click += new System.EventHandler(this.button1_Click);
+            this.btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // dgvResumenArticulo
             // 
@@ -706,7 +706,7 @@ namespace Presentacion.Facturacion
             this.btnResCliArtcExcel.Text = "Copiar";
             this.btnResCliArtcExcel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnResCliArtcExcel.UseVisualStyleBackColor = true;
-            this.btnResCliArtcExcel.Click += new System.EventHandler(this.button3_Click);
+            this.btnResCliArtcExcel.Click += new System.EventHandler(this.btnResCliArtcExcel_Click);
             // 
             // btnResCliArtcRegresar
             // 
@@ -719,7 +719,7 @@ namespace Presentacion.Facturacion
             this.btnResCliArtcRegresar.Text = "Regresar";
             this.btnResCliArtcRegresar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnResCliArtcRegresar.UseVisualStyleBackColor = true;
-            this.btnResCliArtcRegresar.Click += new System.EventHandler(this.button4_Click);
+            this.btnResCliArtcRegresar.Click += new System.EventHandler(this.btnResCliArtcRegresar_Click);
             // 
             // dgvResumenArticuloCliente
             // 
@@ -986,7 +986,7 @@ namespace Presentacion.Facturacion
             this.btnCliArtcDocusRegresar.Text = "Regresar";
             this.btnCliArtcDocusRegresar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnCliArtcDocusRegresar.UseVisualStyleBackColor = true;
-            this.btnCliArtcDocusRegresar.Click += new System.EventHandler(this.button3_Click_1);
+            this.btnCliArtcDocusRegresar.Click += new System.EventHandler(this.btnCliArtcDocusRegresar_Click);
             // 
             // dgvResumenArticuloClienteDocus
             // 

@@ -269,7 +269,7 @@ namespace Presentacion.Facturacion
             if (!IsCargaFormulario) u_RefrescaControles();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRet_Click(object sender, EventArgs e)
         {
             u_RegresarPanelConsulta();
         }
@@ -550,12 +550,12 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnResCliArtcRegresar_Click(object sender, EventArgs e)
         {
             u_RegresarPanelResumen();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnResCliArtcExcel_Click(object sender, EventArgs e)
         {
             if (!Rutinas.EofTable(dtResumenArticulosCliente))
                 Rutinas.CopyToExcel(dtResumenArticulosCliente, this.Text, null);
@@ -599,7 +599,7 @@ namespace Presentacion.Facturacion
             
         }
 
-        private void button3_Click_1(object sender, EventArgs e)
+        private void btnCliArtcDocusRegresar_Click(object sender, EventArgs e)
         {
             u_AnularPestañas(this.tbpVtasArticuloCliente);
         }

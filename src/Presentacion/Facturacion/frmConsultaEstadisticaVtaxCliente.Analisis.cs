@@ -269,17 +269,17 @@ namespace Presentacion.Facturacion
             u_Preliminar(dtResumenArticulos);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btnResCliArtcExcel_Click(object sender, EventArgs e)
         {
             u_CopiarExcel(dtResumenArticulos);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btnResCliArtcRegresar_Click(object sender, EventArgs e)
         {
             u_RegresarPanelResumen();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnClienteDocuPreliminar_Click(object sender, EventArgs e)
         {
             u_Preliminar(dtResumenDocumentos);
         }

@@ -160,7 +160,7 @@ namespace Presentacion.Facturacion
 
 
         }
-        private void button3_Click_1(object sender, EventArgs e)
+        private void btnCliArtcDocusRegresar_Click(object sender, EventArgs e)
         {
             u_RegresarPanelResumenClientesArticulos();
         }

@@ -166,7 +166,7 @@ namespace Presentacion.Facturacion
             this.btnRet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ttMensajes.SetToolTip(this.btnRet, "Regresar a Pantalla Anterior");
             this.btnRet.UseVisualStyleBackColor = true;
-            this.btnRet.Click += new System.EventHandler(this.button1_Click);
+            this.btnRet.Click += new System.EventHandler(this.btnRet_Click);
             // 
             // btnImprimeMovimientos
             // 
@@ -365,7 +365,7 @@ namespace Presentacion.Facturacion
             this.chkNumero.TabIndex = 9;
             this.chkNumero.Text = "Rango de Números";
             this.chkNumero.UseVisualStyleBackColor = true;
-            this.chkNumero.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkNumero.CheckedChanged += new System.EventHandler(this.chkNumero_CheckedChanged);
             // 
             // txtSerie
             // 

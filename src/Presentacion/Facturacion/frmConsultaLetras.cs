@@ -272,7 +272,7 @@ namespace Presentacion.Facturacion
                 u_RefrescaControles();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnRet_Click(object sender, EventArgs e)
         {
             u_RegresarPanelConsulta();
         }
@@ -583,7 +583,7 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkNumero_CheckedChanged(object sender, EventArgs e)
         {
             u_RefrescaControles();
         }

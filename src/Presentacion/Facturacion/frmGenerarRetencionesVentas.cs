@@ -175,7 +175,7 @@ namespace Presentacion.Facturacion
             u_PintaGlosas();
         }
 
-        private void Button1_Click(object sender, System.EventArgs e)
+        private void btnCancelar_Click(object sender, System.EventArgs e)
         {
             u_CerrarFormulario();
         }

@@ -161,7 +161,7 @@ namespace Presentacion.Facturacion
             this.BtnSalir.Name = "BtnSalir";
             this.BtnSalir.Size = new System.Drawing.Size(23, 28);
             this.BtnSalir.Text = "Salir";
-            this.BtnSalir.Click += new System.EventHandler(this.button1_Click);
+            this.BtnSalir.Click += new System.EventHandler(this.BtnSalir_Click);
             // 
             // ToolStripSeparator1
             // 

@@ -682,7 +682,7 @@ namespace Presentacion.Facturacion
             U_EliminarItem();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void BtnSalir_Click(object sender, EventArgs e)
         {
             u_CerrarFormulario();
         }

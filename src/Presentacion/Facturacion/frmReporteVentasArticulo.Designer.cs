@@ -608,7 +608,7 @@ namespace Presentacion.Facturacion
             this.rbModalidad4.TabIndex = 3;
             this.rbModalidad4.Text = "Resumen x Linea";
             this.rbModalidad4.UseVisualStyleBackColor = true;
-            this.rbModalidad4.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.rbModalidad4.CheckedChanged += new System.EventHandler(this.rbModalidad4_CheckedChanged);
             // 
             // frmReporteVentasArticulo
             // 

@@ -585,7 +585,7 @@ namespace Presentacion.Facturacion
             u_CerrarFormulario();
         }
 
-        private void radioButton1_CheckedChanged(object sender, EventArgs e)
+        private void rbModalidad4_CheckedChanged(object sender, EventArgs e)
         {
 
         }

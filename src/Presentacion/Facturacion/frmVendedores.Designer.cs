@@ -409,7 +409,7 @@ namespace Presentacion.Facturacion
             this.txtSupervisor.Size = new System.Drawing.Size(294, 20);
             this.txtSupervisor.TabIndex = 15;
             this.txtSupervisor.Visible = false;
-            this.txtSupervisor.TextChanged += new System.EventHandler(this.textBox1_TextChanged_1);
+            this.txtSupervisor.TextChanged += new System.EventHandler(this.txtSupervisor_TextChanged);
             // 
             // label4
             // 

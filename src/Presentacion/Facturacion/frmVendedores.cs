@@ -1027,7 +1027,7 @@ namespace Presentacion.Facturacion
             if (!(IsCargaFormulario)) u_RefrescaCampos();  // Colocar solo en método change
         }
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void txtSupervisor_TextChanged(object sender, EventArgs e)
         {
 
         }
