@@ -87,7 +87,7 @@ namespace Presentacion.Percepciones
             this.BtnSalir.Name = "BtnSalir";
             this.BtnSalir.Size = new System.Drawing.Size(23, 28);
             this.BtnSalir.Text = "Salir";
-            this.BtnSalir.Click += new System.EventHandler(this.button1_Click);
+            this.BtnSalir.Click += new System.EventHandler(this.BtnSalir_Click);
 
             this.ToolStripSeparator1.Name = "ToolStripSeparator1";
             this.ToolStripSeparator1.Size = new System.Drawing.Size(6, 31);

@@ -303,7 +303,7 @@ namespace Presentacion.Percepciones
 
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void button1_Click(object sender, EventArgs e)
+        private void BtnSalir_Click(object sender, EventArgs e)
         {
 
             u_CerrarFormulario();

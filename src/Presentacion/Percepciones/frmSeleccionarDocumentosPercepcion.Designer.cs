@@ -226,7 +226,7 @@ namespace Presentacion.Percepciones
 
         }
 
-        private void Button1_Click(object sender, System.EventArgs e)
+        private void btnCancelar_Click(object sender, System.EventArgs e)
         {
             u_Cancelar();
         }
@@ -247,7 +247,7 @@ namespace Presentacion.Percepciones
             this.Close();
         }
 
-        private void Button2_Click(object sender, System.EventArgs e)
+        private void btnSeleccionar_Click(object sender, System.EventArgs e)
         {
             u_SeleccionaRegistro();
         }
