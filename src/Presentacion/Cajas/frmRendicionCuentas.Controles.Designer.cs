@@ -1134,7 +1134,7 @@ public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmP
             this.gbRegistro.Size = new System.Drawing.Size(898, 40);
             this.gbRegistro.TabIndex = 1;
             this.gbRegistro.TabStop = false;
-            this.gbRegistro.Enter += new System.EventHandler(this.GroupBox4_Enter);
+            this.gbRegistro.Enter += new System.EventHandler(this.gbRegistro_Enter);
             // 
             // txtNumDocu
             // 

@@ -229,7 +229,7 @@ namespace Presentacion.Cajas
         {
             u_CerrarFormulario();
         }
-        private void GroupBox4_Enter(object sender, EventArgs e)
+        private void gbRegistro_Enter(object sender, EventArgs e)
         {
 
         }

@@ -135,7 +135,7 @@ namespace Presentacion.Cajas
             this.gbRegistro.Size = new System.Drawing.Size(670, 97);
             this.gbRegistro.TabIndex = 0;
             this.gbRegistro.TabStop = false;
-            this.gbRegistro.Enter += new System.EventHandler(this.GroupBox4_Enter);
+            this.gbRegistro.Enter += new System.EventHandler(this.gbRegistro_Enter);
             //
             //txtNomAsientoCompra
             //

@@ -227,7 +227,7 @@ namespace Presentacion.Cajas
         }
 
 
-        private void GroupBox4_Enter(object sender, EventArgs e)
+        private void gbRegistro_Enter(object sender, EventArgs e)
         {
 
         }
