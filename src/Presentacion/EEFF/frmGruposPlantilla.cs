@@ -926,7 +926,7 @@ namespace Presentacion.EEFF
             u_accion(GlobalesVariables._mantenimientoadicion);
         }
 
-        private void cbFiltroSegmento_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbFiltroPlantilla_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!IsCargaFormulario)
             {

@@ -201,7 +201,7 @@ namespace Presentacion.EEFF
             this.rb2Columnas.TabStop = true;
             this.rb2Columnas.Text = "A 2 Columnas";
             this.rb2Columnas.UseVisualStyleBackColor = true;
-            this.rb2Columnas.CheckedChanged += new System.EventHandler(this.rbSeleccionar_CheckedChanged);
+            this.rb2Columnas.CheckedChanged += new System.EventHandler(this.rb2Columnas_CheckedChanged);
             // 
             // rbContinuo
             // 
@@ -213,7 +213,7 @@ namespace Presentacion.EEFF
             this.rbContinuo.TabIndex = 0;
             this.rbContinuo.Text = "Contínuo";
             this.rbContinuo.UseVisualStyleBackColor = true;
-            this.rbContinuo.CheckedChanged += new System.EventHandler(this.rbTodos_CheckedChanged_1);
+            this.rbContinuo.CheckedChanged += new System.EventHandler(this.rbContinuo_CheckedChanged);
             // 
             // txtPeriodo
             // 

@@ -229,12 +229,12 @@ namespace Presentacion.EEFF
                 u_RefrescaControles();
             }
         }
-        private void rbTodos_CheckedChanged_1(object sender, EventArgs e)
+        private void rbContinuo_CheckedChanged(object sender, EventArgs e)
         {
             u_RefrescaControles();    
         }
 
-        private void rbSeleccionar_CheckedChanged(object sender, EventArgs e)
+        private void rb2Columnas_CheckedChanged(object sender, EventArgs e)
         {
             u_RefrescaControles();    
         }

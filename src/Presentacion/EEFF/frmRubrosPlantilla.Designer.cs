@@ -454,7 +454,7 @@ namespace Presentacion.EEFF
             this.cbFiltroPlantilla.Name = "cbFiltroPlantilla";
             this.cbFiltroPlantilla.Size = new System.Drawing.Size(367, 21);
             this.cbFiltroPlantilla.TabIndex = 3;
-            this.cbFiltroPlantilla.SelectedIndexChanged += new System.EventHandler(this.cbFiltroSegmento_SelectedIndexChanged);
+            this.cbFiltroPlantilla.SelectedIndexChanged += new System.EventHandler(this.cbFiltroPlantilla_SelectedIndexChanged);
             // 
             // txtFiltroNombre
             // 
