@@ -157,7 +157,7 @@ namespace Presentacion.Facturacion
         /// Wired to Generar. Validation runs before the query, so invalid dates never reach the
         /// database.
         /// </summary>
-        private void btnImprimir_Click(object sender, EventArgs e)
+        private void btnGenerar_Click(object sender, EventArgs e)
         {
             if (!u_ValidaParametros()) return;
             if (!u_obtendata()) return;
@@ -550,7 +550,7 @@ namespace Presentacion.Facturacion
         /// Prints the summary report. It does nothing if no summary has been loaded yet or the
         /// summary has no rows.
         /// </summary>
-        private void btnListadoxFechaVenc_Click(object sender, EventArgs e)
+        private void btnListadoResumenCliente_Click(object sender, EventArgs e)
         {
             if (EofTable(dtReporte)) return;
 

@@ -111,7 +111,7 @@ namespace Presentacion.Facturacion
             this.btnGenerar.Text = "Generar";
             this.btnGenerar.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btnGenerar.UseVisualStyleBackColor = true;
-            this.btnGenerar.Click += new System.EventHandler(this.btnImprimir_Click);
+            this.btnGenerar.Click += new System.EventHandler(this.btnGenerar_Click);
             // 
             // btnexcel
             // 
@@ -236,7 +236,7 @@ namespace Presentacion.Facturacion
             this.btnListadoResumenCliente.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.ttMensajes.SetToolTip(this.btnListadoResumenCliente, "Reporte Resumen x Cliente");
             this.btnListadoResumenCliente.UseVisualStyleBackColor = true;
-            this.btnListadoResumenCliente.Click += new System.EventHandler(this.btnListadoxFechaVenc_Click);
+            this.btnListadoResumenCliente.Click += new System.EventHandler(this.btnListadoResumenCliente_Click);
             // 
             // tbcConsulta
             // 

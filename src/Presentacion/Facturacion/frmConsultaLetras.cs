@@ -138,7 +138,7 @@ namespace Presentacion.Facturacion
         /// Only one page is attached to the tab control at a time. The results page is attached
         /// before the filter and movements pages are detached, so the control is never left empty.
         /// </summary>
-        private void btnImprimir_Click(object sender, EventArgs e)
+        private void btnGenerar_Click(object sender, EventArgs e)
         {
             if (!u_ValidaParametros())
                 return;
@@ -557,7 +557,7 @@ namespace Presentacion.Facturacion
                 u_VerVoucher();
         }
 
-        private void btnListadoxFechaVenc_Click(object sender, EventArgs e)
+        private void btnListadoResumenCliente_Click(object sender, EventArgs e)
         {
             // Nothing is previewed when the list is empty.
             if (Rutinas.EofTable(dtReporte))

@@ -149,7 +149,7 @@ namespace Presentacion.Facturacion
             this.rbDocumento.TabIndex = 1;
             this.rbDocumento.Text = "Número Documento";
             this.rbDocumento.UseVisualStyleBackColor = true;
-            this.rbDocumento.CheckedChanged += new System.EventHandler(this.optordenes_CheckedChanged);
+            this.rbDocumento.CheckedChanged += new System.EventHandler(this.rbDocumento_CheckedChanged);
             // 
             // rbFechas
             // 
@@ -162,7 +162,7 @@ namespace Presentacion.Facturacion
             this.rbFechas.TabStop = true;
             this.rbFechas.Text = "Fechas";
             this.rbFechas.UseVisualStyleBackColor = true;
-            this.rbFechas.CheckedChanged += new System.EventHandler(this.optfechas_CheckedChanged);
+            this.rbFechas.CheckedChanged += new System.EventHandler(this.rbFechas_CheckedChanged);
             // 
             // txtnumdoclike
             // 

@@ -100,12 +100,12 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void optfechas_CheckedChanged(object sender, System.EventArgs e)
+        private void rbFechas_CheckedChanged(object sender, System.EventArgs e)
         {
             u_RefrescaControles();
         }
 
-        private void optordenes_CheckedChanged(object sender, System.EventArgs e)
+        private void rbDocumento_CheckedChanged(object sender, System.EventArgs e)
         {
             u_RefrescaControles();
         }

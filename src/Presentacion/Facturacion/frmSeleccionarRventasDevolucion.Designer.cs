@@ -305,7 +305,7 @@ namespace Presentacion.Facturacion
             this.rbNumeroGuia.TabIndex = 1;
             this.rbNumeroGuia.Text = "Número Documento";
             this.rbNumeroGuia.UseVisualStyleBackColor = true;
-            this.rbNumeroGuia.CheckedChanged += new System.EventHandler(this.optordenes_CheckedChanged);
+            this.rbNumeroGuia.CheckedChanged += new System.EventHandler(this.rbNumeroGuia_CheckedChanged);
             // 
             // rbFechas
             // 
@@ -318,7 +318,7 @@ namespace Presentacion.Facturacion
             this.rbFechas.TabStop = true;
             this.rbFechas.Text = "Fechas";
             this.rbFechas.UseVisualStyleBackColor = true;
-            this.rbFechas.CheckedChanged += new System.EventHandler(this.optfechas_CheckedChanged);
+            this.rbFechas.CheckedChanged += new System.EventHandler(this.rbFechas_CheckedChanged);
             // 
             // chkdetalle
             // 

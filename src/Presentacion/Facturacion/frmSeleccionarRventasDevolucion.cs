@@ -139,7 +139,7 @@ namespace Presentacion.Facturacion
             this.u_CargaDatos();
         }
 
-        private void optfechas_CheckedChanged(System.Object sender, System.EventArgs e)
+        private void rbFechas_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             if (!this.IsCargaFormulario)
             {
@@ -250,7 +250,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void optordenes_CheckedChanged(System.Object sender, System.EventArgs e)
+        private void rbNumeroGuia_CheckedChanged(System.Object sender, System.EventArgs e)
         {
             if (!this.IsCargaFormulario) this.u_RefrescaControles();
         }

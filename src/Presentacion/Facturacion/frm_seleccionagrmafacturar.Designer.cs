@@ -422,7 +422,7 @@ namespace Presentacion.Facturacion
             this.rbTodos.TabStop = true;
             this.rbTodos.Text = "Todos";
             this.rbTodos.UseVisualStyleBackColor = true;
-            this.rbTodos.CheckedChanged += new System.EventHandler(this.rbalmacentalleres_CheckedChanged);
+            this.rbTodos.CheckedChanged += new System.EventHandler(this.rbTodos_CheckedChanged);
             // 
             // chkserieguia
             // 
@@ -580,7 +580,7 @@ namespace Presentacion.Facturacion
             this.rbNumeroGuia.TabIndex = 1;
             this.rbNumeroGuia.Text = "Número LANVINEX";
             this.rbNumeroGuia.UseVisualStyleBackColor = true;
-            this.rbNumeroGuia.CheckedChanged += new System.EventHandler(this.optordenes_CheckedChanged);
+            this.rbNumeroGuia.CheckedChanged += new System.EventHandler(this.rbNumeroGuia_CheckedChanged);
             // 
             // rbFechas
             // 
@@ -593,7 +593,7 @@ namespace Presentacion.Facturacion
             this.rbFechas.TabStop = true;
             this.rbFechas.Text = "Fechas";
             this.rbFechas.UseVisualStyleBackColor = true;
-            this.rbFechas.CheckedChanged += new System.EventHandler(this.optfechas_CheckedChanged);
+            this.rbFechas.CheckedChanged += new System.EventHandler(this.rbFechas_CheckedChanged);
             // 
             // chkdetalle
             // 

@@ -150,7 +150,7 @@ namespace Presentacion.Facturacion
         {
             this.u_CargaDatos();
         }
-        private void optfechas_CheckedChanged(object sender, EventArgs e)
+        private void rbFechas_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.IsCargaFormulario)
             {
@@ -261,7 +261,7 @@ namespace Presentacion.Facturacion
                 dgvregistros.DataSource = dtRegistros;
             }
         }
-        private void optordenes_CheckedChanged(object sender, EventArgs e)
+        private void rbNumeroGuia_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.IsCargaFormulario) this.u_RefrescaControles();
         }
@@ -273,7 +273,7 @@ namespace Presentacion.Facturacion
         {
             if (!this.IsCargaFormulario) this.u_RefrescaControles();
         }
-        private void rbalmacentalleres_CheckedChanged(object sender, EventArgs e)
+        private void rbTodos_CheckedChanged(object sender, EventArgs e)
         {
             if (!this.IsCargaFormulario) this.u_RefrescaControles();
         }
