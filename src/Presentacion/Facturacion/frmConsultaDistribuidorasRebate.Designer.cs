@@ -641,7 +641,7 @@ namespace Presentacion.Facturacion
             this.tbpResumenMes.TabIndex = 1;
             this.tbpResumenMes.Text = "DISTRIBUIDORA - Resumen x Mes";
             this.tbpResumenMes.UseVisualStyleBackColor = true;
-            this.tbpResumenMes.Click += new System.EventHandler(this.tbpVtasCliente_Click);
+            this.tbpResumenMes.Click += new System.EventHandler(this.tbpResumenMes_Click);
             // 
             // btnResCliArticVerMovis
             // 
@@ -710,10 +710,10 @@ namespace Presentacion.Facturacion
             this.dgvResumenDistribuidorMes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResumenDistribuidorMes.Size = new System.Drawing.Size(958, 254);
             this.dgvResumenDistribuidorMes.TabIndex = 0;
-            this.dgvResumenDistribuidorMes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
-            this.dgvResumenDistribuidorMes.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
-            this.dgvResumenDistribuidorMes.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_CellMouseDoubleClick);
-            this.dgvResumenDistribuidorMes.SelectionChanged += new System.EventHandler(this.dgvRegistros_SelectionChanged);
+            this.dgvResumenDistribuidorMes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenDistribuidorMes_CellContentClick);
+            this.dgvResumenDistribuidorMes.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenDistribuidorMes_CellContentDoubleClick);
+            this.dgvResumenDistribuidorMes.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvResumenDistribuidorMes_CellMouseDoubleClick);
+            this.dgvResumenDistribuidorMes.SelectionChanged += new System.EventHandler(this.dgvResumenDistribuidorMes_SelectionChanged);
             // 
             // c_distribuidora
             // 

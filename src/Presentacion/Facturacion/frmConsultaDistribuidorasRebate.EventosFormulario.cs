@@ -173,16 +173,16 @@ namespace Presentacion.Facturacion
             return true;
         }
         //---------
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenDistribuidorMes_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             
         }
         //---------
-        private void dgvRegistros_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvResumenDistribuidorMes_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
         //---------
-        private void dgvRegistros_SelectionChanged(object sender, EventArgs e)
+        private void dgvResumenDistribuidorMes_SelectionChanged(object sender, EventArgs e)
         {
             try
             {
@@ -214,12 +214,12 @@ namespace Presentacion.Facturacion
             u_RefrescaControles();
         }
         //----------
-        private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenDistribuidorMes_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
         //------------
-        private void tbpVtasCliente_Click(object sender, EventArgs e)
+        private void tbpResumenMes_Click(object sender, EventArgs e)
         {
 
         }

@@ -502,10 +502,10 @@ namespace Presentacion.Facturacion
             this.dgvResumenArticulos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResumenArticulos.Size = new System.Drawing.Size(958, 251);
             this.dgvResumenArticulos.TabIndex = 0;
-            this.dgvResumenArticulos.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
-            this.dgvResumenArticulos.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
-            this.dgvResumenArticulos.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_CellMouseDoubleClick);
-            this.dgvResumenArticulos.SelectionChanged += new System.EventHandler(this.dgvRegistros_SelectionChanged);
+            this.dgvResumenArticulos.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenArticulos_CellContentClick);
+            this.dgvResumenArticulos.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenArticulos_CellContentDoubleClick);
+            this.dgvResumenArticulos.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvResumenArticulos_CellMouseDoubleClick);
+            this.dgvResumenArticulos.SelectionChanged += new System.EventHandler(this.dgvResumenArticulos_SelectionChanged);
             // 
             // c_articulo
             // 

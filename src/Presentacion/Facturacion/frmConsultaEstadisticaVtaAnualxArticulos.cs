@@ -422,17 +422,17 @@ namespace Presentacion.Facturacion
 
         #endregion
 
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenArticulos_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
 
-        private void dgvRegistros_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvResumenArticulos_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             
         }
 
-        private void dgvRegistros_SelectionChanged(object sender, EventArgs e)
+        private void dgvResumenArticulos_SelectionChanged(object sender, EventArgs e)
         {
             u_VerGlosaClientes();
             try {
@@ -474,7 +474,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenArticulos_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }

@@ -554,10 +554,10 @@ namespace Presentacion.Facturacion
             dgvResumenClientes.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             dgvResumenClientes.Size = new System.Drawing.Size(958, 251);
             dgvResumenClientes.TabIndex = 0;
-            dgvResumenClientes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvRegistros_CellContentClick);
-            dgvResumenClientes.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvRegistros_CellContentDoubleClick);
-            dgvResumenClientes.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dgvRegistros_CellMouseDoubleClick);
-            dgvResumenClientes.SelectionChanged += new System.EventHandler(dgvRegistros_SelectionChanged);
+            dgvResumenClientes.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvResumenClientes_CellContentClick);
+            dgvResumenClientes.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(dgvResumenClientes_CellContentDoubleClick);
+            dgvResumenClientes.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(dgvResumenClientes_CellMouseDoubleClick);
+            dgvResumenClientes.SelectionChanged += new System.EventHandler(dgvResumenClientes_SelectionChanged);
             // 
             // codigo_cliente
             // 

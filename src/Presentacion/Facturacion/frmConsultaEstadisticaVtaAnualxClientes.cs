@@ -380,16 +380,16 @@ namespace Presentacion.Facturacion
             vmSaveMesOrden = Rutinas.ValorComboBox(this.cbMesOrden);
         }
 
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenClientes_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }
 
-        private void dgvRegistros_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvResumenClientes_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
         }
 
-        private void dgvRegistros_SelectionChanged(object sender, EventArgs e)
+        private void dgvResumenClientes_SelectionChanged(object sender, EventArgs e)
         {
             u_VerGlosaClientes();
             // The totals grid follows the column selected in the main grid. Where there is no
@@ -427,7 +427,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenClientes_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }

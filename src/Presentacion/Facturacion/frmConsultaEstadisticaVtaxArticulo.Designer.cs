@@ -504,9 +504,9 @@ namespace Presentacion.Facturacion
             this.dgvResumenArticulo.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResumenArticulo.Size = new System.Drawing.Size(958, 254);
             this.dgvResumenArticulo.TabIndex = 0;
-            this.dgvResumenArticulo.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
-            this.dgvResumenArticulo.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_CellMouseDoubleClick);
-            this.dgvResumenArticulo.SelectionChanged += new System.EventHandler(this.dgvRegistros_SelectionChanged);
+            this.dgvResumenArticulo.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenArticulo_CellContentDoubleClick);
+            this.dgvResumenArticulo.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvResumenArticulo_CellMouseDoubleClick);
+            this.dgvResumenArticulo.SelectionChanged += new System.EventHandler(this.dgvResumenArticulo_SelectionChanged);
             // 
             // dgvResumenArticulo_c_articulo
             // 

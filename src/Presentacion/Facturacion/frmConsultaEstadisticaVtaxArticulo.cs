@@ -444,17 +444,17 @@ namespace Presentacion.Facturacion
             u_AnularPestañas(this.tbpVtasArticulo);
         }
 
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenArticulo_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             u_VerAnalisisArticuloCliente();
         }
 
-        private void dgvRegistros_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvResumenArticulo_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             u_VerAnalisisArticuloCliente();
         }
 
-        private void dgvRegistros_SelectionChanged(object sender, EventArgs e)
+        private void dgvResumenArticulo_SelectionChanged(object sender, EventArgs e)
         {
             u_VerGlosaClientes();
         }

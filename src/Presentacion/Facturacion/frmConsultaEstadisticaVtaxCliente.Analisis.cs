@@ -107,7 +107,7 @@ namespace Presentacion.Facturacion
         {
         }
 
-        private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenCliente_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
         }
 
@@ -115,17 +115,17 @@ namespace Presentacion.Facturacion
         {
         }
 
-        private void dgvRegistros_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
+        private void dgvResumenCliente_CellContentDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             u_VerAnalisisInformacion();
         }
 
-        private void dgvRegistros_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
+        private void dgvResumenCliente_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             u_VerAnalisisInformacion();
         }
 
-        private void dgvRegistros_SelectionChanged(object sender, EventArgs e)
+        private void dgvResumenCliente_SelectionChanged(object sender, EventArgs e)
         {
             u_VerGlosaClientes();
         }

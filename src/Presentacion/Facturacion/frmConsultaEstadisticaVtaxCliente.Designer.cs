@@ -606,10 +606,10 @@ namespace Presentacion.Facturacion
             this.dgvResumenCliente.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvResumenCliente.Size = new System.Drawing.Size(958, 254);
             this.dgvResumenCliente.TabIndex = 0;
-            this.dgvResumenCliente.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentClick);
-            this.dgvResumenCliente.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRegistros_CellContentDoubleClick);
-            this.dgvResumenCliente.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvRegistros_CellMouseDoubleClick);
-            this.dgvResumenCliente.SelectionChanged += new System.EventHandler(this.dgvRegistros_SelectionChanged);
+            this.dgvResumenCliente.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenCliente_CellContentClick);
+            this.dgvResumenCliente.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvResumenCliente_CellContentDoubleClick);
+            this.dgvResumenCliente.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvResumenCliente_CellMouseDoubleClick);
+            this.dgvResumenCliente.SelectionChanged += new System.EventHandler(this.dgvResumenCliente_SelectionChanged);
             // 
             // dgvResumenCliente_codigo_cliente
             // 
