@@ -964,16 +964,16 @@ namespace Presentacion.Cajas
 		private void dgvOrdenarRegistros_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
 		{
 			// Code edits are forced to upper case, and F1 inside the cell is handled by
-			// trrc_cuenta_KeyDown.
+			// dgvord_tcj_codigo_caja_KeyDown.
 			if (e.Control is TextBox && dgvOrdenarRegistros.Columns[dgvOrdenarRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "dgvord_tcj_codigo_caja".ToUpper())
 			{
 				nombreColumna = dgvOrdenarRegistros.Columns[dgvOrdenarRegistros.CurrentCell.ColumnIndex].Name.ToUpper();
 				((TextBox)e.Control).CharacterCasing = CharacterCasing.Upper;
-				e.Control.KeyDown += new KeyEventHandler(trrc_cuenta_KeyDown);
+				e.Control.KeyDown += new KeyEventHandler(dgvord_tcj_codigo_caja_KeyDown);
 			}
 		}
 
-		private void trrc_cuenta_KeyDown(System.Object sender, KeyEventArgs e)
+		private void dgvord_tcj_codigo_caja_KeyDown(System.Object sender, KeyEventArgs e)
 		{
 			// F1 tabs out of the cell only while the shared flag is false, and it sets the flag.
 			// Something else must clear it before F1 works again.
