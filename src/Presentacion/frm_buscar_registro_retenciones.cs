@@ -166,7 +166,7 @@ namespace Presentacion
             }
 
             //PROCEDIMIENTO FORM-KEYDOWN
-            private void formulario_KeyDown(object sender, KeyEventArgs e)
+            private void frm_buscar_registro_retenciones_KeyDown(object sender, KeyEventArgs e)
             {
                 // KeyPreview is on, so Escape closes the form from any control.
                 if (e.KeyCode == Keys.Escape)

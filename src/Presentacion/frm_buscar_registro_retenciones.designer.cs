@@ -153,7 +153,7 @@ namespace Presentacion
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Buscar Registro de Retenciones";
 			this.Load += new System.EventHandler(this.frm_buscar_registro_retenciones_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_buscar_registro_retenciones_KeyDown);
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();
 			this.ResumeLayout(false);

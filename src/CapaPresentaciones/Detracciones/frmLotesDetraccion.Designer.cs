@@ -584,7 +584,7 @@ namespace CapaPresentaciones.Detracciones
             KeyDown += new KeyEventHandler(frmLotesDetraccion_KeyDown);
             Layout += new LayoutEventHandler(frm_Facturacion_Layout);
             Load += new EventHandler(frmLotesDetraccion_Load);
-            FormClosing += new FormClosingEventHandler(FORM_FormClosing);
+            FormClosing += new FormClosingEventHandler(frmLotesDetraccion_FormClosing);
             base.ResumeLayout(false);
             base.PerformLayout();
         }

@@ -144,7 +144,7 @@ namespace CapaPresentaciones.Detracciones
         /// <summary>
         /// Closing is refused while a batch is being entered or edited.
         /// </summary>
-        private void FORM_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmLotesDetraccion_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (u_n_opsel > 0)
             {

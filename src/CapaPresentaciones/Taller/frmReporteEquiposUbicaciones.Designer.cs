@@ -515,9 +515,9 @@ namespace CapaPresentaciones.Taller
             this.Name = "frmReporteEquiposUbicaciones";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte de Equipos por Ubicaciones";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteEquipos_FormClosing);
-            this.Load += new System.EventHandler(this.frmReporteEquipos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteEquipos_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteEquiposUbicaciones_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteEquiposUbicaciones_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteEquiposUbicaciones_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);

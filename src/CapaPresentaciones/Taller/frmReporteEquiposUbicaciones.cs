@@ -42,18 +42,18 @@ namespace CapaPresentaciones.Taller
         private bool vBolRestriccionEliminar = false;
         private bool vBolRestriccionSoloVista = false;
         #region "Eventos."
-        private void frmReporteEquipos_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteEquiposUbicaciones_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Close requests are allowed, so the window closes from its caption too; the Salir
             // menu item closes and disposes it.
             e.Cancel = false;
         }
 
-        private void frmReporteEquipos_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteEquiposUbicaciones_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
-        private void frmReporteEquipos_Load(object sender, EventArgs e)
+        private void frmReporteEquiposUbicaciones_Load(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
             vBolRestriccionNuevo = GlobalesVariables._RestriccionNuevo;

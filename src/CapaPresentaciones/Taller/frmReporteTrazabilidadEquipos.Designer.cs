@@ -585,9 +585,9 @@ namespace CapaPresentaciones.Taller
             this.Name = "frmReporteTrazabilidadEquipos";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte de Trazabilidad de Maquinas y Equipos";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteEquipos_FormClosing);
-            this.Load += new System.EventHandler(this.frmReporteEquipos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteEquipos_KeyDown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTrazabilidadEquipos_FormClosing);
+            this.Load += new System.EventHandler(this.frmReporteTrazabilidadEquipos_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteTrazabilidadEquipos_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.TabControl1)).EndInit();
             this.TabControl1.ResumeLayout(false);
             this.TabPage1.ResumeLayout(false);

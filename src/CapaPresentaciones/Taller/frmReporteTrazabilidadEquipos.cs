@@ -39,18 +39,18 @@ namespace CapaPresentaciones.Taller
             InitializeComponent();
         }
 
-        private void frmReporteEquipos_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmReporteTrazabilidadEquipos_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Close requests are allowed, whether from the title bar, a shutdown or Mnu_Salir_Click.
             e.Cancel = false;
         }
 
-        private void frmReporteEquipos_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteTrazabilidadEquipos_KeyDown(object sender, KeyEventArgs e)
         {
 
         }
 
-        private void frmReporteEquipos_Load(object sender, EventArgs e)
+        private void frmReporteTrazabilidadEquipos_Load(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
             // The permission flags are copied from the globals once, when the form loads.

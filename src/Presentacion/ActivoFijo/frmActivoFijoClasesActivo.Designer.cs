@@ -674,7 +674,7 @@ namespace Presentacion.ActivoFijo
             this.Text = "Clases de Activo Fijo";
             this.Activated += new System.EventHandler(this.frmActivoFijoClasesActivo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmActivoFijoClasesActivo_FormClosing);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmActivoFijoClasesActivo_KeyDown);
             this.barramain.ResumeLayout(false);
             this.tbctabcontrol.ResumeLayout(false);
             this.tabcgrid.ResumeLayout(false);

@@ -401,7 +401,7 @@ namespace Presentacion.ActivoFijo
             Close();
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmActivoFijoClasesActivo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

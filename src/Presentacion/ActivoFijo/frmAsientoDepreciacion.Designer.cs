@@ -310,7 +310,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmAsientoDepreciacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAsientoDepreciacion_FormClosing);
             this.Load += new System.EventHandler(this.frmAsientoDepreciacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAsientoDepreciacion_KeyDown);
             this.tbctabcontrol.ResumeLayout(false);
             this.tabpDatos.ResumeLayout(false);
             this.gbMarco.ResumeLayout(false);

@@ -529,7 +529,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmCalculoDepreciacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCalculoDepreciacion_FormClosing);
             this.Load += new System.EventHandler(this.frmCalculoDepreciacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCalculoDepreciacion_KeyDown);
             this.tbcControl.ResumeLayout(false);
             this.tabpGrid.ResumeLayout(false);
             this.gbFiltros.ResumeLayout(false);

@@ -279,7 +279,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCalculoDepreciacion_KeyDown(object sender, KeyEventArgs e)
         {
             // Works because KeyPreview is set, so the form sees Escape before the focused control.
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();

@@ -1998,7 +1998,7 @@ namespace Presentacion.ActivoFijo
             this.Text = "Ficha Activo Fijo";
             this.Activated += new System.EventHandler(this.frmFichaActivoFijo_Activated);
             this.Load += new System.EventHandler(this.frmFichaActivoFijo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFichaActivoFijo_KeyDown);
             this.tabpPaginadatos.ResumeLayout(false);
             this.gbArrendamiento.ResumeLayout(false);
             this.gbArrendamiento.PerformLayout();

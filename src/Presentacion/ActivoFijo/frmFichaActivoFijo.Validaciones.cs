@@ -443,7 +443,7 @@ namespace Presentacion.ActivoFijo
         /// void, delete and search work only when u_n_opsel is zero, while save works only when it
         /// is not zero, so the same key set serves both browse and edit states.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFichaActivoFijo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

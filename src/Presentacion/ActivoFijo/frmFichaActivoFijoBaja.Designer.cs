@@ -1771,7 +1771,7 @@ public partial class frmFichaActivoFijoBaja : global::Clases.FormulariosPadres.f
         this.Text = "Bajas Ficha Activo Fijo";
         this.Activated += new System.EventHandler(frmFichaActivoFijoBaja_Activated);
         this.Load += new System.EventHandler(frmFichaActivoFijoBaja_Load);
-        this.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+        this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFichaActivoFijoBaja_KeyDown);
         this.tabcpaginadatos.ResumeLayout(false);
         this.gbArrendamiento.ResumeLayout(false);
         this.gbArrendamiento.PerformLayout();

@@ -47,7 +47,7 @@ namespace Presentacion.ActivoFijo
         /// form. Edit, refresh, cancel and search work only when no operation is in progress
         /// (u_n_opsel is zero), and save only while one is.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFichaActivoFijoBaja_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

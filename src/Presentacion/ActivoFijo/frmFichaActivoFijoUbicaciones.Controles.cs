@@ -1239,7 +1239,7 @@ namespace Presentacion.ActivoFijo
             this.Text = "Ficha Activo Fijo Ubicaciones";
             this.Activated += new System.EventHandler(frmFichaActivoFijoUbicaciones_Activated);
             this.Load += new System.EventHandler(frmFichaActivoFijoUbicaciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(frmFichaActivoFijoUbicaciones_KeyDown);
             ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
             this.tabcpaginadatos.ResumeLayout(false);
             this.gbCompra.ResumeLayout(false);

@@ -391,7 +391,7 @@ namespace Presentacion.ActivoFijo
                 }
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmFichaActivoFijoUbicaciones_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -462,7 +462,7 @@ namespace Presentacion.ActivoFijo
 			this.Activated += new System.EventHandler(this.frmLibrosSunatActivoFijo_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmLibrosSunatActivoFijo_FormClosing);
 			this.Load += new System.EventHandler(this.frmLibrosSunatActivoFijo_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmLibrosSunatActivoFijo_KeyDown);
 			this.tbctabcontrol.ResumeLayout(false);
 			this.tabcgrid.ResumeLayout(false);
 			this.GroupBox2.ResumeLayout(false);

@@ -75,7 +75,7 @@ namespace Presentacion.ActivoFijo
 
 		//***************************************
 		// Procedimientos Adicionales
-		private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmLibrosSunatActivoFijo_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			// KeyPreview is on, so Escape closes the form from any control.
 			if (e.KeyCode == Keys.Escape) u_CerrarFormulario();

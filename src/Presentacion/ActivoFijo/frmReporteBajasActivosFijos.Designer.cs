@@ -307,7 +307,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmReporteBajasActivosFijos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBajasActivosFijos_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteBajasActivosFijos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBajasActivosFijos_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.MenuStrip1.ResumeLayout(false);

@@ -173,7 +173,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBajasActivosFijos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

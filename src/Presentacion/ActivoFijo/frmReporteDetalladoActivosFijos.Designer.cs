@@ -390,7 +390,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmReporteDetalladoActivosFijos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteDetalladoActivosFijos_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteDetalladoActivosFijos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteDetalladoActivosFijos_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.gbOrden.ResumeLayout(false);

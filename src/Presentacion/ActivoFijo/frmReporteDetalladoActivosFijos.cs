@@ -159,7 +159,7 @@ namespace Presentacion.ActivoFijo
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteDetalladoActivosFijos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

@@ -158,7 +158,7 @@ namespace Presentacion.ActivoFijo
         private void TabControl1_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteInvenarioBienes_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is set on the form, so Escape closes it from any focused control.
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
@@ -952,7 +952,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmReporteInvenarioBienes_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteInvenarioBienes_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteInvenarioBienes_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteInvenarioBienes_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.gbBotones.ResumeLayout(false);

@@ -382,7 +382,7 @@ namespace Presentacion.ActivoFijo  {
 			this.Activated += new System.EventHandler(this.frmReporteMovimientosActivoFijo_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteMovimientosActivoFijo_FormClosing);
 			this.Load += new System.EventHandler(this.frmReporteMovimientosActivoFijo_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteMovimientosActivoFijo_KeyDown);
 			this.GroupBox2.ResumeLayout(false);
 			this.GroupBox2.PerformLayout();
 			this.gbBotones.ResumeLayout(false);

@@ -154,7 +154,7 @@ namespace Presentacion.ActivoFijo
 		{
 		}
 
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmReporteMovimientosActivoFijo_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 				u_CerrarFormulario();

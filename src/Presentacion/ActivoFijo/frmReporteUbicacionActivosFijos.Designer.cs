@@ -343,7 +343,7 @@ namespace Presentacion.ActivoFijo
             this.Activated += new System.EventHandler(this.frmReporteUbicacionActivosFijos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteUbicacionActivosFijos_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteUbicacionActivosFijos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteUbicacionActivosFijos_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();
             this.groupBox1.ResumeLayout(false);

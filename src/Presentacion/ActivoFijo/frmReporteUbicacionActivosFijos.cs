@@ -148,7 +148,7 @@ namespace Presentacion.ActivoFijo
         }
 
         //Tecla Esc para el formulario
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteUbicacionActivosFijos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

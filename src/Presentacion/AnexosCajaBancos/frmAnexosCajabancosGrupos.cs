@@ -596,7 +596,7 @@ namespace Presentacion.AnexosCajaBancos
         /// cancels the edit if Cancel is enabled, and otherwise closes the form. Each shortcut is
         /// accepted only in the mode where its button would be enabled.
         /// </summary>
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAnexosCajabancosGrupos_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if ((e.KeyCode == System.Windows.Forms.Keys.Escape))
             {
@@ -1729,7 +1729,7 @@ namespace Presentacion.AnexosCajaBancos
             this.Activated += new System.EventHandler(this.frmAnexosCajabancosGrupos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAnexosCajabancosGrupos_FormClosing);
             this.Load += new System.EventHandler(this.frmAnexosCajabancosGrupos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAnexosCajabancosGrupos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

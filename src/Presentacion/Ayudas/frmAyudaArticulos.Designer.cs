@@ -386,7 +386,7 @@ namespace Presentacion.Ayudas
 			this.Text = "Ayuda - Productos";
 			this.Activated += new System.EventHandler(this.frmAyudaArticulos_Activated);
 			this.Load += new System.EventHandler(this.frmAyudaArticulos_Load);
-			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaArticulos_KeyPress);
 			((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

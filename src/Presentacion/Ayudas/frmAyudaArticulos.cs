@@ -417,7 +417,7 @@ namespace Presentacion.Ayudas
 			jtxtFiltroNombre = txtFiltroNombre.Text;
 		}
 		
-		private void formulario_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+		private void frmAyudaArticulos_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// KeyPreview is enabled on the form, so Escape closes it from any control. That path
 			// skips the cancel callback that the Cancel button sends.

@@ -405,7 +405,7 @@ namespace Presentacion.Ayudas
                 dgvRegistros.DataSource = lstTablaAyuda;
             }
         }
-        private void formulario_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaSeleccionarCajas_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form from any control without calling the
             // delegate, unlike the Cancel button.
@@ -878,7 +878,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Seleccionar Caja";
             this.Activated += new System.EventHandler(this.frmAyudaSeleccionarCajas_Activated);
             this.Load += new System.EventHandler(this.frmAyudaSeleccionarCajas_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaSeleccionarCajas_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

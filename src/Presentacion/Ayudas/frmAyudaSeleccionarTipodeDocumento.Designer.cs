@@ -175,7 +175,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Seleccionar Tipo de Documento Registro de Ventas";
             this.Activated += new System.EventHandler(this.frmAyudaSeleccionarTipodeDocumento_Activated);
             this.Load += new System.EventHandler(this.frmAyudaSeleccionarTipodeDocumento_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaSeleccionarTipodeDocumento_KeyPress);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.gbFiltroDocumentos.ResumeLayout(false);

@@ -171,7 +171,7 @@ namespace Presentacion.Ayudas
 
         }
 	
-		private void formulario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		private void frmAyudaSeleccionarTipodeDocumento_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
             // Escape closes the form without invoking the callback. This works because the
             // designer sets KeyPreview.

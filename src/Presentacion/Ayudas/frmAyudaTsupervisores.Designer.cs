@@ -240,7 +240,7 @@ namespace Presentacion.Ayudas
             Text = "Ayuda - Tsupervisores";
             Activated += new System.EventHandler(frmAyudaTsupervisores_Activated);
             Load += new System.EventHandler(frmAyudaTsupervisores_Load);
-            KeyPress += new System.Windows.Forms.KeyPressEventHandler(formulario_KeyPress);
+            KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmAyudaTsupervisores_KeyPress);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();

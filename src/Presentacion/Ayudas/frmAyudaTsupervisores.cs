@@ -334,7 +334,7 @@ namespace Presentacion.Ayudas
             jtxtFiltroNombre = txtFiltroNombre.Text;
         }
 
-        private void formulario_KeyPress(System.Object sender, KeyPressEventArgs e)
+        private void frmAyudaTsupervisores_KeyPress(System.Object sender, KeyPressEventArgs e)
         {
             // KeyPreview is set on the form, so Escape closes the dialog from any control without
             // calling the delegate.

@@ -524,7 +524,7 @@ partial class frmayudaRegistroAnticipos
 		Text = "Ayuda - Registro Compras";
 		Activated += new System.EventHandler(frmayudaRegistroAnticipos_Activated);
 		Load += new System.EventHandler(frmayudaRegistroAnticipos_Load);
-		KeyPress += new System.Windows.Forms.KeyPressEventHandler(formulario_KeyPress);
+		KeyPress += new System.Windows.Forms.KeyPressEventHandler(frmayudaRegistroAnticipos_KeyPress);
 		((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
 		GroupBox1.ResumeLayout(false);
 		GroupBox1.PerformLayout();

@@ -407,7 +407,7 @@ public partial class frmayudaRegistroAnticipos : global::Clases.FormulariosPadre
 		}
 	}
 
-	private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+	private void frmayudaRegistroAnticipos_KeyPress(object sender, KeyPressEventArgs e)
 	{
 		if (e.KeyChar == Convert.ToChar(Keys.Escape))
 		{

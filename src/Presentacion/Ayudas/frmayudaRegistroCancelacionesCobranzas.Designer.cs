@@ -326,7 +326,7 @@ namespace Presentacion.Ayudas
 			}
 		}
 
-		private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+		private void frmayudaRegistroCancelacionesCobranzas_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (e.KeyChar == Convert.ToChar(Keys.Escape))
 			{
@@ -756,7 +756,7 @@ private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventA
 			this.Text = "Ayuda - Registro de Cancelaciones - Cobranzas";
 			base.Activated += new EventHandler(this.frmayudaRegistroCancelacionesCobranzas_Activated);
 			base.Load += new EventHandler(this.frmayudaRegistroCancelacionesCobranzas_Load);
-			base.KeyPress += new KeyPressEventHandler(this.formulario_KeyPress);
+			base.KeyPress += new KeyPressEventHandler(this.frmayudaRegistroCancelacionesCobranzas_KeyPress);
 			((ISupportInitialize)this.dgvRegistros).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

@@ -491,7 +491,7 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
     /// KeyPreview is enabled, so Escape closes the form from any focused control without calling
     /// the cancel delegate.
     /// </summary>
-    private void formulario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+    private void frmayudaRegistroCancelacionesCobranzas2_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
     {
         if (e.KeyChar == System.Convert.ToChar(System.Windows.Forms.Keys.Escape))
             this.u_CerrarFormulario();
@@ -1207,7 +1207,7 @@ public class frmayudaRegistroCancelacionesCobranzas2 : global::Clases.Formulario
         this.Text = "Ayuda - Registro de Cancelaciones - Cobranzas";
         this.Activated += new System.EventHandler(this.frmayudaRegistroCancelacionesCobranzas2_Activated);
         this.Load += new System.EventHandler(this.frmayudaRegistroCancelacionesCobranzas2_Load);
-        this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+        this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroCancelacionesCobranzas2_KeyPress);
         ((System.ComponentModel.ISupportInitialize)this.dgvRegistros).EndInit();
         this.GroupBox1.ResumeLayout(false);
         this.GroupBox1.PerformLayout();

@@ -486,7 +486,7 @@ namespace Presentacion.Ayudas
 		/// KeyPreview routes Escape here from any control. This closes the window without calling
 		/// the delegate, unlike Cancel.
 		/// </summary>
-		private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+		private void frmayudaRegistroCompras_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (e.KeyChar == (char)Keys.Escape) u_CerrarFormulario();
 		}
@@ -1180,7 +1180,7 @@ namespace Presentacion.Ayudas
 			this.Text = "Ayuda - Registro Compras";
 			this.Activated += new System.EventHandler(this.frmayudaRegistroCompras_Activated);
 			this.Load += new System.EventHandler(this.frmayudaRegistroCompras_Load);
-			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+			this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroCompras_KeyPress);
 			((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
 			this.GroupBox1.ResumeLayout(false);
 			this.GroupBox1.PerformLayout();

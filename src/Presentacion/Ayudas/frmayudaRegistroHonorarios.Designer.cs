@@ -458,7 +458,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Registro Honorarios Profesionales";
             this.Activated += new System.EventHandler(this.frmayudaRegistroHonorarios_Activated);
             this.Load += new System.EventHandler(this.frmayudaRegistroHonorarios_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroHonorarios_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

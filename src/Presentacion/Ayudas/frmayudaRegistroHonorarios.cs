@@ -439,7 +439,7 @@ namespace Presentacion.Ayudas
 
         #endregion
 
-        private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmayudaRegistroHonorarios_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is set on the form, so Escape closes it whichever control has focus.
             if (e.KeyChar == Convert.ToChar(System.Windows.Forms.Keys.Escape)) u_CerrarFormulario();

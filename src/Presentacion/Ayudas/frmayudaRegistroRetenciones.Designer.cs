@@ -479,7 +479,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Registro Retenciones";
             this.Activated += new System.EventHandler(this.frmayudaRegistroRetenciones_Activated);
             this.Load += new System.EventHandler(this.frmayudaRegistroRetenciones_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroRetenciones_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

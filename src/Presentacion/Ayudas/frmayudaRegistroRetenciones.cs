@@ -546,7 +546,7 @@ namespace Presentacion.Ayudas
 
         }
 
-        private void formulario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmayudaRegistroRetenciones_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             // KeyPreview is on, so Escape closes the form from any control without notifying the
             // delegate.

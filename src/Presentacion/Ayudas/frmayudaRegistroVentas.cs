@@ -404,7 +404,7 @@ namespace Presentacion.Ayudas
         /// KeyPreview is on, so Escape closes from any control without notifying the caller. Only
         /// u_Cancelar sends the false result.
         /// </summary>
-        private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmayudaRegistroVentas_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar((Keys.Escape)))
             {

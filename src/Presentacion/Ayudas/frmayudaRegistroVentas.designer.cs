@@ -507,7 +507,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Registro Ventas";
             this.Activated += new System.EventHandler(this.frmayudaRegistroVentas_Activated);
             this.Load += new System.EventHandler(this.frmayudaRegistroVentas_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroVentas_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

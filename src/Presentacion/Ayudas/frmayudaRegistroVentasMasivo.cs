@@ -433,7 +433,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmayudaRegistroVentasMasivo_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();
@@ -1190,7 +1190,7 @@ namespace Presentacion.Ayudas
             this.Text = "Ayuda - Registro Ventas";
             this.Activated += new System.EventHandler(this.frmayudaRegistroVentasMasivo_Activated);
             this.Load += new System.EventHandler(this.frmayudaRegistroVentasMasivo_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRegistroVentasMasivo_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

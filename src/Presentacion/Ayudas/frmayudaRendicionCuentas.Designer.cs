@@ -508,7 +508,7 @@ namespace Presentacion.Ayudas
             this.Text = "Rendiciones de Cuentas";
             this.Activated += new System.EventHandler(this.frmayudaRendicionCuentas_Activated);
             this.Load += new System.EventHandler(this.frmayudaRendicionCuentas_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmayudaRendicionCuentas_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -345,7 +345,7 @@ namespace Presentacion.Ayudas
             }
         }
 
-        private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmayudaRendicionCuentas_KeyPress(object sender, KeyPressEventArgs e)
         {
             // With KeyPreview on, Escape closes the form without calling the delegate. Unlike
             // Cancel, the caller gets no callback.

@@ -671,7 +671,7 @@ namespace Presentacion.Cajas
             this.Text = "Emisión Número Liquidaciones";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCajas_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCajas_KeyDown);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();
             this.GroupBox2.ResumeLayout(false);

@@ -435,7 +435,7 @@ namespace Presentacion.Cajas
         /// KeyPreview is on, so the form sees these keys before the focused control does. Edit,
         /// refresh, delete and search keys act only while browsing. Save acts only while editing.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCajas_KeyDown(object sender, KeyEventArgs e)
         {
             //Salir
             if (e.KeyCode == Keys.Escape)

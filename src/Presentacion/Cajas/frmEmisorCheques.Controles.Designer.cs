@@ -1342,7 +1342,7 @@ namespace Presentacion.Cajas
             this.Text = "Emisión Cheques";
             this.Activated += new System.EventHandler(this.frmEmisorCheques_Activated);
             this.Load += new System.EventHandler(this.frmEmisorCheques_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEmisorCheques_KeyDown);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();
             this.grbsoles.ResumeLayout(false);

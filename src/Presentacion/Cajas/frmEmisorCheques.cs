@@ -226,7 +226,7 @@ namespace Presentacion.Cajas
             Close();
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmEmisorCheques_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Escape first cancels an edit in progress. The form closes only when there is nothing
             // to cancel.

@@ -363,7 +363,7 @@ namespace Presentacion.Cajas
             }
         }
 
-        private void formulario_KeyPress(object sender, KeyPressEventArgs e)
+        private void frmLiquidacionRendicionCuentas_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();
@@ -1313,7 +1313,7 @@ namespace Presentacion.Cajas
             Text = "Liquidar Rendición de Cuentas";
             Activated += new EventHandler(frmLiquidacionRendicionCuentas_Activated);
             Load += new EventHandler(frmLiquidacionRendicionCuentas_Load);
-            KeyPress += new KeyPressEventHandler(formulario_KeyPress);
+            KeyPress += new KeyPressEventHandler(frmLiquidacionRendicionCuentas_KeyPress);
             ((ISupportInitialize)dgvRegistros).EndInit();
             gbFiltros.ResumeLayout(false);
             gbFiltros.PerformLayout();

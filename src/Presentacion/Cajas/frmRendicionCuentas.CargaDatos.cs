@@ -521,7 +521,7 @@ namespace Presentacion.Cajas
         /// delete keys need an active add or edit. Save, search and the grid keys compare the full
         /// KeyData, so modifiers must match exactly.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRendicionCuentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

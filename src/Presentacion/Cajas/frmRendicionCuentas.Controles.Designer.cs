@@ -1553,7 +1553,7 @@ public partial class frmRendicionCuentas : global::Clases.FormulariosPadres.frmP
             this.Text = "Rendición de Cuentas";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentas_FormClosing);
             this.Load += new System.EventHandler(this.frmRendicionCuentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRendicionCuentas_KeyDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRendicionCuentas_KeyUp);
             this.tsBarraPrincipal.ResumeLayout(false);
             this.tsBarraPrincipal.PerformLayout();

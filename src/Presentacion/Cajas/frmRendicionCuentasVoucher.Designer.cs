@@ -345,7 +345,7 @@ namespace Presentacion.Cajas
             this.Text = "Rendición de Cuentas - Imprimir Voucher";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRendicionCuentasVoucher_FormClosing);
             this.Load += new System.EventHandler(this.frmRendicionCuentasVoucher_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRendicionCuentasVoucher_KeyDown);
             this.gbRegistro.ResumeLayout(false);
             this.gbRegistro.PerformLayout();
             this.gbBotones.ResumeLayout(false);

@@ -190,7 +190,7 @@ namespace Presentacion.Cajas
 
         
         
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRendicionCuentasVoucher_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -963,7 +963,7 @@ namespace Presentacion.Cajas
 			this.Activated += new System.EventHandler(this.frmTiposCaja_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTiposCaja_FormClosing);
 			this.Load += new System.EventHandler(this.frmTiposCaja_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTiposCaja_KeyDown);
 			this.tabpDatos.ResumeLayout(false);
 			this.tabpDatos.PerformLayout();
 			this.GroupBox1.ResumeLayout(false);

@@ -527,7 +527,7 @@ namespace Presentacion.Cajas
 
 
 
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmTiposCaja_KeyDown(object sender, KeyEventArgs e)
 		{
 			// Escape cancels editing when Cancel is enabled, that is outside browse mode, and
 			// otherwise closes the form.

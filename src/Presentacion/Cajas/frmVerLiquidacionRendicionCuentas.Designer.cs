@@ -399,7 +399,7 @@ namespace Presentacion.Cajas
             this.Text = "Liquidaciones Rendición de Cuentas";
             this.Activated += new System.EventHandler(this.frmVerLiquidacionRendicionCuentas_Activated);
             this.Load += new System.EventHandler(this.frmVerLiquidacionRendicionCuentas_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmVerLiquidacionRendicionCuentas_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -276,7 +276,7 @@ namespace Presentacion.Cajas
                 dgvRegistros.DataSource = lstTablaAyuda;
             }
         }
-        private void formulario_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmVerLiquidacionRendicionCuentas_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))   u_CerrarFormulario();
         }

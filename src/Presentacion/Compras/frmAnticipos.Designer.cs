@@ -1129,7 +1129,7 @@ namespace Presentacion.Compras
             Activated += new System.EventHandler(frmAnticipos_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmAnticipos_FormClosing);
             Load += new System.EventHandler(frmAnticipos_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmAnticipos_KeyDown);
             tsBarra.ResumeLayout(false);
             tsBarra.PerformLayout();
             grbsoles.ResumeLayout(false);

@@ -137,7 +137,7 @@ namespace Presentacion.Compras
             u_CargaDatos();
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmAnticipos_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -174,7 +174,7 @@ namespace Presentacion.Compras
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "Copiar Registro de Compras Desde";
             Load += new System.EventHandler(frmCopiarRegistroCompras_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmCopiarRegistroCompras_KeyDown);
             GroupBox1.ResumeLayout(false);
             GroupBox1.PerformLayout();
             ResumeLayout(false);

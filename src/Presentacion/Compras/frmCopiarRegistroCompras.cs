@@ -151,7 +151,7 @@ namespace Presentacion.Compras
             }
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmCopiarRegistroCompras_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyValue == (int)System.Windows.Forms.Keys.Escape)
             {

@@ -967,7 +967,7 @@ namespace Presentacion.Compras
             this.Text = "Honorarios Profesionales";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmHonorariosProfesionales_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmHonorariosProfesionales_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.GroupBox2.ResumeLayout(false);

@@ -470,7 +470,7 @@ namespace Presentacion.Compras
             // unused.
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmHonorariosProfesionales_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //ESCAPE
             if (e.KeyCode == Keys.Escape)

@@ -1668,7 +1668,7 @@ namespace Presentacion.Compras
             Activated += new EventHandler(frmRegistroCompras_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmRegistroCompras_FormClosing);
             Load += new EventHandler(frmRegistroCompras_Load);
-            KeyDown += new KeyEventHandler(formulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmRegistroCompras_KeyDown);
             KeyUp += new KeyEventHandler(frmRegistroCompras_KeyUp);
             tsBarra.ResumeLayout(false);
             tsBarra.PerformLayout();

@@ -113,7 +113,7 @@ namespace Presentacion.Compras
             u_CargaDatos();
             u_Accion(GlobalesVariables._mantenimientoadicion);
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroCompras_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels the edit while Cancel is enabled, otherwise it closes the form.
             if (e.KeyCode == Keys.Escape) { if (tsbCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario(); }

@@ -1325,7 +1325,7 @@ namespace Presentacion.Compras
             this.Text = "Registro Retenciones";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroRetenciones_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroRetenciones_KeyDown);
             this.gbImpresiones.ResumeLayout(false);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();

@@ -213,7 +213,7 @@ namespace Presentacion.Compras
         #endregion Procedimientos Locales
 
         #region Eventos Formulario
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroRetenciones_KeyDown(object sender, KeyEventArgs e)
         {
             // presiona escape
             if (e.KeyCode == Keys.Escape)

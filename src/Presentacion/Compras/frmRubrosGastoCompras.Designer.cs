@@ -495,7 +495,7 @@ namespace Presentacion.Compras
             this.Activated += new System.EventHandler(this.frmRubrosGastoCompras_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosGastoCompras_FormClosing);
             this.Load += new System.EventHandler(this.frmRubrosGastoCompras_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRubrosGastoCompras_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -430,7 +430,7 @@ namespace Presentacion.Compras
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRubrosGastoCompras_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -469,7 +469,7 @@ namespace Presentacion.Compras
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmUnidadesMedidaConversiones_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels edit mode when it is active, otherwise it closes the form.
             if (e.KeyCode == Keys.Escape)
@@ -1035,7 +1035,7 @@ namespace Presentacion.Compras
             Activated += new EventHandler(frmUnidadesMedidaConversiones_Activated);
             FormClosing += new FormClosingEventHandler(frmUnidadesMedidaConversiones_FormClosing);
             Load += new EventHandler(frmUnidadesMedidaConversiones_Load);
-            KeyDown += new KeyEventHandler(formulario_KeyDown);
+            KeyDown += new KeyEventHandler(frmUnidadesMedidaConversiones_KeyDown);
             barramain.ResumeLayout(false);
             barramain.PerformLayout();
             tbctabcontrol.ResumeLayout(false);

@@ -177,7 +177,7 @@ namespace Presentacion.Compras
             u_CerrarFormulario();
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frm_buscar_registro_honorarios_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -353,7 +353,7 @@ namespace Presentacion.Compras
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Buscar Recibo de Honorarios";
             this.Load += new System.EventHandler(this.frm_buscar_registro_honorarios_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_buscar_registro_honorarios_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.ResumeLayout(false);

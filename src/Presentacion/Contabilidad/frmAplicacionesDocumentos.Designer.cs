@@ -1746,7 +1746,7 @@ namespace Presentacion.Contabilidad
 			this.Name = "frmAplicacionesDocumentos";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Registro de Aplicacion de Documentos";
-			this.Load += new System.EventHandler(this.frm_registro_compras_Load);
+			this.Load += new System.EventHandler(this.frmAplicacionesDocumentos_Load);
 			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAplicacionesDocumentos_KeyDown);
 			this.tsBarra.ResumeLayout(false);
 			this.tsBarra.PerformLayout();

@@ -242,7 +242,7 @@ namespace Presentacion.Contabilidad
 
         #region "Procedimientos"
 
-        private void frm_registro_compras_Load(object sender, EventArgs e)
+        private void frmAplicacionesDocumentos_Load(object sender, EventArgs e)
         {
             tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
             tsbModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;

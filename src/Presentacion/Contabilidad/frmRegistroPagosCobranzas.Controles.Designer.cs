@@ -2261,7 +2261,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
         Name = "frmRegistroPagosCobranzas";
         StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         Text = "Registro de Cancelaciones - Cobranzas";
-        Load += frm_registro_compras_Load;
+        Load += frmRegistroPagosCobranzas_Load;
         KeyDown += frmRegistroPagosCobranzas_KeyDown;
         tsBarra.ResumeLayout(false);
         tsBarra.PerformLayout();

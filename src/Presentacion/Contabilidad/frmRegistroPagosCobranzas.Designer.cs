@@ -326,7 +326,7 @@ public partial class frmRegistroPagosCobranzas : global::Clases.FormulariosPadre
     }
 
 
-    private void frm_registro_compras_Load(object sender, EventArgs e)
+    private void frmRegistroPagosCobranzas_Load(object sender, EventArgs e)
     {
         tsbNuevo.ToolTipText = GlobalesVariables._msgTeclaNuevo;
         tsbModificar.ToolTipText = GlobalesVariables._msgTeclaEditar;

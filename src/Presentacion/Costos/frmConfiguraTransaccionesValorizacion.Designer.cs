@@ -321,7 +321,7 @@ namespace Presentacion.Costos
             this.Activated += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfiguraTransaccionesValorizacion_FormClosing);
             this.Load += new System.EventHandler(this.frmConfiguraTransaccionesValorizacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfiguraTransaccionesValorizacion_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

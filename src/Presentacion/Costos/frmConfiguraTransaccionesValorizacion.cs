@@ -302,7 +302,7 @@ namespace Presentacion.Costos
             }
         }
                
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConfiguraTransaccionesValorizacion_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

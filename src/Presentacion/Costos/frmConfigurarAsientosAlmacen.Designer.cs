@@ -711,7 +711,7 @@ namespace Presentacion.Costos
             this.Activated += new global::System.EventHandler(this.frmConfigurarAsientosAlmacen_Activated);
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.frmConfigurarAsientosAlmacen_FormClosing);
             this.Load += new global::System.EventHandler(this.frmConfigurarAsientosAlmacen_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigurarAsientosAlmacen_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -373,7 +373,7 @@ namespace Presentacion.Costos
             txtCuentaCargo.Text = TconfigAsiento.CUENTA_CCONC;
             txtDcuentaCargo.Text = TconfigAsiento.T_CUENTA_CCONC;
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConfigurarAsientosAlmacen_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels the edit when one is active (Cancel enabled). Otherwise it closes the
             // form.

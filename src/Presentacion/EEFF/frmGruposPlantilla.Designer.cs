@@ -550,7 +550,7 @@ namespace Presentacion.EEFF
             this.Activated += new System.EventHandler(this.frmGruposPlantilla_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGruposPlantilla_FormClosing);
             this.Load += new System.EventHandler(this.frmGruposPlantilla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGruposPlantilla_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -506,7 +506,7 @@ namespace Presentacion.EEFF
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGruposPlantilla_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

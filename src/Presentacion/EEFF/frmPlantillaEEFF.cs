@@ -704,7 +704,7 @@ namespace Presentacion.EEFF
         /// Escape cancels editing when cancel is available and closes the form otherwise. Every
         /// other shortcut is allowed only in the matching mode.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmPlantillaEEFF_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -2469,7 +2469,7 @@ namespace Presentacion.EEFF
             this.Activated += new System.EventHandler(this.frmPlantillaEEFF_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPlantillaEEFF_FormClosing);
             this.Load += new System.EventHandler(this.frmPlantillaEEFF_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPlantillaEEFF_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -655,7 +655,7 @@ namespace Presentacion.EEFF
             this.Activated += new System.EventHandler(this.frmRubrosPlantilla_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosPlantilla_FormClosing);
             this.Load += new System.EventHandler(this.frmRubrosPlantilla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRubrosPlantilla_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -481,7 +481,7 @@ namespace Presentacion.EEFF
             }
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmRubrosPlantilla_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

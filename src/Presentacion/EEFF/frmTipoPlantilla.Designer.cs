@@ -860,7 +860,7 @@ namespace Presentacion.EEFF
             this.Activated += new System.EventHandler(this.frmTipoPlantilla_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoPlantilla_FormClosing);
             this.Load += new System.EventHandler(this.frmTipoPlantilla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoPlantilla_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

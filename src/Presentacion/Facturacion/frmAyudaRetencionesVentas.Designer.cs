@@ -491,7 +491,7 @@ namespace Presentacion.Facturacion
             this.Text = "Ayuda - Retenciones Ventas";
             this.Activated += new System.EventHandler(this.frmAyudaRetencionesVentas_Activated);
             this.Load += new System.EventHandler(this.frmAyudaRetencionesVentas_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmAyudaRetencionesVentas_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -334,7 +334,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void formulario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmAyudaRetencionesVentas_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
                 u_CerrarFormulario();

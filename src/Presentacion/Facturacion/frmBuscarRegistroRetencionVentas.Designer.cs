@@ -153,7 +153,7 @@ namespace Presentacion.Facturacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Buscar Registro de Retenciones Ventass";
             this.Load += new System.EventHandler(this.frmBuscarRegistroRetencionVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmBuscarRegistroRetencionVentas_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.ResumeLayout(false);

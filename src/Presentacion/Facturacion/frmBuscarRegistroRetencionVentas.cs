@@ -142,7 +142,7 @@ namespace Presentacion.Facturacion
             this.u_CerrarFormulario();
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmBuscarRegistroRetencionVentas_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape closes from any control because the form previews keys.
             if (e.KeyCode == Keys.Escape) this.u_CerrarFormulario();

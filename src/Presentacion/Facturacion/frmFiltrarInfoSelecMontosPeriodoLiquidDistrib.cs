@@ -127,7 +127,7 @@ namespace Presentacion.Facturacion
             u_CerrarFormulario();
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
                 u_CerrarFormulario();
@@ -916,7 +916,7 @@ namespace Presentacion.Facturacion
             this.Text = "FILTROS  - Liquidación Distribuidoras - REBATE";
             this.Activated += new System.EventHandler(this.frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Activated);
             this.Load += new System.EventHandler(this.frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmFiltrarInfoSelecMontosPeriodoLiquidDistrib_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.paginaarticulosop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvregistros)).EndInit();

@@ -497,7 +497,7 @@ namespace Presentacion.Facturacion
             this.Activated += new System.EventHandler(this.frmGirosCliente_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGirosCliente_FormClosing);
             this.Load += new System.EventHandler(this.frmGirosCliente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGirosCliente_KeyDown);
             this.tsBarra.ResumeLayout(false);
             this.tsBarra.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -429,7 +429,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void formulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmGirosCliente_KeyDown(System.Object sender, KeyEventArgs e)
         {
             //'Esc retornar
             if (e.KeyCode == Keys.Escape)

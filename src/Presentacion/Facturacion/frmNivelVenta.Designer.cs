@@ -400,7 +400,7 @@ namespace Presentacion.Facturacion
                 tbctabcontrol.SelectedTab = tabcpaginadatos;
         }
 
-        private void formulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmNivelVenta_KeyDown(System.Object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1136,7 +1136,7 @@ namespace Presentacion.Facturacion
             this.Activated += new System.EventHandler(this.frmNivelVenta_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNivelVenta_FormClosing);
             this.Load += new System.EventHandler(this.frmNivelVenta_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmNivelVenta_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

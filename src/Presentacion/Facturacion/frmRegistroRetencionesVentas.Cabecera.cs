@@ -142,7 +142,7 @@ namespace Presentacion.Facturacion
         /// only while editing. Escape cancels the edit if one is active, otherwise it closes the
         /// form.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroRetencionesVentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

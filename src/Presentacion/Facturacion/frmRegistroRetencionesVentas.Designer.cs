@@ -1303,7 +1303,7 @@ namespace Presentacion.Facturacion
             this.Text = "Retenciones Ventas";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroRetencionesVentas_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroRetencionesVentas_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.grpsgentepercepcion.ResumeLayout(false);

@@ -301,7 +301,7 @@ namespace Presentacion.Facturacion
         /// acts only while editing. Save, search and direct search compare the full KeyData, so
         /// their values include the modifier keys. Delete ignores Ctrl+key.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroVentas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -3004,7 +3004,7 @@ namespace Presentacion.Facturacion
             this.Activated += new System.EventHandler(this.frmRegistroVentas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRegistroVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmRegistroVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroVentas_KeyDown);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.frmRegistroVentas_KeyUp);
             this.tsBarra.ResumeLayout(false);
             this.tsBarra.PerformLayout();

@@ -782,7 +782,7 @@ namespace Presentacion.Facturacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Formato Carta Cliente";
             this.Load += new System.EventHandler(this.frmRegistroVentasFormatoCartaCliente_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRegistroVentasFormatoCartaCliente_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.tbcCarta.ResumeLayout(false);

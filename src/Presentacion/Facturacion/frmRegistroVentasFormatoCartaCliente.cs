@@ -174,7 +174,7 @@ namespace Presentacion.Facturacion
             u_CerrarFormulario();
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRegistroVentasFormatoCartaCliente_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

@@ -273,7 +273,7 @@ namespace Presentacion.Facturacion
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Reporte - Padrón Clientes x Zona";
             this.Activated += new System.EventHandler(this.frmReportPadronClientesZona_Activated);
-            this.Load += new System.EventHandler(this.form_Load);
+            this.Load += new System.EventHandler(this.frmReportPadronClientesZona_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportPadronClientesZona_KeyDown);
             this.GroupBox2.ResumeLayout(false);
             this.GroupBox2.PerformLayout();

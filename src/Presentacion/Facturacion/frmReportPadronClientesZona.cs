@@ -41,7 +41,7 @@ namespace Presentacion.Facturacion
         private void frmReportPadronClientesZona_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
-            // The print key comes from a global setting. form_Load adds the same key to the
+            // The print key comes from a global setting. frmReportPadronClientesZona_Load adds the same key to the
             // preview button's tooltip.
             if (e.KeyCode == GlobalesVariables._teclaImpresion) u_EmitirReporte();
         }
@@ -131,7 +131,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void form_Load(object sender, EventArgs e)
+        private void frmReportPadronClientesZona_Load(object sender, EventArgs e)
         {
             this.ttMensajes.SetToolTip(this.btnImprimir, GlobalesVariables._teclaImpresion.ToString() + "-" + ttMensajes.GetToolTip(btnImprimir));
             u_Refresca_Controles();
@@ -159,7 +159,7 @@ namespace Presentacion.Facturacion
 
         private void chkFiltroTipoCtaCte_CheckedChanged(object sender, EventArgs e)
         {
-            // Checkbox events that fire before the combos are loaded are ignored. form_Load has
+            // Checkbox events that fire before the combos are loaded are ignored. frmReportPadronClientesZona_Load has
             // already synced the enabled states once.
             if (!IsCargaFormulario) u_Refresca_Controles();
         }

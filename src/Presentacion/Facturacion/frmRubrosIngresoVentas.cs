@@ -352,7 +352,7 @@ namespace Presentacion.Facturacion
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmRubrosIngresoVentas_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape leaves edit mode when Cancel is enabled, which is only while adding or
             // editing; otherwise it closes the form.
@@ -568,7 +568,7 @@ namespace Presentacion.Facturacion
         }
 
         /// <summary>
-        /// KeyPreview set here lets formulario_KeyDown see keys before the focused control does.
+        /// KeyPreview set here lets frmRubrosIngresoVentas_KeyDown see keys before the focused control does.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1054,7 +1054,7 @@ namespace Presentacion.Facturacion
             this.Activated += new System.EventHandler(this.frmRubrosIngresoVentas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRubrosIngresoVentas_FormClosing);
             this.Load += new System.EventHandler(this.frmRubrosIngresoVentas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmRubrosIngresoVentas_KeyDown);
             this.tabcpaginadatos.ResumeLayout(false);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

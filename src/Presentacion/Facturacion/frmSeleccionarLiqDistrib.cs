@@ -147,7 +147,7 @@ namespace Presentacion.Facturacion
 			u_CerrarFormulario();
 		}
 
-		private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmSeleccionarLiqDistrib_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == (Keys.Escape))
 				u_CerrarFormulario();
@@ -807,7 +807,7 @@ namespace Presentacion.Facturacion
             this.Text = "Seleccione  Liquidación Distribuidora";
             this.Activated += new System.EventHandler(this.frmSeleccionarLiqDistrib_Activated);
             this.Load += new System.EventHandler(this.frmSeleccionarLiqDistrib_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSeleccionarLiqDistrib_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();
             this.tbcRegistros.ResumeLayout(false);

@@ -482,7 +482,7 @@ namespace Presentacion.Facturacion
             this.Text = "Seleccionar Periodos x Aplicar Nota Crédito - Liquidación Distribuidoras - REBATE";
             this.Activated += new System.EventHandler(this.frmSeleccionarMontosPeriodoLiquidDistrib_Activated);
             this.Load += new System.EventHandler(this.frmSeleccionarMontosPeriodoLiquidDistrib_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSeleccionarMontosPeriodoLiquidDistrib_KeyDown);
             this.TabControl1.ResumeLayout(false);
             this.paginaarticulosop.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvregistros)).EndInit();

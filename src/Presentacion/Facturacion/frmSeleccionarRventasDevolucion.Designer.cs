@@ -523,7 +523,7 @@ namespace Presentacion.Facturacion
             this.Text = "Seleccione  Documentos Ventas  a Devolver";
             this.Activated += new System.EventHandler(this.frmSeleccionarRventasDevolucion_Activated);
             this.Load += new System.EventHandler(this.frmSeleccionarRventasDevolucion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSeleccionarRventasDevolucion_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();
             this.TabControl1.ResumeLayout(false);

@@ -101,7 +101,7 @@ namespace Presentacion.Facturacion
         {
             this.u_CerrarFormulario();
         }
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmSeleccionarRventasDevolucion_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
                 this.u_CerrarFormulario();

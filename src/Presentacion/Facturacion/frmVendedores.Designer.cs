@@ -1051,7 +1051,7 @@ namespace Presentacion.Facturacion
             this.Activated += new System.EventHandler(this.frmVendedores_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmVendedores_FormClosing);
             this.Load += new System.EventHandler(this.frmVendedores_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmVendedores_KeyDown);
             this.tbPaginaDatos1.ResumeLayout(false);
             this.gbDatos.ResumeLayout(false);
             this.gbDatos.PerformLayout();

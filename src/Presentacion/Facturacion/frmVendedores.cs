@@ -687,7 +687,7 @@ namespace Presentacion.Facturacion
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmVendedores_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels editing when the cancel button is enabled, and closes the form
             // otherwise.

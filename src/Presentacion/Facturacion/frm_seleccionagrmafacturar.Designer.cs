@@ -697,7 +697,7 @@ namespace Presentacion.Facturacion
             this.Text = "Seleccione  LANVINEX a Facturar";
             this.Activated += new System.EventHandler(this.frm_seleccionagrmafacturar_Activated);
             this.Load += new System.EventHandler(this.frm_seleccionagrmafacturar_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frm_seleccionagrmafacturar_KeyDown);
             this.grpmarcar.ResumeLayout(false);
             this.grpmarcar.PerformLayout();
             this.TabControl1.ResumeLayout(false);

@@ -120,7 +120,7 @@ namespace Presentacion.Facturacion
         {
             u_CerrarFormulario();
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frm_seleccionagrmafacturar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape) u_CerrarFormulario();
         }

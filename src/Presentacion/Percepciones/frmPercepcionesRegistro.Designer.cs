@@ -550,7 +550,7 @@ namespace Presentacion.Percepciones
             this.Text = "Percepciones";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmPercepcionesRegistro_FormClosing);
             this.Load += new System.EventHandler(this.fomulario_load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmPercepcionesRegistro_KeyDown);
             this.ToolStrip1.ResumeLayout(false);
             this.ToolStrip1.PerformLayout();
             this.GroupBox4.ResumeLayout(false);

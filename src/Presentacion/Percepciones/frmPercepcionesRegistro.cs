@@ -401,7 +401,7 @@ namespace Presentacion.Percepciones
             u_CargaDatos();
             if (IsGeneraNuevo) u_Accion(GlobalesVariables._mantenimientoadicion);
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmPercepcionesRegistro_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             { if (btnCancelar.Enabled) u_CancelarEdicion(false); else u_CerrarFormulario(); }

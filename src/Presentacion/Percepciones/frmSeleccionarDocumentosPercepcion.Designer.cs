@@ -359,7 +359,7 @@ namespace Presentacion.Percepciones
         }
 
         //ESCAPE
-        private void formulario_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+        private void frmSeleccionarDocumentosPercepcion_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
             if (e.KeyChar == Convert.ToChar(Keys.Escape))
             {

@@ -504,7 +504,7 @@ namespace Presentacion.Percepciones
             this.Text = "PERCEPCIONES ==> SELECCIONAR DOCUMENTOS";
             this.Activated += new System.EventHandler(this.frmSeleccionarDocumentosPercepcion_Activated);
             this.Load += new System.EventHandler(this.frmSeleccionarDocumentosPercepcion_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.formulario_KeyPress);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.frmSeleccionarDocumentosPercepcion_KeyPress);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();

@@ -481,7 +481,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void fmGruposUsuarios_KeyDown(object sender, KeyEventArgs e)
         {
             //para cancelar la edicion y salir del formulario
             if (e.KeyCode == Keys.Escape)
@@ -986,7 +986,7 @@ namespace Presentacion.Seguridad
             this.Text = "Seguridad - Grupos Usuarios";
             this.Activated += new System.EventHandler(this.fmGruposUsuarios_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.fmGruposUsuarios_FormClosing);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.fmGruposUsuarios_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

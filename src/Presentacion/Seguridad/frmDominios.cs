@@ -456,7 +456,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmDominios_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels an open edit, or closes the form when Cancel is disabled.
             if (e.KeyCode == Keys.Escape)
@@ -1159,7 +1159,7 @@ namespace Presentacion.Seguridad
             this.Activated += new System.EventHandler(this.frmDominios_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDominios_FormClosing);
             this.Load += new System.EventHandler(this.frmDominios_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDominios_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -363,7 +363,7 @@ namespace Presentacion.Seguridad
             this.Activated += new System.EventHandler(this.frmGrupoUsuarioxProceso_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGrupoUsuarioxProceso_FormClosing);
             this.Load += new System.EventHandler(this.frmGrupoUsuarioxProceso_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGrupoUsuarioxProceso_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -287,7 +287,7 @@ namespace Presentacion.Seguridad
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGrupoUsuarioxProceso_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {

@@ -245,7 +245,7 @@ namespace Presentacion.Seguridad
            
         }
 
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmSeleccionarOpcionesMenus_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -876,7 +876,7 @@ namespace Presentacion.Seguridad
             this.Text = "Seguridad - Generación de Menús";
             this.Activated += new System.EventHandler(this.frmSeleccionarOpcionesMenus_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSeleccionarOpcionesMenus_FormClosing);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSeleccionarOpcionesMenus_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -689,7 +689,7 @@ namespace Presentacion.Seguridad
             this.Activated += new System.EventHandler(this.frmUsuarios_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmUsuarios_FormClosing);
             this.Load += new System.EventHandler(this.frmUsuarios_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmUsuarios_KeyDown);
             this.GroupBox1.ResumeLayout(false);
             this.GroupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.AcxDetalles)).EndInit();

@@ -367,7 +367,7 @@ namespace Presentacion.Seguridad
         {
             this.pbFirma.Image = null;
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmUsuarios_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -564,7 +564,7 @@ namespace PresentacionArchivosGdh.Config
             this.Activated += new System.EventHandler(this.frmConfigConceptosAfectosPensiones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosAfectosPensiones_FormClosing);
             this.Load += new System.EventHandler(this.frmConfigConceptosAfectosPensiones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigConceptosAfectosPensiones_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatos.ResumeLayout(false);

@@ -624,7 +624,7 @@ namespace PresentacionArchivosGdh.Config
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmConfigConceptosAfectosPensiones_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -714,7 +714,7 @@ namespace PresentacionArchivosGdh.Config
             }
 
             // All other keys are handled by the default processing, which lets KeyPreview send
-            // them to formulario_KeyDown.
+            // them to frmConfigConceptosAfectosPensiones_KeyDown.
             return base.ProcessCmdKey(ref msg, keyData);
         }
 

@@ -568,7 +568,7 @@ namespace PresentacionArchivosGdh.Config
             this.Activated += new System.EventHandler(this.frmConfigConceptosAportacionesEmpleador_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosAportacionesEmpleador_FormClosing);
             this.Load += new System.EventHandler(this.frmConfigConceptosAportacionesEmpleador_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigConceptosAportacionesEmpleador_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatos.ResumeLayout(false);

@@ -432,7 +432,7 @@ namespace PresentacionArchivosGdh.Config
                 private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
                 {
                 }
-                private void formulario_KeyDown(object sender, KeyEventArgs e)
+                private void frmConfigConceptosAportacionesEmpleador_KeyDown(object sender, KeyEventArgs e)
                 {
                     if (e.KeyCode == Keys.Escape)
                     {

@@ -580,7 +580,7 @@ namespace PresentacionArchivosGdh.Config
             this.Activated += new System.EventHandler(this.frmConfigConceptosTareo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigConceptosTareo_FormClosing);
             this.Load += new System.EventHandler(this.frmConfigConceptosTareo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigConceptosTareo_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatos.ResumeLayout(false);

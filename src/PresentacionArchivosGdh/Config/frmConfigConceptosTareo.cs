@@ -494,7 +494,7 @@ namespace PresentacionArchivosGdh.Config
         /// Escape cancels an edit if one is open, otherwise it closes the form. Most shortcuts only
         /// work in browse mode; save only works in edit mode.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConfigConceptosTareo_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
 

@@ -479,7 +479,7 @@ namespace PresentacionArchivosGdh.Config
             this.Activated += new System.EventHandler(this.frmConfigPorcentajesApoertaciones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigPorcentajesApoertaciones_FormClosing);
             this.Load += new System.EventHandler(this.frmConfigPorcentajesApoertaciones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigPorcentajesApoertaciones_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatos.ResumeLayout(false);

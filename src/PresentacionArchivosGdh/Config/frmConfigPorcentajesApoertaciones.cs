@@ -395,7 +395,7 @@ namespace PresentacionArchivosGdh.Config
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConfigPorcentajesApoertaciones_KeyDown(object sender, KeyEventArgs e)
         {
 
             // Escape cancels an edit when one is open, and otherwise closes the form.

@@ -567,7 +567,7 @@ namespace PresentacionArchivosGdh.Config
             this.Activated += new System.EventHandler(this.frmConfigPorcentajesPensiones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmConfigPorcentajesPensiones_FormClosing);
             this.Load += new System.EventHandler(this.frmConfigPorcentajesPensiones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmConfigPorcentajesPensiones_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatos.ResumeLayout(false);

@@ -376,7 +376,7 @@ namespace PresentacionArchivosGdh.Config
         /// and otherwise closes the form. Save works only while editing, and the other commands
         /// only outside editing.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmConfigPorcentajesPensiones_KeyDown(object sender, KeyEventArgs e)
         {
           
             if (e.KeyCode == Keys.Escape)

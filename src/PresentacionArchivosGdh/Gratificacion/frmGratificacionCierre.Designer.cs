@@ -344,7 +344,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.Activated += new System.EventHandler(this.frmGratificacionCierre_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGratificacionCierre_FormClosing);
             this.Load += new System.EventHandler(this.frmGratificacionCierre_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmGratificacionCierre_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);

@@ -253,7 +253,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmGratificacionCierre_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

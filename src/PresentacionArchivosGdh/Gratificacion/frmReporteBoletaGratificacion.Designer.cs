@@ -414,7 +414,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.Activated += new System.EventHandler(this.frmReporteBoletaGratificacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBoletaGratificacion_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteBoletaGratificacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBoletaGratificacion_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

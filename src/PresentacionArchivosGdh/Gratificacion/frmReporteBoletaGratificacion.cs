@@ -166,7 +166,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteBoletaGratificacion_KeyDown(object sender, KeyEventArgs e)
         {
         }
         void u_CerrarFormulario()

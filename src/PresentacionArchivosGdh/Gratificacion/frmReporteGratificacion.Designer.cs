@@ -193,7 +193,7 @@ namespace PresentacionArchivosGdh.Gratificacion
         private void TabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteGratificacion_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
         }
 
@@ -729,7 +729,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             this.Activated += new System.EventHandler(this.frmReporteGratificacion_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteGratificacion_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteGratificacion_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteGratificacion_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

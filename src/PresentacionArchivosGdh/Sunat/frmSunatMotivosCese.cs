@@ -576,7 +576,7 @@ namespace PresentacionArchivosGdh.Sunat
         /// The form has KeyPreview set, so these shortcuts work from any control. Except for save
         /// and Escape, they only act in browse mode (u_n_opsel zero).
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatMotivosCese_KeyDown(object sender, KeyEventArgs e)
         {
            
             // While editing, Escape cancels with confirmation. Otherwise it closes the form.
@@ -1465,7 +1465,7 @@ namespace PresentacionArchivosGdh.Sunat
             this.Activated += new EventHandler(this.frmSunatMotivosCese_Activated);
             this.FormClosing += new FormClosingEventHandler(this.frmSunatMotivosCese_FormClosing);
             this.Load += new EventHandler(this.frmSunatMotivosCese_Load);
-            this.KeyDown += new KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.frmSunatMotivosCese_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

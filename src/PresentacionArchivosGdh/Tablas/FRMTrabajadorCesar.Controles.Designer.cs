@@ -2567,7 +2567,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.FRMTrabajadorCesar_FormClosing);
             this.FormClosed += new global::System.Windows.Forms.FormClosedEventHandler(this.FRMTrabajadorCesar_FormClosed);
             this.Load += new global::System.EventHandler(this.FRMTrabajadorCesar_Load);
-            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new global::System.Windows.Forms.KeyEventHandler(this.FRMTrabajadorCesar_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tbpDatosPersonales.ResumeLayout(false);

@@ -352,7 +352,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// Keyboard shortcuts: New, Edit, Refresh, Void and Delete work only while browsing
         /// (u_n_opsel is zero). Save works only while adding or editing.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void FRMTrabajadorCesar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

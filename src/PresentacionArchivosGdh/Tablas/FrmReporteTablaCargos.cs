@@ -144,7 +144,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteTablaCargos_KeyDown(object sender, KeyEventArgs e)
         {
         }
         private void u_CerrarFormulario()
@@ -509,7 +509,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteTablaCargos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTablaCargos_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteTablaCargos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteTablaCargos_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

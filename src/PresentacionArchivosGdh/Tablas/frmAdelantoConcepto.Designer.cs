@@ -1930,7 +1930,7 @@ namespace PresentacionArchivosGdh.Tablas
             Activated += new System.EventHandler(this.frmAdelantoConcepto_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmAdelantoConcepto_FormClosing);
             Load += new System.EventHandler(this.frmAdelantoConcepto_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAdelantoConcepto_KeyDown);
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();
             tabcgrid.ResumeLayout(false);

@@ -344,7 +344,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// while no edit is in progress (zero), and save works only while one is. This keeps a
         /// shortcut from starting a second operation over an unsaved one.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmAdelantoConcepto_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

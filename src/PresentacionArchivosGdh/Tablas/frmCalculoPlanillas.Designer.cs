@@ -288,7 +288,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmCalculoPlanillas_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCalculoPlanillas_FormClosing);
             this.Load += new System.EventHandler(this.frmCalculoPlanillas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCalculoPlanillas_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -183,7 +183,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCalculoPlanillas_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

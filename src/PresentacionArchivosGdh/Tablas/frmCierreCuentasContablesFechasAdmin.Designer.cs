@@ -359,7 +359,7 @@ namespace PresentacionArchivosGdh.Tablas {
             this.Activated += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCierreCuentasContablesFechasAdmin_FormClosing);
             this.Load += new System.EventHandler(this.frmCierreCuentasContablesFechasAdmin_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCierreCuentasContablesFechasAdmin_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tbctabcontrol.ResumeLayout(false);
@@ -657,7 +657,7 @@ namespace PresentacionArchivosGdh.Tablas {
    
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmCierreCuentasContablesFechasAdmin_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             // Cancelar Edicion de Formulario
             if (e.KeyCode == Keys.Escape)

@@ -625,7 +625,7 @@ namespace PresentacionArchivosGdh.Tablas
 			}
 		}
 
-		private void formulario_KeyDown(object sender, KeyEventArgs e)
+		private void frmConceptosPlanilla_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -1948,7 +1948,7 @@ namespace PresentacionArchivosGdh.Tablas
 			Activated += new EventHandler(frmConceptosPlanilla_Activated);
 			FormClosing += new FormClosingEventHandler(frmConceptosPlanilla_FormClosing);
 			Load += new EventHandler(frmConceptosPlanilla_Load);
-			KeyDown += new KeyEventHandler(formulario_KeyDown);
+			KeyDown += new KeyEventHandler(frmConceptosPlanilla_KeyDown);
 			tsMenu.ResumeLayout(false);
 			tsMenu.PerformLayout();
 			tabcpaginadatos.ResumeLayout(false);

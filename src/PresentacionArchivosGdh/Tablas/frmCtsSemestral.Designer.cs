@@ -699,7 +699,7 @@ namespace PresentacionArchivosGdh.Tablas
 			this.Activated += frmCtsSemestral_Activated;
 			this.FormClosing += frmCtsSemestral_FormClosing;
 			this.Load += frmCtsSemestral_Load;
-			this.KeyDown += formulario_KeyDown;
+			this.KeyDown += frmCtsSemestral_KeyDown;
 			this.tsMenu.ResumeLayout(false);
 			this.tsMenu.PerformLayout();
 			this.tabcgrid.ResumeLayout(false);

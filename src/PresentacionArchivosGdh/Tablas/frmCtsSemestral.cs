@@ -374,7 +374,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmCtsSemestral_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

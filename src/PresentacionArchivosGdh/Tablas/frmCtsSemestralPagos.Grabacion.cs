@@ -170,7 +170,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmCtsSemestralPagos_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape cancels the edit while one is in progress, which is when Cancel is enabled;
             // otherwise it closes the form.

@@ -936,7 +936,7 @@ public partial class frmCtsSemestralPagos : Clases.FormulariosPadres.frmPadreRad
 		Activated += frmCtsSemestralPagos_Activated;
 		FormClosing += frmCtsSemestralPagos_FormClosing;
 		Load += frmCtsSemestralPagos_Load;
-		KeyDown += formulario_KeyDown;
+		KeyDown += frmCtsSemestralPagos_KeyDown;
 		tsMenu.ResumeLayout(false);
 		tsMenu.PerformLayout();
 		tabcgrid.ResumeLayout(false);

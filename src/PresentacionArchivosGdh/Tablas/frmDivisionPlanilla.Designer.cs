@@ -439,7 +439,7 @@ namespace PresentacionArchivosGdh.Tablas
                 }
             }
         }
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmDivisionPlanilla_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == System.Windows.Forms.Keys.Escape)
             {
@@ -1227,7 +1227,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmDivisionPlanilla_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDivisionPlanilla_FormClosing);
             this.Load += new System.EventHandler(this.frmDivisionPlanilla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmDivisionPlanilla_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -756,7 +756,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmEstablecimientos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEstablecimientos_FormClosing);
             this.Load += new System.EventHandler(this.frmEstablecimientos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEstablecimientos_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -597,7 +597,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
 
         #region formulario Tecla Escape - Salir del formulario Actualizar - F5 Adicion - F2 edicion - F3 grabar - control + W eliminar - f8
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmEstablecimientos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -416,7 +416,7 @@ namespace PresentacionArchivosGdh.Tablas
 			}
 		}
 
-		void formulario_KeyDown(Object sender, KeyEventArgs e)
+		void frmEventoPermiso_KeyDown(Object sender, KeyEventArgs e)
 		{
             if (e.KeyCode == Keys.Escape)
             {

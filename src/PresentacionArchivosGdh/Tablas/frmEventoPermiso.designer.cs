@@ -626,7 +626,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmEventoPermiso_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEventoPermiso_FormClosing);
             this.Load += new System.EventHandler(this.frmEventoPermiso_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmEventoPermiso_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

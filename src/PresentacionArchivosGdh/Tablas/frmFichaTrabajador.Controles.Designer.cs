@@ -2419,7 +2419,7 @@ partial class frmFichaTrabajador
         FormClosing += frmFichaTrabajador_FormClosing;
         FormClosed += frmFichaTrabajador_FormClosed;
         Load += frmFichaTrabajador_Load;
-        KeyDown += formulario_KeyDown;
+        KeyDown += frmFichaTrabajador_KeyDown;
         tsMenu.ResumeLayout(false);
         tsMenu.PerformLayout();
         tbpDatosPersonales.ResumeLayout(false);

@@ -346,7 +346,7 @@ namespace PresentacionArchivosGdh.Tablas
         #endregion
 
         #region "eventos"
-        private void formulario_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmFichaTrabajador_KeyDown(Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -2467,7 +2467,7 @@ namespace PresentacionArchivosGdh.Tablas
             FormClosing += frmFichaTrabajadorEventual_FormClosing;
             FormClosed += frmFichaTrabajadorEventual_FormClosed;
             Load += frmFichaTrabajadorEventual_Load;
-            KeyDown += formulario_KeyDown;
+            KeyDown += frmFichaTrabajadorEventual_KeyDown;
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();
             tbpDatosPersonales.ResumeLayout(false);

@@ -326,7 +326,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 		}
 	}
 
-	private void formulario_KeyDown(object sender, KeyEventArgs e)
+	private void frmFichaTrabajadorEventual_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{

@@ -411,7 +411,7 @@ namespace PresentacionArchivosGdh.Tablas {
         /// KeyPreview is on, so these keys reach the form from any control. Escape cancels an edit,
         /// or closes the form when there is nothing to cancel.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e) {
+        private void frmMotivosCese_KeyDown(object sender, KeyEventArgs e) {
             if(e.KeyCode == Keys.Escape) {
                 if(btnCancelar.Enabled) u_CancelarEdicion(false);
                 else u_CerrarFormulario();
@@ -1352,7 +1352,7 @@ namespace PresentacionArchivosGdh.Tablas {
             Activated += new System.EventHandler(frmMotivosCese_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmMotivosCese_FormClosing);
             Load += new System.EventHandler(frmMotivosCese_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmMotivosCese_KeyDown);
             tsMenu.ResumeLayout(false);
             tsMenu.PerformLayout();
             tabcpaginadatos.ResumeLayout(false);

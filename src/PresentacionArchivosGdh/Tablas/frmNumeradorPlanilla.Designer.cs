@@ -809,7 +809,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmNumeradorPlanilla_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNumeradorPlanilla_FormClosing);
             this.Load += new System.EventHandler(this.frmNumeradorPlanilla_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmNumeradorPlanilla_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

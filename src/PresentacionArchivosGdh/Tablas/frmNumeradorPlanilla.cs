@@ -541,7 +541,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
         //***********   presiona tecla escape del form
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmNumeradorPlanilla_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

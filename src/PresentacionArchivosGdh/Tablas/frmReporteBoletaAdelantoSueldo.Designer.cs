@@ -528,7 +528,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteBoletaAdelantoSueldo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteBoletaAdelantoSueldo_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteBoletaAdelantoSueldo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteBoletaAdelantoSueldo_KeyDown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox5.ResumeLayout(false);

@@ -195,7 +195,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteBoletaAdelantoSueldo_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
         }

@@ -255,7 +255,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void formulario_KeyDown(System.Object sender, KeyEventArgs e)
+        private void frmReporteEstructuraRemunerativa_KeyDown(System.Object sender, KeyEventArgs e)
         {
 
         }
@@ -1019,7 +1019,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteEstructuraRemunerativa_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteEstructuraRemunerativa_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteEstructuraRemunerativa_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteEstructuraRemunerativa_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

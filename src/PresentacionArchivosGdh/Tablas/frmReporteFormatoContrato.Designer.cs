@@ -402,7 +402,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteFormatoContrato_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteFormatoContrato_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteFormatoContrato_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteFormatoContrato_KeyDown);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.gbFormatoWord.ResumeLayout(false);

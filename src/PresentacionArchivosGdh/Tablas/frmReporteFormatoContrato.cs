@@ -178,7 +178,7 @@ namespace PresentacionArchivosGdh.Tablas
         }
 
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteFormatoContrato_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
            
         }

@@ -420,7 +420,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReportePermisos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReportePermisos_FormClosing);
             this.Load += new System.EventHandler(this.frmReportePermisos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReportePermisos_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

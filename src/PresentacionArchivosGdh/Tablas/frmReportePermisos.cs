@@ -254,7 +254,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReportePermisos_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
         }

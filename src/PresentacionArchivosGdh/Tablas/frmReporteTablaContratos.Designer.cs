@@ -160,7 +160,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteTablaContratos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTablaContratos_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteTablaContratos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteTablaContratos_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

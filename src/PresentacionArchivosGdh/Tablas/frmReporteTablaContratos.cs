@@ -131,7 +131,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteTablaContratos_KeyDown(object sender, KeyEventArgs e)
         {
         }
 

@@ -126,7 +126,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteTablaPensiones_KeyDown(object sender, KeyEventArgs e)
         {
         }
 
@@ -476,7 +476,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteTablaPensiones_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTablaPensiones_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteTablaPensiones_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteTablaPensiones_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

@@ -147,7 +147,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmReporteTablaPlanillas_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
         }
@@ -517,7 +517,7 @@ namespace PresentacionArchivosGdh.Tablas
             Activated += new System.EventHandler(frmReporteTablaPlanillas_Activated);
             FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmReporteTablaPlanillas_FormClosing);
             Load += new System.EventHandler(frmReporteTablaPlanillas_Load);
-            KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+            KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteTablaPlanillas_KeyDown);
             gbDiscapacitado.ResumeLayout(false);
             gbDiscapacitado.PerformLayout();
             groupBox1.ResumeLayout(false);

@@ -485,7 +485,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmReporteTrabajadores_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmReporteTrabajadores_FormClosing);
             this.Load += new System.EventHandler(this.frmReporteTrabajadores_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmReporteTrabajadores_KeyDown);
             this.gbDiscapacitado.ResumeLayout(false);
             this.gbDiscapacitado.PerformLayout();
             this.groupBox1.ResumeLayout(false);

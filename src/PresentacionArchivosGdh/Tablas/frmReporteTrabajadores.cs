@@ -146,7 +146,7 @@ namespace PresentacionArchivosGdh.Tablas
         {
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmReporteTrabajadores_KeyDown(object sender, KeyEventArgs e)
         {
         }
 

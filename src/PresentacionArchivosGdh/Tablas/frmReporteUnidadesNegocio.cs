@@ -114,7 +114,7 @@ namespace PresentacionArchivosGdh.Tablas
 
 		}
 
-		private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmReporteUnidadesNegocio_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 
 		}
@@ -463,7 +463,7 @@ namespace PresentacionArchivosGdh.Tablas
 			Activated += new System.EventHandler(frmReporteUnidadesNegocio_Activated);
 			FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmReporteUnidadesNegocio_FormClosing);
 			Load += new System.EventHandler(frmReporteUnidadesNegocio_Load);
-			KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+			KeyDown += new System.Windows.Forms.KeyEventHandler(frmReporteUnidadesNegocio_KeyDown);
 			gbDiscapacitado.ResumeLayout(false);
 			gbDiscapacitado.PerformLayout();
 			groupBox1.ResumeLayout(false);

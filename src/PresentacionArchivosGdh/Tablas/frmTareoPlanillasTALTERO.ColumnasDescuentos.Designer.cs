@@ -351,7 +351,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTareoPlanillasTALTERO_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTareoPlanillasTALTERO_FormClosing);
             this.Load += new System.EventHandler(this.frmempresas_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTareoPlanillasTALTERO_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

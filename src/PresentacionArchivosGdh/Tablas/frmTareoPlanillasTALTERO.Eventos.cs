@@ -172,7 +172,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTareoPlanillasTALTERO_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -427,7 +427,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTasasInteresesLegales_KeyDown(object sender, KeyEventArgs e)
         {
 
             // Escape cancels an edit if one is open, otherwise it closes the form.
@@ -1454,7 +1454,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTasasInteresesLegales_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTasasInteresesLegales_FormClosing);
             this.Load += new System.EventHandler(this.frmTasasInteresesLegales_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTasasInteresesLegales_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

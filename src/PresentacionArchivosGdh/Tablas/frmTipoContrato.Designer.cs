@@ -592,7 +592,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTipoContrato_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoContrato_FormClosing);
             this.Load += new System.EventHandler(this.frmTipoContrato_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoContrato_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

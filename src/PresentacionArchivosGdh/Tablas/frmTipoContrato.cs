@@ -576,7 +576,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// when editing is possible, otherwise it closes the form. Save and Anular compare the full
         /// KeyData, modifiers included. The delete key is ignored when Ctrl is held.
         /// </summary>
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTipoContrato_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

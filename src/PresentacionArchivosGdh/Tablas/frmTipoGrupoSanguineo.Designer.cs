@@ -484,7 +484,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTipoGrupoSanguineo_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoGrupoSanguineo_FormClosing);
             this.Load += new System.EventHandler(this.frmTipoGrupoSanguineo_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoGrupoSanguineo_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

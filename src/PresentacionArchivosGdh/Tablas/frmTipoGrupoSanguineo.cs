@@ -456,7 +456,7 @@ namespace PresentacionArchivosGdh.Tablas
                     tbctabcontrol.SelectedTab = tabcpaginadatos;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmTipoGrupoSanguineo_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

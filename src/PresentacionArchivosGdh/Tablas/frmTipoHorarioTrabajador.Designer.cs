@@ -541,7 +541,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTipoHorarioTrabajador_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoHorarioTrabajador_FormClosing);
             this.Load += new System.EventHandler(this.frmTipoHorarioTrabajador_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoHorarioTrabajador_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -536,7 +536,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// KeyPreview is on in the designer, so these shortcuts fire whichever control has focus.
         /// Escape cancels while editing and closes the form otherwise.
         /// </summary>
-        private  void formulario_KeyDown(object sender, KeyEventArgs e)
+        private  void frmTipoHorarioTrabajador_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {

@@ -620,7 +620,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 	/// The form has KeyPreview on, so these shortcuts work from any control. Each one checks the
 	/// mode so it is ignored when its toolbar button would be disabled.
 	/// </summary>
-	private void formulario_KeyDown(object sender, KeyEventArgs e)
+	private void frmTipoPensiones_KeyDown(object sender, KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{
@@ -1514,7 +1514,7 @@ public class frmTipoPensiones : global::Clases.FormulariosPadres.frmPadreRadForm
 		base.Activated += new System.EventHandler(frmTipoPensiones_Activated);
 		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(frmTipoPensiones_FormClosing);
 		base.Load += new System.EventHandler(frmTipoPensiones_Load);
-		base.KeyDown += new System.Windows.Forms.KeyEventHandler(formulario_KeyDown);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(frmTipoPensiones_KeyDown);
 		this.tsMenu.ResumeLayout(false);
 		this.tsMenu.PerformLayout();
 		this.tabcpaginadatos.ResumeLayout(false);

@@ -550,7 +550,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 		base.Activated += new System.EventHandler(this.frmTipoPlanilla_Activated);
 		base.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTipoPlanilla_FormClosing);
 		base.Load += new System.EventHandler(this.frmTipoPlanilla_Load);
-		base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+		base.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTipoPlanilla_KeyDown);
 		this.tsMenu.ResumeLayout(false);
 		this.tsMenu.PerformLayout();
 		this.tabcpaginadatos.ResumeLayout(false);

@@ -524,7 +524,7 @@ public partial class frmTipoPlanilla : Clases.FormulariosPadres.frmPadreRadForm
 	/// shortcuts check the mode, so they match the toolbar buttons that U_RefrescaControles
 	/// enables.
 	/// </summary>
-	private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+	private void frmTipoPlanilla_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 	{
 		if (e.KeyCode == Keys.Escape)
 		{

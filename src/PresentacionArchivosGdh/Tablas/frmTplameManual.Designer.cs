@@ -860,7 +860,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmTplameManual_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmTplameManual_FormClosing);
             this.Load += new System.EventHandler(this.frmTplameManual_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmTplameManual_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

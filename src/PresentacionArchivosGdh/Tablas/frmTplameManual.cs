@@ -448,7 +448,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
 
         }
-        private void formulario_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmTplameManual_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

@@ -470,7 +470,7 @@ namespace PresentacionArchivosGdh.Tablas
 			  this.Activated += new System.EventHandler(this.frmUnidadNegocio_Activated);
 			  this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmUnidadNegocio_FormClosing);
 			  this.Load += new System.EventHandler(this.frmUnidadNegocio_Load);
-			  this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			  this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmUnidadNegocio_KeyDown);
 			  this.tsMenu.ResumeLayout(false);
 			  this.tsMenu.PerformLayout();
 			  this.tabcpaginadatos.ResumeLayout(false);

@@ -479,7 +479,7 @@ namespace PresentacionArchivosGdh.Tablas
                 this.tbctabcontrol.SelectedTab = this.tabcpaginadatos;
             }
         }
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmUnidadNegocio_KeyDown(object sender, KeyEventArgs e)
         {
 
             if (e.KeyCode == Keys.Escape)

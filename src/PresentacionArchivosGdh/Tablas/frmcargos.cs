@@ -554,7 +554,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
         }
 
-        private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+        private void frmCargos_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
             if ((e.KeyCode == Keys.Escape))
@@ -1616,7 +1616,7 @@ namespace PresentacionArchivosGdh.Tablas
             this.Activated += new System.EventHandler(this.frmCargos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmCargos_FormClosing);
             this.Load += new System.EventHandler(this.frmCargos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmCargos_KeyDown);
             this.tsMenu.ResumeLayout(false);
             this.tsMenu.PerformLayout();
             this.tabcpaginadatos.ResumeLayout(false);

@@ -389,7 +389,7 @@ namespace PresentacionArchivosRennevex.Sunat
             txtAbreviatura.Text = TSUNAT_BANCOS.tsbc_sigla;
         }
 
-        private void formulario_KeyDown(object sender, KeyEventArgs e)
+        private void frmSunatBancos_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Escape)
             {
@@ -1047,7 +1047,7 @@ namespace PresentacionArchivosRennevex.Sunat
             this.Activated += new System.EventHandler(this.frmSunatBancos_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatBancos_FormClosing);
             this.Load += new System.EventHandler(this.frmSunatBancos_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatBancos_KeyDown);
             this.barramain.ResumeLayout(false);
             this.barramain.PerformLayout();
             this.tabcgrid.ResumeLayout(false);

@@ -521,7 +521,7 @@ namespace PresentacionArchivosRennevex.Tablas
 		/// other shortcuts check u_n_opsel so they only act in the state where their toolbar button
 		/// would be enabled.
 		/// </summary>
-		private void formulario_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		private void frmSunatTipoDocIdentidad_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
@@ -1394,7 +1394,7 @@ namespace PresentacionArchivosRennevex.Tablas
 			this.Activated += new System.EventHandler(this.frmSunatTipoDocIdentidad_Activated);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmSunatTipoDocIdentidad_FormClosing);
 			this.Load += new System.EventHandler(this.frmSunatTipoDocIdentidad_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.formulario_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmSunatTipoDocIdentidad_KeyDown);
 			this.tsMenu.ResumeLayout(false);
 			this.tsMenu.PerformLayout();
 			this.tabcpaginadatos.ResumeLayout(false);

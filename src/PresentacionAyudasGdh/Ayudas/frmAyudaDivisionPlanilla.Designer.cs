@@ -294,7 +294,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - División Planillas";
-            this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
+            this.Activated += new System.EventHandler(this.frmAyudaDivisionPlanilla_Activated);
             this.Load += new System.EventHandler(this.frmAyudaDivisionPlanilla_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -301,7 +301,7 @@ namespace PresentacionAyudasGdh.Ayudas
             }
         }
 
-        private void frmAyudaArticulosFamilias_Activated(object sender, EventArgs e)
+        private void frmAyudaDivisionPlanilla_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus. The flag limits the initial load
             // to the first activation.

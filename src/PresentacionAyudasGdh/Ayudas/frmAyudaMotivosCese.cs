@@ -298,7 +298,7 @@ namespace PresentacionAyudasGdh.Ayudas {
 		/// Activated fires each time the form regains focus; the flag limits the initial load to
 		/// the first activation.
 		/// </summary>
-		private void frmAyudaArticulosFamilias_Activated(object sender, EventArgs e) {
+		private void frmAyudaMotivosCese_Activated(object sender, EventArgs e) {
 			if (IsCargaFormulario == true) {
 				u_RefrescaControles();
 				U_CargaDatos();
@@ -686,7 +686,7 @@ namespace PresentacionAyudasGdh.Ayudas {
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - Motivos Cese";
-            this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
+            this.Activated += new System.EventHandler(this.frmAyudaMotivosCese_Activated);
             this.Load += new System.EventHandler(this.frmAyudaMotivosCese_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

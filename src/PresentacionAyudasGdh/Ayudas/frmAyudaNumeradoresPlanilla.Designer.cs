@@ -263,7 +263,7 @@ namespace PresentacionAyudasGdh.Ayudas
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "@ AYUDA - Numeradores Planilla";
-            this.Activated += new System.EventHandler(this.frmAyudaArticulosFamilias_Activated);
+            this.Activated += new System.EventHandler(this.frmAyudaNumeradoresPlanilla_Activated);
             this.Load += new System.EventHandler(this.frmAyudaNumeradoresPlanilla_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvRegistros)).EndInit();
             this.GroupBox1.ResumeLayout(false);

@@ -307,7 +307,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// Activated fires every time the form regains focus. The flag limits the full load to the
         /// first activation.
         /// </summary>
-        private void frmAyudaArticulosFamilias_Activated(object sender, EventArgs e)
+        private void frmAyudaNumeradoresPlanilla_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

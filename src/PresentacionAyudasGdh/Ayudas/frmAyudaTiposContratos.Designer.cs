@@ -332,7 +332,7 @@ namespace PresentacionAyudasGdh.Ayudas
             ShowInTaskbar = false;
             StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             Text = "@ AYUDA - Tipos de Contrato";
-            Activated += new System.EventHandler(frmAyudaArticulosFamilias_Activated);
+            Activated += new System.EventHandler(frmAyudaTiposContratos_Activated);
             Load += new System.EventHandler(frmAyudaTiposContratos_Load);
             ((System.ComponentModel.ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

@@ -323,7 +323,7 @@ namespace PresentacionAyudasGdh.Ayudas
         /// the first activation, and clearing it afterwards also enables the filter handlers that
         /// check it.
         /// </summary>
-        private void frmAyudaArticulosFamilias_Activated(object sender, EventArgs e)
+        private void frmAyudaTiposContratos_Activated(object sender, EventArgs e)
         {
             if (IsCargaFormulario)
             {

@@ -332,7 +332,7 @@ namespace PresentacionAyudasGdh.Ayudas
             else
                 lbltotalregistros.Text = dgvRegistros.Rows.Count.ToString() + " Registros.";
         }
-        private void frmAyudaArticulosFamilias_Activated(object sender, EventArgs e)
+        private void frmAyudaTiposPlanilla_Activated(object sender, EventArgs e)
         {
             // Activated fires every time the form regains focus, so the flag limits the initial
             // load to the first activation.
@@ -684,7 +684,7 @@ namespace PresentacionAyudasGdh.Ayudas
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "@ AYUDA - Tipos de Planilla";
-            Activated += new EventHandler(frmAyudaArticulosFamilias_Activated);
+            Activated += new EventHandler(frmAyudaTiposPlanilla_Activated);
             Load += new EventHandler(frmAyudaTiposPlanilla_Load);
             ((ISupportInitialize)dgvRegistros).EndInit();
             GroupBox1.ResumeLayout(false);

@@ -1446,7 +1446,7 @@ namespace Presentacion.Almacen.LANVINEX
             Name = "frmgrm";
             Text = "Guía de Remisión";
             Activated += new System.EventHandler(frmgrm_Activated);
-            FormClosing += new FormClosingEventHandler(FORM_FormClosing);
+            FormClosing += new FormClosingEventHandler(frmgrm_FormClosing);
             KeyDown += new KeyEventHandler(frmgrm_KeyDown);
             Load += new System.EventHandler(frmgrm_Load);
             ((System.ComponentModel.ISupportInitialize)Examinar).EndInit();

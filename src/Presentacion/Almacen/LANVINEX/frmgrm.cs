@@ -261,7 +261,7 @@ namespace Presentacion.Almacen.LANVINEX
             // e.Control & (KeyCode == G).
             if (e.Control & e.KeyCode == Keys.G) { if (btngrabar.Enabled) Grabar(); }
             // Escape cancels the edit while one is open. Otherwise it closes the form, which
-            // FORM_FormClosing still blocks during editing.
+            // frmgrm_FormClosing still blocks during editing.
             if (e.KeyCode == Keys.Escape) { if (btncancelar.Enabled) U_CancelarEdicion(1); else Close(); }
             if (e.KeyCode == Keys.F5) { if (btnload.Enabled) Accion(5, "", ""); }
             if (e.KeyCode == Keys.F2 & btnnuevo.Enabled) btnnuevo_Click(sender, e);
@@ -643,7 +643,7 @@ namespace Presentacion.Almacen.LANVINEX
             }
         }
 
-        private void FORM_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmgrm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The form cannot close while a new guide or an edit is open, that is, while u_n_opsel
             // is above zero. The user must save or cancel first.
