@@ -628,11 +628,11 @@ namespace Presentacion.Compras
         {
             Presentacion.Ayudas.frmAyudaUnidadesMedida frm = new Presentacion.Ayudas.frmAyudaUnidadesMedida();
             frm.Owner = this;
-            frm.ParametroDelegado += new Ayudas.frmAyudaUnidadesMedida._PasaCuentaDelegado(RecibeRubroCompras);
+            frm.ParametroDelegado += new Ayudas.frmAyudaUnidadesMedida._PasaCuentaDelegado(RecibeUmdCompras);
             frm.ShowDialog();
         }
 
-        private void RecibeRubroCompras(
+        private void RecibeUmdCompras(
             int idcodigo,
             string codigo,
             string nombre,
