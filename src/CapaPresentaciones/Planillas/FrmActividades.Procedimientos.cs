@@ -320,7 +320,7 @@ namespace CapaPresentaciones.Planillas
 
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			// A negative data-source index means no data row is focused, for example an empty grid
 			// or a group row, so there is nothing to show.
@@ -520,7 +520,7 @@ namespace CapaPresentaciones.Planillas
 		        // menu switches to edit mode.
 		        iIntModo = 1;
 		        setControlMenu(false);
-		        iIntFlgOcultar = 0;
+		        iDecFlgOcultar = 0;
 		        GuardarAncho();
 		        // Fields are cleared after the switch, so the detail tab always opens empty for a
 		        // new record.
@@ -546,7 +546,7 @@ namespace CapaPresentaciones.Planillas
 		        }
 
 		        Fila = AcxControl_.FocusedRowHandle;
-		        iIntFlgOcultar = 0;
+		        iDecFlgOcultar = 0;
 		        GuardarAncho();
 		        iIntModo = 2;
 		        setControlMenu(false);
@@ -650,8 +650,8 @@ namespace CapaPresentaciones.Planillas
 		        }
 
 		        Fila = AcxControl_.FocusedRowHandle;
-		        // Duplicate sets iIntFlgOcultar to 1, while new, modify and consult set it to 0.
-		        iIntFlgOcultar = 1;
+		        // Duplicate sets iDecFlgOcultar to 1, while new, modify and consult set it to 0.
+		        iDecFlgOcultar = 1;
 		        GuardarAncho();
 		        iIntModo = 3;
 		        setControlMenu(false);

@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Planillas
         private bool iBolModoEdicion;
         private byte iIntModo;
         private int iIntItem = 0;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         //Posicion del Panel de Filtros
         private System.Drawing.Point iPanloc = new System.Drawing.Point(0, 0);
@@ -478,7 +478,7 @@ namespace CapaPresentaciones.Planillas
         private void Tlb_Consultar_Click(System.Object sender, System.EventArgs e)
         {
             //Limpiamos posibles Ocultaturas anteriores
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             //Guardamos  el Ancho de las Columnas
             GuardarAncho();

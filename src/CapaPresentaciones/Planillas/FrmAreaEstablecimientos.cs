@@ -40,7 +40,7 @@ namespace CapaPresentaciones.Planillas
 		private bool iBolCellStateChanged = false;
         private bool iBolModoEdicion = false;
         private byte iIntModo = 0;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
@@ -350,7 +350,7 @@ namespace CapaPresentaciones.Planillas
         #region "Funciones Base Pantallas"
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
             setOpcionConsultar(false);
@@ -650,7 +650,7 @@ namespace CapaPresentaciones.Planillas
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0) // Fila Seleccionada Del Grid
@@ -796,7 +796,7 @@ namespace CapaPresentaciones.Planillas
             }
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -817,7 +817,7 @@ namespace CapaPresentaciones.Planillas
                 return;
             }
             xIntindex = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             iIntModo = 2;
@@ -927,7 +927,7 @@ namespace CapaPresentaciones.Planillas
             xIntindex = AcxControl_.FocusedRowHandle;
             // Duplicate loads the source record as a template. It sets iIntModo 3 so that saving
             // inserts a new row.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
 
             iIntModo = 3;

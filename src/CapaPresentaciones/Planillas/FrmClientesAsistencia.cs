@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Planillas
 
 
         #region "Defición de variables"
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
@@ -252,7 +252,7 @@ namespace CapaPresentaciones.Planillas
         }
         private void Tlb_Consultar_Click(object sender, System.EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -430,7 +430,7 @@ namespace CapaPresentaciones.Planillas
         public void setOpcionConsultar(bool pBolHabilitar)
         {
             //'Valida que no este vacia la grilla
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // With no focused data row, only the message is shown and no buttons or tabs change.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -586,7 +586,7 @@ namespace CapaPresentaciones.Planillas
             {
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
 
@@ -605,7 +605,7 @@ namespace CapaPresentaciones.Planillas
             else if (!(AcxControl_.GetFocusedDataSourceRowIndex() < 0))
             {
                 IndexSelect = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -703,9 +703,9 @@ namespace CapaPresentaciones.Planillas
             else if (!(AcxControl_.GetFocusedDataSourceRowIndex() < 0))
             {
                 IndexSelect = AcxControl_.FocusedRowHandle;
-                // Duplicate sets iIntFlgOcultar to 1, unlike add and edit which set it to 0;
+                // Duplicate sets iDecFlgOcultar to 1, unlike add and edit which set it to 0;
                 // GuardarAncho is empty, so this flag currently has no effect.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

@@ -60,7 +60,7 @@ namespace CapaPresentaciones.Planillas
         public void setOpcionConsultar(bool pBolHabilitar)
         {
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
 
@@ -279,7 +279,7 @@ namespace CapaPresentaciones.Planillas
                 iIntModo = 1;
                 setControlMenu(false);
 
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
 
                 setDatosInicializa();
@@ -309,7 +309,7 @@ namespace CapaPresentaciones.Planillas
                 {
 
                     lIntFila = this.AcxControl_.FocusedRowHandle;
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
                     iIntModo = 2;
                     setControlMenu(false);
@@ -416,7 +416,7 @@ namespace CapaPresentaciones.Planillas
                 {
 
                     lIntFila = this.AcxControl_.FocusedRowHandle;
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3;
                     setControlMenu(false);

@@ -56,7 +56,7 @@ namespace CapaPresentaciones.Planillas
         int Col_u_anula;
         int Col_d_anula;
         int Col_h_anula;
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         bool iBolCellStateChanged;
         /// <summary>
@@ -415,7 +415,7 @@ namespace CapaPresentaciones.Planillas
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
             // The flag is reset to 0 before the widths are saved and the query view is opened.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

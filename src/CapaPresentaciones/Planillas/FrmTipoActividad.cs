@@ -20,7 +20,7 @@ namespace CapaPresentaciones.Planillas
 
         public string vStrRestricciones = "";
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         bool iBolEjecutandoAyuda = false;
@@ -255,7 +255,7 @@ namespace CapaPresentaciones.Planillas
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -392,7 +392,7 @@ namespace CapaPresentaciones.Planillas
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Opening the record view requires a focused row. Otherwise only a message is shown
             // and the menus stay as they are.
@@ -544,7 +544,7 @@ namespace CapaPresentaciones.Planillas
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -562,7 +562,7 @@ namespace CapaPresentaciones.Planillas
             if (AcxControl_.GetFocusedDataSourceRowIndex() > -1)
             {
                 Index = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -662,7 +662,7 @@ namespace CapaPresentaciones.Planillas
             {
                 Index = AcxControl_.FocusedRowHandle;
                 // Duplicate sets this flag to 1, while New and Modify set it to 0.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 // Mode 3 is duplicate. The editors are filled from the selected row and then saved
                 // as a new record.

@@ -54,7 +54,7 @@ namespace CapaPresentaciones.Planillas
 		/// </summary>
 		bool iBolModoEdicion = false;
 		byte iIntModo;
-		decimal iIntFlgOcultar = 0;
+		decimal iDecFlgOcultar = 0;
 		DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 		TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
 		TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -333,7 +333,7 @@ namespace CapaPresentaciones.Planillas
 		/// </summary>
 		private void Tlb_Consultar_Click(object sender, EventArgs e)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 		}
@@ -455,7 +455,7 @@ namespace CapaPresentaciones.Planillas
 		/// </summary>
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
 			{
@@ -564,7 +564,7 @@ namespace CapaPresentaciones.Planillas
 			}
 			iIntModo = 1;
 			setControlMenu(false);
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setDatosInicializa();
 		}
@@ -587,7 +587,7 @@ namespace CapaPresentaciones.Planillas
 				return;
 			}
 			Fila = AcxControl_.FocusedRowHandle;
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			iIntModo = 2;
 			setControlMenu(false);
@@ -677,7 +677,7 @@ namespace CapaPresentaciones.Planillas
 			if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
 			{
 				Fila = AcxControl_.FocusedRowHandle;
-				iIntFlgOcultar = 1;
+				iDecFlgOcultar = 1;
 				GuardarAncho();
 				iIntModo = 3;
 				setControlMenu(false);

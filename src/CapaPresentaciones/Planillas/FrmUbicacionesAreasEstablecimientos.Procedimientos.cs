@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Planillas
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
@@ -200,7 +200,7 @@ namespace CapaPresentaciones.Planillas
             }
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // This is cleared after entering edit mode, so the detail page opens blank.
             setDatosInicializa();
@@ -219,7 +219,7 @@ namespace CapaPresentaciones.Planillas
                 return;
             }
             iIntFoco = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // The fields are loaded from the focused row after switching to edit, so the detail
             // page shows the current record.
@@ -308,7 +308,7 @@ namespace CapaPresentaciones.Planillas
             }
             iIntFoco = AcxControl_.FocusedRowHandle;
             // Duplicate sets this flag to 1, while new and edit set it to 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             iIntModo = 3;//Duplica
             setControlMenu(false);

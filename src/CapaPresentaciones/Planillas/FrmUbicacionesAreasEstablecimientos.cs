@@ -60,7 +60,7 @@ namespace CapaPresentaciones.Planillas
         CapaEntidades.ENT_TCTACTE_UBICACIONES iEntENT_TCTACTE_UBICACIONES;
 
         public string vStrRestricciones = "";
-        decimal iIntFlgOcultar = 0.0m;
+        decimal iDecFlgOcultar = 0.0m;
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         bool iBolEjecutandoAyuda = false;
@@ -433,9 +433,9 @@ namespace CapaPresentaciones.Planillas
         private void Tlb_Consultar_Click(object sender, System.EventArgs e)
         {
             // cargar el formulario en modo detalle para que el usuario visualize los datos asociados al codigo que selecciono.
-            iIntFlgOcultar = 0.0m;
+            iDecFlgOcultar = 0.0m;
             // GuardarAncho runs before setOpcionConsultar(false) switches to the detail view, and
-            // iIntFlgOcultar is reset first.
+            // iDecFlgOcultar is reset first.
             GuardarAncho();
             setOpcionConsultar(false);
         }

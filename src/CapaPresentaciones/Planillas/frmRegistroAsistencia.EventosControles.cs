@@ -457,7 +457,7 @@ namespace CapaPresentaciones.Planillas
         /// <param name="pBolHabilitar">estado de la habilitacion</param>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)

@@ -143,7 +143,7 @@ namespace CapaPresentaciones.Planillas
             // branches on this value.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
 
             GuardarAncho();
@@ -165,7 +165,7 @@ namespace CapaPresentaciones.Planillas
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntFilaId = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -263,7 +263,7 @@ namespace CapaPresentaciones.Planillas
                 // The data source index only serves the check above; getDatosDetalles reads the
                 // focused handle itself.
                 iIntFilaId = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
 
 
                 GuardarAncho();

@@ -189,7 +189,7 @@ namespace CapaPresentaciones.Planillas
         private DevExpress.XtraEditors.SpinEdit Txttac_registro2_Filtro;
         private DevExpress.XtraEditors.GroupControl grpClave2;
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
@@ -437,7 +437,7 @@ namespace CapaPresentaciones.Planillas
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
             // The flag is reset and the column widths are saved before switching views.
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -16,7 +16,7 @@ namespace CapaPresentaciones.Planillas
 {
     public partial class frmReporteAsistencia : Clases.FormulariosPadres.frmPadreRadForm
     {
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();                    // ' Instancia la clase de convversiones
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();        // 'Instancia la clase de alertas
         bool iBolDetener = false;

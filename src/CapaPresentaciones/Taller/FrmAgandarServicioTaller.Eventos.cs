@@ -457,7 +457,7 @@ namespace CapaPresentaciones.Taller
         /// <param name="pBolHabilitar"> Activar solo si pBolHabilitado es verdadero</param>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             // Column widths are saved before the row check, so this runs even when no row is
             // selected.
             GuardarAncho();

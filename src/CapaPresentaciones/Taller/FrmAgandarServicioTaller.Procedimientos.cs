@@ -157,7 +157,7 @@ namespace CapaPresentaciones.Taller
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -175,7 +175,7 @@ namespace CapaPresentaciones.Taller
             if (!(this.AcxControl_.GetFocusedDataSourceRowIndex() < 0))
             {
                 rowHandle = this.AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -264,7 +264,7 @@ namespace CapaPresentaciones.Taller
 
         /// <summary>
         /// Duplicate loads the focused record exactly as Modificar does. It differs only in mode 3
-        /// and iIntFlgOcultar set to 1.
+        /// and iDecFlgOcultar set to 1.
         /// </summary>
         public void OpcionDuplicar()
         {
@@ -279,7 +279,7 @@ namespace CapaPresentaciones.Taller
             if (!(this.AcxControl_.GetFocusedDataSourceRowIndex() < 0))
             {
                 rowHandle = this.AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

@@ -224,7 +224,7 @@ namespace CapaPresentaciones.Taller
 
         bool iBolEjecutandoAyuda = false;
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         int iIntItem = 0;
 
@@ -508,7 +508,7 @@ namespace CapaPresentaciones.Taller
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
             // The hide flag is reset and column widths are stored before the view switches.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

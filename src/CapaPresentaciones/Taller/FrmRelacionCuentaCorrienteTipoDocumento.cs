@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Taller
         private byte iIntModo;
         private ENT_trelaciones_cuentacorriente_tdocumentos iEntENT_trelaciones_cuentacorriente_tdocumentos;
         //Variables Auxiliares
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -255,7 +255,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Tlb_Consultar_Click(object sender, System.EventArgs e)
         {
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
 
             setOpcionConsultar(false);
         }
@@ -625,7 +625,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             if (this.AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
@@ -770,7 +770,7 @@ namespace CapaPresentaciones.Taller
             }
             this.iIntModo = 1;
             this.setControlMenu(false);
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             setDatosInicializa();
         }
         /// <summary>
@@ -793,7 +793,7 @@ namespace CapaPresentaciones.Taller
             else
             {
                 iRowIx = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0; GuardarAncho();
+                iDecFlgOcultar = 0; GuardarAncho();
                 this.iIntModo = 2;
                 this.setControlMenu(false);
                 getDatosDetalles();
@@ -888,7 +888,7 @@ namespace CapaPresentaciones.Taller
             else
             {
                 iRowIx = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 1; GuardarAncho();
+                iDecFlgOcultar = 1; GuardarAncho();
                 this.iIntModo = 3;
                 this.setControlMenu(false);
                 getDatosDetalles();

@@ -19,7 +19,7 @@ namespace CapaPresentaciones.Taller
         private bool iBolCellStateChanged;
         private bool iBolModoEdicion;
         private byte iIntModo;
-        private decimal iIntFlgOcultar = default(decimal);
+        private decimal iDecFlgOcultar = default(decimal);
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();

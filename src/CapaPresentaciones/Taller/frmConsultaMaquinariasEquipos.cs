@@ -25,7 +25,7 @@ namespace CapaPresentaciones.Taller
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
         private Validar iValidar = new Validar();
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         public string vStrRestricciones = "";
 
         int Col_c_activo;

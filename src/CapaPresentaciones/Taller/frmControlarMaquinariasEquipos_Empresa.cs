@@ -64,7 +64,7 @@ namespace CapaPresentaciones.Taller
         private int Col_registro_fabricacion;
         #endregion
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         bool iBolCellStateChanged;
         bool iBolModoEdicion;
         byte iIntModo;

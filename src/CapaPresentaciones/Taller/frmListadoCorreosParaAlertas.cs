@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Taller
 
         #region "Variables Principales"
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         readonly Convertir iConvertir = new();
         readonly UT_Alertas iUT_Telerik = new();
@@ -376,7 +376,7 @@ namespace CapaPresentaciones.Taller
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             setOpcionConsultar(false);
@@ -600,7 +600,7 @@ namespace CapaPresentaciones.Taller
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // Switching to the detail view requires a focused row. Without one, the tab and menu
@@ -753,7 +753,7 @@ namespace CapaPresentaciones.Taller
                 // setControlMenu runs.
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
             }
@@ -770,7 +770,7 @@ namespace CapaPresentaciones.Taller
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 i = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -869,7 +869,7 @@ namespace CapaPresentaciones.Taller
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 i = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 // Duplicate loads the focused entry's data into the form in mode 3. Saving then
                 // goes through the new-key check, so the registro has to be changed before the

@@ -358,7 +358,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Without a focused row a message is shown and nothing else changes.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)

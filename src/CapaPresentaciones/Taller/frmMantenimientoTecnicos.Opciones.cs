@@ -73,7 +73,7 @@ namespace CapaPresentaciones.Taller
                 // only on whether the mode is 2.
                 iIntModo = 1;
                 setControlMenu(false);
-                this.iIntFlgOcultar = 0;
+                this.iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
 
@@ -99,7 +99,7 @@ namespace CapaPresentaciones.Taller
                 {
 
                     vIntPos = AcxControl_.GetFocusedDataSourceRowIndex();
-                    this.iIntFlgOcultar = 0;
+                    this.iDecFlgOcultar = 0;
                     GuardarAncho();
                     iIntModo = 2;
                     setControlMenu(false);
@@ -219,8 +219,8 @@ namespace CapaPresentaciones.Taller
                 {
 
                     vIntPos = AcxControl_.GetFocusedDataSourceRowIndex();
-                    // Copy mode sets iIntFlgOcultar to 1, while new and edit set it to 0.
-                    this.iIntFlgOcultar = 1;
+                    // Copy mode sets iDecFlgOcultar to 1, while new and edit set it to 0.
+                    this.iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3;
                     setControlMenu(false);

@@ -61,7 +61,7 @@ namespace CapaPresentaciones.Taller
        Col_ttc_usuario,
        Col_ttc_tipo;
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         bool iBolCellStateChanged = false;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         /// <summary>
@@ -465,7 +465,7 @@ namespace CapaPresentaciones.Taller
         {
             // The hide flag is reset and GuardarAncho runs before the form switches to the consult
             // view.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Taller
         private bool iBolCellStateChanged = false;
         private bool iBolModoEdicion = false;
         private byte iIntModo = 0;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private CapaEntidades.ENT_tocupacion iEntENT_tocupacion;
 
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
@@ -273,7 +273,7 @@ namespace CapaPresentaciones.Taller
 
         private void Tlb_Consultar_Click(object sender, System.EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -420,7 +420,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // With no focused row, the message is shown and the menus and tabs are left as they
             // were.
@@ -560,7 +560,7 @@ namespace CapaPresentaciones.Taller
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // The fields are reset after edit mode is entered, so the detail tab opens blank with
             // the ID at 0 and the state checked.
@@ -583,7 +583,7 @@ namespace CapaPresentaciones.Taller
             }
 
             contador = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             iIntModo = 2;
             setControlMenu(false);
             // The fields are loaded from the database rather than from the grid, so the form shows
@@ -677,7 +677,7 @@ namespace CapaPresentaciones.Taller
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 contador = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

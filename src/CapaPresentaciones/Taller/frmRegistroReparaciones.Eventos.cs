@@ -29,7 +29,7 @@ namespace CapaPresentaciones.Taller
     public partial class frmRegistroReparaciones : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         readonly string iStrTipoMovimiento = "001";
         string iStrTipoFormulario = "01";
@@ -336,7 +336,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -73,7 +73,7 @@ namespace CapaPresentaciones.Taller
             setControlMenu(false);
             // Column widths are saved before the detail view is set up, with the hide flag cleared
             // here, unlike duplicating which sets it to 1.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             this.setDatosInicializa();
         }
@@ -99,7 +99,7 @@ namespace CapaPresentaciones.Taller
                 return;
             }
             PnIntIndice = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // The mode is set before the details are loaded so that getDatosDetalles sees editing
             // mode 2.
@@ -217,7 +217,7 @@ namespace CapaPresentaciones.Taller
             }
             PnIntIndice = AcxControl_.GetFocusedDataSourceRowIndex();
             // Duplicating sets the hide flag to 1, unlike new and edit which clear it.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             // Mode 3 is set before the details are loaded, and getRegistroMaximo runs after them
             // so the copied data gets a new registration number instead of keeping the original

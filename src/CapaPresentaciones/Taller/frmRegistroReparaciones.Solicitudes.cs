@@ -473,7 +473,7 @@ namespace CapaPresentaciones.Taller
         public void setOpcionConsultar(bool pBolHabilitar)
         {
             // Resets the hide flag on every call, even when no row is selected.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro", false), "I", iConvertir.aString("Modificar", false), null);

@@ -40,7 +40,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private int Col_t_almacen;
 
-    private decimal iIntFlgOcultar = 0m;
+    private decimal iDecFlgOcultar = 0m;
 
     private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 
@@ -369,7 +369,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     private void Tlb_Consultar_Click(object sender, EventArgs e)
     {
-        iIntFlgOcultar = 0m;
+        iDecFlgOcultar = 0m;
         GuardarAncho();
         setOpcionConsultar(pBolHabilitar: false);
     }
@@ -690,7 +690,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
 
     public void setOpcionConsultar(bool pBolHabilitar)
     {
-        iIntFlgOcultar = 0m;
+        iDecFlgOcultar = 0m;
         GuardarAncho();
         // Both opening and closing the read-only view need a focused row. With an empty grid,
         // Close (Cerrar) shows the message and leaves the tabs as they are.
@@ -830,7 +830,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             // Modo 1 starts with empty fields and saves by inserting.
             iIntModo = 1;
             setControlMenu(pBolHabilitado: false);
-            iIntFlgOcultar = 0m;
+            iDecFlgOcultar = 0m;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -850,7 +850,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
         else
         {
             Fila = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar = 0m;
+            iDecFlgOcultar = 0m;
             GuardarAncho();
             // Modo 2 means update: the key group is locked and the duplicate-key check is skipped
             // when saving.
@@ -937,7 +937,7 @@ public class frmRelacionCuentaCoriente_Almacen : Clases.FormulariosPadres.frmPad
             Fila = AcxControl_.FocusedRowHandle;
             // Modo 3 loads the focused record into the form but saves it through the insert path,
             // after the duplicate-key check.
-            iIntFlgOcultar = 1m;
+            iDecFlgOcultar = 1m;
             GuardarAncho();
             iIntModo = 3;
             setControlMenu(pBolHabilitado: false);

@@ -55,7 +55,7 @@ namespace CapaPresentaciones.Taller
 		bool vBolRestriccionEditar = false;
 		bool vBolRestriccionEliminar = false;
 		bool vBolRestriccionSoloVista = false;
-		decimal iIntFlgOcultar = 0;
+		decimal iDecFlgOcultar = 0;
 
 		//Columnas del Grid
 		int Col_trt_idtecnico;
@@ -400,7 +400,7 @@ namespace CapaPresentaciones.Taller
 		{
 			// The flag is reset before GuardarAncho, as every other caller does before entering a
 			// detail view.
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 		}
@@ -621,7 +621,7 @@ namespace CapaPresentaciones.Taller
 
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			// Consult needs a focused row both to open and to close. With no focused row, the
 			// method returns before any menu state changes.
@@ -787,7 +787,7 @@ namespace CapaPresentaciones.Taller
 			// record.
 			iIntModo = 1;
 			setControlMenu(false);
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setDatosInicializa();
 		}
@@ -806,7 +806,7 @@ namespace CapaPresentaciones.Taller
 				return;
 			}
 			i = AcxControl_.GetFocusedDataSourceRowIndex();
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			// Mode 2 must be set before setControlMenu so that the technician group gets locked,
 			// and before getDatosDetalles fills the form.
@@ -898,7 +898,7 @@ namespace CapaPresentaciones.Taller
             }
             i = AcxControl_.GetFocusedDataSourceRowIndex();
             // Duplicate sets this flag to 1, while every other entry point sets it to 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             // Duplicate loads the source record like an edit, but mode 3 sends it through insert
             // and the existing-key check on save.

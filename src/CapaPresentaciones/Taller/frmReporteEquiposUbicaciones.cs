@@ -19,7 +19,7 @@ namespace CapaPresentaciones.Taller
             InitializeComponent();
         }
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private Convertir iConvertir = new Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();

@@ -17,7 +17,7 @@ namespace CapaPresentaciones.Taller
 {
     public partial class frmReporteTrazabilidadEquipos : frmPadreRadForm
     {
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         Convertir iConvertir = new Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();

@@ -495,7 +495,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             // Column widths are stored before the row check, so they are saved even when no row is
             // selected.
             GuardarAncho();

@@ -225,7 +225,7 @@ namespace CapaPresentaciones.Taller
             // options.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -253,7 +253,7 @@ namespace CapaPresentaciones.Taller
                 string vStrTipo = Convert.ToString(AcxControl_.GetRowCellValue(focusedRow, AcxControl_.Columns[Col_sre_tipo]));
                 string vStrRegistro = Convert.ToString(AcxControl_.GetRowCellValue(focusedRow, AcxControl_.Columns[Col_sre_registro]));
 
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
 
                 iIntModo = 2;
@@ -379,7 +379,7 @@ namespace CapaPresentaciones.Taller
             {
                 Fila = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
 
                 iIntModo = 3;

@@ -203,7 +203,7 @@ namespace CapaPresentaciones.Taller
 		private System.ComponentModel.IContainer components = null;
 		#endregion
 
-		decimal iIntFlgOcultar;
+		decimal iDecFlgOcultar;
 		string iStrTipoMovimiento = "002";//002--ORDEN DE REPARACION
 		private string iStrTipoFormulario = "01";
 		Convertir iConvertir = new Convertir();
@@ -488,7 +488,7 @@ namespace CapaPresentaciones.Taller
 		/// </summary>
 		private void Tlb_Consultar_Click(object sender, EventArgs e)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 			setControlTipoFormulario();

@@ -41,7 +41,7 @@ namespace CapaPresentaciones.Taller
         DorteDex.Validaciones.Validar iValidar = new DorteDex.Validaciones.Validar();
         public string vStrRestricciones = "";
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         bool iBolDetener = false;
         bool iBolCambiaEstatus = false;
         bool iBolEjecutandoAyuda = false;
@@ -272,7 +272,7 @@ namespace CapaPresentaciones.Taller
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -493,7 +493,7 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Evita error cuando no hay registros grabados y al aceptar F3, se cierre el formulario
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -645,7 +645,7 @@ namespace CapaPresentaciones.Taller
                 // the code is read-only.
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
             }
@@ -670,7 +670,7 @@ namespace CapaPresentaciones.Taller
                 {
                     iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
                     // Mode 2 loads the focused record into the detail and saving it updates the
                     // existing key.
@@ -781,7 +781,7 @@ namespace CapaPresentaciones.Taller
 
                     // Mode 3 loads the focused record like Modify, but the code stays editable and
                     // saving inserts a new row. The duplicate-key check therefore applies.
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3;
                     setControlMenu(false);

@@ -34,7 +34,7 @@ namespace CapaPresentaciones.Taller
         bool iBolCellStateChanged;
         bool iBolModoEdicion;
         byte iIntModo;
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
@@ -204,7 +204,7 @@ namespace CapaPresentaciones.Taller
         }
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             // Consult and close-consult both require a focused row. Without one, the message is
             // shown and the visible tab does not change.
@@ -372,7 +372,7 @@ namespace CapaPresentaciones.Taller
             // whether it equals 2.
             iIntModo = 1;
             setControlMenu(false);
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             // Clearing the editors after the mode switch means a new record starts blank and
             // active.
@@ -393,7 +393,7 @@ namespace CapaPresentaciones.Taller
                 return;
             }
             fila = this.AcxControl_.GetFocusedDataSourceRowIndex();
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             this.iIntModo = 2;
             this.setControlMenu(false);
@@ -482,9 +482,9 @@ namespace CapaPresentaciones.Taller
                 return;
             }
             fila = this.AcxControl_.GetFocusedDataSourceRowIndex();
-            // Duplicate is the only action that sets iIntFlgOcultar to 1. New, edit and consult
+            // Duplicate is the only action that sets iDecFlgOcultar to 1. New, edit and consult
             // reset it to 0.
-            this.iIntFlgOcultar = 1;
+            this.iDecFlgOcultar = 1;
             GuardarAncho();
             this.iIntModo = 3;
             this.setControlMenu(false);
@@ -850,7 +850,7 @@ namespace CapaPresentaciones.Taller
         }
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             this.setOpcionConsultar(false);
         }

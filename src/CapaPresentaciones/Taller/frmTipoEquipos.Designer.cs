@@ -21,7 +21,7 @@ namespace CapaPresentaciones.Taller
         /// 
         #region "Variables Globales"
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         #region "Modulo Automatico de Columnas CHECK"
         private int Col_tte_codigo;

@@ -232,7 +232,7 @@ namespace CapaPresentaciones.Taller
 
 		private void Tlb_Consultar_Click(object sender, System.EventArgs e)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 
@@ -376,7 +376,7 @@ namespace CapaPresentaciones.Taller
 
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			// Nothing is toggled when no row is focused, so the view and record tabs cannot be
 			// switched without a record to show.
@@ -526,7 +526,7 @@ namespace CapaPresentaciones.Taller
 			iIntModo = 1;
 
 			setControlMenu(false);
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setDatosInicializa();
 		}
@@ -543,7 +543,7 @@ namespace CapaPresentaciones.Taller
 			if (!(AcxControl_.GetFocusedDataSourceRowIndex() < 0))
 			{
 				i = AcxControl_.GetFocusedDataSourceRowIndex();
-				iIntFlgOcultar = 0;
+				iDecFlgOcultar = 0;
 				GuardarAncho();
 
 				iIntModo = 2;
@@ -631,7 +631,7 @@ namespace CapaPresentaciones.Taller
 			if (!(AcxControl_.GetFocusedDataSourceRowIndex() < 0))
 			{
 				i = AcxControl_.GetFocusedDataSourceRowIndex();
-				iIntFlgOcultar = 1;
+				iDecFlgOcultar = 1;
 				GuardarAncho();
 
 				// Duplicate reuses the edit path to load the source record, but because the mode

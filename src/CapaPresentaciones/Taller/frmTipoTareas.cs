@@ -27,7 +27,7 @@ namespace CapaPresentaciones.Taller
     {
         #region  Variables 
 
-        private int Col_ttt_id, Col_ttt_codigo, Col_ttt_descripcion, Col_ttt_glosa, Col_ttt_estado; decimal iIntFlgOcultar = 0;
+        private int Col_ttt_id, Col_ttt_codigo, Col_ttt_descripcion, Col_ttt_glosa, Col_ttt_estado; decimal iDecFlgOcultar = 0;
         private bool iBolCellStateChanged, iBolModoEdicion;
         private byte iIntModo;
         private ENT_ttipotarea iEntENT_ttipotarea;
@@ -350,7 +350,7 @@ namespace CapaPresentaciones.Taller
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -483,7 +483,7 @@ namespace CapaPresentaciones.Taller
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Consulting requires a focused row. Without one, nothing is toggled and the buttons
             // keep their state.
@@ -619,7 +619,7 @@ namespace CapaPresentaciones.Taller
             // an insert.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -641,7 +641,7 @@ namespace CapaPresentaciones.Taller
             }
 
             v_idx = this.AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             iIntModo = 2;
             setControlMenu(false);
@@ -731,7 +731,7 @@ namespace CapaPresentaciones.Taller
 
             v_idx = this.AcxControl_.GetFocusedDataSourceRowIndex();
             // Duplicating sets the hide flag to 1, while new and modify set it to 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             iIntModo = 3;
             setControlMenu(false);

@@ -351,7 +351,7 @@ namespace Presentacion.Almacen
         {
             // The flag is reset and column widths are saved even when no row is selected and
             // nothing else changes.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // A negative index means no row has focus. The user gets a message and the form stays
             // in its current mode.

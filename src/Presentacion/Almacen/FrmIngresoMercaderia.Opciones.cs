@@ -249,7 +249,7 @@ namespace Presentacion.Almacen
             // Mode 1 is new, 2 is edit and 3 is duplicate, as set by the three actions here.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Defaults are filled after the menu is switched to editing.
             setDatosInicializa();
@@ -272,7 +272,7 @@ namespace Presentacion.Almacen
             }
 
             FocusAnte = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             iIntModo = 2;
             setControlMenu(false);
@@ -403,7 +403,7 @@ namespace Presentacion.Almacen
             }
             FocusAnte = AcxControl_.GetFocusedDataSourceRowIndex();
             // Unlike new and edit, duplicate sets this flag to 1.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             iIntModo = 3;
             setControlMenu(false);

@@ -30,7 +30,7 @@ namespace Presentacion.Almacen
         /// <summary>
         /// Reset to 0 each time the query view is opened.
         /// </summary>
-        private decimal iIntFlgOcultar = 0m;
+        private decimal iDecFlgOcultar = 0m;
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -614,12 +614,12 @@ namespace Presentacion.Almacen
         }
 
         /// <summary>
-        /// iIntFlgOcultar is reset and GuardarAncho runs before the view is switched by
+        /// iDecFlgOcultar is reset and GuardarAncho runs before the view is switched by
         /// setOpcionConsultar(false).
         /// </summary>
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

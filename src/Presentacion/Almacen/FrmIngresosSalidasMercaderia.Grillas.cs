@@ -175,7 +175,7 @@ namespace Presentacion.Almacen
             {
                 // These steps run only with a data row focused, because getDatosDetalles loads
                 // from the focused document.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

@@ -142,7 +142,7 @@ namespace Presentacion.Almacen
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Nothing changes when no row is focused. The flag reset and width save above still
             // run.
@@ -362,7 +362,7 @@ namespace Presentacion.Almacen
             // group is enabled.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -377,7 +377,7 @@ namespace Presentacion.Almacen
             if ((AcxControl_.GetFocusedDataSourceRowIndex() >= 0))
             {
                 vIntFila = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 // The mode is set to 2 before setControlMenu so the key group is disabled.
                 iIntModo = 2;

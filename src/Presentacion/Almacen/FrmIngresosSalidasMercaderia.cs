@@ -370,7 +370,7 @@ namespace Presentacion.Almacen
         /// <summary>
         /// Reset to 0 each time the record view is opened.
         /// </summary>
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         
         private bool iBolCellStateChanged;
 
@@ -743,7 +743,7 @@ namespace Presentacion.Almacen
         {
             // The hide flag and the grid widths are reset and saved before the view changes, so
             // switching to the record view keeps the list's column layout.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -70,7 +70,7 @@ namespace Presentacion.Almacen {
             }
         }
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();

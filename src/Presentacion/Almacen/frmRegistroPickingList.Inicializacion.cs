@@ -79,7 +79,7 @@ namespace Presentacion.Almacen
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
 

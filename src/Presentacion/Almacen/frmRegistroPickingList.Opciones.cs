@@ -179,7 +179,7 @@ namespace Presentacion.Almacen
                 // llamamos a metodo control menu
                 setControlMenu(false);
                 // configuramos la variable
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 // EL ANCHO DE LA VENTANA PARA QUE VUELVA A SU TAMAÑO ORIGINAL
                 GuardarAncho();
                 // Llamamos un metodo de acuerdo al tipo de operacion
@@ -210,7 +210,7 @@ namespace Presentacion.Almacen
                     // OBTENEMOS FILA SELECCIONADA
                     iFilaSele = AcxControl_.GetFocusedDataSourceRowIndex();
                     // CONFIGURAMOS LA VARIABLE
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     // EL ANCHO DE LA VENTANA PARA QUE VUELVA A SU TAMAÑO ORIGINAL
                     GuardarAncho();
                     // CONFIGURAMOS LOS MODOS
@@ -314,7 +314,7 @@ namespace Presentacion.Almacen
         }
 
         /// <summary>
-        /// Mode 3 is duplicate. It needs the same permission as Nuevo, and iIntFlgOcultar is 1 here
+        /// Mode 3 is duplicate. It needs the same permission as Nuevo, and iDecFlgOcultar is 1 here
         /// but 0 for new and edit.
         /// </summary>
         public void OpcionDuplicar()
@@ -335,7 +335,7 @@ namespace Presentacion.Almacen
                     // OBTENEMOS REGISTRO SELECCIONADO
                     iFilaSele = AcxControl_.GetFocusedDataSourceRowIndex();
                     // CONFIGURAMOS VARIABLES
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     // EL ANCHO DE LA VENTANA PARA QUE VUELVA A SU TAMAÑO ORIGINAL
                     GuardarAncho();
                     // CONGIGURAMOS LOS MODOS

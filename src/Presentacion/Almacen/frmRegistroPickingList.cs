@@ -75,7 +75,7 @@ namespace Presentacion.Almacen
         private bool iBolModoEdicion;
         private byte iIntModo;
         private Dictionary<string, string> vDicEstado;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         public string vStrRestricciones = "";
 
         #region Datos:CATALOGO
@@ -468,7 +468,7 @@ namespace Presentacion.Almacen
         {
             // The hide flag goes back to zero before the column widths are saved and the view
             // switches.
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -1268,7 +1268,7 @@ namespace Presentacion.Almacen
         private bool iBolCellStateChanged = false;
         private bool iBolModoEdicion = false;
         private byte iIntModo = 0;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -1579,7 +1579,7 @@ namespace Presentacion.Almacen
         }
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -1813,7 +1813,7 @@ namespace Presentacion.Almacen
         }
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Verificar que exista un registro seleccionado
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -1954,7 +1954,7 @@ namespace Presentacion.Almacen
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -1969,7 +1969,7 @@ namespace Presentacion.Almacen
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntTal = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -2055,7 +2055,7 @@ namespace Presentacion.Almacen
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntTal = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

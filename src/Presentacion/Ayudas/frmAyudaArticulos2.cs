@@ -61,7 +61,7 @@ namespace Presentacion.Ayudas
         private int Col_Det_d_rubro_ingreso;
         private int Col_Det_c_linea;
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         Convertir iConvertir = new Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
@@ -295,7 +295,7 @@ namespace Presentacion.Ayudas
 
         private void Tlb_Consultar_Click(object sender, System.EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             setOpcionConsultar(false);
@@ -659,7 +659,7 @@ namespace Presentacion.Ayudas
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -756,7 +756,7 @@ namespace Presentacion.Ayudas
             }
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -773,7 +773,7 @@ namespace Presentacion.Ayudas
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 index = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -860,7 +860,7 @@ namespace Presentacion.Ayudas
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 index = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

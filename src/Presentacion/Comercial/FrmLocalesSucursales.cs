@@ -36,7 +36,7 @@ namespace Presentacion.Comercial
         private DorteDex.Validaciones.Validar iValidar = new DorteDex.Validaciones.Validar();
         public string vStrRestricciones="";
         private bool iBolDetener=false;
-        private decimal iIntFlgOcultar=0;
+        private decimal iDecFlgOcultar=0;
         private bool iBolCambiaEstatus=false;
         private bool iBolEjecutandoAyuda=false;
         private Entidades.ENT_TLOCAL iEntENT_TLOCAL;
@@ -1573,7 +1573,7 @@ namespace Presentacion.Comercial
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar=0;
+            iDecFlgOcultar=0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -1894,7 +1894,7 @@ namespace Presentacion.Comercial
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Both opening and closing the read-only view require a focused row. Without one, only
             // a message is shown and the menus stay unchanged.
@@ -2071,7 +2071,7 @@ namespace Presentacion.Comercial
             {
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
             }
@@ -2093,7 +2093,7 @@ namespace Presentacion.Comercial
                 else
                 {
                     lRowIndex = AcxControl_.FocusedRowHandle;
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
                     iIntModo = 2;
                     setControlMenu(false);
@@ -2182,8 +2182,8 @@ namespace Presentacion.Comercial
                 else
                 {
                     lRowIndex = AcxControl_.FocusedRowHandle;
-                    // iIntFlgOcultar is 1 only for duplicate. The other entry paths reset it to 0.
-                    iIntFlgOcultar = 1;
+                    // iDecFlgOcultar is 1 only for duplicate. The other entry paths reset it to 0.
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3;
                     setControlMenu(false);

@@ -35,7 +35,7 @@ namespace Presentacion.Comercial
         private bool iBolModoEdicion = false;
         private byte iIntModo;
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         private readonly DorteDex.Converciones.Convertir iConvertir;
 

@@ -45,7 +45,7 @@ namespace Presentacion.Comercial
         /// </summary>
         public _PasaCuentaDelegado ParametroDelegado;
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         int nContador = 0;
         private string VarValorCombo = "";
         private string vmCodNCR = "";

@@ -35,7 +35,7 @@ namespace Presentacion.Comercial
             private bool iBolDetener = false;
             private bool iBolCambiaEstatus = false;
             private bool iBolEjecutandoAyuda = false;
-            private decimal iIntFlgOcultar = 0;
+            private decimal iDecFlgOcultar = 0;
             private bool iBolCellStateChanged;
             private int iIntItem = 0;
             private Point iPanloc;
@@ -253,7 +253,7 @@ namespace Presentacion.Comercial
         }
         private void Tlb_Consultar_Click(System.Object sender, System.EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -407,7 +407,7 @@ namespace Presentacion.Comercial
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
@@ -552,7 +552,7 @@ namespace Presentacion.Comercial
             // setControlMenu, which reads it to decide whether the code is editable.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
             RegistroNuevo();
@@ -574,7 +574,7 @@ namespace Presentacion.Comercial
             }
             
             xFilas = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             iIntModo = 2;
             setControlMenu(false);
@@ -653,7 +653,7 @@ namespace Presentacion.Comercial
             }
             
             xFilas = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             // Runs in the same order as Modificar (mode, menus, load), but RegistroNuevo then
             // replaces the loaded code.

@@ -131,7 +131,7 @@ public partial class frmRegistroConsumo : frmPadreRadForm
 
             // The hide flag, the saved widths and mode 3 are set before the menu and the detail
             // load run, because those calls may read them.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             iIntModo = 3;
             setControlMenu(false);

@@ -87,7 +87,7 @@ namespace Presentacion.Comercial {
         public void setOpcionConsultar(bool pBolHabilitar)
         {
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // A negative index means no row has focus. The method then stops before any menu state

@@ -283,7 +283,7 @@ namespace Presentacion.Comercial
                 // editing state, and setControlMenu(true) switches it back.
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 // Column widths are saved before the form is cleared.
                 GuardarAncho();
                 setDatosInicializa();
@@ -304,7 +304,7 @@ namespace Presentacion.Comercial
                 else
                 {
                     iFila = AcxControl_.FocusedRowHandle;
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
 
                     string period = Convert.ToString(AcxControl_.GetRowCellValue(iFila, AcxControl_.Columns[Col_inc_periodo]));

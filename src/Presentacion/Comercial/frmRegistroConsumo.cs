@@ -220,7 +220,7 @@ namespace Presentacion.Comercial
 
         private string iStrTipo = "001";
         private bool iBolCellStateChanged;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -469,12 +469,12 @@ namespace Presentacion.Comercial
             tool.ShowPreviewDialog();
         }
         /// <summary>
-        /// iIntFlgOcultar is reset to 0 before GuardarAncho runs. mnuOcultar calls GuardarAncho
+        /// iDecFlgOcultar is reset to 0 before GuardarAncho runs. mnuOcultar calls GuardarAncho
         /// without resetting it, so the two paths reach it with different flag values.
         /// </summary>
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

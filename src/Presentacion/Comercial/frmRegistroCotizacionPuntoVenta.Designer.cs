@@ -269,7 +269,7 @@ namespace Presentacion.Comercial
         internal DevExpress.XtraEditors.LabelControl Lblinc_genera_venta;
         private DevExpress.XtraEditors.CheckEdit Chkinc_genera_venta;
         private string iStrTipo = "001";
-        private decimal iIntFlgOcultar = default(decimal);
+        private decimal iDecFlgOcultar = default(decimal);
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -519,7 +519,7 @@ namespace Presentacion.Comercial
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;         // para que vuelva a cargar el datagrid inicial 
+            iDecFlgOcultar = 0;         // para que vuelva a cargar el datagrid inicial 
 
             GuardarAncho();
             setOpcionConsultar(false);

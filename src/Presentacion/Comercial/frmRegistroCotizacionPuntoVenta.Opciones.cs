@@ -300,7 +300,7 @@ namespace Presentacion.Comercial
             // Mode 1 marks a new record. OpcionModificar uses 2.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             // The grid widths are saved before the form is reset for entry.
             GuardarAncho();
             setDatosInicializa();
@@ -334,7 +334,7 @@ namespace Presentacion.Comercial
                 FocusedNo = AcxControl_.FocusedRowHandle;
 
 
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
 
                 string pStrinc_periodo = Convert.ToString(AcxControl_.GetRowCellValue(FocusedNo, AcxControl_.Columns[Col_inc_periodo]));

@@ -159,7 +159,7 @@ namespace Presentacion.Comercial
 
                 // The flag and the saved widths are set before the mode change and setControlMenu,
                 // which run on the editor side of the form.
-                this.iIntFlgOcultar = 1;
+                this.iDecFlgOcultar = 1;
                 GuardarAncho();
 
                 iIntModo = 3;

@@ -326,7 +326,7 @@ namespace Presentacion.Comercial
         public void setOpcionConsultar(bool pBolHabilitar)
         {
             // The hide flag is reset and column widths are saved before the view changes.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // With no focused row nothing changes except the message.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)

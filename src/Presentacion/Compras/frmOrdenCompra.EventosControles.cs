@@ -579,7 +579,7 @@ namespace Presentacion.Compras
             
             // These two steps run before the selection check, so they happen even when the method
             // returns without changing mode.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
           
             // A negative index means no data row is focused. In that case the user is told to pick

@@ -170,7 +170,7 @@ namespace Presentacion.Compras
             iIntModo = 1;
             setControlMenu(false);
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             setDatosInicializa();
@@ -195,7 +195,7 @@ namespace Presentacion.Compras
 
             iIntfoupdrep = AcxControl_.GetFocusedDataSourceRowIndex();
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             iIntModo = 2;
@@ -300,7 +300,7 @@ namespace Presentacion.Compras
             iIntPos = AcxControl_.GetFocusedDataSourceRowIndex();
 
             // Duplicate sets the flag to 1, where new and modify set it to 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
 
             iIntModo = 3;

@@ -21,7 +21,7 @@ namespace Presentacion.Compras
 {
     public partial class frmOrdenCompra : frmPadreRadForm
     {
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -545,7 +545,7 @@ namespace Presentacion.Compras
         {
             // The hide flag is reset and the column widths are stored before the view switches to
             // the detail record.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -21,7 +21,7 @@ namespace Presentacion.Costos
         private int Col_t_rubro_cuentas;
         private int Col_tgi_flag_costeo;
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         private bool iBolCellStateChanged = false;
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
@@ -145,7 +145,7 @@ namespace Presentacion.Costos
             Tol.ShowPreviewDialog();
         }
 
-        private void Tlb_Consultar_Click(object sender, EventArgs e) { iIntFlgOcultar = 0; GuardarAncho(); setOpcionConsultar(false); }
+        private void Tlb_Consultar_Click(object sender, EventArgs e) { iDecFlgOcultar = 0; GuardarAncho(); setOpcionConsultar(false); }
         private void Tlb_Cerrar_Click(object sender, EventArgs e) { setOpcionConsultar(true); }
         private void Mnu_Recargar_Click(object sender, EventArgs e) { getDatosPrincipales(); }
 
@@ -250,7 +250,7 @@ namespace Presentacion.Costos
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Both opening and closing the read-only view require a focused row. With an empty
             // grid, Cerrar only shows a message and the view stays open.
@@ -381,7 +381,7 @@ namespace Presentacion.Costos
             {
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 // The form is cleared after the menus switch, so a new record starts blank rather
                 // than showing the last focused row.
@@ -399,7 +399,7 @@ namespace Presentacion.Costos
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 _Fila = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -477,7 +477,7 @@ namespace Presentacion.Costos
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 _Fila = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

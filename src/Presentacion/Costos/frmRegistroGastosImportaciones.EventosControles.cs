@@ -517,7 +517,7 @@ namespace Presentacion.Costos
 		{
 			// These run before the selection check, so they take effect even when no row is
 			// selected.
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			// A negative index means no row is focused; only the message is shown and the menus
 			// stay unchanged.

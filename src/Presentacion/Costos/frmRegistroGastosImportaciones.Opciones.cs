@@ -200,7 +200,7 @@ namespace Presentacion.Costos
                 setPlanillas();
 
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
 
             }
@@ -237,7 +237,7 @@ namespace Presentacion.Costos
                 else
                 {                    
                     indexRow = AcxControl_.GetFocusedDataSourceRowIndex();
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
 
                     // The mode is set to 2 before getDatosDetalles and setPlanillas, so both run
@@ -346,7 +346,7 @@ namespace Presentacion.Costos
                     int indexRow = AcxControl_.GetFocusedDataSourceRowIndex();
                     // This is the only option that sets the flag to 1 before GuardarAncho. Nuevo
                     // and Modificar set it to 0.
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3; //<><>Modo de digitacion del usuario 1=Nuevo 2=Modificar 3=LLamado a Duplicar                    
                     setControlMenu(false);

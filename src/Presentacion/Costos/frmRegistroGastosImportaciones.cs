@@ -69,7 +69,7 @@ namespace Presentacion.Costos
         Boolean iBolModoEdicion;
         byte iIntModo;
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         ENT_trgastosimportacion_cab iEntENT_trgastosimportacion_cab;
         ENT_trgastosimportacion_det iEntENT_trgastosimportacion_det;
@@ -525,11 +525,11 @@ namespace Presentacion.Costos
 
         /// <summary>
         /// Column widths are saved before the view switches, so they can be restored later.
-        /// iIntFlgOcultar is reset to 0 each time the query view opens.
+        /// iDecFlgOcultar is reset to 0 each time the query view opens.
         /// </summary>
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -265,7 +265,7 @@ namespace Presentacion.Costos
 
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			if (AcxControl_.GetFocusedDataSourceRowIndex() < 0) {
 				iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));

@@ -169,7 +169,7 @@ namespace Presentacion.Costos
             iIntModo = 1;
             setDatosInicializa();
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
         }
         public void OpcionModificar()
@@ -184,7 +184,7 @@ namespace Presentacion.Costos
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 IntIndexDetalle = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 // The mode is set before the load, so everything after this runs with mode 2. Here
                 // 1 means new, 2 modify and 3 duplicate.
@@ -275,7 +275,7 @@ namespace Presentacion.Costos
                 IntIndexDetalle = AcxControl_.GetFocusedDataSourceRowIndex();
                 // Duplicate is the only option that sets this flag to 1; new and modify set it to
                 // 0.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

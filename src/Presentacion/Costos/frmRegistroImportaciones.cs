@@ -86,7 +86,7 @@ namespace Presentacion.Costos
         /// <summary>
         /// Set back to 0 when switching to the query view.
         /// </summary>
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private bool iBolCellStateChanged = false;
         private bool iBolModoEdicion = false;
         private byte iIntModo = 0;
@@ -578,7 +578,7 @@ namespace Presentacion.Costos
         {
             // The flag is reset and the column widths are saved before the view changes, so the
             // widths kept are the ones in effect right now.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

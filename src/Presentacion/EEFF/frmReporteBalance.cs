@@ -20,7 +20,7 @@ namespace Presentacion.EEFF
     {
         #region Apariencia del formulario
         private BOCLogica        oCapaGeneral        = new ReglaNegocio.BOCLogica();
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private bool iBolCellStateChanged;
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();

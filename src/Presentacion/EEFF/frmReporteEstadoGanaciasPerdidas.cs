@@ -23,7 +23,7 @@ namespace Presentacion.EEFF
     public partial class frmReporteEstadoGanaciasPerdidas : global::Clases.FormulariosPadres.frmPadreRadForm
     {
         //Variables Locales.
-        decimal iIntFlgOcultar = decimal.Zero;
+        decimal iDecFlgOcultar = decimal.Zero;
         bool iBolCellStateChanged = false;
         private bool iBolModoEdicion;
         private byte iIntModo;

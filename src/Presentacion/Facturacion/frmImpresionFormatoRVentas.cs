@@ -29,7 +29,7 @@ namespace Presentacion.Facturacion
         bool iBolCellStateChanged;
         bool iBolModoEdicion;
         byte iIntModo;
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();

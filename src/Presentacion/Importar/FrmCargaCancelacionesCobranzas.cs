@@ -25,7 +25,7 @@ namespace Presentacion.Importar
 
         DorteDex.Validaciones.Validar iValidar = new DorteDex.Validaciones.Validar();
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         int Col_id = 0;
         int Col_fecha = 0;
@@ -259,7 +259,7 @@ namespace Presentacion.Importar
         //----
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             this.GuardarAncho();
             this.setOpcionConsultar(false);
         }
@@ -432,7 +432,7 @@ namespace Presentacion.Importar
         //--
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Without a focused row nothing changes and the user is told to select one, so the
             // view stays on the list.
@@ -611,7 +611,7 @@ namespace Presentacion.Importar
             // iIntModo: 1 new, 2 modify, 3 duplicate; saving and getDatosDetalles branch on it.
             iIntModo = 1;
             this.setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             this.GuardarAncho();
 
             setDatosInicializa();
@@ -631,7 +631,7 @@ namespace Presentacion.Importar
             if (this.AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntFila = this.AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 this.GuardarAncho();
 
                 iIntModo = 2;
@@ -734,8 +734,8 @@ namespace Presentacion.Importar
             if (this.AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntFila = this.AcxControl_.GetFocusedDataSourceRowIndex();
-                // Duplicate sets iIntFlgOcultar to 1, where new and modify set 0.
-                iIntFlgOcultar = 1;
+                // Duplicate sets iDecFlgOcultar to 1, where new and modify set 0.
+                iDecFlgOcultar = 1;
                 this.GuardarAncho();
 
                 iIntModo = 3;

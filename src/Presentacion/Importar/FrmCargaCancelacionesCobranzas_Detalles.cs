@@ -24,7 +24,7 @@ public class FrmCargaCancelacionesCobranzas_Detalles : frmPadreRadForm
 
 	private byte iIntModo;
 
-	private decimal iIntFlgOcultar = 0m;
+	private decimal iDecFlgOcultar = 0m;
 
 	private Convertir iConvertir = new Convertir();
 

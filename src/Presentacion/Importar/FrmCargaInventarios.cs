@@ -37,7 +37,7 @@ namespace Presentacion.Importar
 		/// Set to 0 by the new, modify and consult paths and to 1 by duplicate. Nothing in this
 		/// class reads it.
 		/// </summary>
-		private decimal iIntFlgOcultar = 0;
+		private decimal iDecFlgOcultar = 0;
 
 		#endregion
 
@@ -307,7 +307,7 @@ namespace Presentacion.Importar
 
 		private void Tlb_Consultar_Click(object sender, System.EventArgs e)
 		{
-			this.iIntFlgOcultar = 0;
+			this.iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 		}
@@ -459,7 +459,7 @@ namespace Presentacion.Importar
 		/// </summary>
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-            this.iIntFlgOcultar = 0;
+            this.iDecFlgOcultar = 0;
 			GuardarAncho();
 
 			if(AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -635,7 +635,7 @@ namespace Presentacion.Importar
 			}
 			iIntModo = 1;
 			setControlMenu(false);
-			this.iIntFlgOcultar = 0;
+			this.iDecFlgOcultar = 0;
 			GuardarAncho();
 			// The fields are emptied, so Txtid is empty and setGrabarDatos saves id 0.
 			this.setDatosInicializa();
@@ -658,7 +658,7 @@ namespace Presentacion.Importar
 			}
 
 			index = AcxControl_.GetFocusedDataSourceRowIndex();
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
             GuardarAncho();
 			iIntModo = 2;
 			setControlMenu(false);
@@ -743,7 +743,7 @@ namespace Presentacion.Importar
 				return;
 			}
 			index = AcxControl_.GetFocusedDataSourceRowIndex();
-			iIntFlgOcultar = 1;
+			iDecFlgOcultar = 1;
 			GuardarAncho();
 			// Mode 3 fills the form from the focused record like modify, but the save inserts a
 			// new record.

@@ -30,7 +30,7 @@ namespace Presentacion.Importar
         /// <summary>
         /// The fields from here down hold form state. Several are set but not read in this file.
         /// </summary>
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         //Convertir
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();

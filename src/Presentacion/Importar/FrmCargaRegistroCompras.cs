@@ -39,7 +39,7 @@ namespace Presentacion.Importar
         private int Col_registro_final_syst;
 
         //Variables
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         Convertir iConvertir = new Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -268,7 +268,7 @@ namespace Presentacion.Importar
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -361,7 +361,7 @@ namespace Presentacion.Importar
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // A negative data source index means no row is focused, for example when the grid is
             // empty; the consult view is then not opened and the buttons stay as they are.
@@ -541,7 +541,7 @@ namespace Presentacion.Importar
             // Mode 1 marks a new record; setGrabarDatos inserts for every mode except 2.
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             setDatosInicializa();
@@ -564,7 +564,7 @@ namespace Presentacion.Importar
             }
 
             I = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // The mode is set before getDatosDetalles, because that method refuses editing of a
             // completed batch only when the mode is 2.
@@ -658,7 +658,7 @@ namespace Presentacion.Importar
             }
 
             I = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             // Mode 3 loads the focused record's values into the form, and saving then inserts them
             // as a new record.

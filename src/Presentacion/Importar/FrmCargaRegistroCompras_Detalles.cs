@@ -26,7 +26,7 @@ namespace Presentacion.Importar
         bool iBolCellStateChanged;
         bool iBolModoEdicion;
         byte iIntModo;
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         DorteDex.Texto.Cadena iCadena = new DorteDex.Texto.Cadena();

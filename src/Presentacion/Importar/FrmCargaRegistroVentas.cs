@@ -31,7 +31,7 @@ namespace Presentacion.Importar
         private int Col_registro_final_user;
         private int Col_registro_final_syst;
         
-        private Decimal iIntFlgOcultar = 0;
+        private Decimal iDecFlgOcultar = 0;
 
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 
@@ -273,7 +273,7 @@ namespace Presentacion.Importar
 
         private void Tlb_Consultar_Click(Object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -445,7 +445,7 @@ namespace Presentacion.Importar
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // Without a focused row, nothing changes: the view stays on the list and the menus
@@ -616,7 +616,7 @@ namespace Presentacion.Importar
             iIntModo = 1;
             setControlMenu(false);
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             
             setDatosInicializa();
@@ -640,7 +640,7 @@ namespace Presentacion.Importar
 
             temp_PosApuntador = AcxControl_.GetFocusedDataSourceRowIndex();
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Mode 2 means edit. It is the only mode that updates instead of inserting, and the
             // only mode that getDatosDetalles checks for completion.
@@ -733,7 +733,7 @@ namespace Presentacion.Importar
 
             // The duplicate option sets this value to 1. The new, modify and query paths set it to
             // 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             // Mode 3 means duplicate. The copied fields are saved as a new insert, since only mode
             // 2 updates.

@@ -39,7 +39,7 @@ namespace Presentacion.Importar
         /// Must stay 0 until a confirmation has been accepted. Once it is 1, the form rejects any
         /// further confirmation.
         /// </summary>
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         public int vIntID;
         private string vStrRutaExcel = "";

@@ -24,7 +24,7 @@ namespace Presentacion.Seguridad
         int Col_Det_estado;
 
         //-------------------------[Variables]-------------------------
-        decimal iIntFlgOcultar = default(decimal);
+        decimal iDecFlgOcultar = default(decimal);
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         TelriRel.DataGridView.UT_DataGridView iUT_ExGrid = new TelriRel.DataGridView.UT_DataGridView();

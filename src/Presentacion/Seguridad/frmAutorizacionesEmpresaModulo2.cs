@@ -27,7 +27,7 @@ namespace Presentacion.Seguridad
         private byte iIntModo;
         private DataTable dtTmpOpciones;
 
-        Decimal iIntFlgOcultar = 0;
+        Decimal iDecFlgOcultar = 0;
 
         public String vStrRestricciones = "";
         bool iBolDetener = false;

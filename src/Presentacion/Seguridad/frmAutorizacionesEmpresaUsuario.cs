@@ -53,7 +53,7 @@ namespace Presentacion.Seguridad
 
 		private int iIntItem = 0;
 
-		private decimal iIntFlgOcultar = default(decimal);
+		private decimal iDecFlgOcultar = default(decimal);
 
 		private Point iPanloc = new Point(0, 0);
 

@@ -23,7 +23,7 @@ namespace Presentacion.Seguridad
         private bool iBolModoEdicion;
         private byte iIntModo;
         private DataTable dtTmpOpciones;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         public string vStrRestricciones = "";
         private bool iBolDetener = false;
         private bool iBolCambiaEstatus = false;

@@ -33,7 +33,7 @@ namespace Presentacion.Seguridad
             base.Dispose(disposing);
         }
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         public string vStrRestricciones = "";
         private bool iBolModoEdicion;
         private byte iIntModo;

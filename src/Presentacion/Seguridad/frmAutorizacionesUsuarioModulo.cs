@@ -29,7 +29,7 @@ namespace Presentacion.Seguridad
 
         #region Variables:
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private bool iBolCellStateChanged;
         private bool iBolModoEdicion;
         private byte iIntModo;

@@ -31,7 +31,7 @@ namespace Presentacion.Seguridad
     {
 
         #region VARIABLES GLOBALES
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         public string vStrRestricciones = "";
         private bool iBolModoEdicion;
         private bool iBolDetener = false;

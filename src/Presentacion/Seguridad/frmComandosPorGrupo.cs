@@ -32,7 +32,7 @@ namespace Presentacion.Seguridad
         /// <summary>
         /// Set to 0 by Modify and View and to 1 by Duplicate; nothing shown here reads it back.
         /// </summary>
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         /// <summary>
         /// Column indexes returned by getAñadeColumna in ConfigGridPrincipal. Every grid read and
@@ -374,7 +374,7 @@ namespace Presentacion.Seguridad
         /// </summary>
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
 
@@ -537,7 +537,7 @@ namespace Presentacion.Seguridad
         /// </summary>
         public void setOpcionConsultar(Boolean pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // GetFocusedDataSourceRowIndex is negative when no row is focused, for example on an
@@ -717,7 +717,7 @@ namespace Presentacion.Seguridad
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
 
@@ -744,7 +744,7 @@ namespace Presentacion.Seguridad
             }
 
             iPosicion = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
             iIntModo = 2;
@@ -856,7 +856,7 @@ namespace Presentacion.Seguridad
                 return;
             }
             iPosicion = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
 
             GuardarAncho();
             iIntModo = 3;

@@ -1827,7 +1827,7 @@ namespace Presentacion.Seguridad
 		DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
 		TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
 		TelriRel.DataGridView.UT_DataGridView iUT_ExGrid = new TelriRel.DataGridView.UT_DataGridView();
-		decimal iIntFlgOcultar = 0;
+		decimal iDecFlgOcultar = 0;
 		public string vStrRestricciones = "";
 		bool iBolDetener = false;
 		bool iBolCambiaEstatus = false;
@@ -2053,7 +2053,7 @@ namespace Presentacion.Seguridad
 
 		private void Tlb_Consultar_Click(System.Object sender, System.EventArgs e)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setOpcionConsultar(false);
 		}
@@ -2386,7 +2386,7 @@ namespace Presentacion.Seguridad
 		/// </summary>
 		public void setOpcionConsultar(bool pBolHabilitar)
 		{
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			if (!pBolHabilitar)
 			{
@@ -2545,7 +2545,7 @@ namespace Presentacion.Seguridad
 		{
 			setControlMenu(false);
 			iIntModo = 1;
-			iIntFlgOcultar = 0;
+			iDecFlgOcultar = 0;
 			GuardarAncho();
 			setDatosInicializa();
 		}
@@ -2557,7 +2557,7 @@ namespace Presentacion.Seguridad
 			if (dgvEmpresas.CurrentRow != null)
 			{
 				iIntItem = dgvEmpresas.CurrentRow.Index;
-				iIntFlgOcultar = 0;
+				iDecFlgOcultar = 0;
 				iIntModo = 2;
 				setControlMenu(false);
 				getDatosDetalles();
@@ -2634,7 +2634,7 @@ namespace Presentacion.Seguridad
 			if (dgvEmpresas.CurrentRow != null)
 			{
 				iIntItem = dgvEmpresas.CurrentRow.Index;
-				iIntFlgOcultar = 1;
+				iDecFlgOcultar = 1;
 				iIntModo = 3;
 				setControlMenu(false);
 				setDatosInicializa();

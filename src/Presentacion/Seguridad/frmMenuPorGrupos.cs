@@ -19,7 +19,7 @@ namespace Presentacion.Seguridad
     public partial class frmMenuPorGrupos : global::Clases.FormulariosPadres.frmPadreRadForm
     {
 		#region DECLARACION 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
         /// <summary>
         /// These hold column positions returned by getAñadeColumna. Every read and write through
@@ -285,7 +285,7 @@ namespace Presentacion.Seguridad
         }
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -438,7 +438,7 @@ namespace Presentacion.Seguridad
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Without a focused row nothing changes, so the view cannot switch to an empty record
             // tab.
@@ -591,7 +591,7 @@ namespace Presentacion.Seguridad
             iIntModo = 1;
             setControlMenu(false);
 
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -609,7 +609,7 @@ namespace Presentacion.Seguridad
             {
                 iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 // Mode 2 is set before the menu switch so the save takes the update path for this
                 // row.
                 GuardarAncho();
@@ -697,7 +697,7 @@ namespace Presentacion.Seguridad
             {
                 iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 // Mode 3 loads the source row into the fields. Because the mode is not 2, saving
                 // inserts a new record instead of updating the source.

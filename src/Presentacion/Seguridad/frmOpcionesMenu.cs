@@ -41,7 +41,7 @@ namespace Presentacion.Seguridad
 	    private int Col_imagen;
 
 	    private bool iBolCellStateChanged = false;
-	    decimal iIntFlgOcultar;
+	    decimal iDecFlgOcultar;
 	    bool iBolModoEdicion = false;
 	    byte iIntModo = 0;
 	    DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
@@ -383,7 +383,7 @@ namespace Presentacion.Seguridad
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -553,7 +553,7 @@ namespace Presentacion.Seguridad
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // Nothing changes without a focused row: the buttons and tabs stay as they were and
@@ -697,7 +697,7 @@ namespace Presentacion.Seguridad
             // insert and update.
             this.iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -719,7 +719,7 @@ namespace Presentacion.Seguridad
             else
             {
                 iIntRowfocus = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 // Mode 2 is Modify, which updates the focused record in place.
                 this.iIntModo = 2;
@@ -809,7 +809,7 @@ namespace Presentacion.Seguridad
             else
             {
                 iIntRowfocus = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 // Mode 3 is Duplicate. The source row's data is loaded but saved as a new record.
                 this.iIntModo = 3;

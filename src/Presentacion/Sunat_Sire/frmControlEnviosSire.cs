@@ -21,7 +21,7 @@ namespace Presentacion.Sunat_Sire
         public int? vIntLibro = 1;
         public string vStrRestricciones = "";
         bool iBolDetener = false, iBolCambiaEstatus = false, iBolEjecutandoAyuda = false;
-        decimal iIntFlgOcultar =0;
+        decimal iDecFlgOcultar =0;
         int iIntItem = 0;
         Point iPanloc = new Point(0, 0), iCurloc = new Point(0, 0);
         private int Col_sir_id, Col_sir_periodo, Col_sir_tocken, Col_sir_ticket, Col_sir_archivo, Col_sir_estado_carga, Col_sir_fecha_solicitud, Col_sir_fecha_descarga, Col_sir_estado;
@@ -207,7 +207,7 @@ namespace Presentacion.Sunat_Sire
         }
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             setOpcionConsultar(false);
         }
 
@@ -374,7 +374,7 @@ namespace Presentacion.Sunat_Sire
         }            
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             // Consult needs a focused data row. Without one, nothing is toggled and only a message
             // is shown.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -578,7 +578,7 @@ namespace Presentacion.Sunat_Sire
             pIntNumero = AcxControl_.GetFocusedDataSourceRowIndex();
             // Duplicating switches to edit mode with mode 3, so Save later appends a new grid row
             // instead of overwriting one.
-            iIntFlgOcultar = 1; GuardarAncho();
+            iDecFlgOcultar = 1; GuardarAncho();
             iIntModo = 3;
             setControlMenu(false);
             getDatosDetalles();

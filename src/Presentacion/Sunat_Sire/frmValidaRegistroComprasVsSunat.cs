@@ -48,7 +48,7 @@ namespace Presentacion.Sunat_Sire
         Int32 Col_doc_serie_modificadomoneda, Col_doc_numero_modificado, Col_base_imponible_destino_ventas_gravado, Col_igv_destino_ventas_gravado, Col_base_imponible_destino_ventas_gravadas_y_nogravadas, Col_igv_gravadas_destino_ventas_y_nogravadas;
         Int32 Col_base_imponible_destino_ventas_nogravadas, Col_igv_destino_ventas_nogravadas,Col_compras_nogravadas, Col_importe_total, Col_obs;
 
-        Decimal iIntFlgOcultar = 0;
+        Decimal iDecFlgOcultar = 0;
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -301,7 +301,7 @@ namespace Presentacion.Sunat_Sire
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -375,7 +375,7 @@ namespace Presentacion.Sunat_Sire
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
 
@@ -459,7 +459,7 @@ namespace Presentacion.Sunat_Sire
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
 
@@ -483,7 +483,7 @@ namespace Presentacion.Sunat_Sire
             }
 
             iIntRow = AcxControl_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
             iIntModo = 2;
@@ -529,7 +529,7 @@ namespace Presentacion.Sunat_Sire
             iIntRow = AcxControl_.GetFocusedDataSourceRowIndex();
 
             // Duplicate sets the hide flag to 1, while new and modify reset it to 0.
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
 
             GuardarAncho();
             iIntModo = 3;

@@ -23,7 +23,7 @@ namespace Presentacion.Sunat_Sire
         #region Propiedades Locales
 
         public string vStrRestricciones = "";
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_DevExpressGridControl iUT_ExGrid = new TalriMex.UT_DevExpressGridControl();
@@ -299,7 +299,7 @@ namespace Presentacion.Sunat_Sire
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -391,7 +391,7 @@ namespace Presentacion.Sunat_Sire
         /// </summary>
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -486,7 +486,7 @@ namespace Presentacion.Sunat_Sire
             {
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
 
@@ -513,7 +513,7 @@ namespace Presentacion.Sunat_Sire
                 {
                     vIntItem = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
                     iIntModo = 2;
                     setControlMenu(false);
@@ -550,7 +550,7 @@ namespace Presentacion.Sunat_Sire
 
         /// <summary>
         /// This uses the New restriction, not the Edit one, because duplicating creates a record.
-        /// iIntFlgOcultar is set to 1 only here, while the other actions reset it to 0.
+        /// iDecFlgOcultar is set to 1 only here, while the other actions reset it to 0.
         /// </summary>
         public void OpcionDuplicar()
         {
@@ -571,7 +571,7 @@ namespace Presentacion.Sunat_Sire
                 else
                 {
                     vIntItem = AcxControl_.GetFocusedDataSourceRowIndex();
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = 3;
                     setControlMenu(false);

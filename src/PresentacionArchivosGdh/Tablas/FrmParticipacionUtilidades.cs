@@ -20,7 +20,7 @@ namespace PresentacionArchivosGdh.Tablas
 {
     public partial class FrmParticipacionUtilidades : Clases.FormulariosPadres.frmPadreRadForm
     {
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         Convertir iConvertir = new Convertir();
         UT_Alertas iUT_Telerik = new UT_Alertas();
         UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -252,7 +252,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -477,7 +477,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Without a focused row there is nothing to show, so the menus are left unchanged.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
@@ -631,7 +631,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setDatosInicializa();
         }
@@ -650,7 +650,7 @@ namespace PresentacionArchivosGdh.Tablas
             if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 lIntFila = AcxControl_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 // Edit always loads the stored details, never the active workers.
@@ -746,7 +746,7 @@ namespace PresentacionArchivosGdh.Tablas
                 iIntFila = AcxControl_.GetFocusedDataSourceRowIndex();
                 // Duplicate loads the focused record into mode 3, so saving inserts it as a new
                 // record and the uniqueness check applies.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

@@ -67,7 +67,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         bool iBolEjecutandoAyuda = false;
 
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         String vStrRutaExcel = "";
         bool iBolCellStateChanged;

@@ -123,7 +123,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// <summary>
         /// This holds a decimal flag that starts at 0.
         /// </summary>
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         CapaEntidades.ENT_tliquidaciones_lbs iEntENT_tliquidaciones_lbs;
 
 

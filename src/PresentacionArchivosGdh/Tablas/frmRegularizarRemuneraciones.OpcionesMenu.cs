@@ -94,7 +94,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         public void setOpcionConsultar(Boolean pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)
             {
@@ -300,7 +300,7 @@ namespace PresentacionArchivosGdh.Tablas
                 // header keys are locked.
                 iIntModo = (int)(EnumModoFormulario.NUEVO);
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();                
                 setDatosInicializa();
             }
@@ -322,7 +322,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     vIntFocusedRowHandle = AcxControl_.GetFocusedDataSourceRowIndex();
-                    iIntFlgOcultar = 0;
+                    iDecFlgOcultar = 0;
                     GuardarAncho();
                     // This follows the same order as in OpcionNuevo: the mode first, then the menu
                     // state, which also refreshes the concept lookup, then the detail rows. That
@@ -435,7 +435,7 @@ namespace PresentacionArchivosGdh.Tablas
                 else
                 {
                     vIntFocusedRowHandle = AcxControl_.GetFocusedDataSourceRowIndex();
-                    iIntFlgOcultar = 1;
+                    iDecFlgOcultar = 1;
                     GuardarAncho();
                     iIntModo = (int)(EnumModoFormulario.DUPLICAR);
                     setControlMenu(false);

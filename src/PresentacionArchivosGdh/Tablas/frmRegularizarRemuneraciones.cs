@@ -79,7 +79,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         bool iBolModoEdicion;
         byte iIntModo;
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
         ENT_tregularizacion_remunercion iEntENT_tregularizacion_remunercion;
         #endregion
 
@@ -410,7 +410,7 @@ namespace PresentacionArchivosGdh.Tablas
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
 

@@ -14,7 +14,7 @@ namespace PresentacionArchivosGdh.Tareos
         /// <summary>
         /// Reset to 0 when entering edit mode, but not read anywhere else in the shown code.
         /// </summary>
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         int Col_Det_id_trabajador = 0;
         int Col_Det_c_trabajador = 0;
@@ -750,7 +750,7 @@ namespace PresentacionArchivosGdh.Tareos
             if (AcxDetalles_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iIntRow = AcxDetalles_.GetFocusedDataSourceRowIndex();
-                this.iIntFlgOcultar = 0;
+                this.iDecFlgOcultar = 0;
                 GuardarAncho();
                 this.iIntModo = 2;
                 setControlMenu(false);

@@ -28,7 +28,7 @@ namespace PresentacionArchivosGdh.Tareos
         /// rely on a value set in an earlier method.
         /// </summary>
         private Entidades.BE_PARAMETROS dtoParametros;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private TalriMex.UT_Alertas iUT_Telerik = new TalriMex.UT_Alertas();
         private TalriMex.UT_DevExpressAdvBandedGrid iUT_ExGrid = new TalriMex.UT_DevExpressAdvBandedGrid();
@@ -548,7 +548,7 @@ namespace PresentacionArchivosGdh.Tareos
                 return;
             }
             lIntRow = AcxDetalles_.GetFocusedDataSourceRowIndex();
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
 
             GuardarAncho();
             iIntModo = 2;

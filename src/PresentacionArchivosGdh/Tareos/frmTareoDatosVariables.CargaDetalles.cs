@@ -400,7 +400,7 @@ namespace PresentacionArchivosGdh.Tareos
             if (System.Convert.ToString(Txtc_planilla.EditValue).ToString().Length > 0)
             {
                 iIntFila = AcxDetalles_.FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 // This is called before the grid is reloaded below, while the current grid is
                 // still bound.
                 GuardarAncho();

@@ -143,7 +143,7 @@ namespace PresentacionArchivosGdh.Tareos
         private DevExpress.XtraEditors.SpinEdit NudInmovilizar;
         private DevExpress.XtraBars.BarButtonItem btnDescargaTareo;
         private DevExpress.XtraBars.BarButtonItem btnSubirTareo;
-        private decimal iIntFlgOcultar;
+        private decimal iDecFlgOcultar;
         private Convertir iConvertir = new Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();

@@ -12,7 +12,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 	public class FrmReporteVacaciones : frmPadreRadForm
     {
     #region Declaracion de Variables
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
     
         #region Convertir
             private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();

@@ -45,7 +45,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
         private ENT_AFPNET iEntENT_AFPNET;
 
-        private Decimal iIntFlgOcultar = 0;
+        private Decimal iDecFlgOcultar = 0;
         #endregion
 
         #region " OPERACIONES DE LA INTERFAZ Y FUNCIONALIDADES "

@@ -61,7 +61,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private bool iBolCambiaEstatus = false;
         private bool iBolEjecutandoAyuda = false;
         private int iIntItem = 0;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
 
 
         private Point iPanloc = new Point();

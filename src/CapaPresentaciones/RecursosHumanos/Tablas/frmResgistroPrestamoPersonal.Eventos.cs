@@ -441,7 +441,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         {
             // Column widths are saved before the row check, so they are stored even when no row is
             // selected and the view does not change.
-            iIntFlgOcultar = 0; GuardarAncho();
+            iDecFlgOcultar = 0; GuardarAncho();
             // A negative index means no row is focused. The user gets a message and menus and tabs
             // stay as they are.
             if (AcxControl_.GetFocusedDataSourceRowIndex() < 0)

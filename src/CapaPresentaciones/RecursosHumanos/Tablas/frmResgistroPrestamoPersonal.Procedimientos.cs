@@ -155,7 +155,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
                 // iIntModo is 1 for insert, 2 for edit and 3 for duplicate.
                 iIntModo = 1; //Registro en Modo Insertar
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 setDatosInicializa();
             }
@@ -171,7 +171,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iRowEliminar = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 //guarda el ancho de las columnas
                 GuardarAncho();
                 iIntModo = 2; //Registro en Modo Editar
@@ -272,13 +272,13 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             else if (AcxControl_.GetFocusedDataSourceRowIndex() >= 0)
             {
                 iRowEliminar = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 //guarda el ancho de las columnas
                 GuardarAncho();
                 iIntModo = 3; //Registro en Modo Duplicar
                 setControlMenu(false);
                 // A duplicate starts from the focused loan's header and schedule, like an edit,
-                // but with iIntModo 3 and iIntFlgOcultar 1.
+                // but with iIntModo 3 and iDecFlgOcultar 1.
                 getDatosDetalles();
             }
             else

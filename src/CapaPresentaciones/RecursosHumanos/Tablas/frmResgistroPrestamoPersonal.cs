@@ -25,7 +25,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
         private int Col_ppc_periodo, Col_ppc_tipo, Col_trpe_descripcion, Col_ppc_mes, Col_ppc_numerador, Col_ppc_registro, Col_ppc_fecha, Col_ppc_identidad, Col_c_ctacte, Col_t_razon_social, Col_ppc_idformapago, Col_c_forma_pago, Col_t_forma_pago, Col_ppc_idccosto, Col_c_centro_costo, Col_t_centro_costo, Col_ppc_monto, Col_ppc_interes, Col_ppc_cuotas, Col_ppc_fechainicio, Col_ppc_alclc, Col_cc_descripcion, Col_ppc_altc, Col_ppc_almon, Col_mnd_des, Col_ppc_glosa, Col_ppc_estado;
         private int Col_Det_ppd_item, Col_Det_ppd_fechapagar, Col_Det_ppd_montopagar, Col_Det_ppd_glosa, Col_Det_ppd_fechapagado, Col_Det_ppd_montopagado;
         private bool iBolDetener = false, iBolCambiaEstatus = false, iBolEjecutandoAyuda = false;
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private int iIntItem = 0;
         private Point iPanloc, iCurloc;
         private List<ENT_trprestamoper_cab> iLisENT_trprestamoper_cab = null;
@@ -432,9 +432,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            // iIntFlgOcultar is cleared before GuardarAncho and before the detail view is switched
+            // iDecFlgOcultar is cleared before GuardarAncho and before the detail view is switched
             // to.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -547,7 +547,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             }
         }
         /// <summary>
-        /// Runs GuardarAncho without changing iIntFlgOcultar.
+        /// Runs GuardarAncho without changing iDecFlgOcultar.
         /// </summary>
         private void mnuOcultar_Click(object sender, EventArgs e)
         {

@@ -313,7 +313,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // The flag reset and the saved column widths happen before the row check, so they
             // apply even when no row is selected.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // Without a focused row only a message is shown and the menus and tabs keep their

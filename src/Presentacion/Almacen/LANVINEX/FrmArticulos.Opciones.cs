@@ -40,7 +40,7 @@ namespace Presentacion.Almacen.LANVINEX
 				// returned id is written back.
 				iIntModo = 1;
 				setControlMenu(false);
-				iIntFlgOcultar = 0;
+				iDecFlgOcultar = 0;
 				GuardarAncho();
 				setDatosInicializa();
 				return;
@@ -60,7 +60,7 @@ namespace Presentacion.Almacen.LANVINEX
 					return;
 				} else {
 					iFoco = AcxControl_.GetFocusedDataSourceRowIndex();
-					iIntFlgOcultar = 0;
+					iDecFlgOcultar = 0;
 					GuardarAncho();
 					// Mode 2 is edit. It skips the duplicate check, keeps the typed id and
 					// overwrites the focused grid row.
@@ -140,7 +140,7 @@ namespace Presentacion.Almacen.LANVINEX
 					return;
 				} else {
 					iFoco = AcxControl_.GetFocusedDataSourceRowIndex();
-					iIntFlgOcultar = 1;
+					iDecFlgOcultar = 1;
 					GuardarAncho();
 					// Mode 3 is duplicate. It is checked and saved like a new item, with the
 					// copied details loaded first.

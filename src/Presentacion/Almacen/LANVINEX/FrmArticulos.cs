@@ -24,7 +24,7 @@ namespace Presentacion.Almacen.LANVINEX
         /// <summary>
         /// Flag kept as a decimal. Opening the query view resets it to 0.
         /// </summary>
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
          
         private Convertir iConvertir = new Convertir();
 
@@ -542,7 +542,7 @@ namespace Presentacion.Almacen.LANVINEX
         {
             // Resets the hide flag to 0 on every switch to the query view. GuardarAncho runs
             // before setOpcionConsultar(false), so it sees the layout as it was before the switch.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

@@ -809,7 +809,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             // These two steps run before the selection check, so they happen even when no row is
             // selected.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // A negative index is treated as no selection. Only the message is shown, and menus,
             // toolbar and tabs stay as they were.

@@ -271,7 +271,7 @@ namespace Presentacion.Almacen.LANVINEX
 
             iIntModo = 1;
             setControlMenu(false);
-            iIntFlgOcultar = default;
+            iDecFlgOcultar = default;
             GuardarAncho();
             setDatosInicializa();
 
@@ -289,7 +289,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (!((AcxControl_.GetFocusedDataSourceRowIndex()) < 0))
             {
                 lIntReg = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = default;
+                iDecFlgOcultar = default;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -380,7 +380,7 @@ namespace Presentacion.Almacen.LANVINEX
             if (!((AcxControl_.GetFocusedDataSourceRowIndex()) < 0))
             {
                 lIntReg = AcxControl_.GetFocusedDataSourceRowIndex();
-                iIntFlgOcultar = 1M;
+                iDecFlgOcultar = 1M;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

@@ -78,7 +78,7 @@ namespace Presentacion.Almacen.LANVINEX
         private int Col_t_razon_social;
 
 
-        private decimal iIntFlgOcultar = 0;
+        private decimal iDecFlgOcultar = 0;
         private Convertir iConvertir = new Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();
         private UT_DevExpressGridControl iUT_ExGrid = new UT_DevExpressGridControl();
@@ -536,9 +536,9 @@ namespace Presentacion.Almacen.LANVINEX
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            // iIntFlgOcultar is cleared and the column widths are saved before
+            // iDecFlgOcultar is cleared and the column widths are saved before
             // setOpcionConsultar(false) switches the view.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }

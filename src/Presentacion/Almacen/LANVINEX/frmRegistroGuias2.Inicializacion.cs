@@ -89,7 +89,7 @@ public partial class frmRegistroGuias2 : global::Clases.FormulariosPadres.frmPad
         {
             // The flag is reset and column widths are saved before the selection check, so both
             // happen even when the method returns early.
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
 
             // A negative data source index means no record is selected. The method stops before

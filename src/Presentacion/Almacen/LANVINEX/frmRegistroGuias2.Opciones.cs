@@ -294,7 +294,7 @@ namespace Presentacion.Almacen.LANVINEX
                 // Mode 1 is new, 2 is edit and 3 is duplicate; the save path reads this value.
                 iIntModo = 1;
                 setControlMenu(false);
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 // The column widths are saved before the form is cleared so they can be restored
                 // later.
                 GuardarAncho();
@@ -315,7 +315,7 @@ namespace Presentacion.Almacen.LANVINEX
             else if (((ColumnView)AcxControl_).GetFocusedDataSourceRowIndex() >= 0)
             {
                 XFilaSeleccionada = ((ColumnView)AcxControl_).FocusedRowHandle;
-                iIntFlgOcultar = 0;
+                iDecFlgOcultar = 0;
                 GuardarAncho();
                 iIntModo = 2;
                 setControlMenu(false);
@@ -454,7 +454,7 @@ namespace Presentacion.Almacen.LANVINEX
             {
                 XFilaSeleccionada = ((ColumnView)AcxControl_).GetFocusedDataSourceRowIndex();
                 // Flag 1 hides fields that must not carry over into the copy.
-                iIntFlgOcultar = 1;
+                iDecFlgOcultar = 1;
                 GuardarAncho();
                 iIntModo = 3;
                 setControlMenu(false);

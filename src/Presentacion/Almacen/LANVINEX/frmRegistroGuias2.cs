@@ -143,7 +143,7 @@ namespace Presentacion.Almacen.LANVINEX
         /// <summary>
         /// Whether the panel is hidden, kept as a decimal.
         /// </summary>
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         private DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
         private UT_Alertas iUT_Telerik = new UT_Alertas();

@@ -44,7 +44,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
         /// and OpcionDeshacer branch on it.
         /// </summary>
         private byte iIntModo = 0;
-        private Decimal iIntFlgOcultar = 0;
+        private Decimal iDecFlgOcultar = 0;
         private Point
             iPanloc = new Point(0, 0),
             iCurloc = new Point(0, 0);
@@ -270,7 +270,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
 
         private void Tlb_Consultar_Click(object sender, EventArgs e)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             setOpcionConsultar(false);
         }
@@ -353,7 +353,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
 
         public void setOpcionConsultar(bool pBolHabilitar)
         {
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             // Consult mode needs a focused data row. Without one, only the message is shown and
             // the menus keep their state.
@@ -445,7 +445,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
 
             iIntModo          = 1;
             setControlMenu(false);
-            iIntFlgOcultar    = 0;
+            iDecFlgOcultar    = 0;
             GuardarAncho();
             setDatosInicializa();
 
@@ -470,7 +470,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
                 return;
             }
             intFila = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar = 0;
+            iDecFlgOcultar = 0;
             GuardarAncho();
             iIntModo = 2;
             setControlMenu(false);
@@ -578,7 +578,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
             }
 
             intFila              = AcxControl_.FocusedRowHandle;
-            iIntFlgOcultar       = 1;
+            iDecFlgOcultar       = 1;
             GuardarAncho();
             iIntModo             = 3;
 
@@ -595,7 +595,7 @@ namespace Presentacion.RecursosHumanos.Renta5ta
             int newRow = AcxControl_.FindRow(duplicated);
             AcxControl_.FocusedRowHandle = newRow;
 
-            iIntFlgOcultar = 1;
+            iDecFlgOcultar = 1;
             GuardarAncho();
             iIntModo       = 3;
             setControlMenu(false);

@@ -55,7 +55,7 @@ namespace Presentacion.Sunat2.UI
 
         // Strings de control
         string iStrTipo = "001";
-        decimal iIntFlgOcultar = 0;
+        decimal iDecFlgOcultar = 0;
 
         // Alertas y conversiones estandar
         DorteDex.Converciones.Convertir iConvertir = new DorteDex.Converciones.Convertir();
