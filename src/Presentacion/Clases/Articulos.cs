@@ -35,7 +35,7 @@ namespace Presentacion.Clases
             if (lstStock.ToList().Count()>0)
                 return Convert.ToDecimal(lstStock.ToList()[0].ind_cantidad);
             else
-                return Convert.ToDecimal(0);
+                return 0m;
         }
     }
 }

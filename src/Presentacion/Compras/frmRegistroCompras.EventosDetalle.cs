@@ -274,7 +274,7 @@ namespace Presentacion.Compras
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_cant".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_cant"].Value = 0m;
 
                         // When the purchase unit and the stock unit match, stock quantity equals
                         // purchase quantity. Otherwise it is converted. Both unit id cells must be
@@ -292,7 +292,7 @@ namespace Presentacion.Compras
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_precio_lista".ToUpper() || dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_pdcto_1".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name].Value = 0m;
                         else
                         {
                             // In dollars, with a special exchange rate and a non-empty concept,
@@ -315,7 +315,7 @@ namespace Presentacion.Compras
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_preun".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_preun"].Value = 0m;
                         else
                         {
                         }
@@ -325,7 +325,7 @@ namespace Presentacion.Compras
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trcd_vvta".ToUpper())
                     {
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value == null)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_vvta"].Value = 0m;
 
                         // Editing the value before tax goes to the adjusted path instead of
                         // recalculating from price times quantity.
@@ -336,7 +336,7 @@ namespace Presentacion.Compras
                         // When the purchase is not subject to tax (afecto), the tax is forced to 0
                         // whatever was typed.
                         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value == null || !chkAfecto.Checked)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trcd_igv"].Value = 0m;
                         u_VerificaValorIgvDetalle();
                         u_CalculaTotalesIgvDetalleAjustado();
                     }
@@ -451,7 +451,7 @@ namespace Presentacion.Compras
                         // The untaxed destination code always gets zero tax, even on a taxable
                         // purchase.
                         if (LstDetalle[nContador].trcd_destino == GlobalesVariables._codigodestinocomprasdestinonogravado)
-                            LstDetalle[nContador].trcd_igv = Convert.ToDecimal(0);
+                            LstDetalle[nContador].trcd_igv = 0m;
                         else
                             LstDetalle[nContador].trcd_igv = Math.Round(LstDetalle[nContador].trcd_vvta * (jpor_igv / 100), 2);
                     }

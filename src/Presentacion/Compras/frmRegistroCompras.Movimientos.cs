@@ -724,7 +724,7 @@ namespace Presentacion.Compras
                             // stops at the first match.
                             if (LstDetalle[i].trcd_destino == GlobalesVariables._codigodestinocomprasdestinonogravado)
                             {
-                                LstDetalle[i].trcd_igv = Convert.ToDecimal(0);
+                                LstDetalle[i].trcd_igv = 0m;
                                 return;
                             }
                         }

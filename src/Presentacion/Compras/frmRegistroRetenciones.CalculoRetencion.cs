@@ -71,7 +71,7 @@ namespace Presentacion.Compras
             {
                 // Negative payment amounts are clamped to zero before the withholding is
                 // recalculated, so the withholding can never turn negative from the payment.
-                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
                 // Recalculation runs over every row, not only the edited one, because the
                 // percentage and exchange rate come from the header.
                 u_CalculaRetencion(1);
@@ -79,13 +79,13 @@ namespace Presentacion.Compras
 
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrd_mpago2".ToUpper())
             {
-                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
                 u_CalculaRetencion(2);
             }
 
             if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrd_impret1".ToUpper())
             {
-                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
+                if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_impret1"].Value = 0m;
 
                 // A manual withholding may not exceed the local payment on the same row; when it
                 // does, the value held in j_Impret1_3a is restored instead of clamping.
@@ -264,9 +264,9 @@ namespace Presentacion.Compras
                     }
                     else
                     {
-                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = 0m;
                     }
                     if (Rutinas.StringtoDecimal(txtTipoCambio.Text) > 0)
                     {
@@ -276,14 +276,14 @@ namespace Presentacion.Compras
                         dImporte_CalculadoCasilla = Math.Round(Convert.ToDecimal(dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value) / Rutinas.StringtoDecimal(txtTipoCambio.Text), 2);
                         dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = dImporte_CalculadoCasilla;
                         if (Convert.ToDecimal(dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value) > _TopeMinimoDetraccion) dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Math.Round(dImporte_CalculadoCasilla * porcentajeretencion / 100, 2);
-                        else dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
+                        else dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
                     }
                     else
                     {
                         // Without a positive exchange rate the foreign side cannot be derived, so
                         // it is zeroed rather than left stale.
-                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
                     }
                 }
                 if (nmoneda == 2)
@@ -302,17 +302,17 @@ namespace Presentacion.Compras
                         }
                         else
                         {
-                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
-                            dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                            dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
+                            dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                            dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = 0m;
                         }
                     }
                     else
                     {
                         // With no exchange rate the local side is zeroed while the foreign
                         // withholding keeps its last value.
-                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = 0m;
                     }
                 }
             }
@@ -334,7 +334,7 @@ namespace Presentacion.Compras
                     decimal dImporte_CalculadoCasilla = Math.Round(LstDetalle[nFila].trrd_impret1 / j_tipocambio, 2);
                     LstDetalle[nFila].trrd_impret2 = Math.Round(LstDetalle[nFila].trrd_impret1 / j_tipocambio, 2);
                 }
-                else LstDetalle[nFila].trrd_impret2 = Convert.ToDecimal(0);
+                else LstDetalle[nFila].trrd_impret2 = 0m;
             }
             u_EnlazaGrid();
             u_Sumatoria();

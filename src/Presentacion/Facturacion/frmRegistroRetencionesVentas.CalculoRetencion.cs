@@ -67,19 +67,19 @@ namespace Presentacion.Facturacion
                         // Negative payments are clamped to zero before the withholding is
                         // recalculated for every row.
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
                         u_CalculaRetencion(1);
                     }
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrd_mpago2".ToUpper())
                     {
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
                         u_CalculaRetencion(2);
                     }
                     if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trrd_impret1".ToUpper())
                     {
                         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0)
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trrd_impret1"].Value = 0m;
 
                         // The amount withheld may not exceed the payment in the same currency.
                         // When it does, the previous value j_Impret1_3a is restored and nothing
@@ -282,9 +282,9 @@ namespace Presentacion.Facturacion
                     }
                     else
                     {
-                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = 0m;
                     }
                     // With no positive rate the second-currency amounts are zeroed rather than
                     // divided by zero.
@@ -299,12 +299,12 @@ namespace Presentacion.Facturacion
                             dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Math.Round(nSoles * nPorcent / 100, 2);
                         }
                         else
-                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
                     }
                     else
                     {
-                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_mpago2"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
                     }
                 }
                 if (nmoneda == 2)
@@ -323,15 +323,15 @@ namespace Presentacion.Facturacion
                         }
                         else
                         {
-                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = Convert.ToDecimal(0);
-                            dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                            dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[i].Cells["trrd_impret2"].Value = 0m;
+                            dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                            dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = 0m;
                         }
                     }
                     else
                     {
-                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = Convert.ToDecimal(0);
-                        dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[i].Cells["trrd_impret1"].Value = 0m;
+                        dgvRegistros.Rows[i].Cells["trrd_mpago1"].Value = 0m;
                     }
                 }
             }
@@ -356,7 +356,7 @@ namespace Presentacion.Facturacion
                     TablaDetalle[nFila].trrd_impret2 = Math.Round(TablaDetalle[nFila].trrd_impret1 / nTipoCambio, 2);
                 }
                 else
-                    TablaDetalle[nFila].trrd_impret2 = Convert.ToDecimal(0);
+                    TablaDetalle[nFila].trrd_impret2 = 0m;
             }
 
             u_EnlazaGrid();

@@ -345,7 +345,7 @@ txtNomTipoNota.Text = TablaCabecera[0].t_tipo_nota;
         else
         {
             Chkinc_retencionporcentaje.Checked = false;
-            Txtinc_retencionporcentaje.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, Convert.ToDecimal(0));
+            Txtinc_retencionporcentaje.Text = string.Format(GlobalesVariables._formatonumerosmillares2decimales, 0m);
         }
 
 

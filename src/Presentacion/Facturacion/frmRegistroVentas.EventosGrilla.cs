@@ -140,7 +140,7 @@ namespace Presentacion.Facturacion
                     // An emptied quantity cell becomes 0, so the conversions and price formulas
                     // below never read null.
                     if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_cant"].Value == null)
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_cant"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_cant"].Value = 0m;
 
                     // When the purchase unit id equals the stock unit id, the stock quantity is
                     // just a copy of the entered quantity. Otherwise u_ConvierteCantidades
@@ -189,12 +189,12 @@ namespace Presentacion.Facturacion
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trvd_preun".ToUpper())
                 {
                     // A cleared unit price becomes 0 before the line value is recomputed from it.
-                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_preun"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_preun"].Value = Convert.ToDecimal(0);
+                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_preun"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_preun"].Value = 0m;
                     u_CalculaValorDetalle(false);
                 }
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trvd_valor".ToUpper())
                 {
-                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_valor"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_valor"].Value = Convert.ToDecimal(0);
+                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_valor"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_valor"].Value = 0m;
                     // Editing the value directly changes only the header totals, not the other
                     // cells on the line.
                     u_CalculaTotalesCabecera();
@@ -203,12 +203,12 @@ namespace Presentacion.Facturacion
                 {
                     // A cleared bag-tax amount becomes 0, rounded to five decimals, before the
                     // line is recomputed.
-                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_icbper"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_icbper"].Value = Math.Round(Convert.ToDecimal(0), 5);
+                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_icbper"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_icbper"].Value = Math.Round(0m, 5);
                     u_CalculaValorDetalle(false);
                 }
                 if (dgvRegistros.Columns[dgvRegistros.CurrentCell.ColumnIndex].Name.ToUpper() == "trvd_igv".ToUpper())
                 {
-                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_igv"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_igv"].Value = Convert.ToDecimal(0);
+                    if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_igv"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_igv"].Value = 0m;
                     // The tax entered by hand is checked first. The adjusted totals are then
                     // computed from that checked value, so this order matters.
                     u_VerificaValorIgvDetalle();

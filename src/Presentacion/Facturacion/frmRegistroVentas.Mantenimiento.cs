@@ -827,7 +827,7 @@ namespace Presentacion.Facturacion
                         // the first such match.
                         if (LstDetalle[XITM].trvd_destino == GlobalesVariables._codigodestinocomprasdestinonogravado)
                         {
-                            LstDetalle[XITM].trvd_igv = Convert.ToDecimal(0);
+                            LstDetalle[XITM].trvd_igv = 0m;
                             return;
                         }
                     }

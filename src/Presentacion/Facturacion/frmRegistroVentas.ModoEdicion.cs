@@ -134,7 +134,7 @@ namespace Presentacion.Facturacion
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["cod_articulo"].Value = item.c_articulo;
                     // The quantity starts at zero, and the list price and warehouse come from the
                     // selected article.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_cant"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_cant"].Value = 0m;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_preciolista"].Value = item.precio;
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["trvd_calmacen"].Value = item.almacen;                    
                     u_ValidaArticulo();

@@ -1556,7 +1556,7 @@ namespace Presentacion.Sunat
             TaxInclusiveAmount.Value = Convert.ToDecimal(string.Format("{0:0.00}", (parametros.trv_moneda == GlobalesVariables._monedasoles ? parametros.trv_total1 : parametros.trv_total2)));
             AllowanceTotalAmountType AllowanceTotalAmount = new AllowanceTotalAmountType();
             AllowanceTotalAmount.currencyID = parametros.c_moneda_sunat;
-            AllowanceTotalAmount.Value = Convert.ToDecimal(0);
+            AllowanceTotalAmount.Value = 0m;
             ChargeTotalAmountType ChargeTotalAmount = new ChargeTotalAmountType();
             ChargeTotalAmount.currencyID = parametros.c_moneda_sunat;
             ChargeTotalAmount.Value = Convert.ToDecimal(string.Format("{0:0.00}", 0)); ;

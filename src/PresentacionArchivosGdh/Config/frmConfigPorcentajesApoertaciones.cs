@@ -1033,7 +1033,7 @@ namespace PresentacionArchivosGdh.Config
         {
             // An empty cell becomes 0, and any other value is stored back as a decimal. A value
             // that cannot be converted throws here.
-            if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value =  Convert.ToDecimal(0);
+            if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value =  0m;
             else dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value =  Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value);
         }
 

@@ -1033,7 +1033,7 @@ namespace PresentacionArchivosGdh.Config
         private void u_ValidaImporteNumerico(string lpColumna)
         {
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value == null)
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value = Convert.ToDecimal(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value = 0m;
             else
                 dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[lpColumna].Value);
         }

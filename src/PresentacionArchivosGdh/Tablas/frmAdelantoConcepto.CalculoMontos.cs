@@ -149,7 +149,7 @@ namespace PresentacionArchivosGdh.Tablas {
                             }
                         }
                     } else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = 0m;
                 }
                 // A manual amount is the user's own entry, divided by the factor and multiplied by
                 // days worked. With the assignment above this only rounds it to 2 places.
@@ -158,7 +158,7 @@ namespace PresentacionArchivosGdh.Tablas {
                         ldecImporte = System.Math.Round(Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value) / ldecDiasFactor * ldecDiasLaborados, 2);
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = ldecImporte;
                     } else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = 0m;
                 }
 
                 // A 25% overtime column ignores its base value. It uses the row's
@@ -168,7 +168,7 @@ namespace PresentacionArchivosGdh.Tablas {
                     decimal ldecMonto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_valor_afecto_he"].Value);
                     decimal ldecHE = 0;
                     // The cell is cleared first, so it holds 0 if the rate stays 0.
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[strMontoIngreso].Value = 0m;
                     // A zero amount or factor leaves the hourly rate at 0 and avoids division by
                     // zero.
                     if (ldecMonto != 0 && ldecDiasFactor != 0)
@@ -297,12 +297,12 @@ namespace PresentacionArchivosGdh.Tablas {
             // The cell being edited is normalised before totalling: an empty value becomes 0 and a
             // negative value is clamped to 0.
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value == null)
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
             else {
                 // A value that cannot be converted to decimal throws here rather than being
                 // cleared.
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0)
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
             }
             u_SumaColumnaImporteDescuentos();
         }
@@ -325,7 +325,7 @@ namespace PresentacionArchivosGdh.Tablas {
                         // A negative overtime base is reset to 0 in the grid itself, so the
                         // negative value is not kept.
                         if (ldecSueldoBase <= 0) {
-                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_valor_afecto_he"].Value = Convert.ToDecimal(0);
+                            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[this.dgvRegistros.Name + "_valor_afecto_he"].Value = 0m;
                             ldecSueldoBase = 0;
                         }
                         dgvRegistros.Refresh();

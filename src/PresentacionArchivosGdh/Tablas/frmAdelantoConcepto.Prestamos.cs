@@ -108,7 +108,7 @@ public partial class frmAdelantoConcepto
                                 else
                                 {
                                     txtcolumnadolarra = dgvRegistros.Name + "_monto_descuento_importe_" + Rutinas.Padl((I + 1).ToString(), 2, "0");
-                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[txtcolumnadolarra].Value = Convert.ToDecimal(0);
+                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[txtcolumnadolarra].Value = 0m;
                                 }
                             }
                         }
@@ -267,7 +267,7 @@ public partial class frmAdelantoConcepto
             {
                 if (xDiasDescanso > 0)
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaMontoResultado].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaMontoResultado].Value = 0m;
 
                     // Rest-day pay is the proportional earnings prorated by calendar days. For
                     // example, 3000 proportional earnings over 30 calendar days with 4 rest days
@@ -277,7 +277,7 @@ public partial class frmAdelantoConcepto
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaMontoResultado].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[xColumnaMontoResultado].Value = 0m;
                 }
             }
         }

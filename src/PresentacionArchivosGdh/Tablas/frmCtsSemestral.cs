@@ -729,16 +729,16 @@ namespace PresentacionArchivosGdh.Tablas
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_f_ingreso"].Value = null;
 
 
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = Convert.ToInt32(0);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_banco"].Value = 0;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_banco"].Value = string.Empty;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_cuenta_banco"].Value = string.Empty;
 
 
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = Convert.ToInt32(0);
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = Convert.ToInt32(0);
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = Convert.ToInt32(0);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_tipo_planilla"].Value = 0;
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_cargo"].Value = 0;
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_centro_costo"].Value = 0;
 
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = Convert.ToInt32(0);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_id_unidad_negocio"].Value = 0;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_c_unidad_negocio"].Value = string.Empty;
             dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_t_unidad_negocio"].Value = string.Empty;
         }
@@ -1043,7 +1043,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value = 0;
                 if (Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value) > 0)
                 {
                     int vlDias = Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value);
@@ -1055,8 +1055,8 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_meses_cts"].Value = Convert.ToInt32(0);
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_cts"].Value = Convert.ToInt32(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_meses_cts"].Value = 0;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_cts"].Value = 0;
                 }
 
                 // Only the deposit is recomputed here, because the day split does not change the
@@ -1072,7 +1072,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 // A null cell is set to 0 first so that the Convert.ToDecimal below has a value to
                 // read.
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value);
@@ -1086,9 +1086,9 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = Convert.ToDecimal(0);
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(0);
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = 0m;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0m;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = 0m;
                 }
 
                 u_CalculaMontoComputable();
@@ -1100,7 +1100,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value);
@@ -1109,8 +1109,8 @@ namespace PresentacionArchivosGdh.Tablas
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(0);
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0m;
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = 0m;
                 }
 
                 u_CalculaMontoComputable();
@@ -1696,14 +1696,14 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value);
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = 0m;
                 }
                 decimal vlMontoHoras = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value);
                 // One sixth of the overtime amount, rounded to 2 decimals. For example, 600 gives
@@ -1730,14 +1730,14 @@ namespace PresentacionArchivosGdh.Tablas
 
             if (dgvRegistros.CurrentRow != null)
             {
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value);
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = 0m;
                 }
                 u_CalculaMontoApagarCts();
             }

@@ -308,7 +308,7 @@ namespace PresentacionArchivosGdh.Tablas
       if (dgvRegistros.CurrentRow != null)
       {
         // An empty cell is turned into 0 first so the Convert calls below never see null.
-        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value = Convert.ToInt32(0);
+        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value = 0;
         // Zero or negative day counts fall to the else branch and reset both months and days to
         // zero, so negative results never reach the grid.
         if (Convert.ToInt32(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_laborados"].Value) > 0)
@@ -323,8 +323,8 @@ namespace PresentacionArchivosGdh.Tablas
         }
         else
         {
-          dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_meses_cts"].Value = Convert.ToInt32(0);
-          dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_cts"].Value = Convert.ToInt32(0);
+          dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_meses_cts"].Value = 0;
+          dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_dias_cts"].Value = 0;
         }
         // The payable amount depends on months and days, so it is recalculated every time the day
         // count changes, including when it drops to zero.
@@ -337,7 +337,7 @@ namespace PresentacionArchivosGdh.Tablas
       if (dgvRegistros.CurrentRow != null)
       {
         // An empty pay cell becomes 0 so the positive test below does not throw.
-        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = Convert.ToInt32(0);
+        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = 0;
         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value) > 0)
         {
           // Rewriting the cell as decimal normalises values typed as text or int, so later
@@ -352,9 +352,9 @@ namespace PresentacionArchivosGdh.Tablas
       }
       else
       {
-        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = Convert.ToDecimal(0);
-        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(0);
-        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = Convert.ToDecimal(0);
+        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_remuneracion_afecta"].Value = 0m;
+        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0m;
+        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = 0m;
       }
       // The computable amount is recalculated even when pay was reset to zero, which clears the
       // derived totals too.
@@ -367,7 +367,7 @@ namespace PresentacionArchivosGdh.Tablas
       if (dgvRegistros.CurrentRow != null)
       {
         // An empty bonus cell becomes 0 before the positive test.
-        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToInt32(0);
+        if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0;
         if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value) > 0)
         {
           dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value);
@@ -376,8 +376,8 @@ namespace PresentacionArchivosGdh.Tablas
       }
       else
       {
-        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = Convert.ToDecimal(0);
-        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = Convert.ToDecimal(0);
+        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_gratificacion"].Value = 0m;
+        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_sexto_gratificacion"].Value = 0m;
       }
       u_CalculaMontoComputable();
     }

@@ -36,14 +36,14 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 // An empty cell is set to 0 first, so the decimal conversion below always has a
                 // value. Zero and negative amounts are then stored as decimal 0.
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value);
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value = 0m;
                 }
                 decimal _importe_horas = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_importe_horas"].Value);
                 // A sixth of the hours amount, rounded to two decimals. For example, 125 becomes
@@ -72,14 +72,14 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 // An empty discount is set to 0 first. Zero and negative discounts become decimal
                 // 0 before the amount to pay is recalculated.
-                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToInt32(0);
+                if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value == null) dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = 0;
                 if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value) > 0)
                 {
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value);
                 }
                 else
                 {
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["dgvRegistros_monto_dctos"].Value = 0m;
                 }
                 u_CalculaMontoApagarCts();
             }

@@ -463,7 +463,7 @@ namespace PresentacionArchivosGdh.Tablas
         /// </summary>
         private void u_ValidaMontoConceptoPlanilla()
         {
-            if (dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value == null) dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value = Convert.ToDecimal(0);
+            if (dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value == null) dgvRemuneracion.Rows[dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value = 0m;
             // Suma monto
             u_SumarTotalContrato();
         }

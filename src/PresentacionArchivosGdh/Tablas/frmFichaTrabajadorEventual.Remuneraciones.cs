@@ -295,7 +295,7 @@ namespace PresentacionArchivosGdh.Tablas
 		private void u_ValidaMontoConceptoPlanilla()
         {
             if (this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value is null)
-				this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value = Convert.ToDecimal(0);
+				this.dgvRemuneracion.Rows[this.dgvRemuneracion.CurrentRow.Index].Cells["dgvRemuneracion_c_tipo_concepto_monto"].Value = 0m;
 			this.u_SumarTotalContrato();
 		}
         /// <summary>

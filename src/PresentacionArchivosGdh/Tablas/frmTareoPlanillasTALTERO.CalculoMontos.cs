@@ -73,7 +73,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                     {
                         // The cell is cleared first, so a failed or skipped calculation never
                         // leaves a stale amount behind.
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
 
                         // This adds the vacation-day share of every proportional concept seen so
                         // far into one running total across columns. The vacation column therefore
@@ -102,7 +102,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                         }
                     }
                     else
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
 
                     #region Vacaciones Compradas
 
@@ -113,7 +113,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                         {
                             if (iStrImporteRubroIngreso == iStrRubroVacacionCompra)
                             {
-                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
 
                                 // The bought-vacation amount comes from the basic salary, not from
                                 // the concept's own amount. It relies on the basic-salary column
@@ -140,7 +140,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                     dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = iDecImporteIngreso;
                 }
                 else
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
             }
             if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrValorTipoCalculoConceptoPlanilla].Value.ToString() == GlobalesVariables._tipoCalculoFijo)
             {
@@ -162,7 +162,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                         dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = iDecImporteIngreso;
                 }
                 else
-                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
             }
             // Overtime at 25%: hourly rate = affected value / day factor / 8 hours, times 1.25,
             // times hours. Example: 3000 / 30 / 8 = 12.50; × 1.25 = 15.625; × 4 hours = 62.50.
@@ -171,7 +171,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                 decimal iDecNroHorasExtras25 = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_nhoras_extras_25"].Value);
                 iDecValorAfecto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value);
                 decimal iDecImporteTemporal = 0;
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = Convert.ToDecimal(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[iStrNombreColumnaImporte].Value = 0m;
                 // With an affected value or a day factor of zero the hourly rate stays 0, so the
                 // whole overtime amount is 0.
                 if (iDecValorAfecto != 0 && iDecFactorDias != 0)
@@ -463,11 +463,11 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
     void u_CalculaValorMontoDescuentos()
     {
         if (dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value == null)
-            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+            dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
         else
         {
             if (Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value) < 0)
-                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = Convert.ToDecimal(0);
+                dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.CurrentCell.ColumnIndex].Value = 0m;
         }
         u_SumaColumnaImporteDescuentos();
     }
@@ -496,7 +496,7 @@ public partial class frmTareoPlanillasTALTERO : frmPadreRadForm
                     iDecValorAfecto = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value);
                     if (iDecValorAfecto <= 0)
                     {
-                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value = Convert.ToDecimal(0);
+                        dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[$"{dgvRegistros.Name}_valor_afecto_he"].Value = 0m;
                         iDecValorAfecto = 0;
                     }
                     dgvRegistros.Refresh();

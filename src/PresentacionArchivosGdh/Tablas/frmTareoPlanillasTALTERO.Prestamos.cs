@@ -81,7 +81,7 @@ namespace PresentacionArchivosGdh.Tablas
                                 else
                                 {
                                     var sdefmontodeimporte = dgvRegistros.Name + "_monto_descuento_importe_" + Rutinas.Padl((i + 1).ToString(), 2, "0");
-                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[sdefmontodeimporte].Value = Convert.ToDecimal(0);
+                                    dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[sdefmontodeimporte].Value = 0m;
                                 }
                             }
                         }
@@ -278,7 +278,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                         if (diasDescanso > 0)
                         {
-                            this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sDefImporte].Value = Convert.ToDecimal(0);
+                            this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sDefImporte].Value = 0m;
                             // Pay per calendar day times rest days, rounded to 2 decimals.
                             // Example: a total of 3000 over 30 calendar days with 4 rest days
                             // gives 400.00. A zero dias_calendario throws DivideByZeroException.
@@ -287,7 +287,7 @@ namespace PresentacionArchivosGdh.Tablas
                         
                     }
                     else 
-                        this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sDefImporte].Value = Convert.ToDecimal(0);                       
+                        this.dgvRegistros.Rows[this.dgvRegistros.CurrentRow.Index].Cells[sDefImporte].Value = 0m;                       
                 }
             }
 

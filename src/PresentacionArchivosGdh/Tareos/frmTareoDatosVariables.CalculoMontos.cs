@@ -30,12 +30,12 @@ namespace PresentacionArchivosGdh.Tareos
             {
                 if ((Convert.ToDecimal(AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn)) < 0))
                 {
-                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, Convert.ToDecimal(0));
+                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, 0m);
                 }
             }
             else
             {
-                AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, Convert.ToDecimal(0));
+                AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.FocusedColumn, 0m);
             }
             u_SumaColumnaImporteDescuentos();
         }

@@ -37,7 +37,7 @@ namespace PresentacionArchivosGdh.Tareos
                 if (Convert.ToDecimal(AcxDetalles_.GetRowCellValue(rowhandle1, AcxDetalles_.Columns[Col_Det_ndias_total])) > 0)
                     AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.Columns[columna], ListPresPlanilla[0].ppd_montopagar ?? 0);
                 else
-                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.Columns[columna], Convert.ToDecimal(0));
+                    AcxDetalles_.SetRowCellValue(rowhandle1, AcxDetalles_.Columns[columna], 0m);
             }
             u_SumaColumnaImporteDescuentos();
         }

@@ -378,7 +378,7 @@ namespace PresentacionArchivosGdh.Tareos
                         {
                             if (lDcmTotalanualxDias > 0)
                             {
-                                AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                                AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
                                 // Prorates by counted days over the period's days, rounded to 2
                                 // decimals: 3000 / 30 * 15 = 1500.00. lDcmTotalanualxDias is
                                 // already known to be above zero here, so the division cannot be
@@ -413,7 +413,7 @@ namespace PresentacionArchivosGdh.Tareos
                                 }
                             }
                             else
-                                AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                                AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
 
                             // Bought vacation is paid only when that concept is configured and the
                             // worker has bought days.
@@ -421,7 +421,7 @@ namespace PresentacionArchivosGdh.Tareos
                             {
                                 if (TrabajadoresRemuneracion.c_concepto == iStrRubroVacacionCompra) //VACACIONES COMPRADAS
                                 {
-                                    AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                                    AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
                                     // dSueldoBase is overwritten with the bought vacation amount.
                                     // Later iterations use that value until the basic salary
                                     // concept is reached again and resets it.
@@ -442,7 +442,7 @@ namespace PresentacionArchivosGdh.Tareos
                             AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], lDcmValor);
                         }
                         else
-                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
                     }
 
                     if (TrabajadoresRemuneracion.tipo_calculo == GlobalesVariables._tipoCalculoFijo)
@@ -465,7 +465,7 @@ namespace PresentacionArchivosGdh.Tareos
                                 AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], lDcmValor);
                         }
                         else
-                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                            AcxDetalles_.SetRowCellValue(lIntItem, AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
                     }
 
                     if (TrabajadoresRemuneracion.tipo_calculo == GlobalesVariables._tipoCalculoHe25)
@@ -473,7 +473,7 @@ namespace PresentacionArchivosGdh.Tareos
                         Hextras25 = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[Col_Det_nhoras_extras_25]));
                         Dvalor25H = Convert.ToDecimal(AcxDetalles_.GetRowCellValue(lIntItem, AcxDetalles_.Columns[Col_Det_valor_afecto_he]));
                         decimal DValor = 0;
-                        AcxDetalles_.SetRowCellValue(lIntItem,AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], Convert.ToDecimal(0));
+                        AcxDetalles_.SetRowCellValue(lIntItem,AcxDetalles_.Columns[TrabajadoresRemuneracion.columna], 0m);
                         // Hourly overtime value is the affected amount over the period's days over
                         // 8 hours, times 1.25. Example: 3000 / 30 / 8 = 12.5, then 15.625 per
                         // hour, and 10 hours give 156.25. An affected amount of 0 gives 0.

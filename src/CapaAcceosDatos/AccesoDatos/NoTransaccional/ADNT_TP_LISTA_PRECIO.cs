@@ -68,7 +68,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                         objENT.id_articulo = Convert.IsDBNull(values[_id_articulo_Orden]) ? 0 : Convert.ToInt32(values[_id_articulo_Orden]);
                         objENT.c_periodo = Convert.IsDBNull(values[_c_periodo_Orden]) ? Convert.ToString(null) : Convert.ToString(values[_c_periodo_Orden]);
                         // The n_precio column is stored in precio_mn.
-                        objENT.precio_mn = Convert.IsDBNull(values[_n_precio_Orden]) ? Convert.ToDecimal(0) : Convert.ToDecimal(values[_n_precio_Orden]);
+                        objENT.precio_mn = Convert.IsDBNull(values[_n_precio_Orden]) ? 0m : Convert.ToDecimal(values[_n_precio_Orden]);
 
                         lstEnt.Add(objENT);
                     }
