@@ -40,14 +40,14 @@ namespace Presentacion.ActivoFijo
             // instead of null, so a checked-but-empty filter is passed to the query differently
             // from an unchecked one, which sends null.
             if (ChkFiltroCodigo.Checked)
-                xSeleccion = Txtc_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtc_ficha_activo_fijo_Filtro.Text;
+                xSeleccion = Txtc_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : Txtc_ficha_activo_fijo_Filtro.Text;
 
 
             if (ChkFiltroDescripcion.Checked)
-                xSeleccionDescripcion = Txtt_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtt_ficha_activo_fijo_Filtro.Text;
+                xSeleccionDescripcion = Txtt_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : Txtt_ficha_activo_fijo_Filtro.Text;
 
             if (ChkFiltroMarca.Checked)
-                xSeleccionMarca = Txtt_marca_activo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtt_marca_activo_Filtro.Text;
+                xSeleccionMarca = Txtt_marca_activo_Filtro.Text.Trim() == "" ? "$#/-" : Txtt_marca_activo_Filtro.Text;
 
             if (ChkFiltroFecha.Checked)
             {
@@ -62,7 +62,7 @@ namespace Presentacion.ActivoFijo
             {
                 if (!IsCargaFormulario && (IsTxtc_clase_activo_fijo_Filtro || Txtc_clase_activo_fijo_Filtro.Text != j_Txtc_clase_activo_fijo_Filtro))
                     u_ValidaClaseActivo_Filtro();
-                if (Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "")
+                if (Txtc_clase_activo_fijo_Filtro.Text.Trim() != "")
                 {
                     // A null Tag is read as blank; validation and the lookup callback normally
                     // leave a string in it.
@@ -73,7 +73,7 @@ namespace Presentacion.ActivoFijo
             {
                 if (!IsCargaFormulario && (IsTxtc_ctacte_Filtro || Txtc_ctacte_Filtro.Text != j_Txtc_ctacte_Filtro))
                     u_ValidaDetCtaCte_Filtro();
-                if (Txtc_ctacte_Filtro.Text.ToString().Trim() != "")
+                if (Txtc_ctacte_Filtro.Text.Trim() != "")
                 {
                     xSeleccionCtaCte = Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_ctacte_Filtro.Tag.ToString();
                 }

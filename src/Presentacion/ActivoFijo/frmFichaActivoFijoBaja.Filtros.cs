@@ -28,11 +28,11 @@ namespace Presentacion.ActivoFijo
             // the query receives "filter on, but empty" as a value distinct from an unchecked
             // filter, which stays null.
             if (this.ChkFiltroCodigo.Checked == true)
-				cid_ficha_activo_fijo = this.Txtc_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : this.Txtc_ficha_activo_fijo_Filtro.Text;
+				cid_ficha_activo_fijo = this.Txtc_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : this.Txtc_ficha_activo_fijo_Filtro.Text;
             if (this.ChkFiltroDescripcion.Checked == true)
-				cnomb_ficha_activo_fijo = this.Txtt_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : this.Txtt_ficha_activo_fijo_Filtro.Text;
+				cnomb_ficha_activo_fijo = this.Txtt_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : this.Txtt_ficha_activo_fijo_Filtro.Text;
             if (this.ChkFiltroMarca.Checked == true)
-				ctmarca = this.Txtt_marca_activo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : this.Txtt_marca_activo_Filtro.Text;
+				ctmarca = this.Txtt_marca_activo_Filtro.Text.Trim() == "" ? "$#/-" : this.Txtt_marca_activo_Filtro.Text;
 			if (this.ChkFiltroFecha.Checked == true) {
 				cfechad = this.Dtpfecha_adquisicion_Filtro.Value; 
 				cfechah = this.Dtpfecha_adquisicion_Filtro2.Value; 
@@ -42,7 +42,7 @@ namespace Presentacion.ActivoFijo
 				// raises no Leave.
 				if (this.IsCargaFormulario == false && (this.IsTxtc_clase_activo_fijo_Filtro || this.Txtc_clase_activo_fijo_Filtro.Text != this.j_Txtc_clase_activo_fijo_Filtro))
 					u_ValidaClaseActivo_Filtro();
-				if (this.Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "") {
+				if (this.Txtc_clase_activo_fijo_Filtro.Text.Trim() != "") {
 					// The class id comes from Tag, not from the typed text. Tag is filled only by
 					// validation or by the lookup window. A blank Tag sends "0", and a blank text
 					// box sends no class filter at all, even when the box is checked.
@@ -52,7 +52,7 @@ namespace Presentacion.ActivoFijo
 			if (this.ChkFiltroCtacte.Checked == true) {
 				if (this.IsCargaFormulario == false && (this.IsTxtc_ctacte_Filtro || this.j_Txtc_ctacte_Filtro != this.Txtc_ctacte_Filtro.Text))
 					u_ValidaDetCtaCte_Filtro();
-				if (this.Txtc_ctacte_Filtro.Text.ToString().Trim() != "") {
+				if (this.Txtc_ctacte_Filtro.Text.Trim() != "") {
 					// This follows the same rule as the class filter: the counterparty id is read
 					// from Tag, a blank Tag becomes "0", and empty text leaves the filter null.
 					cid_ctacte = this.Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : this.Txtc_ctacte_Filtro.Tag.ToString();

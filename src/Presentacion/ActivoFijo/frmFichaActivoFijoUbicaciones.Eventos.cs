@@ -28,9 +28,9 @@ namespace Presentacion.ActivoFijo
             // A ticked filter with blank text sends this fixed placeholder instead of null. The
             // query then still receives a value for the filter rather than treating it as unused.
             // The description and brand filters below follow the same rule.
-            if (ChkFiltroCodigo.Checked) codigo = Txtc_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtc_ficha_activo_fijo_Filtro.Text;
-            if (ChkFiltroDescripcion.Checked) nombre = Txtt_ficha_activo_fijo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtt_ficha_activo_fijo_Filtro.Text;
-            if (ChkFiltroMarca.Checked) marca = Txtt_marca_activo_Filtro.Text.ToString().Trim() == "" ? "$#/-" : Txtt_marca_activo_Filtro.Text;
+            if (ChkFiltroCodigo.Checked) codigo = Txtc_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : Txtc_ficha_activo_fijo_Filtro.Text;
+            if (ChkFiltroDescripcion.Checked) nombre = Txtt_ficha_activo_fijo_Filtro.Text.Trim() == "" ? "$#/-" : Txtt_ficha_activo_fijo_Filtro.Text;
+            if (ChkFiltroMarca.Checked) marca = Txtt_marca_activo_Filtro.Text.Trim() == "" ? "$#/-" : Txtt_marca_activo_Filtro.Text;
             // Both ends of the date range are sent only when the date filter is ticked. The order
             // of the two pickers is passed through unchanged.
             if (ChkFiltroFecha.Checked) { fecha1 = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro.Value); fecha2 = Convert.ToDateTime(Dtpfecha_adquisicion_Filtro2.Value); }
@@ -38,11 +38,11 @@ namespace Presentacion.ActivoFijo
             // null even when ticked. A blank Tag with text present sends "0". A code typed since
             // the box was entered is validated first, since the search menu raises no Leave.
             if (ChkFiltroClase.Checked && !IsCargaFormulario && (IsTxtc_clase_activo_fijo_Filtro || Txtc_clase_activo_fijo_Filtro.Text != j_Txtc_clase_activo_fijo_Filtro)) u_ValidaClaseActivo_Filtro();
-            if (ChkFiltroClase.Checked) { if (Txtc_clase_activo_fijo_Filtro.Text.ToString().Trim() != "") { clase = Txtc_clase_activo_fijo_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_clase_activo_fijo_Filtro.Tag.ToString(); } }
+            if (ChkFiltroClase.Checked) { if (Txtc_clase_activo_fijo_Filtro.Text.Trim() != "") { clase = Txtc_clase_activo_fijo_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_clase_activo_fijo_Filtro.Tag.ToString(); } }
             // Works like the class filter: the id comes from Tag and falls back to "0" when Tag is
             // blank.
             if (ChkFiltroCtacte.Checked && !IsCargaFormulario && (IsTxtc_ctacte_Filtro || j_Txtc_ctacte_Filtro != Txtc_ctacte_Filtro.Text)) u_ValidaDetCtaCte_Filtro();
-            if (ChkFiltroCtacte.Checked) { if (Txtc_ctacte_Filtro.Text.ToString().Trim() != "") { ctacte = Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_ctacte_Filtro.Tag.ToString(); } }
+            if (ChkFiltroCtacte.Checked) { if (Txtc_ctacte_Filtro.Text.Trim() != "") { ctacte = Txtc_ctacte_Filtro.Tag.ToString().Trim() == "" ? "0" : Txtc_ctacte_Filtro.Tag.ToString(); } }
             
             // The argument order must match the query's parameter list. Code goes before class,
             // and class goes before name and brand.

@@ -248,7 +248,7 @@ namespace Presentacion.Costos
                     // The log key joins company, sub-journal id, product id, movement code and
                     // transaction code with no separator. It must match the key the log viewer
                     // builds in btnLogSeguridad_Click.
-                    ocapa.USP_TLOG_UPDATE(this.Name, GlobalesVariables.company + txtIdSubDiario.Text.ToString().Trim() + txtIdArticulo.Text.ToString().Trim() + txtCmovimiento.Text.Trim() + txtCodTransaccion.Text.Trim(), GlobalesVariables._LoginUsuarioCodigo, Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, string.Empty, GlobalesVariables._LoginUsuario);
+                    ocapa.USP_TLOG_UPDATE(this.Name, GlobalesVariables.company + txtIdSubDiario.Text.Trim() + txtIdArticulo.Text.Trim() + txtCmovimiento.Text.Trim() + txtCodTransaccion.Text.Trim(), GlobalesVariables._LoginUsuarioCodigo, Rutinas.InformacionPC(), GlobalesVariables._LogAccionMantenimiento, string.Empty, GlobalesVariables._LoginUsuario);
                     // Passing true ends editing without asking again, goes back to browse mode and
                     // reloads the grid.
                     u_CancelarEdicion(true);
@@ -1263,7 +1263,7 @@ namespace Presentacion.Costos
             if (dgvRegistros.CurrentRow != null)
             {
                 Presentacion.Seguridad.frmLogSeguridad frm = new Presentacion.Seguridad.frmLogSeguridad();
-                frm.lpClave = GlobalesVariables.company + txtIdSubDiario.Text.ToString().Trim() + txtIdArticulo.Text.ToString().Trim() + txtCmovimiento.Text.Trim() + txtCodTransaccion.Text.Trim();
+                frm.lpClave = GlobalesVariables.company + txtIdSubDiario.Text.Trim() + txtIdArticulo.Text.Trim() + txtCmovimiento.Text.Trim() + txtCodTransaccion.Text.Trim();
                 frm.lpModulo = this.Name.ToUpper();
                 frm.Owner = this;
                 frm.Show();

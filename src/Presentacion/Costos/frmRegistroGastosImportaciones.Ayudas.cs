@@ -199,7 +199,7 @@ namespace Presentacion.Costos
                 Txtigc_tdoc_Des.Text = string.Empty;
 
             // Blank text clears both the code and the description without querying.
-            if (Txtigc_tdoc.Text.ToString().Trim().Length == 0)
+            if (Txtigc_tdoc.Text.Trim().Length == 0)
             {
                 Txtigc_tdoc.Text = string.Empty;
                 Txtigc_tdoc_Des.Text = string.Empty;
@@ -461,7 +461,7 @@ namespace Presentacion.Costos
             if (Txtigc_tdoc_Filtro.Text == null)
                 Txtigc_tdoc_Filtro_Des.Text = string.Empty;
 
-            if (Txtigc_tdoc_Filtro.Text.ToString().Trim().Length == 0)
+            if (Txtigc_tdoc_Filtro.Text.Trim().Length == 0)
             {
                 Txtigc_tdoc_Filtro.Text = string.Empty;
                 Txtigc_tdoc_Filtro_Des.Text = string.Empty;

@@ -116,7 +116,7 @@ namespace Presentacion.Costos
                     List<CapaEntidades.ENT_trgastosimportacion_cab> lista = null;
                     // The duplicate check matches only company, period, type, month and register.
                     // The remaining filters are passed as null so they do not narrow the search.
-                    lista = LN_trgastosimportacion_cab.getListartrgastosimportacion_cab(GlobalesVariables.company, Convert.ToString(Txtigc_periodo.Text.ToString().Trim()), Convert.ToString(Txtigc_tipo.Text.ToString().Trim()), Convert.ToString(Txtigc_mes.Value.ToString().Trim()), Convert.ToString(Txtigc_registro.Text.ToString().Trim()), null, null, null, null, null, null, null, null);
+                    lista = LN_trgastosimportacion_cab.getListartrgastosimportacion_cab(GlobalesVariables.company, Txtigc_periodo.Text.Trim(), Txtigc_tipo.Text.Trim(), Convert.ToString(Txtigc_mes.Value.ToString().Trim()), Txtigc_registro.Text.Trim(), null, null, null, null, null, null, null, null);
                     if (lista.ToList().Count() > 0)
                     {
                         mensaje = iConvertir.aString("Clave de Registro especificada ya existe");

@@ -407,7 +407,7 @@ namespace Presentacion.Costos
         private void u_ValidaTipoDocumento_Filtro()
         {
             if (Txtica_tdoc_Filtro.Text == null) Txtica_tdoc_Filtro_Des.Text = string.Empty;
-            if (Txtica_tdoc_Filtro.Text.ToString().Trim().Length == 0)
+            if (Txtica_tdoc_Filtro.Text.Trim().Length == 0)
             {
                 Txtica_tdoc_Filtro.Text = string.Empty;
                 Txtica_tdoc_Filtro_Des.Text = string.Empty;

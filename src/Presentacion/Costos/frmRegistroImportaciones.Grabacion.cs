@@ -47,10 +47,10 @@ namespace Presentacion.Costos
                     // has to be matched in both places.
                     lstImportacionCab = LN_trimportacion_cab.getListartrimportacion_cab(
                         GlobalesVariables.company,
-                        Convert.ToString(Txtica_periodo.Text.ToString().Trim()),
-                        Convert.ToString(Txtica_tipo.Text.ToString().Trim()),
+                        Txtica_periodo.Text.Trim(),
+                        Txtica_tipo.Text.Trim(),
                         Convert.ToString(Txtica_mes.Value.ToString().Trim()),
-                        Convert.ToString(Txtica_registro.Text.ToString().Trim()),
+                        Txtica_registro.Text.Trim(),
                         null,
                         null,
                         null,

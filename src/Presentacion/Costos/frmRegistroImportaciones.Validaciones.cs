@@ -719,7 +719,7 @@ namespace Presentacion.Costos
             if (Txtica_tdoc.Text == null)
                 Txtica_tdoc_Des.Text = string.Empty;
 
-            if (Txtica_tdoc.Text.ToString().Trim().Length == 0)
+            if (Txtica_tdoc.Text.Trim().Length == 0)
             {
                 Txtica_tdoc.Text = string.Empty;
                 Txtica_tdoc_Des.Text = string.Empty;
