@@ -33,13 +33,13 @@ string pStrtrd_registro, decimal? pDectrd_item)
         // A parameter whose Value is null rather than DBNull is not sent to the server, so an
         // omitted filter falls back to the procedure's own parameter default.
         sqlCommand.Parameters.Add(new SqlParameter("@ptrd_empresa",SqlDbType.VarChar)).Value=
-(pStrtrd_empresa==null?null:pStrtrd_empresa);
+pStrtrd_empresa;
 sqlCommand.Parameters.Add(new SqlParameter("@ptrd_periodo",SqlDbType.VarChar)).Value=
-(pStrtrd_periodo==null?null:pStrtrd_periodo);
+pStrtrd_periodo;
 sqlCommand.Parameters.Add(new SqlParameter("@ptrd_tipo",SqlDbType.VarChar)).Value=
-(pStrtrd_tipo==null?null:pStrtrd_tipo);
+pStrtrd_tipo;
 sqlCommand.Parameters.Add(new SqlParameter("@ptrd_registro",SqlDbType.VarChar)).Value=
-(pStrtrd_registro==null?null:pStrtrd_registro);
+pStrtrd_registro;
 // The item filter goes through the same null rule: without a value the parameter is left unsent.
 sqlCommand.Parameters.Add(new SqlParameter("@ptrd_item",SqlDbType.Decimal)).Value=
 (!pDectrd_item.HasValue?null:pDectrd_item.ToString());

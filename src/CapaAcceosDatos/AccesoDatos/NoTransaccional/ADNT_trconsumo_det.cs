@@ -37,10 +37,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
                 // A null argument leaves Value as null rather than DBNull. ADO.NET then does not
                 // send the parameter, so the procedure's own default for it applies.
-                varsqlCmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = (pStrind_empresa == null) ? null : (pStrind_empresa);
-                varsqlCmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = (pStrind_periodo == null) ? null : (pStrind_periodo);
-                varsqlCmd.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = (pStrind_tipo == null) ? null : (pStrind_tipo);
-                varsqlCmd.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = (pStrind_registro == null) ? null : (pStrind_registro);
+                varsqlCmd.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = pStrind_empresa;
+                varsqlCmd.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = pStrind_periodo;
+                varsqlCmd.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = pStrind_tipo;
+                varsqlCmd.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = pStrind_registro;
                 // The item is passed as its string form into a Decimal-typed parameter, and the
                 // provider converts it back. For example, 3 becomes "3", which is sent as 3.
                 varsqlCmd.Parameters.Add(new SqlParameter("@pind_item", SqlDbType.Decimal)).Value = (pDecind_item == null) ? null : (pDecind_item.ToString());
@@ -186,10 +186,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
                 // used by the listing procedure.
                 varsqlCmd.CommandText = "SPU_GENERACONSUMO_DESDEGUIA";
 
-                varsqlCmd.Parameters.Add(new SqlParameter("@LP_EMPRESA", SqlDbType.VarChar)).Value = (pStrind_empresa == null) ? null : (pStrind_empresa);
-                varsqlCmd.Parameters.Add(new SqlParameter("@LP_TDOC", SqlDbType.VarChar)).Value = (pStrtdoc == null) ? null : (pStrtdoc);
-                varsqlCmd.Parameters.Add(new SqlParameter("@LP_SDOC", SqlDbType.VarChar)).Value = (pStrsdoc == null) ? null : (pStrsdoc);
-                varsqlCmd.Parameters.Add(new SqlParameter("@LP_NDOC", SqlDbType.VarChar)).Value = (pStrndoc == null) ? null : (pStrndoc);
+                varsqlCmd.Parameters.Add(new SqlParameter("@LP_EMPRESA", SqlDbType.VarChar)).Value = pStrind_empresa;
+                varsqlCmd.Parameters.Add(new SqlParameter("@LP_TDOC", SqlDbType.VarChar)).Value = pStrtdoc;
+                varsqlCmd.Parameters.Add(new SqlParameter("@LP_SDOC", SqlDbType.VarChar)).Value = pStrsdoc;
+                varsqlCmd.Parameters.Add(new SqlParameter("@LP_NDOC", SqlDbType.VarChar)).Value = pStrndoc;
             }
 
 

@@ -41,10 +41,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // A parameter whose Value is a C# null, rather than DBNull.Value, is not sent by
             // SqlClient. The procedure then falls back to its own default for that argument.
-            sqlCommand.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = pStrind_empresa == null ? (object)null : (object)pStrind_empresa;
-            sqlCommand.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = pStrind_periodo == null ? (object)null : (object)pStrind_periodo;
-            sqlCommand.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = pStrind_tipo == null ? (object)null : (object)pStrind_tipo;
-            sqlCommand.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = pStrind_registro == null ? (object)null : (object)pStrind_registro;
+            sqlCommand.Parameters.Add(new SqlParameter("@pind_empresa", SqlDbType.VarChar)).Value = pStrind_empresa;
+            sqlCommand.Parameters.Add(new SqlParameter("@pind_periodo", SqlDbType.VarChar)).Value = pStrind_periodo;
+            sqlCommand.Parameters.Add(new SqlParameter("@pind_tipo", SqlDbType.VarChar)).Value = pStrind_tipo;
+            sqlCommand.Parameters.Add(new SqlParameter("@pind_registro", SqlDbType.VarChar)).Value = pStrind_registro;
             // The decimal is passed as its string form and SqlClient converts it back to
             // SqlDbType.Decimal. That conversion depends on the text parsing under the current
             // culture.
@@ -287,10 +287,10 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 
             // These parameters use the @pkig_ prefix expected by this procedure, not the @pind_
             // names used above. They take the same null handling.
-            sqlCommand.Parameters.Add(new SqlParameter("@pkig_empresa", SqlDbType.VarChar)).Value = pStrind_empresa == null ? (object)null : (object)pStrind_empresa;
-            sqlCommand.Parameters.Add(new SqlParameter("@pkig_periodo", SqlDbType.VarChar)).Value = pStrind_periodo == null ? (object)null : (object)pStrind_periodo;
-            sqlCommand.Parameters.Add(new SqlParameter("@pkig_tipo", SqlDbType.VarChar)).Value = pStrind_tipo == null ? (object)null : (object)pStrind_tipo;
-            sqlCommand.Parameters.Add(new SqlParameter("@pkig_registro", SqlDbType.VarChar)).Value = pStrind_registro == null ? (object)null : (object)pStrind_registro;
+            sqlCommand.Parameters.Add(new SqlParameter("@pkig_empresa", SqlDbType.VarChar)).Value = pStrind_empresa;
+            sqlCommand.Parameters.Add(new SqlParameter("@pkig_periodo", SqlDbType.VarChar)).Value = pStrind_periodo;
+            sqlCommand.Parameters.Add(new SqlParameter("@pkig_tipo", SqlDbType.VarChar)).Value = pStrind_tipo;
+            sqlCommand.Parameters.Add(new SqlParameter("@pkig_registro", SqlDbType.VarChar)).Value = pStrind_registro;
             sqlCommand.Parameters.Add(new SqlParameter("@pkig_item", SqlDbType.Decimal)).Value = pDecind_item == null ? (object)null : pDecind_item.ToString();
 
             // The value is sent as TinyInt, so pIntTipoConsulta must lie in 0..255 or SqlClient

@@ -33,7 +33,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
             cmd.Parameters.Add(new SqlParameter("@pten_idtipo_envio", SqlDbType.Int)).Value = (pIntten_idtipo_envio == null ? (object)null : pIntten_idtipo_envio.ToString());
             // As above, a null code omits the parameter. "" is sent as an empty fixed-length char
             // value.
-            cmd.Parameters.Add(new SqlParameter("@pten_codigo", SqlDbType.Char)).Value = (pStrten_codigo == null ? (object)null : pStrten_codigo);
+            cmd.Parameters.Add(new SqlParameter("@pten_codigo", SqlDbType.Char)).Value = pStrten_codigo;
             using (var dr = cmd.ExecuteReader())
             {
                 // Every column listed must come back from the procedure, or GetOrdinal throws.
