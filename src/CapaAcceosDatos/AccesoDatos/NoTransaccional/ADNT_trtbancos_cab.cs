@@ -103,17 +103,17 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 										oEntidad.tbc_registro = Convert.IsDBNull(valores[ordtbc_registro]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_registro]);
 										// Convert.ToInt32(null) yields 0, so a NULL id from the
 										// database arrives as 0, not as a null Int32?.
-										oEntidad.tbc_idasiento = (Int32?)(Convert.IsDBNull(valores[ordtbc_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbc_idasiento]));
+										oEntidad.tbc_idasiento = Convert.IsDBNull(valores[ordtbc_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbc_idasiento]);
 										oEntidad.tbc_cheque = Convert.IsDBNull(valores[ordtbc_cheque]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_cheque]);
 										// A NULL date becomes DateTime.MinValue rather than null.
-										oEntidad.tbc_fecha = (DateTime?)(Convert.IsDBNull(valores[ordtbc_fecha]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordtbc_fecha]));
+										oEntidad.tbc_fecha = Convert.IsDBNull(valores[ordtbc_fecha]) ? Convert.ToDateTime(null) : Convert.ToDateTime(valores[ordtbc_fecha]);
 										oEntidad.tbc_moneda = Convert.IsDBNull(valores[ordtbc_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_moneda]);
 										oEntidad.tbc_clasec = Convert.IsDBNull(valores[ordtbc_clasec]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_clasec]);
 										// A NULL exchange rate or total becomes 0 rather than
 										// null. For example, a NULL tbc_totme reads back as 0.
-										oEntidad.tbc_tcambio = (Decimal?)(Convert.IsDBNull(valores[ordtbc_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_tcambio]));
-										oEntidad.tbc_totmn = (Decimal?)(Convert.IsDBNull(valores[ordtbc_totmn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totmn]));
-										oEntidad.tbc_totme = (Decimal?)(Convert.IsDBNull(valores[ordtbc_totme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totme]));
+										oEntidad.tbc_tcambio = Convert.IsDBNull(valores[ordtbc_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_tcambio]);
+										oEntidad.tbc_totmn = Convert.IsDBNull(valores[ordtbc_totmn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totmn]);
+										oEntidad.tbc_totme = Convert.IsDBNull(valores[ordtbc_totme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbc_totme]);
 										oEntidad.tbc_glosa = Convert.IsDBNull(valores[ordtbc_glosa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbc_glosa]);
 										oEntidad.mnd_des = Convert.IsDBNull(valores[ordmnd_des]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_des]);
 										oEntidad.mnd_sigla = Convert.IsDBNull(valores[ordmnd_sigla]) ? Convert.ToString(null) : Convert.ToString(valores[ordmnd_sigla]);
@@ -123,9 +123,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 										oEntidad.ttrb_descripcion = Convert.IsDBNull(valores[ordttrb_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordttrb_descripcion]);
 										oEntidad.cc_descripcion = Convert.IsDBNull(valores[ordcc_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordcc_descripcion]);
 										oEntidad.trrv_cuenta = Convert.IsDBNull(valores[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_cuenta]);
-										oEntidad.trrv_id_banco = (Int32?)(Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]));
+										oEntidad.trrv_id_banco = Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]);
 										oEntidad.trrv_moneda = Convert.IsDBNull(valores[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_moneda]);
-										oEntidad.id_cta_banco = (Int32?)(Convert.IsDBNull(valores[ordid_cta_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordid_cta_banco]));
+										oEntidad.id_cta_banco = Convert.IsDBNull(valores[ordid_cta_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordid_cta_banco]);
 										oEntidad.tas_codigo = Convert.IsDBNull(valores[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_codigo]);
 										oEntidad.tas_descripcion = Convert.IsDBNull(valores[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_descripcion]);
 										oEntidad.bcc_periodo = Convert.IsDBNull(valores[ordbcc_periodo]) ? Convert.ToString(null) : Convert.ToString(valores[ordbcc_periodo]);

@@ -96,8 +96,8 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 										oEntidad.tbd_registro = Convert.IsDBNull(valores[ordtbd_registro]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_registro]);
 										// A NULL item or id is mapped to 0 by Convert.ToInt32, not
 										// to null.
-										oEntidad.tbd_item = (Int32?)(Convert.IsDBNull(valores[ordtbd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_item]));
-										oEntidad.tbd_idasiento = (Int32?)(Convert.IsDBNull(valores[ordtbd_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_idasiento]));
+										oEntidad.tbd_item = Convert.IsDBNull(valores[ordtbd_item]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_item]);
+										oEntidad.tbd_idasiento = Convert.IsDBNull(valores[ordtbd_idasiento]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtbd_idasiento]);
 										oEntidad.tbd_tdoc = Convert.IsDBNull(valores[ordtbd_tdoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_tdoc]);
 										oEntidad.tbd_sdoc = Convert.IsDBNull(valores[ordtbd_sdoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_sdoc]);
 										oEntidad.tbd_ndoc = Convert.IsDBNull(valores[ordtbd_ndoc]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_ndoc]);
@@ -105,9 +105,9 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 										oEntidad.tbd_clasec = Convert.IsDBNull(valores[ordtbd_clasec]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_clasec]);
 										// A NULL exchange rate or amount becomes 0. For example, a
 										// NULL tbd_valormn is read back as 0.
-										oEntidad.tbd_tcambio = (Decimal?)(Convert.IsDBNull(valores[ordtbd_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_tcambio]));
-										oEntidad.tbd_valormn = (Decimal?)(Convert.IsDBNull(valores[ordtbd_valormn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valormn]));
-										oEntidad.tbd_valorme = (Decimal?)(Convert.IsDBNull(valores[ordtbd_valorme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valorme]));
+										oEntidad.tbd_tcambio = Convert.IsDBNull(valores[ordtbd_tcambio]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_tcambio]);
+										oEntidad.tbd_valormn = Convert.IsDBNull(valores[ordtbd_valormn]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valormn]);
+										oEntidad.tbd_valorme = Convert.IsDBNull(valores[ordtbd_valorme]) ? Convert.ToDecimal(null) : Convert.ToDecimal(valores[ordtbd_valorme]);
 										oEntidad.tbd_glosa = Convert.IsDBNull(valores[ordtbd_glosa]) ? Convert.ToString(null) : Convert.ToString(valores[ordtbd_glosa]);
 										oEntidad.emp_razonsocial = Convert.IsDBNull(valores[ordemp_razonsocial]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_razonsocial]);
 										oEntidad.emp_ruc = Convert.IsDBNull(valores[ordemp_ruc]) ? Convert.ToString(null) : Convert.ToString(valores[ordemp_ruc]);
@@ -120,7 +120,7 @@ namespace CapaAcceosDatos.AccesoDatos.NoTransaccional
 										oEntidad.tas_codigo = Convert.IsDBNull(valores[ordtas_codigo]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_codigo]);
 										oEntidad.tas_descripcion = Convert.IsDBNull(valores[ordtas_descripcion]) ? Convert.ToString(null) : Convert.ToString(valores[ordtas_descripcion]);
 										oEntidad.trrv_cuenta = Convert.IsDBNull(valores[ordtrrv_cuenta]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_cuenta]);
-										oEntidad.trrv_id_banco = (Int32?)(Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]));
+										oEntidad.trrv_id_banco = Convert.IsDBNull(valores[ordtrrv_id_banco]) ? Convert.ToInt32(null) : Convert.ToInt32(valores[ordtrrv_id_banco]);
 										oEntidad.trrv_moneda = Convert.IsDBNull(valores[ordtrrv_moneda]) ? Convert.ToString(null) : Convert.ToString(valores[ordtrrv_moneda]);
                             lista.Add(oEntidad);
                         }
