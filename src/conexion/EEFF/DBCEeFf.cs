@@ -122,10 +122,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TCUENTAS_PLANTILLA_EEFF_DELETE(BindingList<DtoTcuentasPlantillaEeff> lstCabecera)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     // The procedure name is set once before the loop, and only the parameters
@@ -149,6 +148,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -160,10 +160,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TCUENTAS_PLANTILLA_EEFF_UPDATE(BindingList<DtoTcuentasPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TCUENTAS_PLANTILLA_EEFF_UPDATE");
@@ -189,6 +188,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -451,10 +451,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TGRUPOS_PLANTILLA_EEFF_UPDATE(BindingList<DtoTgruposPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TGRUPOS_PLANTILLA_EEFF_UPDATE");
@@ -476,6 +475,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -484,10 +484,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TGRUPOS_PLANTILLA_EEFF_DELETE(BindingList<DtoTgruposPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TGRUPOS_PLANTILLA_EEFF_DELETE");
@@ -506,6 +505,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -594,10 +594,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TRUBROS_PLANTILLA_EEFF_UPDATE(BindingList<DtoUspTrubrosPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TRUBROS_PLANTILLA_EEFF_UPDATE");
@@ -620,6 +619,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -669,10 +669,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TRUBROS_PLANTILLA_EEFF_DELETE(BindingList<DtoUspTrubrosPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TRUBROS_PLANTILLA_EEFF_DELETE");
@@ -691,6 +690,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -777,10 +777,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TTIPO_PLANTILLA_EEFF_DELETE(BindingList<DtoTtipoPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TTIPO_PLANTILLA_EEFF_DELETE");           
@@ -798,6 +797,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
@@ -807,10 +807,9 @@ namespace conexion.EEFF
         /// </summary>
         public bool USP_TTIPO_PLANTILLA_EEFF_UPDATE(BindingList<DtoTtipoPlantillaEeff> lstDetalle)
         {
-            Int32 pcError = 1;
+            Int32 pcError = 0;
             if (SqlConexion(true))
             {
-                pcError = 0;
                 try
                 {
                     AddStore("USP_TTIPO_PLANTILLA_EEFF_UPDATE");
@@ -841,6 +840,7 @@ namespace conexion.EEFF
                 }
                 SqlDesconexion();
             }
+            else pcError = 1;
             return (pcError == 0);
         }
 
