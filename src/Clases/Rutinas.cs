@@ -626,6 +626,20 @@ namespace Clases
         }
 
         /// <summary>
+        /// Closes the MDI children of padre from last to first over a copy of MdiChildren, because
+        /// closing a form changes the array. A child that cancels its close stays open and is not
+        /// asked again.
+        /// </summary>
+        public static void CerrarFormulariosHijos(Form padre)
+        {
+            Form[] hijos = padre.MdiChildren;
+            for (int i = hijos.Length - 1; i >= 0; i--)
+            {
+                hijos[i].Close();
+            }
+        }
+
+        /// <summary>
         /// Under Mono, a modal window that has shown and closed a dialog of its own (the main window after
         /// the company selection) stays on Mono's stack of modal windows having lost its loop's context,
         /// and Mono then hands the keyboard back to it from every window it owns: the screens it opens

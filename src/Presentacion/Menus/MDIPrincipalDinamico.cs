@@ -689,13 +689,7 @@ namespace Presentacion.Menus
                     this.LayoutMdi(MdiLayout.Cascade);
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                 {
-                    // The children are closed from last to first over a copy of MdiChildren. A
-                    // child that cancels its close stays open and is not tried again.
-                    Form[] hijos = this.MdiChildren;
-                    for (int i = hijos.Length - 1; i >= 0; i--)
-                    {
-                        hijos[i].Close();
-                    }
+                    global::Clases.Rutinas.CerrarFormulariosHijos(this);
                 }
                 if (Comando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
                     this.LayoutMdi(MdiLayout.TileHorizontal);

@@ -282,14 +282,7 @@ namespace Presentacion.Menus
             else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada)this.LayoutMdi(MdiLayout.Cascade);
             else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
             {
-                // The loop closes the children from last to first over a copy of
-                // MdiChildren, because closing a form changes the array. A child that
-                // cancels its close stays open and is not tried again.
-                Form[] hijos = this.MdiChildren;
-                for (int i = hijos.Length - 1; i >= 0; i--)
-                {
-                    hijos[i].Close();
-                }
+                Rutinas.CerrarFormulariosHijos(this);
             }
             else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)this.LayoutMdi(MdiLayout.TileHorizontal);
             else if (sPlaceHolder.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar)this.LayoutMdi(MdiLayout.ArrangeIcons);

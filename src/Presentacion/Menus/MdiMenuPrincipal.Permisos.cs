@@ -117,13 +117,7 @@ namespace Presentacion.Menus
 
                     if (myComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // Each child is asked to close, last first. A child that cancels its
-                        // closing stays open.
-                        Form[] lArrHijos = MdiChildren;
-                        for (int i = lArrHijos.Length - 1; i >= 0; i--)
-                        {
-                            lArrHijos[i].Close();
-                        }
+                        Rutinas.CerrarFormulariosHijos(this);
                     }
 
                     if (myComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal) LayoutMdi(MdiLayout.TileHorizontal);

@@ -143,13 +143,7 @@ namespace Presentacion.Menus
 					}
 					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
 					{
-						// Children are closed from the end of a list taken before the loop. A child
-						// that cancels its own close stays open, and it is asked only once.
-						Form[] hijosAbiertos = base.MdiChildren;
-						for (int k = hijosAbiertos.Length - 1; k >= 0; k--)
-						{
-							hijosAbiertos[k].Close();
-						}
+						Rutinas.CerrarFormulariosHijos(this);
 					}
 					if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
 					{

@@ -109,13 +109,7 @@ namespace Presentacion.Menus
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCascada) this.LayoutMdi(MdiLayout.Cascade);
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // Closes the children from last to first over a copy of MdiChildren, since
-                        // closing changes the array; a child that cancels its close stays open.
-                        Form[] hijos = this.MdiChildren;
-                        for (int i = hijos.Length - 1; i >= 0; i--)
-                        {
-                            hijos[i].Close();
-                        }
+                        Rutinas.CerrarFormulariosHijos(this);
                     }
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal) this.LayoutMdi(MdiLayout.TileHorizontal);
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaOrganizar) this.LayoutMdi(MdiLayout.ArrangeIcons);

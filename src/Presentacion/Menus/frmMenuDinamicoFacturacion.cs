@@ -172,13 +172,7 @@ namespace Presentacion.Menus
 
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaCerrarTodo)
                     {
-                        // Closes each child once, from last to first, using a copy of MdiChildren
-                        // taken before the loop. A child that cancels its own close stays open.
-                        var hijos = MdiChildren;
-                        for (var i = hijos.Length - 1; i >= 0; i--)
-                        {
-                            hijos[i].Close();
-                        }
+                        Rutinas.CerrarFormulariosHijos(this);
                     }
 
                     if (cComando.ToUpper() == GlobalesVariables._comandoMenuVentanaHorizontal)
