@@ -444,109 +444,13 @@ namespace Presentacion.ActivoFijo
         }
 
         /// <summary>
-        /// This does the same as btnCalcularDepreciacion_Click, and it is the one wired to the
-        /// visible "Genera Asiento" menu item. Any change to the validation or generation steps
-        /// must be made in both handlers.
+        /// The visible "Genera Asiento" menu item. A menu click moves no focus, so a sub-ledger code
+        /// typed without leaving its box is looked up first.
         /// </summary>
         private void toolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
-            // A menu click moves no focus, so a sub-ledger code typed without leaving its box is
-            // looked up here.
-            if (IstxtCodSubDiario || j_txtCodSubDiario != txtCodSubDiario.Text) u_ValidaSubDiario();
-            if (Rutinas.ValorComboBox(cbMes).Trim().Length == 0)
-            {
-                TalriMex.UT_Alertas.Show(this, "Seleccione Mes", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                cbMes.Focus();
-            }
-            else if (Rutinas.ValorComboBox(cbClaseCambio).Trim().Length == 0)
-            {
-                TalriMex.UT_Alertas.Show(this, "Seleccione Clase de Cambio", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                cbClaseCambio.Focus();
-            }
-            else if (Rutinas.StringtoDecimal(txtTipoCambio.Text) == 0)
-            {
-                TalriMex.UT_Alertas.Show(this, "Especifique Valor Tipo de Cambio", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                if (txtTipoCambio.Enabled)
-                    txtTipoCambio.Focus();
-                else
-                    cbClaseCambio.Focus();
-            }
-            else if (txtIdSubDiario.Text.Trim().Length == 0)
-            {
-                TalriMex.UT_Alertas.Show(this, "Seleccione SubDiario", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                txtCodSubDiario.Focus();
-            }
-            else
-            {
-                DateTime u_FI = Rutinas.dtFechaIni(System.Convert.ToInt32(txtPeriodo.Text), System.Convert.ToInt32(Rutinas.ValorComboBox(cbMes)), Rutinas.UltimoDiaMes(System.Convert.ToInt32(txtPeriodo.Text), System.Convert.ToInt32(Rutinas.ValorComboBox(cbMes))));
-                if (ReglaNegocio.VerificaCierreInformacion.u_FechaContabilidadCerrado(u_FI))
-                {
-                    ReglaNegocio.VerificaCierreInformacion.u_MensajeFechaCerra(u_FI);
-                    return;
-                }
-                if (ReglaNegocio.VerificaCierreInformacion.u_VerificaCierreMesContable(u_FI.Year.ToString(), u_FI.Month.ToString()))
-                {
-                    ReglaNegocio.VerificaCierreInformacion.u_MensajeFechaCerraMesContable(u_FI.Year.ToString(), u_FI.Month.ToString());
-                    return;
-                }
-                if (TalriMex.UT_Alertas.Show(this, "¿ Desea Generar Asiento de Depreciación de Activos ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
-                {
-                    BindingList<TdepreciacionActivoFijo> oDepre = new BindingList<TdepreciacionActivoFijo>();
-                    oDepre = ocapa.USP_TDEPRECIACION_ACTIVO_FIJO_CONSULTA(GlobalesVariables.company, txtPeriodo.Text, Rutinas.ValorComboBox(cbMes));
-                    if (ocapa.SqlError.Length > 0)
-                    {
-                        VerError.MostrarError("Error al Consistenciar Data " + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
-                    }
-                    else
-                    {
-                        if (oDepre.Count == 0)
-                        {
-                            TalriMex.UT_Alertas.Show(this, "No Hay Información Para Generar Asiento" + GlobalesVariables._saltolinea + "Verificar Proceso Cálculo Depreciación.", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        }
-                        else
-                        {
-                            List<Entidades.TMOVCONTABLES_CAB> oMovCab = ocapa.USP_TMOVCONTABLES_CAB_CONSULTA(GlobalesVariables.company, txtPeriodo.Text, txtIdSubDiario.Text, Rutinas.ValorComboBox(cbMes), "000001", string.Empty, string.Empty, string.Empty);
-                            if (ocapa.SqlError.Length > 0)
-                            {
-                                VerError.MostrarError("Error al Valdiar Existencia de Movimiento Asiento " + txtCodSubDiario.Text + "-" + txtNomSubDiario.Text + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
-                            }
-                            else
-                            {
-                                if (oMovCab.Count > 0)
-                                {
-                                    if (TalriMex.UT_Alertas.Show(this, "Ya Existe Asiento " + txtCodSubDiario.Text + "-" + txtNomSubDiario.Text + GlobalesVariables._saltolinea + "del Periodo " + txtPeriodo.Text + "/" + cbMes.Text + GlobalesVariables._saltolinea + "¿ Desea Volver a Generarlo ?", this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
-                                    {
-                                        TalriMex.UT_Alertas.Show(this, "Proceso Cancelado Por Usuario", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                        return;
-                                    }
-                                }
-                                BindingList<dtoRegistroAsientoDepActivo> olista = new BindingList<dtoRegistroAsientoDepActivo>();
-                                string vb_gen = this.Text;
-                                this.Text = "Generando!!!!!!!!!!!!";
-                                btnGenerarAsiento.Enabled = false;
-                                olista = ocapa.USP_GENERA_ASIENTO_DEPRECIACION_ACTIVO(GlobalesVariables.company, txtPeriodo.Text, Rutinas.ValorComboBox(cbMes), txtIdSubDiario.Text, GlobalesVariables._LoginUsuario, Rutinas.ValorComboBox(cbClaseCambio), Rutinas.StringtoDecimal(txtTipoCambio.Text), false);
-                                this.Text = vb_gen;
-                                btnGenerarAsiento.Enabled = true;
-                                if (ocapa.SqlError.Length > 0)
-                                {
-                                    VerError.MostrarError("Error Fatal al Generar Asiento ==> " + GlobalesVariables._saltolinea + ocapa.SqlError, this, this.Text);
-                                }
-                                else
-                                {
-                                    if (olista.Count > 0){
-                                        Contabilidad.frmMovimientosContables ofrm = new Contabilidad.frmMovimientosContables();
-                                        ofrm.Owner = this;
-                                        ofrm._lpCodSubDiario = txtCodSubDiario.Text;
-                                        ofrm._lpIdSubDiario = System.Convert.ToInt32(txtIdSubDiario.Text);
-                                        ofrm._lpRegistro = olista[0].mcc_registro;
-                                        ofrm.ShowDialog();
-                                    }
-                                }
-                            }
-                        }
-                    }
-                }
-            }
+            txtCodSubDiario_Leave(txtCodSubDiario, EventArgs.Empty);
+            btnCalcularDepreciacion_Click(sender, e);
         }
 
         #endregion
