@@ -911,13 +911,15 @@ namespace Presentacion.Costos
 				dtMeses.Columns.Add("periodo", typeof(System.String));
 				dtMeses.Columns.Add("mes", typeof(System.String));
 				// Both dates are yyyymmdd strings, so stepping the integer value and keeping the
-				// first six digits gives each period/month. Invalid day numbers only repeat a
-				// month and are dropped as duplicates. Example: 20240115..20240210 gives rows
-				// 2024/01 and 2024/02.
-				for (int i = Convert.ToInt32(inicio); i <= Convert.ToInt32(fin); i = i % 100 < 31 ? i + 1 : (i / 100 % 100 < 12 ? i / 100 * 100 + 101 : (i / 10000 + 1) * 10000 + 101))
+				// first six digits gives each period/month. Invalid month numbers are skipped, and invalid
+				// day numbers only repeat a month and are dropped as duplicates. Example:
+				// 20240115..20240210 gives rows 2024/01 and 2024/02.
+				for (int i = Convert.ToInt32(inicio); i <= Convert.ToInt32(fin); i++)
 				{
 					System.String mper = i.ToString().Substring(0, 4);
 					System.String mmes = i.ToString().Substring(4, 2);
+					if (Convert.ToInt32(mmes) < 1 || Convert.ToInt32(mmes) > 12)
+						continue;
 					bool existe = false;
 					// This is a linear scan for an existing period/month pair, so each month is
 					// valued once however many days fall in it.
