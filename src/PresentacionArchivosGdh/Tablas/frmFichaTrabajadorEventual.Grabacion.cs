@@ -319,7 +319,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 	{
 		txtGLosaNomTrabajador.Text = string.Empty;
 		txtGLosaCodTrabajador.Text = string.Empty;
-		if (((Control)tbctabcontrol.SelectedTab).Name == tbpDatosContrato.Name)
+		if (tbctabcontrol.SelectedTab.Name == tbpDatosContrato.Name)
 		{
 			txtGLosaCodTrabajador.Text = txtCodigo.Text;
 			txtGLosaNomTrabajador.Text = txtDescripcion.Text;
@@ -436,7 +436,7 @@ public partial class frmFichaTrabajadorEventual : frmPadreRadForm
 			return true;
 		}
 		// Outside edit mode, Enter in the cost-center code box still moves to the next field.
-		if (keyData == Keys.Return && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+		if (keyData == Keys.Return && txtCodCcosto.Focused)
 		{
 			SendKeys.Send("{tab}");
 			return true;
