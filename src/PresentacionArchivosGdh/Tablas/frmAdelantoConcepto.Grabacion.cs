@@ -505,13 +505,7 @@ namespace PresentacionArchivosGdh.Tablas
                     {
                         // The first returned row is taken as the match; its values replace what
                         // the user typed, including the code itself.
-                        txtCodPlanilla.Text = ixListaTabla[0].c_planilla;
-                        txtPeriodoPlanilla.Text = ixListaTabla[0].cperiodo;
-                        txtMesPlanilla.Text = ixListaTabla[0].mes;
-                        txtNomPlanila.Text = ixListaTabla[0].t_planilla;
-                        txtIdPlanilla.Text = ixListaTabla[0].id_planilla.ToString();
-
-                        U_CargaDatos();
+                        u_RecibePlanilla(ixListaTabla, true);
                     }
                     else
                     {

@@ -940,12 +940,7 @@ namespace PresentacionArchivosGdh.Tablas
                 {
                     if (lstPlanillas.Count > 0)
                     {
-                        txtCodPlanilla.Text = lstPlanillas[0].c_planilla;
-                        txtPeriodoPlanilla.Text = lstPlanillas[0].cperiodo;
-                        txtMesPlanilla.Text = lstPlanillas[0].mes;
-                        txtNomPlanila.Text = lstPlanillas[0].t_planilla;
-                        txtIdPlanilla.Text = lstPlanillas[0].id_planilla.ToString();
-                        U_CargaDatos();
+                        u_RecibePlanilla(lstPlanillas, true);
                     }
                     else
                     {
