@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
@@ -8,7 +7,6 @@ using CapaPresentaciones.Reportes;
 using Clases;
 using TalriMex;
 using ReglaNegocio;
-using DorteDex.Converciones;
 using Entidades;
 
 namespace Presentacion.Contabilidad
@@ -28,8 +26,6 @@ namespace Presentacion.Contabilidad
         private DataTable dtReporte = new DataTable();
         private bool IsCargaFormulario = true;
         private BOCLogica ocapa = new BOCLogica();
-        private BindingList<DataTable> lstReporte = new BindingList<DataTable>();
-        private Convertir iConvertir = new Convertir();
 
         public frmReporteBalanceGeneral()
         {
@@ -450,10 +446,7 @@ namespace Presentacion.Contabilidad
 
         private void tlbVistaExcel_Click(object sender, EventArgs e)
         {
-            if (u_obtendata())
-            {
-                Rutinas.CopyToExcel(this.dtReporte, this.Text);
-            }
+            btnexcel_Click(sender, e);
         }
 
         private void u_RecibeStatusRegistros(string lpMensaje, decimal lpnPorcentajeAvance)
