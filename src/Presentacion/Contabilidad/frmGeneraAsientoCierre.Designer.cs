@@ -192,7 +192,6 @@ namespace Presentacion.Contabilidad
                 if (TalriMex.UT_Alertas.Show(this, "¿ Desea Generar Asiento de Cierre ?", Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     string lcFecachaAsiento = global::Clases.Rutinas.Dtos(dtpFechaAsiento.Value);
-                    string lcError = string.Empty;
                     Text = " °°°° GENERANDO ";
                     btnGenerar.Enabled = false;
                     lstAsientosCierre = ocapa.USP_ASIENTO_CIERRE(GlobalesVariables.company, txtPeriodo.Text, txtIdSubDiario.Text, lcFecachaAsiento, GlobalesVariables._LoginUsuario, global::Clases.Rutinas.ValorComboBox(cbClaseCambio)
@@ -203,19 +202,12 @@ namespace Presentacion.Contabilidad
                     
                     
                     if (ocapa.SqlError.Length > 0)
-                    {
-                        lcError = lcError + GlobalesVariables._saltolinea + ocapa.SqlError;
-                        Presentacion.Clases.VerError.MostrarError(lcError, this, Text);
-                    }
+                        Presentacion.Clases.VerError.MostrarError(GlobalesVariables._saltolinea + ocapa.SqlError, this, Text);
                     else
-                    { if (lcError.Trim().Length == 0)
-                        {
-                            TalriMex.UT_Alertas.Show(this, "Proceso Culminado Satisfactoriamente", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            dgvRegistros.AutoGenerateColumns = false;
-                            dgvRegistros.DataSource = lstAsientosCierre;
-                        }
-                        else
-                            Presentacion.Clases.VerError.MostrarError(lcError, this, Text);
+                    {
+                        TalriMex.UT_Alertas.Show(this, "Proceso Culminado Satisfactoriamente", Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        dgvRegistros.AutoGenerateColumns = false;
+                        dgvRegistros.DataSource = lstAsientosCierre;
                     }
                 }
             }
