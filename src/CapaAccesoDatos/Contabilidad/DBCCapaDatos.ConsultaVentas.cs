@@ -109,9 +109,6 @@ namespace CapaAccesoDatos.Contabilidad
                             registro.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
                             registro.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
                             registro.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
-                            registro.trv_tdoc = Convert.ToString(reader["trv_tdoc"]);
-                            registro.trv_sdoc = Convert.ToString(reader["trv_sdoc"]);
-                            registro.trv_ndoc = Convert.ToString(reader["trv_ndoc"]);
                             registro.trv_fecha = Convert.ToDateTime(reader["trv_fecha"]);
                             registro.trv_femision = Convert.ToDateTime(reader["trv_femision"]);
                             // A NULL value becomes an empty string through ToString, so an empty
@@ -265,7 +262,6 @@ namespace CapaAccesoDatos.Contabilidad
                             registro.trv_sub_total_con_dctos = Convert.ToDecimal(reader["trv_sub_total_con_dctos"]);
                             registro.trv_o_compra_cliente = Convert.ToString(reader["trv_o_compra_cliente"]);
                             registro.trv_c_tipo_not_cre = Convert.ToString(reader["trv_c_tipo_not_cre"]);
-                            registro.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
                             registro.trv_c_tipo_not_deb = Convert.ToString(reader["trv_c_tipo_not_deb"]);
                             registro.c_tipo_nota = Convert.ToString(reader["c_tipo_nota"]);
                             registro.t_tipo_nota = Convert.ToString(reader["t_tipo_nota"]);

@@ -71,7 +71,6 @@ namespace CapaAccesoDatos.Contabilidad
                             registro.pais_residencia_no_domiciliado = Convert.ToString(reader["pais_residencia_no_domiciliado"]);
                             registro.nombre_proveedor = Convert.ToString(reader["nombre_proveedor"]);
                             registro.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
-                            registro.domicilio_extranjero_no_domiciliado = Convert.ToString(reader["domicilio_extranjero_no_domiciliado"]);
                             registro.numero_docu_identidad_proveedor = Convert.ToString(reader["numero_docu_identidad_proveedor"]);
                             registro.numero_identificacion_fiscal_beneficiario_efectivo_pagos = Convert.ToString(reader["numero_identificacion_fiscal_beneficiario_efectivo_pagos"]);
                             registro.nombre_beneficiario_efectivo_pagos = Convert.ToString(reader["nombre_beneficiario_efectivo_pagos"]);
@@ -280,7 +279,6 @@ namespace CapaAccesoDatos.Contabilidad
                             registro.periodo = Convert.ToString(reader["periodo"]);
                             registro.cuenta = Convert.ToString(reader["cuenta"]);
                             registro.descripcion_cuenta = Convert.ToString(reader["descripcion_cuenta"]);
-                            registro.cuenta = Convert.ToString(reader["cuenta"]);
                             registro.plan_cuentas = Convert.ToString(reader["plan_cuentas"]);
                             registro.descripcion_plan_cuentas = Convert.ToString(reader["descripcion_plan_cuentas"]);
                             registro.codigo_cuenta_contable_corporativa = Convert.ToString(reader["codigo_cuenta_contable_corporativa"]);
