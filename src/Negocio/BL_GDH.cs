@@ -23,8 +23,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_CONTRATO> USP_TTIPO_CONTRATO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_CONTRATO> Resultado = new BindingList<BE_TTIPO_CONTRATO>();
-            Resultado = oDatos.USP_TTIPO_CONTRATO_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_CONTRATO> Resultado = oDatos.USP_TTIPO_CONTRATO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -107,8 +106,7 @@ namespace Negocio
         public BindingList<BE_TSUNAT_TIPOS_CONTRATO> USP_TSUNAT_TIPOS_CONTRATO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TSUNAT_TIPOS_CONTRATO> Resultado = new BindingList<BE_TSUNAT_TIPOS_CONTRATO>();
-            Resultado = oDatos.USP_TSUNAT_TIPOS_CONTRATO_CONSULTA(dtoParametros);
+            BindingList<BE_TSUNAT_TIPOS_CONTRATO> Resultado = oDatos.USP_TSUNAT_TIPOS_CONTRATO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -123,8 +121,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_PLANILLA> USP_TTIPO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_PLANILLA> Resultado = new BindingList<BE_TTIPO_PLANILLA>();
-            Resultado = oDatos.USP_TTIPO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_PLANILLA> Resultado = oDatos.USP_TTIPO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -153,8 +150,7 @@ namespace Negocio
         public BindingList<BE_TSUNAT_TIPOS_PLANILLA> USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TSUNAT_TIPOS_PLANILLA> Resultado = new BindingList<BE_TSUNAT_TIPOS_PLANILLA>();
-            Resultado = oDatos.USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TSUNAT_TIPOS_PLANILLA> Resultado = oDatos.USP_TSUNAT_TIPOS_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -199,8 +195,7 @@ namespace Negocio
         public BindingList<BE_TFORMA_PAGO_PLANILLA> USP_TFORMA_PAGO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TFORMA_PAGO_PLANILLA> Resultado = new BindingList<BE_TFORMA_PAGO_PLANILLA>();
-            Resultado = oDatos.USP_TFORMA_PAGO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TFORMA_PAGO_PLANILLA> Resultado = oDatos.USP_TFORMA_PAGO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -228,8 +223,7 @@ namespace Negocio
         public BindingList<BE_TSUNAT_REGIMEN_PENSIONARIO> USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TSUNAT_REGIMEN_PENSIONARIO> Resultado = new BindingList<BE_TSUNAT_REGIMEN_PENSIONARIO>();
-            Resultado = oDatos.USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(dtoParametros);
+            BindingList<BE_TSUNAT_REGIMEN_PENSIONARIO> Resultado = oDatos.USP_TSUNAT_REGIMEN_PENSIONARIO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -280,8 +274,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_AFP> USP_TTIPO_AFP_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_AFP> Resultado = new BindingList<BE_TTIPO_AFP>();
-            Resultado = oDatos.USP_TTIPO_AFP_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_AFP> Resultado = oDatos.USP_TTIPO_AFP_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -296,8 +289,7 @@ namespace Negocio
         public BindingList<BE_TTRABAJADORES> USP_TTRABAJADOR_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTRABAJADORES> Resultado = new BindingList<BE_TTRABAJADORES>();
-            Resultado = oDatos.USP_TTRABAJADOR_CONSULTA(dtoParametros);
+            BindingList<BE_TTRABAJADORES> Resultado = oDatos.USP_TTRABAJADOR_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -306,8 +298,7 @@ namespace Negocio
         public BindingList<BE_TTRABAJADORES_EVENTUAL> USP_TTRABAJADOR_EVENTUAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTRABAJADORES_EVENTUAL> Resultado = new BindingList<BE_TTRABAJADORES_EVENTUAL>();
-            Resultado = oDatos.USP_TTRABAJADOR_EVENTUAL_CONSULTA(dtoParametros);
+            BindingList<BE_TTRABAJADORES_EVENTUAL> Resultado = oDatos.USP_TTRABAJADOR_EVENTUAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -367,8 +358,7 @@ namespace Negocio
         public string USP_ROLEO_TTRABAJADORES(BE_PARAMETROS dtoParametros)
         {
             DA_GDH accesoDatos = new DA_GDH();
-            string Resultado = string.Empty;
-            Resultado = accesoDatos.USP_ROLEO_TTRABAJADORES(dtoParametros);
+            string Resultado = accesoDatos.USP_ROLEO_TTRABAJADORES(dtoParametros);
             SqlError = accesoDatos.SqlError;
             return Resultado;
         }
@@ -376,8 +366,7 @@ namespace Negocio
         public string USP_ROLEO_TTRABAJADORES_EVENTUAL(BE_PARAMETROS dtoParametros)
         {
             DA_GDH accesoDatos = new DA_GDH();
-            string Resultado = string.Empty;
-            Resultado = accesoDatos.USP_ROLEO_TTRABAJADORES_EVENTUAL(dtoParametros);
+            string Resultado = accesoDatos.USP_ROLEO_TTRABAJADORES_EVENTUAL(dtoParametros);
             SqlError = accesoDatos.SqlError;
             return Resultado;
         }
@@ -463,8 +452,7 @@ namespace Negocio
         public BindingList<BE_TCARGOS> USP_TCARGOS_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCARGOS> Resultado = new BindingList<BE_TCARGOS>();
-            Resultado = oDatos.USP_TCARGOS_CONSULTA(dtoParametros);
+            BindingList<BE_TCARGOS> Resultado = oDatos.USP_TCARGOS_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -524,8 +512,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_SEXO> USP_TTIPO_SEXO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_SEXO> Resultado = new BindingList<BE_TTIPO_SEXO>();
-            Resultado = oDatos.USP_TTIPO_SEXO_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_SEXO> Resultado = oDatos.USP_TTIPO_SEXO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -533,8 +520,7 @@ namespace Negocio
         public BindingList<BE_TESTADO_CIVIL> USP_TESTADO_CIVIL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TESTADO_CIVIL> Resultado = new BindingList<BE_TESTADO_CIVIL>();
-            Resultado = oDatos.USP_TESTADO_CIVIL_CONSULTA(dtoParametros);
+            BindingList<BE_TESTADO_CIVIL> Resultado = oDatos.USP_TESTADO_CIVIL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -542,8 +528,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_GRUPO_SANGUINEO> USP_TTIPO_GRUPO_SANGUINEO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_GRUPO_SANGUINEO> Resultado = new BindingList<BE_TTIPO_GRUPO_SANGUINEO>();
-            Resultado = oDatos.USP_TTIPO_GRUPO_SANGUINEO_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_GRUPO_SANGUINEO> Resultado = oDatos.USP_TTIPO_GRUPO_SANGUINEO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -605,8 +590,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_ESTABLECIMIENTO> USP_TTIPO_ESTABLECIMIENTO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_ESTABLECIMIENTO> Resultado = new BindingList<BE_TTIPO_ESTABLECIMIENTO>();
-            Resultado = oDatos.USP_TTIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_ESTABLECIMIENTO> Resultado = oDatos.USP_TTIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -668,8 +652,7 @@ namespace Negocio
         public BindingList<BE_TTRABAJADORES_CONTRATOS> USP_TTRABAJADORES_CONTRATOS_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTRABAJADORES_CONTRATOS> Resultado = new BindingList<BE_TTRABAJADORES_CONTRATOS>();
-            Resultado = oDatos.USP_TTRABAJADORES_CONTRATOS_CONSULTA(dtoParametros);
+            BindingList<BE_TTRABAJADORES_CONTRATOS> Resultado = oDatos.USP_TTRABAJADORES_CONTRATOS_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -681,8 +664,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_CONCEPTO_PLANILLA> USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_CONCEPTO_PLANILLA> Resultado = new BindingList<BE_TTIPO_CONCEPTO_PLANILLA>();
-            Resultado = oDatos.USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_CONCEPTO_PLANILLA> Resultado = oDatos.USP_TTIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -740,8 +722,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_CALCULO_CONCEPTO_PLANILLA> USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_CALCULO_CONCEPTO_PLANILLA> Resultado = new BindingList<BE_TTIPO_CALCULO_CONCEPTO_PLANILLA>();
-            Resultado = oDatos.USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_CALCULO_CONCEPTO_PLANILLA> Resultado = oDatos.USP_TTIPO_CALCULO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -753,8 +734,7 @@ namespace Negocio
         public BindingList<BE_TTRABAJADORES_REMUNERACION> USP_TTRABAJADORES_REMUNERACION_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTRABAJADORES_REMUNERACION> Resultado = new BindingList<BE_TTRABAJADORES_REMUNERACION>();
-            Resultado = oDatos.USP_TTRABAJADORES_REMUNERACION_CONSULTA(dtoParametros);
+            BindingList<BE_TTRABAJADORES_REMUNERACION> Resultado = oDatos.USP_TTRABAJADORES_REMUNERACION_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -768,8 +748,7 @@ namespace Negocio
         public BindingList<BE_TESTADO_CONTRATO> USP_TESTADO_CONTRATO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TESTADO_CONTRATO> Resultado = new BindingList<BE_TESTADO_CONTRATO>();
-            Resultado = oDatos.USP_TESTADO_CONTRATO_CONSULTA(dtoParametros);
+            BindingList<BE_TESTADO_CONTRATO> Resultado = oDatos.USP_TESTADO_CONTRATO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -780,8 +759,7 @@ namespace Negocio
         public BindingList<BE_TESTADO_TRABAJADOR> USP_TESTADO_TRABAJADOR_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TESTADO_TRABAJADOR> Resultado = new BindingList<BE_TESTADO_TRABAJADOR>();
-            Resultado = oDatos.USP_TESTADO_TRABAJADOR_CONSULTA(dtoParametros);
+            BindingList<BE_TESTADO_TRABAJADOR> Resultado = oDatos.USP_TESTADO_TRABAJADOR_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -792,8 +770,7 @@ namespace Negocio
         public BindingList<BE_TSUNAT_NIVEL_EDUCATIVO> USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TSUNAT_NIVEL_EDUCATIVO> Resultado = new BindingList<BE_TSUNAT_NIVEL_EDUCATIVO>();
-            Resultado = oDatos.USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(dtoParametros);
+            BindingList<BE_TSUNAT_NIVEL_EDUCATIVO> Resultado = oDatos.USP_TSUNAT_NIVEL_EDUCATIVO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -803,8 +780,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_DEPOSITO_PLANILLA> USP_TTIPO_DEPOSITO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_DEPOSITO_PLANILLA> Resultado = new BindingList<BE_TTIPO_DEPOSITO_PLANILLA>();
-            Resultado = oDatos.USP_TTIPO_DEPOSITO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_DEPOSITO_PLANILLA> Resultado = oDatos.USP_TTIPO_DEPOSITO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -833,8 +809,7 @@ namespace Negocio
         public BindingList<BE_TSUNAT_REGIMEN_SALUD> USP_TSUNAT_REGIMEN_SALUD_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TSUNAT_REGIMEN_SALUD> Resultado = new BindingList<BE_TSUNAT_REGIMEN_SALUD>();
-            Resultado = oDatos.USP_TSUNAT_REGIMEN_SALUD_CONSULTA(dtoParametros);
+            BindingList<BE_TSUNAT_REGIMEN_SALUD> Resultado = oDatos.USP_TSUNAT_REGIMEN_SALUD_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -868,8 +843,7 @@ namespace Negocio
         public System.Data.DataTable USP_REPORTE_TRABAJADORES(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_REPORTE_TRABAJADORES(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_REPORTE_TRABAJADORES(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -882,8 +856,7 @@ namespace Negocio
         public BindingList<BE_TCLASE_CONCEPTO_PLANILLA> USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCLASE_CONCEPTO_PLANILLA> Resultado = new BindingList<BE_TCLASE_CONCEPTO_PLANILLA>();
-            Resultado = oDatos.USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TCLASE_CONCEPTO_PLANILLA> Resultado = oDatos.USP_TCLASE_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -893,8 +866,7 @@ namespace Negocio
         public BindingList<BE_TUNIDAD_OPERATIVA> USP_TUNIDAD_OPERATIVA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TUNIDAD_OPERATIVA> Resultado = new BindingList<BE_TUNIDAD_OPERATIVA>();
-            Resultado = oDatos.USP_TUNIDAD_OPERATIVA_CONSULTA(dtoParametros);
+            BindingList<BE_TUNIDAD_OPERATIVA> Resultado = oDatos.USP_TUNIDAD_OPERATIVA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1067,8 +1039,7 @@ namespace Negocio
         public BindingList<BE_TEVENTO_PERMISO> USP_TEVENTO_PERMISO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TEVENTO_PERMISO> Resultado = new BindingList<BE_TEVENTO_PERMISO>();
-            Resultado = oDatos.USP_TEVENTO_PERMISO_CONSULTA(dtoParametros);
+            BindingList<BE_TEVENTO_PERMISO> Resultado = oDatos.USP_TEVENTO_PERMISO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1093,8 +1064,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_EVENTO_PERMISO> USP_TTIPO_EVENTO_PERMISO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_EVENTO_PERMISO> Resultado = new BindingList<BE_TTIPO_EVENTO_PERMISO>();
-            Resultado = oDatos.USP_TTIPO_EVENTO_PERMISO_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_EVENTO_PERMISO> Resultado = oDatos.USP_TTIPO_EVENTO_PERMISO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1126,8 +1096,7 @@ namespace Negocio
         public BindingList<BE_TPERMISOS> USP_TPERMISOS_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPERMISOS> Resultado = new BindingList<BE_TPERMISOS>();
-            Resultado = oDatos.USP_TPERMISOS_CONSULTA(dtoParametros);
+            BindingList<BE_TPERMISOS> Resultado = oDatos.USP_TPERMISOS_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1194,8 +1163,7 @@ namespace Negocio
         public BindingList<BE_TPLANILLAS> USP_TPLANILLAS_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPLANILLAS> Resultado = new BindingList<BE_TPLANILLAS>();
-            Resultado = oDatos.USP_TPLANILLAS_CONSULTA(dtoParametros);
+            BindingList<BE_TPLANILLAS> Resultado = oDatos.USP_TPLANILLAS_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1229,8 +1197,7 @@ namespace Negocio
         public System.Data.DataTable USP_REPORTE_TCARGOS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_REPORTE_TCARGOS(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_REPORTE_TCARGOS(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1238,8 +1205,7 @@ namespace Negocio
         public System.Data.DataTable USP_REPORTE_TIPO_CONTRATOS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_REPORTE_TIPO_CONTRATOS(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_REPORTE_TIPO_CONTRATOS(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1247,8 +1213,7 @@ namespace Negocio
         public System.Data.DataTable USP_REPORTE_TTIPO_PLANILLA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_REPORTE_TTIPO_PLANILLA(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_REPORTE_TTIPO_PLANILLA(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1256,8 +1221,7 @@ namespace Negocio
         public System.Data.DataTable USP_TTIPO_ESTABLECIMIENTO_REPORTE(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_TTIPO_ESTABLECIMIENTO_REPORTE(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_TTIPO_ESTABLECIMIENTO_REPORTE(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1265,8 +1229,7 @@ namespace Negocio
         public System.Data.DataTable USP_TTIPO_CONCEPTO_PLANILLA_REPORTE(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_TTIPO_CONCEPTO_PLANILLA_REPORTE(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_TTIPO_CONCEPTO_PLANILLA_REPORTE(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1274,8 +1237,7 @@ namespace Negocio
         public System.Data.DataTable USP_TUNIDADES_NEGOCIO_REPORTE(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_TUNIDADES_NEGOCIO_REPORTE(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_TUNIDADES_NEGOCIO_REPORTE(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1283,8 +1245,7 @@ namespace Negocio
         public System.Data.DataTable USP_TTIPO_AFP_REPORTE(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_TTIPO_AFP_REPORTE(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_TTIPO_AFP_REPORTE(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1296,8 +1257,7 @@ namespace Negocio
         public BindingList<BE_TDIVISION_PLANILLA> USP_TDIVISION_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TDIVISION_PLANILLA> Resultado = new BindingList<BE_TDIVISION_PLANILLA>();
-            Resultado = oDatos.USP_TDIVISION_PLANILLA_CONSULTA(dtoParametros);
+            BindingList<BE_TDIVISION_PLANILLA> Resultado = oDatos.USP_TDIVISION_PLANILLA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1359,8 +1319,7 @@ namespace Negocio
         public BindingList<BE_TPLAME_MANUAL_REMUNERACIONES> USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPLAME_MANUAL_REMUNERACIONES> Resultado = new BindingList<BE_TPLAME_MANUAL_REMUNERACIONES>();
-            Resultado = oDatos.USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(dtoParametros);
+            BindingList<BE_TPLAME_MANUAL_REMUNERACIONES> Resultado = oDatos.USP_TPLAME_MANUAL_REMUNERACIONES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1408,8 +1367,7 @@ namespace Negocio
         public System.Data.DataTable USP_PLAME_E18_DATOS_REMUNERACIONES(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_PLAME_E18_DATOS_REMUNERACIONES(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_PLAME_E18_DATOS_REMUNERACIONES(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1422,8 +1380,7 @@ namespace Negocio
         public System.Data.DataTable USP_PLAME_E20_DATOS_RHP(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_PLAME_E20_DATOS_RHP(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_PLAME_E20_DATOS_RHP(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1433,8 +1390,7 @@ namespace Negocio
         public System.Data.DataTable USP_REPORTE_ESTRUCTURA_REMUNERATIVA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_REPORTE_ESTRUCTURA_REMUNERATIVA(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_REPORTE_ESTRUCTURA_REMUNERATIVA(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1448,8 +1404,7 @@ namespace Negocio
         public BindingList<BE_TCTS_TIPO> USP_TCTS_TIPO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCTS_TIPO> Resultado = new BindingList<BE_TCTS_TIPO>();
-            Resultado = oDatos.USP_TCTS_TIPO_CONSULTA(dtoParametros);
+            BindingList<BE_TCTS_TIPO> Resultado = oDatos.USP_TCTS_TIPO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1461,8 +1416,7 @@ namespace Negocio
         public BindingList<BE_TCTS_SEMESTRAL> USP_TCTS_SEMESTRAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCTS_SEMESTRAL> Resultado = new BindingList<BE_TCTS_SEMESTRAL>();
-            Resultado = oDatos.USP_TCTS_SEMESTRAL_CONSULTA(dtoParametros);
+            BindingList<BE_TCTS_SEMESTRAL> Resultado = oDatos.USP_TCTS_SEMESTRAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1538,8 +1492,7 @@ namespace Negocio
             // The fully qualified and short forms of DA_GDH used in this class refer to the same
             // type through the using directive.
             DA_GDH oDatos = new DA_GDH();
-            BindingList<BE_TTIPO_TASAS_LEGALES> Resultado = new BindingList<BE_TTIPO_TASAS_LEGALES>();
-            Resultado = oDatos.USP_TTIPO_TASAS_LEGALES_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_TASAS_LEGALES> Resultado = oDatos.USP_TTIPO_TASAS_LEGALES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1551,8 +1504,7 @@ namespace Negocio
         public BindingList<BE_TTASAS_LEGALES> USP_TTASAS_LEGALES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTASAS_LEGALES> Resultado = new BindingList<BE_TTASAS_LEGALES>();
-            Resultado = oDatos.USP_TTASAS_LEGALES_CONSULTA(dtoParametros);
+            BindingList<BE_TTASAS_LEGALES> Resultado = oDatos.USP_TTASAS_LEGALES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1562,8 +1514,7 @@ namespace Negocio
         public System.Data.DataTable USP_FORMATO_HOJALIQCTS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_FORMATO_HOJALIQCTS(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_FORMATO_HOJALIQCTS(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1599,8 +1550,7 @@ namespace Negocio
         public BindingList<BE_TCIERRE_CTS_SEMESTRAL> USP_TCIERRE_CTS_SEMESTRAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCIERRE_CTS_SEMESTRAL> Resultado = new BindingList<BE_TCIERRE_CTS_SEMESTRAL>();
-            Resultado = oDatos.USP_TCIERRE_CTS_SEMESTRAL_CONSULTA(dtoParametros);
+            BindingList<BE_TCIERRE_CTS_SEMESTRAL> Resultado = oDatos.USP_TCIERRE_CTS_SEMESTRAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1630,8 +1580,7 @@ namespace Negocio
         public BindingList<BE_TGRATIFICACION_TIPO> USP_TGRATIFICACION_TIPO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TGRATIFICACION_TIPO> Resultado = new BindingList<BE_TGRATIFICACION_TIPO>();
-            Resultado = oDatos.USP_TGRATIFICACION_TIPO_CONSULTA(dtoParametros);
+            BindingList<BE_TGRATIFICACION_TIPO> Resultado = oDatos.USP_TGRATIFICACION_TIPO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1643,8 +1592,7 @@ namespace Negocio
         public BindingList<BE_TGRATIFICACION_SEMESTRAL> USP_TGRATIFICACION_SEMESTRAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TGRATIFICACION_SEMESTRAL> Resultado = new BindingList<BE_TGRATIFICACION_SEMESTRAL>();
-            Resultado = oDatos.USP_TGRATIFICACION_SEMESTRAL_CONSULTA(dtoParametros);
+            BindingList<BE_TGRATIFICACION_SEMESTRAL> Resultado = oDatos.USP_TGRATIFICACION_SEMESTRAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1707,8 +1655,7 @@ namespace Negocio
         public BindingList<BE_TCIERRE_GRATIFICACION_SEMESTRAL> USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCIERRE_GRATIFICACION_SEMESTRAL> Resultado = new BindingList<BE_TCIERRE_GRATIFICACION_SEMESTRAL>();
-            Resultado = oDatos.USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA(dtoParametros);
+            BindingList<BE_TCIERRE_GRATIFICACION_SEMESTRAL> Resultado = oDatos.USP_TCIERRE_GRATIFICACION_SEMESTRAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1736,8 +1683,7 @@ namespace Negocio
         public System.Data.DataTable USP_GENERAR_FORMATO_CONTRATO_WORD(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_GENERAR_FORMATO_CONTRATO_WORD(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_GENERAR_FORMATO_CONTRATO_WORD(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }
@@ -1748,8 +1694,7 @@ namespace Negocio
         public BindingList<BE_TTITULO_PERSONA> USP_TTITULO_PERSONA_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTITULO_PERSONA> Resultado = new BindingList<BE_TTITULO_PERSONA>();
-            Resultado = oDatos.USP_TTITULO_PERSONA_CONSULTA(dtoParametros);
+            BindingList<BE_TTITULO_PERSONA> Resultado = oDatos.USP_TTITULO_PERSONA_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1760,8 +1705,7 @@ namespace Negocio
         public BindingList<BE_TTIPO_HORARIO_TRABAJADOR> USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TTIPO_HORARIO_TRABAJADOR> Resultado = new BindingList<BE_TTIPO_HORARIO_TRABAJADOR>();
-            Resultado = oDatos.USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(dtoParametros);
+            BindingList<BE_TTIPO_HORARIO_TRABAJADOR> Resultado = oDatos.USP_TTIPO_HORARIO_TRABAJADOR_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1822,8 +1766,7 @@ namespace Negocio
         public BindingList<BE_TMOTIVOS_CESE> USP_TMOTIVOS_CESE_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TMOTIVOS_CESE> Resultado = new BindingList<BE_TMOTIVOS_CESE>();
-            Resultado = oDatos.USP_TMOTIVOS_CESE_CONSULTA(dtoParametros);
+            BindingList<BE_TMOTIVOS_CESE> Resultado = oDatos.USP_TMOTIVOS_CESE_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1884,8 +1827,7 @@ namespace Negocio
         public BindingList<BE_TCESADOS> USP_TCESADOS_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCESADOS> Resultado = new BindingList<BE_TCESADOS>();
-            Resultado = oDatos.USP_TCESADOS_CONSULTA(dtoParametros);
+            BindingList<BE_TCESADOS> Resultado = oDatos.USP_TCESADOS_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1923,8 +1865,7 @@ namespace Negocio
         public string USP_ROLEO_TCESADOS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH accesoDatos = new DA_GDH();
-            string Resultado = string.Empty;
-            Resultado = accesoDatos.USP_ROLEO_TCESADOS(dtoParametros);
+            string Resultado = accesoDatos.USP_ROLEO_TCESADOS(dtoParametros);
             SqlError = accesoDatos.SqlError;
             return Resultado;
         }
@@ -1953,8 +1894,7 @@ namespace Negocio
         public BindingList<BE_TCONFIG_CONCEPTOS_TAREO> USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCONFIG_CONCEPTOS_TAREO> Resultado = new BindingList<BE_TCONFIG_CONCEPTOS_TAREO>();
-            Resultado = oDatos.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_CONCEPTOS_TAREO> Resultado = oDatos.USP_TCONFIG_CONCEPTOS_TAREO_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -1980,8 +1920,7 @@ namespace Negocio
         public BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES> USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES> Resultado = new BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES>();
-            Resultado = oDatos.USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_PORCENTAJES_PENSIONES> Resultado = oDatos.USP_TCONFIG_PORCENTAJES_PENSIONES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2035,8 +1974,7 @@ namespace Negocio
         public BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES> USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES> Resultado = new BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES>();
-            Resultado = oDatos.USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_PORCENTAJES_APORTACIONES> Resultado = oDatos.USP_TCONFIG_PORCENTAJES_APORTACIONES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2075,8 +2013,7 @@ namespace Negocio
         public BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> USP_RELACION_TRABAJADORES_TAREO(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> Resultado = new BindingList<BE_USP_RELACION_TRABAJADORES_TAREO>();
-            Resultado = oDatos.USP_RELACION_TRABAJADORES_TAREO(dtoParametros);
+            BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> Resultado = oDatos.USP_RELACION_TRABAJADORES_TAREO(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2117,8 +2054,7 @@ namespace Negocio
         public BindingList<BE_TPLANILLAS_TAREO_CAB> USP_TPLANILLAS_TAREO_CAB_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPLANILLAS_TAREO_CAB> Resultado = new BindingList<BE_TPLANILLAS_TAREO_CAB>();
-            Resultado = oDatos.USP_TPLANILLAS_TAREO_CAB_CONSULTA(dtoParametros);
+            BindingList<BE_TPLANILLAS_TAREO_CAB> Resultado = oDatos.USP_TPLANILLAS_TAREO_CAB_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2181,8 +2117,7 @@ namespace Negocio
         public BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> Resultado = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR>();
-            Resultado = oDatos.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR> Resultado = oDatos.USP_TCONFIG_CONCEPTOS_AFECTOS_APORTACIONES_EMPLEADOR_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2222,8 +2157,7 @@ namespace Negocio
         public BindingList<BE_TNACIONALIDADES> USP_TNACIONALIDADES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TNACIONALIDADES> Resultado = new BindingList<BE_TNACIONALIDADES>();
-            Resultado = oDatos.USP_TNACIONALIDADES_CONSULTA(dtoParametros);
+            BindingList<BE_TNACIONALIDADES> Resultado = oDatos.USP_TNACIONALIDADES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2233,8 +2167,7 @@ namespace Negocio
         public BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> Resultado = new BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES>();
-            Resultado = oDatos.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
+            BindingList<BE_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES> Resultado = oDatos.USP_TCONFIG_CONCEPTOS_AFECTOS_PENSIONES_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2276,8 +2209,7 @@ namespace Negocio
         public BindingList<BE_TPLANILLAS_ADELANTOS_CAB> USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPLANILLAS_ADELANTOS_CAB> Resultado = new BindingList<BE_TPLANILLAS_ADELANTOS_CAB>();
-            Resultado = oDatos.USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA(dtoParametros);
+            BindingList<BE_TPLANILLAS_ADELANTOS_CAB> Resultado = oDatos.USP_TPLANILLAS_ADELANTOS_CAB_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2299,8 +2231,7 @@ namespace Negocio
         public BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS> USP_RELACION_TRABAJADORES_ADELANTOS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS> Resultado = new BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS>();
-            Resultado = oDatos.USP_RELACION_TRABAJADORES_ADELANTOS(dtoParametros);
+            BindingList<BE_USP_RELACION_TRABAJADORES_ADELANTOS> Resultado = oDatos.USP_RELACION_TRABAJADORES_ADELANTOS(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2385,8 +2316,7 @@ namespace Negocio
         public BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> Resultado = new BindingList<BE_USP_RELACION_TRABAJADORES_TAREO>();
-            Resultado = oDatos.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(dtoParametros);
+            BindingList<BE_USP_RELACION_TRABAJADORES_TAREO> Resultado = oDatos.USP_RELACION_TRABAJADORES_TAREO_OTROSDATOS(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2424,8 +2354,7 @@ namespace Negocio
         public BindingList<BE_TPARAMETRO_UTILIDAD> USP_TPARAMETRO_UTILIDAD_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TPARAMETRO_UTILIDAD> Resultado = new BindingList<BE_TPARAMETRO_UTILIDAD>();
-            Resultado = oDatos.USP_TPARAMETRO_UTILIDAD_CONSULTA(dtoParametros);
+            BindingList<BE_TPARAMETRO_UTILIDAD> Resultado = oDatos.USP_TPARAMETRO_UTILIDAD_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2451,8 +2380,7 @@ namespace Negocio
         public DataTable USP_CONCEPTOS_AFECTOS_UTILIDADES(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_CONCEPTOS_AFECTOS_UTILIDADES(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_CONCEPTOS_AFECTOS_UTILIDADES(dtoParametros);
             SqlError = objDatos.SqlError;
 
             return Resultado;
@@ -2476,8 +2404,7 @@ namespace Negocio
         public BindingList<BE_TUTILIDAD_ANUAL> USP_TUTILIDAD_ANUAL_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TUTILIDAD_ANUAL> Resultado = new BindingList<BE_TUTILIDAD_ANUAL>();
-            Resultado = oDatos.USP_TUTILIDAD_ANUAL_CONSULTA(dtoParametros);
+            BindingList<BE_TUTILIDAD_ANUAL> Resultado = oDatos.USP_TUTILIDAD_ANUAL_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2514,8 +2441,7 @@ namespace Negocio
         public BindingList<BE_TUTILIDAD_ANUAL_DET> USP_TUTILIDAD_ANUAL_DET_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_TUTILIDAD_ANUAL_DET> Resultado = new BindingList<BE_TUTILIDAD_ANUAL_DET>();
-            Resultado = oDatos.USP_TUTILIDAD_ANUAL_DET_CONSULTA(dtoParametros);
+            BindingList<BE_TUTILIDAD_ANUAL_DET> Resultado = oDatos.USP_TUTILIDAD_ANUAL_DET_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2525,8 +2451,7 @@ namespace Negocio
         public BindingList<BE_THISTORIAL_UTILIDAD> USP_THISTORIAL_UTILIDAD_CONSULTA(BE_PARAMETROS dtoParametros)
         {
             DA_GDH oDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            BindingList<BE_THISTORIAL_UTILIDAD> Resultado = new BindingList<BE_THISTORIAL_UTILIDAD>();
-            Resultado = oDatos.USP_THISTORIAL_UTILIDAD_CONSULTA(dtoParametros);
+            BindingList<BE_THISTORIAL_UTILIDAD> Resultado = oDatos.USP_THISTORIAL_UTILIDAD_CONSULTA(dtoParametros);
             SqlError = oDatos.SqlError;
             return Resultado;
         }
@@ -2553,8 +2478,7 @@ namespace Negocio
         public System.Data.DataTable USP_UTILIDADES_REPORTE(BE_PARAMETROS dtoParametros)
         {
             DA_GDH objDatos = new CapaAccesoDatos.Contabilidad.DA_GDH();
-            System.Data.DataTable Resultado = new System.Data.DataTable();
-            Resultado = objDatos.USP_UTILIDADES_REPORTE(dtoParametros);
+            System.Data.DataTable Resultado = objDatos.USP_UTILIDADES_REPORTE(dtoParametros);
             SqlError = objDatos.SqlError;
             return Resultado;
         }

@@ -71,8 +71,7 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_MEDIOSPAGO> USP_TSUNAT_MEDIOSPAGO_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO> Resultado = new BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO>();
-			Resultado = da.USP_TSUNAT_MEDIOSPAGO_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_MEDIOSPAGO> Resultado = da.USP_TSUNAT_MEDIOSPAGO_CONSULTA(dtoParametros);
 			// This copy must come after the call. Read before it, SqlError would hold the state of
 			// the new, unused DA_SUNAT instead of the result of this query.
 			SqlError = da.SqlError;
@@ -108,8 +107,7 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_BANCOS> USP_TSUNAT_BANCOS_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_BANCOS> Resultado = new BindingList<Entidades.BE_TSUNAT_BANCOS>();
-			Resultado = da.USP_TSUNAT_BANCOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_BANCOS> Resultado = da.USP_TSUNAT_BANCOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -135,8 +133,7 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_DOCUMENTOSIDENTIDAD> USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD> Resultado = new BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD>();
-			Resultado = da.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_DOCUMENTOSIDENTIDAD> Resultado = da.USP_TSUNAT_DOCUMENTOSIDENTIDAD_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -167,8 +164,7 @@ namespace Negocio
 		public BindingList<BE_TSUNAT_TASAS_DETRACCIONES> USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES> Resultado = new BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES>();
-			Resultado = da.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TASAS_DETRACCIONES> Resultado = da.USP_TSUNAT_TASAS_DETRACCIONES_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -198,8 +194,7 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> IR_TSUNAT_TASAS_DETRACCIONES(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
-			Resultado = da.IR_TSUNAT_TASAS_DETRACCIONES(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = da.IR_TSUNAT_TASAS_DETRACCIONES(dtoParametros);
 
 			SqlError = da.SqlError;
 			return Resultado;
@@ -207,39 +202,34 @@ namespace Negocio
 
 		public BindingList<BE_TSUNAT_CARGOS> USP_TSUNAT_CARGOS_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_CARGOS> Resultado = new BindingList<Entidades.BE_TSUNAT_CARGOS>();
-			Resultado = da.USP_TSUNAT_CARGOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_CARGOS> Resultado = da.USP_TSUNAT_CARGOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
 		public BindingList<BE_TSUNAT_TIPO_ESTABLECIMIENTO> USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO>();
-			Resultado = da.USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_ESTABLECIMIENTO> Resultado = da.USP_TSUNAT_TIPO_ESTABLECIMIENTO_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
 
 		public BindingList<BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA>();
-			Resultado = da.USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_CONCEPTO_PLANILLA> Resultado = da.USP_TSUNAT_TIPO_CONCEPTO_PLANILLA_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
 
 		public BindingList<BE_TSUNAT_TIPO_SUSPENSION> USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION> Resultado = new BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION>();
-			Resultado = da.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_TIPO_SUSPENSION> Resultado = da.USP_TSUNAT_TIPO_SUSPENSION_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
 		
 		public BindingList<BE_TSUNAT_CLASIFICACION_GASTOS> USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(BE_PARAMETROS dtoParametros) {
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS> Resultado = new BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS>();
-			Resultado = da.USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(dtoParametros);
+			BindingList<Entidades.BE_TSUNAT_CLASIFICACION_GASTOS> Resultado = da.USP_TSUNAT_CLASIFICACION_GASTOS_CONSULTA(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -266,8 +256,7 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(BE_PARAMETROS dtoParametros)
 		{
 			var da = new DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
-			Resultado = da.USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = da.USP_IR_TSUNAT_TESTADO_FLUJO_EFECTIVO(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -281,8 +270,7 @@ namespace Negocio
 			// The report methods return a DataTable instead of a typed list, so column names and
 			// types come entirely from DA_SUNAT. Callers must use those column names.
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA10(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA10(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -293,8 +281,7 @@ namespace Negocio
 		public DataTable USP_PLEVS_5201_VENTAS_CONTINGENCIAS(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_PLEVS_5201_VENTAS_CONTINGENCIAS(dtoParametros);
+			DataTable Resultado = da.USP_PLEVS_5201_VENTAS_CONTINGENCIAS(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -302,8 +289,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA12(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -311,8 +297,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA14(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -320,8 +305,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA42(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -329,8 +313,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA40(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -338,8 +321,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA16(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -351,8 +333,7 @@ namespace Negocio
 		public DataTable USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(dtoParametros);
+			DataTable Resultado = da.USP_TSUNAT_TESTADO_FLUJO_EFECTIVO_REPORTE(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -360,8 +341,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA19(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -369,8 +349,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA41(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -378,8 +357,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA46(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -387,8 +365,7 @@ namespace Negocio
 		public DataTable USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			DataTable Resultado = new DataTable();
-			Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(dtoParametros);
+			DataTable Resultado = da.USP_SUNAT_INVENTARIOS_BALANCES_CUENTA47(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}
@@ -400,8 +377,7 @@ namespace Negocio
 		public BindingList<BE_IR_REGISTROS> USP_IR_TSUNAT_BANCOS(BE_PARAMETROS dtoParametros)
 		{
 			var da = new CapaAccesoDatos.Contabilidad.DA_SUNAT();
-			BindingList<Entidades.BE_IR_REGISTROS> Resultado = new BindingList<Entidades.BE_IR_REGISTROS>();
-			Resultado = da.USP_IR_TSUNAT_BANCOS(dtoParametros);
+			BindingList<Entidades.BE_IR_REGISTROS> Resultado = da.USP_IR_TSUNAT_BANCOS(dtoParametros);
 			SqlError = da.SqlError;
 			return Resultado;
 		}

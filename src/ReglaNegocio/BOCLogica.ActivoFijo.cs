@@ -172,8 +172,7 @@ namespace ReglaNegocio
         public string UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(Entidades.BE_PARAMETROS dtoParametros)
         {
             DBCCapaDatos ADNT_Object = new DBCCapaDatos(sql_setea());
-            string lstrMaximoCodigo = string.Empty;
-            lstrMaximoCodigo = ADNT_Object.UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(dtoParametros);
+            string lstrMaximoCodigo = ADNT_Object.UFC_TCTACTE_TIPO_DOCUMENTO_MAXIMO_CODIGO(dtoParametros);
             SqlError = ADNT_Object.SqlError;
             return lstrMaximoCodigo;
         }

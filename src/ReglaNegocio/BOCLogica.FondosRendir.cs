@@ -270,8 +270,7 @@ namespace ReglaNegocio
       string LP_NOMBRE, int LP_NORDEN, int LP_VER_BLANCO)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.Tdistribuidor> Resultado = new List<Entidades.Tdistribuidor>();
-        Resultado = dbcapa.USP_TDISTRIBUIDOR_CONSULTA(LP_ID_CODIGO, LP_CODIGO, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO);
+        List<Entidades.Tdistribuidor> Resultado = dbcapa.USP_TDISTRIBUIDOR_CONSULTA(LP_ID_CODIGO, LP_CODIGO, LP_NOMBRE, LP_NORDEN, LP_VER_BLANCO);
         SqlError = dbcapa.SqlError;
         return Resultado;
     }
@@ -294,8 +293,7 @@ namespace ReglaNegocio
     public List<Entidades.TCLASE_CAMBIO> USP_TCLASE_CAMBIO_CONSULTA(string LP_CODIGO, int LP_ORDEN)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.TCLASE_CAMBIO> Resultado = new List<Entidades.TCLASE_CAMBIO>();
-        Resultado = dbcapa.USP_TCLASE_CAMBIO_CONSULTA(LP_CODIGO, LP_ORDEN);
+        List<Entidades.TCLASE_CAMBIO> Resultado = dbcapa.USP_TCLASE_CAMBIO_CONSULTA(LP_CODIGO, LP_ORDEN);
         SqlError = dbcapa.SqlError;
         return Resultado;
     }
@@ -336,8 +334,7 @@ namespace ReglaNegocio
     public String UFC_TCAJAS_MAXIMO_CODIGO(string LP_EMPRESA)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        string Resultado = string.Empty;
-        Resultado = dbcapa.UFC_TCAJAS_MAXIMO_CODIGO(LP_EMPRESA);
+        string Resultado = dbcapa.UFC_TCAJAS_MAXIMO_CODIGO(LP_EMPRESA);
         SqlError = dbcapa.SqlError;
         if (!string.IsNullOrEmpty(SqlError))
             Resultado = "";
@@ -598,8 +595,7 @@ namespace ReglaNegocio
     public List<Entidades.DTOPle_registrocompras> USP_PLE_REGISTROCOMPRAS(string LP_EMPRESA, string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_registrocompras> Resultado = new List<Entidades.DTOPle_registrocompras>();
-        Resultado = dbcapa.USP_PLE_REGISTROCOMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_registrocompras> Resultado = dbcapa.USP_PLE_REGISTROCOMPRAS(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
         return Resultado;
     }
@@ -608,8 +604,7 @@ namespace ReglaNegocio
         string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_registroventas> Resultado = new List<Entidades.DTOPle_registroventas>();
-        Resultado = dbcapa.USP_PLE_REGISTROVENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_registroventas> Resultado = dbcapa.USP_PLE_REGISTROVENTAS(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
         return Resultado;
     }
@@ -618,8 +613,7 @@ namespace ReglaNegocio
         string LP_PERIODO, string LP_MES)
     {
         DBCCapaDatos dbcapa = new DBCCapaDatos(sql_setea());
-        List<Entidades.DTOPle_LibroDiario> Resultado = new List<Entidades.DTOPle_LibroDiario>();
-        Resultado = dbcapa.USP_PLE_LIBRODIARIO(LP_EMPRESA, LP_PERIODO, LP_MES);
+        List<Entidades.DTOPle_LibroDiario> Resultado = dbcapa.USP_PLE_LIBRODIARIO(LP_EMPRESA, LP_PERIODO, LP_MES);
         SqlError = dbcapa.SqlError;
         return Resultado;
     }

@@ -460,8 +460,7 @@ namespace ReglaNegocio
         {
 
             var db = new DBCCapaDatos(sql_setea());
-            BindingList<TrventasDetLetras> Resultado = new BindingList<TrventasDetLetras>();
-            Resultado = db.USP_TRVENTAS_DET_LETRAS_CONSULTA(LP_ID_LETRA, LP_EMPRESA, LP_PERIODO, LP_TIPO, LP_MES, LP_REGISTRO, LP_MES_REGISTRO);
+            BindingList<TrventasDetLetras> Resultado = db.USP_TRVENTAS_DET_LETRAS_CONSULTA(LP_ID_LETRA, LP_EMPRESA, LP_PERIODO, LP_TIPO, LP_MES, LP_REGISTRO, LP_MES_REGISTRO);
             SqlError = db.SqlError;
             return Resultado;
         }
@@ -474,8 +473,7 @@ namespace ReglaNegocio
                                                     string LP_SERIE, string LP_NUMERO_DOCU)
         {
             var db = new DBCCapaDatos(sql_setea());
-            string Resultado = "";
-            Resultado = db.USP_ROLEOREGVENTA_X_TIPO_SERIE(LP_EMPRESA, LP_PERIODO, LP_TIPOCOMPRA, LP_TIPO, LP_FILTRO_TIPO_DOCU, LP_SERIE, LP_NUMERO_DOCU);
+            string Resultado = db.USP_ROLEOREGVENTA_X_TIPO_SERIE(LP_EMPRESA, LP_PERIODO, LP_TIPOCOMPRA, LP_TIPO, LP_FILTRO_TIPO_DOCU, LP_SERIE, LP_NUMERO_DOCU);
             SqlError = db.SqlError;
             return Resultado;
         }

@@ -94,8 +94,7 @@ namespace ReglaNegocio
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
             // This empty table is replaced by the data layer's return value. If the data layer
             // returns null, the caller receives null.
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_GENERARRETENCIONESCOMPRAS(ccia, iddetalle, fechaini, fechafin, porcentaje_retencion, numdoclike, tipo_cambio, periodo_descartar, registro_descartar, periodo_contable);
+            DataTable Resultado = op.USP_GENERARRETENCIONESCOMPRAS(ccia, iddetalle, fechaini, fechafin, porcentaje_retencion, numdoclike, tipo_cambio, periodo_descartar, registro_descartar, periodo_contable);
             // Reading Length assumes the data layer's SqlError is never null. A null value would
             // throw here instead of returning the table.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
@@ -121,8 +120,7 @@ namespace ReglaNegocio
         public DataTable USP_FORMATO_REGISTRORETENCION(string ccia, string periodo, string mes, string numero, string fechaini, string fechafin, string tipdocu, string serdocu, string numdocu, int tipoanalisis)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_FORMATO_REGISTRORETENCION(ccia, periodo, mes, numero, fechaini, fechafin, tipdocu, serdocu, numdocu, tipoanalisis);
+            DataTable Resultado = op.USP_FORMATO_REGISTRORETENCION(ccia, periodo, mes, numero, fechaini, fechafin, tipdocu, serdocu, numdocu, tipoanalisis);
             // Conditional copy: an earlier error on this object is kept when this report succeeds.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -132,8 +130,7 @@ namespace ReglaNegocio
                  DateTime F_IMPRESION)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_REPORTE_REGISTROCOMPRAS(CCIA, FECHAREG_INI, FECHAREG_FIN, FEMISION_INI, FEMISION_FIN, ID_CTACTE, TIPO_COMPRA, TIP_DOCU, MONEDA, ver_resumen, NORDEN, NQUIEBRE, F_IMPRESION);
+            DataTable Resultado = op.USP_REPORTE_REGISTROCOMPRAS(CCIA, FECHAREG_INI, FECHAREG_FIN, FEMISION_INI, FEMISION_FIN, ID_CTACTE, TIPO_COMPRA, TIP_DOCU, MONEDA, ver_resumen, NORDEN, NQUIEBRE, F_IMPRESION);
             // Conditional copy, as in the other report methods. The table comes back whatever the
             // error state is.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
@@ -142,8 +139,7 @@ namespace ReglaNegocio
         public DataTable USP_REPORTECOMPRASANALITICO(string ccia, string fecha_ini, string fecha_FIN, string tipo_compra, string PROVEEDOR, string TIPODOCUMENTO, string ARTICULO, string MONEDA, int QUIEBRE, int ORDEN)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_REPORTECOMPRASANALITICO(ccia, fecha_ini, fecha_FIN, tipo_compra, PROVEEDOR, TIPODOCUMENTO, ARTICULO, MONEDA, QUIEBRE, ORDEN);
+            DataTable Resultado = op.USP_REPORTECOMPRASANALITICO(ccia, fecha_ini, fecha_FIN, tipo_compra, PROVEEDOR, TIPODOCUMENTO, ARTICULO, MONEDA, QUIEBRE, ORDEN);
             // Only a non-empty error replaces SqlError here.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -151,8 +147,7 @@ namespace ReglaNegocio
         public DataTable USP_REPORTECOMPRASANALITICOCOMPROBANTE(string ccia, string tipo, string fecha_ini, string fecha_fin, string entidad, string tipodocumento, string moneda, int ntiporango, decimal nrangoini, decimal nrangofin, int orden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_REPORTECOMPRASANALITICOCOMPROBANTE(ccia, tipo, fecha_ini, fecha_fin, entidad, tipodocumento, moneda, ntiporango, nrangoini, nrangofin, orden);
+            DataTable Resultado = op.USP_REPORTECOMPRASANALITICOCOMPROBANTE(ccia, tipo, fecha_ini, fecha_fin, entidad, tipodocumento, moneda, ntiporango, nrangoini, nrangofin, orden);
             // Only a non-empty error replaces SqlError here.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -161,8 +156,7 @@ namespace ReglaNegocio
                     string nomlike, int norden, int ver_blanco, string tipo_asiento)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Tasientos> Resultado = new List<Entidades.Tasientos>();
-            Resultado = op.USP_TASIENTOS_CONSULTA(empresa, id_codigo, codigo, sigla, nomlike, norden, ver_blanco, tipo_asiento);
+            List<Entidades.Tasientos> Resultado = op.USP_TASIENTOS_CONSULTA(empresa, id_codigo, codigo, sigla, nomlike, norden, ver_blanco, tipo_asiento);
             // The list is returned as the data layer built it, with no copying. Callers share
             // those instances.
             this.SqlError = op.SqlError;
@@ -179,8 +173,7 @@ namespace ReglaNegocio
         public String UFC_TASIENTOS_MAXIMO_CODIGO(string empresa)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            string Resultado = String.Empty;
-            Resultado = op.UFC_TASIENTOS_MAXIMO_CODIGO(empresa);
+            string Resultado = op.UFC_TASIENTOS_MAXIMO_CODIGO(empresa);
             this.SqlError = op.SqlError;
             if (!String.IsNullOrEmpty(this.SqlError)) Resultado = "";
             return Resultado;
@@ -227,24 +220,21 @@ namespace ReglaNegocio
         public DataTable USP_IR_TRCOMPRAS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TRCOMPRAS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = op.USP_IR_TRCOMPRAS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
             return Resultado;
         }
         public DataTable USP_IR_TRCOBRANZAPAGO_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TRCOBRANZAPAGO_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = op.USP_IR_TRCOBRANZAPAGO_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
             return Resultado;
         }
         public DataTable USP_IR_TRANTICIPOS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TRANTICIPOS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = op.USP_IR_TRANTICIPOS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -252,8 +242,7 @@ namespace ReglaNegocio
             string fechaemisionini, string fechaemisionfin, string numdoculike, int modalidad, int nquiebre, int norden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_LISTADORETENCIONES(ccia, periodo, mes, numero, detalle, fechaemisionini, fechaemisionfin, numdoculike, modalidad, nquiebre, norden);
+            DataTable Resultado = op.USP_LISTADORETENCIONES(ccia, periodo, mes, numero, detalle, fechaemisionini, fechaemisionfin, numdoculike, modalidad, nquiebre, norden);
             // This is conditional, so SqlError is not cleared on success.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -261,8 +250,7 @@ namespace ReglaNegocio
         public DataTable USP_IR_TSEGURIDAD_USUARIOS(string usuario)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TSEGURIDAD_USUARIOS(usuario);
+            DataTable Resultado = op.USP_IR_TSEGURIDAD_USUARIOS(usuario);
             // This is conditional, so a stale error from an earlier call stays in place after a
             // successful lookup.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
@@ -357,8 +345,7 @@ namespace ReglaNegocio
         public DataTable USP_REPORTETIPOCAMBIO(string periodo, string mes)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_REPORTETIPOCAMBIO(periodo, mes);
+            DataTable Resultado = op.USP_REPORTETIPOCAMBIO(periodo, mes);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -370,8 +357,7 @@ namespace ReglaNegocio
             string idglosa, string numerodoclike, string LP_SERIE_LIKE)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_cab> Resultado = new List<Entidades.Trventas_cab>();
-            Resultado = op.USP_TRVENTAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, tipodocu, serdocu, numdocu, idglosa, numerodoclike, LP_SERIE_LIKE);
+            List<Entidades.Trventas_cab> Resultado = op.USP_TRVENTAS_CAB_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin, entidad, tipodocu, serdocu, numdocu, idglosa, numerodoclike, LP_SERIE_LIKE);
 
 
             this.SqlError = op.SqlError;
@@ -388,8 +374,7 @@ namespace ReglaNegocio
         public DataTable USP_IR_TRVENTAS_CAB(string empresa, string periodo, string tipo, string registro)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TRVENTAS_CAB(empresa, periodo, tipo, registro);
+            DataTable Resultado = op.USP_IR_TRVENTAS_CAB(empresa, periodo, tipo, registro);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -417,8 +402,7 @@ namespace ReglaNegocio
             string numero, string fechaini, string fechafin)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_det> Resultado = new List<Entidades.Trventas_det>();
-            Resultado = op.USP_TRVENTAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
+            List<Entidades.Trventas_det> Resultado = op.USP_TRVENTAS_DET_CONSULTA(empresa, periodo, tipo, mes, numero, fechaini, fechafin);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -426,8 +410,7 @@ namespace ReglaNegocio
             string numero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.Trventas_det_credito> Resultado = new List<Entidades.Trventas_det_credito>();
-            Resultado = op.USP_TRVENTAS_DET_CREDITO_CONSULTA(empresa, periodo, tipo, mes, numero);
+            List<Entidades.Trventas_det_credito> Resultado = op.USP_TRVENTAS_DET_CREDITO_CONSULTA(empresa, periodo, tipo, mes, numero);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -493,8 +476,7 @@ namespace ReglaNegocio
         public DataTable USP_IR_TNIVEL_VENTA(string empresa, string codigo)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_IR_TNIVEL_VENTA(empresa, codigo);
+            DataTable Resultado = op.USP_IR_TNIVEL_VENTA(empresa, codigo);
             this.SqlError = op.SqlError;
             return Resultado;
         }
@@ -517,8 +499,7 @@ namespace ReglaNegocio
                   string lp_ocompranumero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_GENPENDIENTENIATORCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
+            DataTable Resultado = op.USP_GENPENDIENTENIATORCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
             // Only failures are recorded here, and success leaves SqlError as it was.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -529,8 +510,7 @@ namespace ReglaNegocio
                  string lp_ocompranumero)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            DataTable Resultado = new DataTable();
-            Resultado = op.USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
+            DataTable Resultado = op.USP_REPORTE_NIALMAF_PENDIENTERCOMPRA(lp_ccia, lp_almacen, lp_femisionini, lp_femisionfin, lp_detalle, lp_serieguia, lp_numdoclike, lp_ocompraserie, lp_ocompranumero);
             // This follows the same conditional rule as the pending-purchases query above.
             if (op.SqlError.Length > 0) this.SqlError = op.SqlError;
             return Resultado;
@@ -551,8 +531,7 @@ namespace ReglaNegocio
         public List<Entidades.TTIPO_OPERACION_CONTABLE> USP_TTIPO_OPERACION_CONTABLE_CONSULTA(string codigo, int norden)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            List<Entidades.TTIPO_OPERACION_CONTABLE> Resultado = new List<Entidades.TTIPO_OPERACION_CONTABLE>();
-            Resultado = op.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(codigo, norden);
+            List<Entidades.TTIPO_OPERACION_CONTABLE> Resultado = op.USP_TTIPO_OPERACION_CONTABLE_CONSULTA(codigo, norden);
             this.SqlError = op.SqlError;
             return Resultado;
         }

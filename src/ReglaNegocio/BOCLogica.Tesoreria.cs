@@ -294,8 +294,7 @@ namespace ReglaNegocio
         public List<Tforma_Pago> USP_TFORMA_PAGO_LETRAS_CONSULTA(string idcodigo, string c_codigo, string nomlike, int norden, int ver_blanco)
         {
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            List<Tforma_Pago> oE = new List<Tforma_Pago>();
-            oE = spDBCCapaDatos.USP_TFORMA_PAGO_LETRAS_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
+            List<Tforma_Pago> oE = spDBCCapaDatos.USP_TFORMA_PAGO_LETRAS_CONSULTA(idcodigo, c_codigo, nomlike, norden, ver_blanco);
             SqlError = spDBCCapaDatos.SqlError;
             return oE;
         }
@@ -580,8 +579,7 @@ namespace ReglaNegocio
                                                                              string LP_REG_NUMERO)
         {
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            BindingList<THONORARIOS_DET> oE = new BindingList<THONORARIOS_DET>();
-            oE = spDBCCapaDatos.USP_THONORARIOS_DET_CONSULTA(LP_ID_REGISTRO, LP_EMPRESA, LP_PERIODO, LP_REG_MES, LP_REG_NUMERO);
+            BindingList<THONORARIOS_DET> oE = spDBCCapaDatos.USP_THONORARIOS_DET_CONSULTA(LP_ID_REGISTRO, LP_EMPRESA, LP_PERIODO, LP_REG_MES, LP_REG_NUMERO);
             SqlError = spDBCCapaDatos.SqlError;
             return oE;
         }
@@ -654,8 +652,7 @@ namespace ReglaNegocio
         public List<T_TIPOEEFF_EGP> USP_T_TIPOEEFF_EGP_CONSULTA(string codigo, string nombre, int ver_blanco, int norden)
         {
             DBCCapaDatos spDBCCapaDatos = new DBCCapaDatos(sql_setea());
-            List<T_TIPOEEFF_EGP> oE = new List<T_TIPOEEFF_EGP>();
-            oE = spDBCCapaDatos.USP_T_TIPOEEFF_EGP_CONSULTA(codigo, nombre, ver_blanco, norden);
+            List<T_TIPOEEFF_EGP> oE = spDBCCapaDatos.USP_T_TIPOEEFF_EGP_CONSULTA(codigo, nombre, ver_blanco, norden);
             SqlError = spDBCCapaDatos.SqlError;
             return oE;
         }

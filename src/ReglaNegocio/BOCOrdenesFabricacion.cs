@@ -553,8 +553,7 @@ namespace ReglaNegocio
             // This overload is chosen by its DtodtRelacionArticulos argument. LP_FECHA is passed
             // through as a string, so its format is whatever the data layer expects.
             CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion pDatos = new CapaAccesoDatos.Contabilidad.DBCOrdenesFabricacion();
-            BindingList<DtodtRelacionArticulos> Resultado = new BindingList<DtodtRelacionArticulos>();
-            Resultado = pDatos.USP_IR_TARTICULOS_FABRICAR(lpEstructura, LP_FECHA);
+            BindingList<DtodtRelacionArticulos> Resultado = pDatos.USP_IR_TARTICULOS_FABRICAR(lpEstructura, LP_FECHA);
             this.sqlError = pDatos.SqlError;
             return Resultado;
         }
