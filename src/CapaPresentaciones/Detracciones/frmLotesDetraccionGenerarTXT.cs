@@ -38,7 +38,7 @@ namespace CapaPresentaciones.Detracciones
                 }
                 else
                 {
-                    if (!this.btnImprimir.Focused & !this.btnSalir.Focused & !this.btnSalir.Focused)
+                    if (!this.btnImprimir.Focused & !this.btnSalir.Focused)
                     {
                         SendKeys.Send("\t");
                         return true;

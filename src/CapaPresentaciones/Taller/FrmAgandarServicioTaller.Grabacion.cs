@@ -354,14 +354,13 @@ namespace CapaPresentaciones.Taller
         /// </summary>
         internal int DetalleNuevoItem()
         {
-            int retorno = 0;
             List<int> items = new List<int>();
             // Validando lista items
             if (AcxDetalles_.RowCount > 0)
             {
                 for (int i1 = 0; i1 < AcxDetalles_.RowCount; i1++)
                 {
-                    retorno = i1; items.Add(i1);
+                    items.Add(i1);
                 }
             }
             else { items.Add(0); }

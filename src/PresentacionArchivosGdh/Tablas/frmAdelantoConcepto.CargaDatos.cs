@@ -429,7 +429,6 @@ namespace PresentacionArchivosGdh.Tablas
         {
             decimal dec_DiasLabora = Convert.ToDecimal(dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells[dgvRegistros.Name + "_factor_dias"].Value);
             string colNroDiasLabor = dgvRegistros.Name + "_ndias_labor";
-            decimal vlrDiasCalcu = (TxtPorcentaje.Value / 100) * dec_DiasLabora;
 
             // Set for the duration of the loop and cleared afterwards; the code that reads it is
             // not shown, so keep the reset after the loop if steps are added.
@@ -437,7 +436,7 @@ namespace PresentacionArchivosGdh.Tablas
             for (int j = 0; j <= dgvRegistros.Rows.Count - 1; j++)
             {
                 dec_DiasLabora = Convert.ToDecimal(dgvRegistros.Rows[j].Cells[dgvRegistros.Name + "_factor_dias"].Value);
-                vlrDiasCalcu = (TxtPorcentaje.Value / 100) * dec_DiasLabora;
+                decimal vlrDiasCalcu = (TxtPorcentaje.Value / 100) * dec_DiasLabora;
                 dgvRegistros.Rows[j].Cells[colNroDiasLabor].Value = vlrDiasCalcu;
                 // Moving CurrentCell to each row matters because u_SumaToriaDias and
                 // u_CalculaValorMontoIngresos are also called from CellValueChanged, where they
