@@ -385,11 +385,13 @@ namespace Clases
                         // The first read asks for nTopeRead+1 bytes and later reads for nTopeRead,
                         // both within the buffer length.
                         int bytesRead = vlReaderStream.Read(buffer, 0, (nTopeRead+1));
+                        // The size text is the same for every read of this file.
+                        string lStrLeidos = Rutinas.u_ExisteNombreCampo(dtFiles, "size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos";
                         while (bytesRead != 0)
                         {
                             BytesReads = BytesReads + bytesRead;
                             if (_lpPasaDelegadoSize != null)
-                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + (dtFiles.Columns.Contains("size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos"));
+                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + lStrLeidos);
 
                             vlStreamFile.Write(buffer, 0, bytesRead);
                             bytesRead = vlReaderStream.Read(buffer, 0, nTopeRead);                            
@@ -442,11 +444,13 @@ namespace Clases
                         // so an empty target file is created.
                         byte[] buffer = new byte[nTopeRead];
                         int bytesRead = vlReaderStream.Read(buffer, 0, buffer.Length);
+                        // The size text is the same for every read of this file.
+                        string lStrLeidos = Rutinas.u_ExisteNombreCampo(dtFiles, "size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos";
                         while (bytesRead != 0)
                         {
                             BytesReads = BytesReads + bytesRead;
                             if (_lpPasaDelegadoSize != null)
-                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + (dtFiles.Columns.Contains("size") ? " Leídos de " + string.Format("{0:N0}", dtFiles.Rows[Li]["size"]) : " Leídos"));
+                                _lpPasaDelegadoSize(string.Format("{0:N0}", BytesReads) + lStrLeidos);
 
                             vlStreamFile.Write(buffer, 0, bytesRead);
                             bytesRead = vlReaderStream.Read(buffer, 0, buffer.Length);
