@@ -2327,16 +2327,10 @@ BEGIN
     VALUES (IFNULL(prtn_empresa, ''), IFNULL(prtn_periodo, ''), IFNULL(prtn_tipo, ''), IFNULL(prtn_registro, ''), IFNULL(prtn_item, 0), IFNULL(prtn_glosa, ''), prtn_fechahora, IFNULL(prtn_usuario, ''));
 END //
 
--- The order's notes come here too, by their prtn_ names: they go to the notes.
-CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10), IN ptrt_registro VARCHAR(10), IN ptrt_item INT, IN ptrt_descripcion VARCHAR(500), IN ptrt_usuario VARCHAR(100), IN ptrt_fechahora DATETIME, IN ptrt_comentario VARCHAR(500), IN ptrt_codigodiagnostico VARCHAR(20), IN ptrt_precio DECIMAL(18,4), IN prtn_empresa VARCHAR(2), IN prtn_periodo VARCHAR(4), IN prtn_tipo VARCHAR(10), IN prtn_registro VARCHAR(10), IN prtn_item INT, IN prtn_glosa VARCHAR(500), IN prtn_fechahora DATETIME, IN prtn_usuario VARCHAR(100))
+CREATE OR REPLACE PROCEDURE SPU_INSERTAR_trtaller_det_tareas(IN ptrt_empresa VARCHAR(2), IN ptrt_periodo VARCHAR(4), IN ptrt_tipo VARCHAR(10), IN ptrt_registro VARCHAR(10), IN ptrt_item INT, IN ptrt_descripcion VARCHAR(500), IN ptrt_usuario VARCHAR(100), IN ptrt_fechahora DATETIME, IN ptrt_comentario VARCHAR(500), IN ptrt_codigodiagnostico VARCHAR(20), IN ptrt_precio DECIMAL(18,4))
 BEGIN
-    IF prtn_empresa IS NOT NULL THEN
-        INSERT INTO TRTALLER_DET_NOTAS (rtn_empresa, rtn_periodo, rtn_tipo, rtn_registro, rtn_item, rtn_glosa, rtn_fechahora, rtn_usuario)
-        VALUES (IFNULL(prtn_empresa, ''), IFNULL(prtn_periodo, ''), IFNULL(prtn_tipo, ''), IFNULL(prtn_registro, ''), IFNULL(prtn_item, 0), IFNULL(prtn_glosa, ''), prtn_fechahora, IFNULL(prtn_usuario, ''));
-    ELSE
-        INSERT INTO TRTALLER_DET_TAREAS (trt_empresa, trt_periodo, trt_tipo, trt_registro, trt_item, trt_descripcion, trt_usuario, trt_fechahora, trt_comentario, trt_codigodiagnostico, trt_precio)
-        VALUES (IFNULL(ptrt_empresa, ''), IFNULL(ptrt_periodo, ''), IFNULL(ptrt_tipo, ''), IFNULL(ptrt_registro, ''), IFNULL(ptrt_item, 0), IFNULL(ptrt_descripcion, ''), IFNULL(ptrt_usuario, ''), ptrt_fechahora, IFNULL(ptrt_comentario, ''), IFNULL(ptrt_codigodiagnostico, ''), IFNULL(ptrt_precio, 0));
-    END IF;
+    INSERT INTO TRTALLER_DET_TAREAS (trt_empresa, trt_periodo, trt_tipo, trt_registro, trt_item, trt_descripcion, trt_usuario, trt_fechahora, trt_comentario, trt_codigodiagnostico, trt_precio)
+    VALUES (IFNULL(ptrt_empresa, ''), IFNULL(ptrt_periodo, ''), IFNULL(ptrt_tipo, ''), IFNULL(ptrt_registro, ''), IFNULL(ptrt_item, 0), IFNULL(ptrt_descripcion, ''), IFNULL(ptrt_usuario, ''), ptrt_fechahora, IFNULL(ptrt_comentario, ''), IFNULL(ptrt_codigodiagnostico, ''), IFNULL(ptrt_precio, 0));
 END //
 
 -- The next number (6 digits) of the service agendas of a period and month.

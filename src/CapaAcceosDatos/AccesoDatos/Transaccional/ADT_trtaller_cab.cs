@@ -610,16 +610,13 @@ public partial class ADT_trtaller_cab : IADT_trtaller_cab<ENT_trtaller_cab>
                         rowAfect = cmd_detalleaccesorios.ExecuteNonQuery();
                     }
 
-                    // This loop calls the same procedure name as the task loop, but with rtn_
-                    // parameter names. The stored procedure must accept these parameter names, or
-                    // the call throws and everything rolls back.
                     foreach (var detalle in pEntCab.DetalleNotas)
                     {
                         cmd_detallenotas = new SqlCommand();
                         cmd_detallenotas.Connection = conn;
                         cmd_detallenotas.Transaction = tran;
                         cmd_detallenotas.CommandType = System.Data.CommandType.StoredProcedure;
-                        cmd_detallenotas.CommandText = "SPU_INSERTAR_trtaller_det_tareas";
+                        cmd_detallenotas.CommandText = "SPU_INSERTAR_trtaller_det_notas";
                         cmd_detallenotas.Parameters.Add(new SqlParameter("@prtn_empresa", System.Data.SqlDbType.VarChar)).Value =
                             detalle.rtn_empresa == null || detalle.rtn_empresa == ""
                                 ? (object)DBNull.Value
