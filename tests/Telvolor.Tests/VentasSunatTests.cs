@@ -217,7 +217,12 @@ namespace Telvolor.Tests
             Assert.Contains(combo, d => d.tstdc_TipoSerie == "03-B001" && d.tdoc_codigo == "03");
             Assert.Equal("B001", ocapa.USP_RVENTAS_SERIE_DOCUMENTO_N("01", "03-B001"));
             Assert.Equal("FACTURA", ocapa.USP_TDOCUMENTOS_CONSULTA("01", "01-F001", string.Empty, string.Empty, 0, GlobalesVariables._clasedocumentotodos, 0, string.Empty)[0].tdoc_descripcion);
+            ocapa.USP_TSUNAT_BANCOS_CONSULTA(string.Empty, string.Empty, 0, 0);
+            int largoCodigoBanco = GlobalesVariables.length_TSUNAT_BANCOS_tsmp_codigo;
+            Assert.True(largoCodigoBanco > 0);
             Assert.Contains(ocapa.USP_TDOCUMENTOS_SERIES_CONSULTA("01", string.Empty, string.Empty, 0), s => s.tipo_serie == "01-F001");
+            // The series query leaves the SUNAT banks screen's field widths as that screen read them.
+            Assert.Equal(largoCodigoBanco, GlobalesVariables.length_TSUNAT_BANCOS_tsmp_codigo);
             List<DtoRventasNumeroDocumento> numero = ocapa.USP_RVENTAS_NUMERO_DOCUMENTO_CONSULTA("01", "03", "B001");
             Assert.Equal(8, numero[0].maximo_numero.Length);
         }

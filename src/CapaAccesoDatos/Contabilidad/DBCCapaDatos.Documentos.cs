@@ -376,8 +376,7 @@ namespace CapaAccesoDatos.Contabilidad
                     SqlDataReader DataRdr = this.ComandoSql.ExecuteReader();
 
                     schemaTable = DataRdr.GetSchemaTable();
-                    // Widths are looked up by the tsbc_ column names and kept in globals that
-                    // other calls may overwrite.
+                    // Widths are looked up by the tsbc_ column names and kept in globals.
                     GlobalesVariables.length_TSUNAT_BANCOS_tsmp_codigo = this.RowFieldLength(schemaTable, "tsbc_codigo");
                     GlobalesVariables.length_TSUNAT_BANCOS_tsmp_descripcion = this.RowFieldLength(schemaTable, "tsbc_descripcion");
 
@@ -428,8 +427,6 @@ namespace CapaAccesoDatos.Contabilidad
                     SqlDataReader DataRdr = this.ComandoSql.ExecuteReader();
 
                     schemaTable = DataRdr.GetSchemaTable();
-                    GlobalesVariables.length_TSUNAT_BANCOS_tsmp_codigo = this.RowFieldLength(schemaTable, "tsbc_codigo");
-                    GlobalesVariables.length_TSUNAT_BANCOS_tsmp_descripcion = this.RowFieldLength(schemaTable, "tsbc_descripcion");
 
                     if (DataRdr.HasRows)
                     {
