@@ -524,7 +524,7 @@ namespace Telvolor.Tests
         }
 
         // Guide G095-00000001 with one line of five ART001 at 25, saved through the guide's logic.
-        static BOCLogica GrabarGuia()
+        static BOCLogica GrabarGuia(object peso = null)
         {
             var ocapa = new BOCLogica();
             ocapa.lanvinex_deleted("01", "G095", "00000001");
@@ -538,7 +538,7 @@ namespace Telvolor.Tests
             DataTable detalle = ocapa.detgrm_consulta("01", "G095", "00000001", "", "");
             DataRow linea = Rutinas.Insertintotable(detalle);
             linea["grd_ccia"] = "01"; linea["grd_serie"] = "G095"; linea["grd_numero"] = "00000001"; linea["grd_nroitm"] = 1;
-            linea["grd_codartic"] = 1; linea["grd_cantalm"] = 5; linea["grd_precio"] = 25; linea["grd_peso"] = 10; linea["grd_precio_servicio"] = 2.5m;
+            linea["grd_codartic"] = 1; linea["grd_cantalm"] = 5; linea["grd_precio"] = 25; linea["grd_peso"] = peso ?? 10; linea["grd_precio_servicio"] = 2.5m;
             detalle.Rows.Add(linea);
 
             Assert.True(ocapa.guiasremision_updated(cabecera, detalle), ocapa.SqlError);
@@ -564,6 +564,15 @@ namespace Telvolor.Tests
 
             Assert.True(ocapa.lanvinex_deleted("01", "G095", "00000001"), ocapa.SqlError);
             Assert.Empty(ocapa.cabgrm_consulta("01", "G095", "00000001", "", "").Rows);
+        }
+
+        [Fact]
+        public void Guia_de_remision_con_una_linea_sin_peso_se_graba()
+        {
+            var ocapa = GrabarGuia(DBNull.Value);
+            DataRow linea = Assert.Single(ocapa.detgrm_consulta("01", "G095", "00000001", "", "").Rows.Cast<DataRow>());
+            ocapa.lanvinex_deleted("01", "G095", "00000001");
+            Assert.Equal(DBNull.Value, linea["grd_peso"]);
         }
 
         [Fact]

@@ -479,11 +479,11 @@ namespace CapaAccesoDatos.Contabilidad
                             AddParametro("@grd_lote", SqlDbType.Char, detalle.Rows[id]["grd_lote"].ToString().Trim());
                             AddParametro("@grd_descrip", SqlDbType.Char, detalle.Rows[id]["grd_descrip"].ToString().Trim());
                             AddParametro("@grd_corrartic", SqlDbType.VarChar, detalle.Rows[id]["grd_corrartic"].ToString().Trim());
-                            AddParametro("@grd_peso", SqlDbType.Decimal, detalle.Rows[id]["grd_peso"].ToString().Trim());
+                            AddParametro("@grd_peso", SqlDbType.Decimal, detalle.Rows[id]["grd_peso"]);
 
-                            AddParametro("@grd_lista_precio", SqlDbType.Decimal, detalle.Rows[id]["grd_lista_precio"].ToString().Trim());
+                            AddParametro("@grd_lista_precio", SqlDbType.Decimal, detalle.Rows[id]["grd_lista_precio"]);
                             AddParametro("@grd_precio_servicio", SqlDbType.Decimal, detalle.Rows[id]["grd_precio_servicio"]);
-                            AddParametro("@grd_lista_precio_servicio", SqlDbType.Decimal, detalle.Rows[id]["grd_lista_precio_servicio"].ToString().Trim());
+                            AddParametro("@grd_lista_precio_servicio", SqlDbType.Decimal, detalle.Rows[id]["grd_lista_precio_servicio"]);
                             ComandoSql.ExecuteNonQuery();
                             ComandoSql.Parameters.Clear();
                         }
