@@ -41,9 +41,7 @@ namespace TalriMex
             else
                 ExRadControl.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CellSelect;
 
-            // Group customization is driven by Permite_Orden_Multiple, not by PermiteAgrupar.
-            // PermiteAgrupar only shows or hides the group panel below.
-            ExRadControl.OptionsCustomization.AllowGroup = Permite_Orden_Multiple;
+            ExRadControl.OptionsCustomization.AllowGroup = PermiteAgrupar;
             ExRadControl.OptionsCustomization.AllowSort = OrdenarColumnas;
 
             // The find panel is only turned on here. Passing false does not hide a panel left open
