@@ -567,6 +567,18 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Guia_de_remision_ve_cerrado_el_dia_de_cierre_de_su_almacen()
+        {
+            BaseDatos.Sql("REPLACE INTO TCIERRE_ALMACEN (ciealm_ccia, ciealm_almacen, dfecha, ciealm_cerrado) VALUES ('01', '01', '2095-03-04', 1)");
+            var ocapa = new BOCLogica();
+            bool cerrado = ocapa.FechaCerradaAlmacenes("01", "01", new DateTime(2095, 3, 4, 10, 30, 0));
+            bool abierto = ocapa.FechaCerradaAlmacenes("01", "01", new DateTime(2095, 3, 5));
+            BaseDatos.Sql("DELETE FROM TCIERRE_ALMACEN WHERE ciealm_ccia = '01' AND dfecha = '2095-03-04'");
+            Assert.True(cerrado);
+            Assert.False(abierto);
+        }
+
+        [Fact]
         public void Guia_de_remision_con_una_linea_sin_peso_se_graba()
         {
             var ocapa = GrabarGuia(DBNull.Value);

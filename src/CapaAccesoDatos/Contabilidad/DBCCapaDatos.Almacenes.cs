@@ -63,11 +63,8 @@ namespace CapaAccesoDatos.Contabilidad
         {
             var dt = new DataTable();
             bool blnRegistro = false;
-            // The date goes through Rutinas.Dtos and back through Convert.ToDateTime before the
-            // comparison, so it has to round-trip through that string form. A format that
-            // Convert.ToDateTime cannot parse under the current culture throws, and nothing in
-            // this method catches it.
-            string fechaanterior = Clases.Rutinas.Dtos(Fecha);
+            // The closing rows are compared with the date alone, without its time.
+            DateTime fechaanterior = Fecha.Date;
 
             if (SqlConexion(true))
             {
