@@ -107,42 +107,44 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Deletes one warehouse header per row of cabecera by calling the procedure once per row.
-        /// This method opens no connection itself, so the caller must have one open with ComandoSql
-        /// ready. An empty table skips the loop and still returns true.
+        /// Deletes one warehouse header per row of cabecera by calling the procedure once per row,
+        /// in a transaction of its own. An empty table skips the loop and still returns true.
         /// </summary>
         public bool cabalmacenes_deleted(DataTable cabecera)
         {
             int retVal = 1;
-            try
+            if (SqlConexion(true))
             {
-                for (int i = 0; i <= cabecera.Rows.Count - 1; i++)
+                try
                 {
-                    // AddStore runs again for every row, and the parameters are cleared after each
-                    // call, so no row inherits the previous row's values.
-                    AddStore("cabalmacenes_deleted");
+                    for (int i = 0; i <= cabecera.Rows.Count - 1; i++)
+                    {
+                        // AddStore runs again for every row, and the parameters are cleared after each
+                        // call, so no row inherits the previous row's values.
+                        AddStore("cabalmacenes_deleted");
 
-                    AddParametro("@mca_ccia", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_ccia"]);
-                    AddParametro("@mca_periodo", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_periodo"]);
-                    AddParametro("@mca_almacen", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_almacen"]);
-                    AddParametro("@mca_tvoucher", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_tvoucher"]);
-                    AddParametro("@mca_nvoucher", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_nvoucher"]);
+                        AddParametro("@mca_ccia", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_ccia"]);
+                        AddParametro("@mca_periodo", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_periodo"]);
+                        AddParametro("@mca_almacen", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_almacen"]);
+                        AddParametro("@mca_tvoucher", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_tvoucher"]);
+                        AddParametro("@mca_nvoucher", System.Data.SqlDbType.Char, cabecera.Rows[i]["mca_nvoucher"]);
 
-                    // The affected-row count is overwritten, so a row that matched nothing still
-                    // counts as success. An exception part-way through leaves the earlier rows
-                    // already deleted. Their undoing depends on a transaction that only the
-                    // caller's connection could supply.
-                    retVal = ComandoSql.ExecuteNonQuery();
-                    ComandoSql.Parameters.Clear();
+                        // The affected-row count is overwritten, so a row that matched nothing still
+                        // counts as success. An exception part-way through rolls back the earlier rows.
+                        retVal = ComandoSql.ExecuteNonQuery();
+                        ComandoSql.Parameters.Clear();
+                    }
+                    // Success only means that no exception was raised.
+                    retVal = 1;
                 }
-                // Success only means that no exception was raised.
-                retVal = 1;
+                catch (System.Exception ex)
+                {
+                    SqlError = ex.ToString() + " ERROR AL ELIMINAR ALMACENES";
+                    retVal = 0;
+                }
+                SqlDesconexion();
             }
-            catch (System.Exception ex)
-            {
-                SqlError = ex.ToString() + " ERROR AL ELIMINAR ALMACENES";
-                retVal = 0;
-            }
+            else retVal = 0;
             // Parameters are cleared on both the success and failure paths, so a failure does not
             // leave stale parameters on the shared command.
             ComandoSql.Parameters.Clear();
@@ -187,39 +189,43 @@ namespace CapaAccesoDatos.Contabilidad
         }
 
         /// <summary>
-        /// Writes one audit log row on a command that the caller must already have open; this
-        /// method never connects or disconnects. The reference is upper-cased and trimmed before it
-        /// is stored. A null log_referencia throws before the try block, leaving parameters already
-        /// added on the command.
+        /// Writes one audit log row in a transaction of its own. The reference is upper-cased and
+        /// trimmed before it is stored. A null log_referencia throws before the try block, leaving
+        /// parameters already added on the command.
         /// </summary>
         public bool pllog_updated_variables(string log_ccia, string log_periodo, string log_referencia, string log_clave, string log_user, DateTime log_updated,
             string log_pc, string log_accion, string log_glosa)
         {
             int retVal = 1;
 
-            AddStore("pllog_updated");
-            AddParametro("@log_ccia", System.Data.SqlDbType.Char, log_ccia);
-            AddParametro("@log_periodo", System.Data.SqlDbType.Char, log_periodo);
-            AddParametro("@log_referencia", System.Data.SqlDbType.Char, log_referencia.ToUpper().Trim());
-            AddParametro("@log_clave", System.Data.SqlDbType.Char, log_clave);
-            AddParametro("@log_user", System.Data.SqlDbType.Char, log_user);
-            AddParametro("@log_updated", System.Data.SqlDbType.DateTime, log_updated);
-            AddParametro("@log_pc", System.Data.SqlDbType.Char, log_pc);
-            AddParametro("@log_accion", System.Data.SqlDbType.Char, log_accion);
-            AddParametro("@log_glosa", System.Data.SqlDbType.Char, log_glosa);
+            if (SqlConexion(true))
+            {
+                AddStore("pllog_updated");
+                AddParametro("@log_ccia", System.Data.SqlDbType.Char, log_ccia);
+                AddParametro("@log_periodo", System.Data.SqlDbType.Char, log_periodo);
+                AddParametro("@log_referencia", System.Data.SqlDbType.Char, log_referencia.ToUpper().Trim());
+                AddParametro("@log_clave", System.Data.SqlDbType.Char, log_clave);
+                AddParametro("@log_user", System.Data.SqlDbType.Char, log_user);
+                AddParametro("@log_updated", System.Data.SqlDbType.DateTime, log_updated);
+                AddParametro("@log_pc", System.Data.SqlDbType.Char, log_pc);
+                AddParametro("@log_accion", System.Data.SqlDbType.Char, log_accion);
+                AddParametro("@log_glosa", System.Data.SqlDbType.Char, log_glosa);
 
-            try
-            {
-                retVal = ComandoSql.ExecuteNonQuery();
-                retVal = 1;
+                try
+                {
+                    retVal = ComandoSql.ExecuteNonQuery();
+                    retVal = 1;
+                }
+                catch (System.Exception ex)
+                {
+                    // This error text is shared with another routine, so the message alone does not
+                    // identify this log write.
+                    SqlError = ex.ToString() + " ERROR MANTENIMIENTO TIPO DE CAMBIO";
+                    retVal = 0;
+                }
+                SqlDesconexion();
             }
-            catch (System.Exception ex)
-            {
-                // This error text is shared with another routine, so the message alone does not
-                // identify this log write.
-                SqlError = ex.ToString() + " ERROR MANTENIMIENTO TIPO DE CAMBIO";
-                retVal = 0;
-            }
+            else retVal = 0;
             ComandoSql.Parameters.Clear();
 
             return retVal == 1;
