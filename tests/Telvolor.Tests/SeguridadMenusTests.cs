@@ -28,6 +28,22 @@ namespace Telvolor.Tests
         // ---------------------------------------------------------------------------------------
 
         [Fact]
+        public void Usuario_grabado_como_lo_arma_su_pantalla_guarda_su_firma()
+        {
+            // frmUsuarios hands the signature over as bytes, in bttemp_user_firma.
+            var ocapa = new BOCLogica();
+            var usuario = new Tseguridad_Usuarios();
+            usuario.BlanquearCampo();
+            usuario.user_id = "9Z9"; usuario.user_login = "FIRMA"; usuario.user_nom = "CON FIRMA"; usuario.user_activo = true;
+            usuario.user_clave = Rutinas.EncriptarServer("firma1", GlobalesVariables._encriptar);
+            usuario.bttemp_user_firma = Rutinas.ConvirtePictureaByte(new System.Drawing.Bitmap(4, 2));
+            Assert.True(ocapa.USP_TSEGURIDAD_USUARIOS_UPDATE(new List<Tseguridad_Usuarios> { usuario }), ocapa.SqlError);
+            var leido = Assert.Single(ocapa.USP_TSEGURIDAD_USUARIOS_CONSULTA("9Z9", string.Empty, string.Empty, string.Empty, 0));
+            ocapa.USP_TSEGURIDAD_USUARIOS_DELETE(new List<Tseguridad_Usuarios> { usuario });
+            Assert.Equal(4, leido.user_firma?.Width);
+        }
+
+        [Fact]
         public void El_acceso_a_un_proceso_pide_la_clave_cifrada_que_se_le_dio_al_usuario()
         {
             var ocapa = new BOCLogica();

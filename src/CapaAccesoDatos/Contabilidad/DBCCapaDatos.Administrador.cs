@@ -487,7 +487,7 @@ namespace CapaAccesoDatos.Contabilidad
                                 pus_cargo.Value = !String.IsNullOrEmpty(item.user_cargo) ? item.user_cargo : System.DBNull.Value;
                                 pus_security.Value = item.user_security;
                                 pus_activo.Value = item.user_activo;
-                                pus_firma.Value = item.user_firma != null ? item.user_firma : System.DBNull.Value;
+                                pus_firma.Value = item.bttemp_user_firma != null ? item.bttemp_user_firma : System.DBNull.Value;
                                 pus_id_roles.Value = !String.IsNullOrEmpty(item.id_roles_texto) ? item.id_roles_texto : System.DBNull.Value;
 
                                 cmd.ExecuteNonQuery();
