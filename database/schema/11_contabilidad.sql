@@ -2312,7 +2312,7 @@ END //
 CREATE OR REPLACE PROCEDURE USP_IR_TTIPO_COBRANZAPAGO_GASTO(IN ccia CHAR(2), IN idcpg INT)
 BEGIN
     SELECT CONCAT(g.trcd_periodo, '-', g.trcd_registro) AS Codigo, g.mcd_dcuenta AS Descripcion,
-           'Cobranzas / Pagos' AS Relacion
+           'Cobranzas / Pagos' AS Relacion, g.mcd_idcpg AS idcpg
       FROM TRCOBRANZAPAGO_GASTO_DET g
      WHERE g.trcd_empresa = ccia AND g.mcd_idcpg = idcpg;
 END //
