@@ -94,11 +94,11 @@ namespace CapaAccesoDatos.Contabilidad
                         // The row only counts when its dfecha equals the given date exactly: both
                         // the >= and the <= test must pass. A row for any other day is ignored, so
                         // a month with no row dated on that day reads as open.
-                        if (Convert.ToDateTime(dt.Rows[i]["dfecha"]) >= Convert.ToDateTime(fechaanterior))
+                        if (Convert.ToDateTime(dt.Rows[i]["dfecha"]) >= fechaanterior)
                         {
                             // If several rows share the same dfecha, the last one in reader order
                             // decides the result, because each match overwrites blnRegistro.
-                            if (Convert.ToDateTime(dt.Rows[i]["dfecha"]) <= Convert.ToDateTime(fechaanterior)) blnRegistro = Convert.ToBoolean(dt.Rows[i]["ciealm_cerrado"]);
+                            if (Convert.ToDateTime(dt.Rows[i]["dfecha"]) <= fechaanterior) blnRegistro = Convert.ToBoolean(dt.Rows[i]["ciealm_cerrado"]);
                         }
                     }
                 }
