@@ -410,7 +410,6 @@ namespace CapaAccesoDatos.Contabilidad
         {
             List<Tdocumentos_series> tabla = new List<Tdocumentos_series>();
             Tdocumentos_series registro = new Tdocumentos_series();
-            DataTable schemaTable = new DataTable();
             if (this.SqlConexion(false))
             {
                 this.AddStore("USP_TDOCUMENTOS_SERIES_CONSULTA");
@@ -425,8 +424,6 @@ namespace CapaAccesoDatos.Contabilidad
                 try
                 {
                     SqlDataReader DataRdr = this.ComandoSql.ExecuteReader();
-
-                    schemaTable = DataRdr.GetSchemaTable();
 
                     if (DataRdr.HasRows)
                     {
