@@ -637,11 +637,11 @@ namespace Presentacion.Seguridad
             {
                 List<ENT_usuario_rol> lResult;
 
-              int? id_usuario = Convert.ToInt32(this.dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_usuario"].Value);
-                
                 this.AcxDetalles.DataSource = new BindingList<ENT_usuario_rol>(new List<ENT_usuario_rol> { });
                 // A new user starts with no roles, not with those of the row the grid points at.
                 if (u_n_opsel == GlobalesVariables._mantenimientoadicion) return;
+              int? id_usuario = Convert.ToInt32(this.dgvRegistros.Rows[dgvRegistros.CurrentRow.Index].Cells["id_usuario"].Value);
+                
                 lResult = LN_usuario_rol.getListarusuario_rol(id_usuario, null);
                 if (lResult.ToList().Count > 0)
                 {
