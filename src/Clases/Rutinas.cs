@@ -626,9 +626,8 @@ namespace Clases
         }
 
         /// <summary>
-        /// Closes the MDI children of padre from last to first over a copy of MdiChildren, because
-        /// closing a form changes the array. A child that cancels its close stays open and is not
-        /// asked again.
+        /// Closes the MDI children of padre from last to first, over the array MdiChildren gives when
+        /// it is read. A child that cancels its close stays open and is not asked again.
         /// </summary>
         public static void CerrarFormulariosHijos(Form padre)
         {

@@ -92,8 +92,7 @@ namespace ReglaNegocio
         public DataTable USP_GENERARRETENCIONESCOMPRAS(string ccia, string iddetalle, string fechaini, string fechafin, decimal porcentaje_retencion, string numdoclike, decimal tipo_cambio, string periodo_descartar, string registro_descartar, string periodo_contable)
         {
             CapaAccesoDatos.Contabilidad.DBCCapaDatos op = new CapaAccesoDatos.Contabilidad.DBCCapaDatos(sql_setea());
-            // This empty table is replaced by the data layer's return value. If the data layer
-            // returns null, the caller receives null.
+            // If the data layer returns null, the caller receives null.
             DataTable Resultado = op.USP_GENERARRETENCIONESCOMPRAS(ccia, iddetalle, fechaini, fechafin, porcentaje_retencion, numdoclike, tipo_cambio, periodo_descartar, registro_descartar, periodo_contable);
             // Reading Length assumes the data layer's SqlError is never null. A null value would
             // throw here instead of returning the table.
