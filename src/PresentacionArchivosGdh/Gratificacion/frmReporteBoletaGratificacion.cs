@@ -193,7 +193,7 @@ namespace PresentacionArchivosGdh.Gratificacion
             }
             else
             {
-                if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+                if (keyData == Keys.Enter && txtCodCcosto.Focused)
                 {
                     System.Windows.Forms.SendKeys.Send("{tab}");
                     return true;

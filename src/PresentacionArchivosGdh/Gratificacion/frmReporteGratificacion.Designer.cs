@@ -218,7 +218,7 @@ namespace PresentacionArchivosGdh.Gratificacion
                     SendKeys.Send("{tab}");
                 return true;
             }           
-            else if ((keyData == Keys.Enter) && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+            else if ((keyData == Keys.Enter) && txtCodCcosto.Focused)
             {
                 SendKeys.Send("{tab}");
                 return true;

@@ -445,7 +445,7 @@ namespace PresentacionArchivosGdh.Tablas
             {
                 // While browsing, Enter moves on only from the cost-centre code box. Any other key
                 // goes to the base handling.
-                if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+                if (keyData == Keys.Enter && txtCodCcosto.Focused)
                 {
                     SendKeys.Send("{tab}");
                     return true;

@@ -445,7 +445,7 @@ namespace PresentacionArchivosGdh.Tablas
             else
             {
                 // In view mode, Enter also acts as Tab when the cost-centre code box has focus.
-                if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+                if (keyData == Keys.Enter && txtCodCcosto.Focused)
                 {
                     SendKeys.Send("{tab}");
                     return true;

@@ -284,7 +284,7 @@ namespace PresentacionArchivosGdh.Tablas
                     System.Windows.Forms.SendKeys.Send("{tab}");
                 return true;
             }
-            else if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+            else if (keyData == Keys.Enter && txtCodCcosto.Focused)
             {
                 System.Windows.Forms.SendKeys.Send("{tab}");
                 return true;

@@ -203,7 +203,7 @@ namespace PresentacionArchivosGdh.Tablas
             }
             // In the code boxes Enter also moves focus instead of reaching a default button, which
             // triggers Leave validation.
-            if (keyData == Keys.Enter && ((txtCodTrabajador.Focused || txtCodCcosto.Focused) || txtCodCcosto.Focused))
+            if (keyData == Keys.Enter && (txtCodTrabajador.Focused || txtCodCcosto.Focused))
             {
                 SendKeys.Send("{tab}");
                 return true;

@@ -282,7 +282,7 @@ namespace PresentacionArchivosGdh.Tablas
                     SendKeys.Send("{tab}");
                 return true;
             }
-            else if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+            else if (keyData == Keys.Enter && txtCodCcosto.Focused)
             {
                 SendKeys.Send("{tab}");
                 return true;

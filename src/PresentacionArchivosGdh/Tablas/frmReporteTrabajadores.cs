@@ -175,7 +175,7 @@ namespace PresentacionArchivosGdh.Tablas
 
             // Enter in the centre of cost box also moves to the next control. This makes the Leave
             // validation run rather than triggering a button.
-            if (keyData == Keys.Enter && (txtCodCcosto.Focused || txtCodCcosto.Focused))
+            if (keyData == Keys.Enter && txtCodCcosto.Focused)
             {
                 SendKeys.Send("{tab}");
                 return true;
