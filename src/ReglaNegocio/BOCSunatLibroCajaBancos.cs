@@ -27,13 +27,12 @@ namespace ReglaNegocio
 
         /// <summary>
         /// The entity fields are filled here, but the report methods send lpEmpresa and their own
-        /// entity argument, not pToEntidad.
+        /// entity argument, not pToEntidad. The company is the one the program works in.
         /// </summary>
         public BOCSunatLibroCajaBancos(string LP_PERIODO, string LP_MES, int LP_ORDEN, string LP_MONEDA, string LP_FECHA_IMPRESION)
         {
             pToEntidad.Limpiar();
-            // lpEmpresa still holds its initial empty string at this point, because this
-            // constructor never assigns it.
+            lpEmpresa = Clases.GlobalesVariables.company;
             pToEntidad.LP_EMPRESA = lpEmpresa;
             pToEntidad.LP_PERIODO = LP_PERIODO;
             pToEntidad.LP_MES = LP_MES;

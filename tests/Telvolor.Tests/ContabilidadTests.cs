@@ -1255,6 +1255,32 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Libro_caja_y_bancos_sunat_hecho_con_los_datos_del_reporte_lista_el_efectivo_de_la_empresa()
+        {
+            // Built from the period, month, order, currency and print date, it queries the company the program works in.
+            BorrarVoucher(new BOCLogica(), "2067", SubDiarioDiario, "04000001");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_CAB (mcc_empresa, mcc_periodo, mcc_idsubdiario, mcc_registro, mcc_moneda, mcc_fecha, mcc_tcambio, "
+                + "mcc_glosa, mcc_flag) VALUES ('01', '2067', 5, '04000001', '01', '2067-04-10', 3.75, 'VENTA AL CONTADO', 1)");
+            BaseDatos.Sql("INSERT INTO TMOVCONTABLES_DET (mcd_empresa, mcd_periodo, mcd_idsubdiario, mcd_registro, mcd_nroitem, mcd_cuenta, mcd_codh, "
+                + "mcd_importe1, mcd_importe2) VALUES ('01', '2067', 5, '04000001', '001', '101101', 'D', 250, 66.67), "
+                + "('01', '2067', 5, '04000001', '002', '701101', 'H', 250, 66.67)");
+            try
+            {
+                var parametros = new DTOSunatLibroCajaBancos();
+                parametros.Limpiar();
+                parametros.LP_PERIODO = "2067"; parametros.LP_MES = "04";
+                var libro = new BOCSunatLibroCajaBancos("2067", "04", 1, GlobalesVariables._monedasoles, "30/04/2067");
+
+                DataRow fila = Assert.Single(libro.USP_REPORTE_LIBRO_CAJA_BANCOS_SUNAT_EFECTIVO(parametros).Rows.Cast<DataRow>());
+                Assert.Equal(250m, Convert.ToDecimal(fila["deudor"]));
+            }
+            finally
+            {
+                BorrarVoucher(new BOCLogica(), "2067", SubDiarioDiario, "04000001");
+            }
+        }
+
+        [Fact]
         public void Conciliacion_bancaria_da_los_conciliados_los_pendientes_o_ambos()
         {
             // frmReporteConciliacionBancos: 1 "Conciliados y Pendientes", 2 "Conciliados", 3 "Pendientes". Of two bank
