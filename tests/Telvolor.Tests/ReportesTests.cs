@@ -244,6 +244,20 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Inventario_y_balances_38_acumula_en_cada_pie_los_totales_sin_signo_de_los_grupos()
+        {
+            var datos = Tabla("empresa,ruc_empresa,codigo_documento,documento_detalle,nombre_detalle,tipo_documento,numero_documento,f_emision,saldo_s:d",
+                new object[] { "EMPRESA DEMO SAC", "20100000001", "01", "C1", "CLIENTE UNO", "01", "F001-1", "10/01/2024", 100m },
+                new object[] { "EMPRESA DEMO SAC", "20100000001", "01", "C2", "CLIENTE DOS", "01", "F001-2", "11/01/2024", 50m },
+                new object[] { "EMPRESA DEMO SAC", "20100000001", "07", "C1", "CLIENTE UNO", "07", "FC01-1", "12/01/2024", -30m });
+
+            var pies = Imprimir(new crdInventarioBalances_38_Detallado(), datos).Replace("\"", "").Split('\n').Where(l => l.Contains("TOTALES :")).ToList();
+
+            Assert.Equal(2, pies.Count);
+            Assert.Contains(N2(180m), pies[1]);
+        }
+
+        [Fact]
         public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
         {
             var filas = new List<ENT_AFPNET>

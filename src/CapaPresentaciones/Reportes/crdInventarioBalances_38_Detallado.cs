@@ -85,8 +85,23 @@ namespace CapaPresentaciones.Reportes {
         private DevExpress.XtraReports.Parameters.Parameter titulo;
         private System.ComponentModel.IContainer components = null;
         
+        /// <summary>
+        /// The masked totals of the groups printed so far; each group footer adds its own.
+        /// </summary>
+        private decimal acum;
+
         public crdInventarioBalances_38_Detallado() {
             this.InitializeComponent();
+            this.BeforePrint += (sender, e) => acum = 0;
+            this.TotalGeneral_1.BeforePrint += TotalGeneral_1_BeforePrint;
+        }
+
+        /// <summary>
+        /// Prints the running total of the groups' masked totals, this group's included.
+        /// </summary>
+        private void TotalGeneral_1_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e) {
+            acum += System.Convert.ToDecimal(this.GetCurrentColumnValue("TotalGrupoMascara"));
+            this.TotalGeneral_1.Text = acum.ToString("#,##0.00");
         }
         
         /// <summary>
