@@ -113,12 +113,11 @@ namespace CapaPresentaciones.Detracciones
             string lpdoc = "";
             if (Fecha1.Enabled) lpspemision = Clases.Rutinas.Dtos(Fecha1.Value);
             if (fecha2.Enabled) lpspfinal = Clases.Rutinas.Dtos(fecha2.Value);
-            // lpifprov is read before validaProveedor runs, so the query uses the id left by the
-            // previous validation rather than one this call may set.
+            // lpifprov is read after validaProveedor, so the query uses the id of the code in the box.
             if (txtdetalle.Enabled)
             {
-                lpifprov = txtIdDetalle.Text;
                 validaProveedor();
+                lpifprov = txtIdDetalle.Text;
             }
 
             if (txtnumdoclike.Enabled) lpdoc = txtnumdoclike.Text.Trim();
