@@ -37,15 +37,15 @@ namespace TelriRel.FormWindows
         }
 
         /// <summary>
-        /// Shows only an OK button, so closing the dialog returns true in practice; vIntIcono and
-        /// vIntBotones are not read.
+        /// Asks with Yes and No buttons and returns true only for Yes; vIntIcono and vIntBotones are
+        /// not read.
         /// </summary>
         public bool setRadMensajePregunta(string vStrMsg, string vStrTitulo = "Mensaje de la Aplicación", int vIntIcono = 6, int vIntBotones = 4, IWin32Window pFrmFormularioOrigen = null)
         {
             bool vBol = false;
 
-            DialogResult result = MessageBox.Show(pFrmFormularioOrigen, vStrMsg, vStrTitulo, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            if (result == DialogResult.OK)
+            DialogResult result = MessageBox.Show(pFrmFormularioOrigen, vStrMsg, vStrTitulo, MessageBoxButtons.YesNo, MessageBoxIcon.Information);
+            if (result == DialogResult.Yes)
             {
                 vBol = true;
             }
