@@ -370,10 +370,9 @@ namespace ReglaNegocio
                 FEMISIONINI, FEMISIONFIN, SALDOS, VMNUMDOCLIKE, RELCUENTASMAYOR, HASTAMESCONTABLE, LP_FILTRO_CTACTE, LP_SERIE_DOCUMENTO, LP_DESCARTAR_PERIODO, LP_DESCARTAR_ID_ASIENTO, LP_DESCARTAR_R_ASIENTO, 
                 LP_NO_INCLUIR_ASIENTOS_CANJE_LET,LP_TIPOSS_DOCUMENTO, LP_SERIES_DOCUMENTO, LP_NUMERO_DOCUMENTO);
             // Unlike the other methods in this class, SqlError is overwritten here only when the
-            // data layer reports a non-empty message. After a clean load, SqlError keeps whatever
-            // text an earlier call on this object left behind. Callers that test SqlError after
-            // this method may therefore see an older error. Reading objBDatos.SqlError.Length also
-            // requires the data layer's SqlError to be non-null.
+            // data layer reports a non-empty message. sql_setea, called above for the data object,
+            // has already cleared it, so a clean load leaves it empty. The data layer's SqlError
+            // starts empty and only takes an exception's message, so it is never null.
             if (objBDatos.SqlError.Length > 0)
                 SqlError = objBDatos.SqlError;
 
