@@ -258,6 +258,19 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Planilla_general_suma_en_el_total_del_documento_todas_sus_planillas()
+        {
+            var datos = Tabla("quiebre01,c_planilla,t_planilla,c_trabajador,t_trabajador,ingreso_sueldobasico:d,ingreso_cts:d",
+                new object[] { "01", "01", "EMPLEADOS", "T001", "ANA", 1000m, 100m },
+                new object[] { "01", "02", "OBREROS", "T002", "LUIS", 500m, 50m });
+
+            string total = Imprimir(new crdPlanillaGeneralSueldos(), datos).Replace("\"", "").Split('\n').Single(l => l.Contains("Total Documento"));
+
+            Assert.Contains(",1500,", total);
+            Assert.Contains(",150,", total);
+        }
+
+        [Fact]
         public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
         {
             var filas = new List<ENT_AFPNET>

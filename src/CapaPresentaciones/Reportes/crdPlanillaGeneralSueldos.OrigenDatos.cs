@@ -3,7 +3,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdPlanillaGeneralSueldos : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Subtotals restart at each group; planilla_total adds to aportes_total.
+        /// The report footer's sums run over the whole report; planilla_total adds to aportes_total.
         /// </summary>
         private void InitializeComponentPart9()
         {
@@ -30,7 +30,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresocts1.Name = "Sumadeingresocts1";
             this.Sumadeingresocts1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresocts1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresocts1.Summary = xrSummary1;
             this.Sumadeingresocts1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -49,7 +49,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresovacacionestruncas1.Name = "Sumadeingresovacacionestruncas1";
             this.Sumadeingresovacacionestruncas1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresovacacionestruncas1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresovacacionestruncas1.Summary = xrSummary2;
             this.Sumadeingresovacacionestruncas1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -68,7 +68,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresogratificacion1.Name = "Sumadeingresogratificacion1";
             this.Sumadeingresogratificacion1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresogratificacion1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresogratificacion1.Summary = xrSummary3;
             this.Sumadeingresogratificacion1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -87,7 +87,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresogratificacionbono1.Name = "Sumadeingresogratificacionbono1";
             this.Sumadeingresogratificacionbono1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresogratificacionbono1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadeingresogratificacionbono1.Summary = xrSummary4;
             this.Sumadeingresogratificacionbono1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -106,7 +106,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafptotal1.Name = "Sumadedescuentoafptotal1";
             this.Sumadedescuentoafptotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafptotal1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoafptotal1.Summary = xrSummary5;
             this.Sumadedescuentoafptotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //
@@ -125,7 +125,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoaportefcjmms1.Name = "Sumadedescuentoaportefcjmms1";
             this.Sumadedescuentoaportefcjmms1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoaportefcjmms1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             this.Sumadedescuentoaportefcjmms1.Summary = xrSummary6;
             this.Sumadedescuentoaportefcjmms1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             //

@@ -3,7 +3,7 @@ namespace CapaPresentaciones.Reportes
     public partial class crdPlanillaGeneralSueldos : DevExpress.XtraReports.UI.XtraReport
     {
         /// <summary>
-        /// Every summary runs per group, so totals restart at each group break.
+        /// Every summary in the report footer runs over the whole report.
         /// </summary>
         private void InitializeComponentPart8()
         {
@@ -35,7 +35,7 @@ namespace CapaPresentaciones.Reportes
             DevExpress.XtraReports.UI.XRSummary xrSummary50 = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrSummary51 = new DevExpress.XtraReports.UI.XRSummary();
 
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeganacondiciontrabajo1.Summary = xrSummary25;
             Sumadeganacondiciontrabajo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -52,7 +52,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresosueldobasico1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresosueldobasico1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
 
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresosueldobasico1.Summary = xrSummary26;
             Sumadeingresosueldobasico1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -69,7 +69,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresoasignacionfam1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresoasignacionfam1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary27.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresoasignacionfam1.Summary = xrSummary27;
             Sumadeingresoasignacionfam1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -86,7 +86,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresocondiciontrabajo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresocondiciontrabajo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary28.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresocondiciontrabajo1.Summary = xrSummary28;
             Sumadeingresocondiciontrabajo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -103,7 +103,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresohorasextras1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresohorasextras1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
 
-            xrSummary29.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary29.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresohorasextras1.Summary = xrSummary29;
             Sumadeingresohorasextras1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -120,7 +120,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresootros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresootros1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary30.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresootros1.Summary = xrSummary30;
             Sumadeingresootros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -137,7 +137,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoafpaporteobligatorio1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoafpaporteobligatorio1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary31.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoafpaporteobligatorio1.Summary = xrSummary31;
             Sumadedescuentoafpaporteobligatorio1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -154,7 +154,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoafpcomision1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoafpcomision1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary32.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoafpcomision1.Summary = xrSummary32;
             Sumadedescuentoafpcomision1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -171,7 +171,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoafpseguro1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoafpseguro1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary33.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoafpseguro1.Summary = xrSummary33;
             Sumadedescuentoafpseguro1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -188,7 +188,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoonp1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoonp1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary34.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoonp1.Summary = xrSummary34;
             Sumadedescuentoonp1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -205,7 +205,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoretencion5ta1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoretencion5ta1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
 
-            xrSummary35.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary35.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoretencion5ta1.Summary = xrSummary35;
             Sumadedescuentoretencion5ta1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -222,7 +222,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoretencionjudicial1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoretencionjudicial1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary36.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoretencionjudicial1.Summary = xrSummary36;
             Sumadedescuentoretencionjudicial1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -239,7 +239,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentoadelantosueldo1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentoadelantosueldo1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary37.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary37.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentoadelantosueldo1.Summary = xrSummary37;
             Sumadedescuentoadelantosueldo1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -256,7 +256,7 @@ namespace CapaPresentaciones.Reportes
             Sumadedescuentootros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadedescuentootros1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary38.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadedescuentootros1.Summary = xrSummary38;
             Sumadedescuentootros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -273,7 +273,7 @@ namespace CapaPresentaciones.Reportes
             Sumadevalorimporteconceptoplanilla021.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadevalorimporteconceptoplanilla021.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary39.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadevalorimporteconceptoplanilla021.Summary = xrSummary39;
             Sumadevalorimporteconceptoplanilla021.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -290,7 +290,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeaporteessalud1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeaporteessalud1.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
 
-            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary40.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeaporteessalud1.Summary = xrSummary40;
             Sumadeaporteessalud1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -307,7 +307,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeaporteessaludvida1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeaporteessaludvida1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
 
-            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary41.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeaporteessaludvida1.Summary = xrSummary41;
             Sumadeaporteessaludvida1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -324,7 +324,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeaportesctr1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeaportesctr1.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
 
-            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary42.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeaportesctr1.Summary = xrSummary42;
             Sumadeaportesctr1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -341,7 +341,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresovacaciones1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresovacaciones1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary43.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresovacaciones1.Summary = xrSummary43;
             Sumadeingresovacaciones1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -359,7 +359,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeplanillatotal3.SizeF = new System.Drawing.SizeF(100F, 16.66667F);
             Sumadeplanillatotal3.StylePriority.UseTextAlignment = false;
 
-            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary44.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeplanillatotal3.Summary = xrSummary44;
             Sumadeplanillatotal3.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
@@ -376,7 +376,7 @@ namespace CapaPresentaciones.Reportes
             Sumadevalorimporteconceptoplanilla011.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadevalorimporteconceptoplanilla011.SizeF = new System.Drawing.SizeF(75F, 16.66667F);
 
-            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary45.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadevalorimporteconceptoplanilla011.Summary = xrSummary45;
             Sumadevalorimporteconceptoplanilla011.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -393,7 +393,7 @@ namespace CapaPresentaciones.Reportes
             Sumadetotalplanilla1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadetotalplanilla1.SizeF = new System.Drawing.SizeF(75F, 16.66667F);
 
-            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary46.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadetotalplanilla1.Summary = xrSummary46;
             Sumadetotalplanilla1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -410,7 +410,7 @@ namespace CapaPresentaciones.Reportes
             Sumadevalorimporteconceptoplanilla031.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadevalorimporteconceptoplanilla031.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
 
-            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary47.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadevalorimporteconceptoplanilla031.Summary = xrSummary47;
             Sumadevalorimporteconceptoplanilla031.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -427,7 +427,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeganatotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeganatotal1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
 
-            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary48.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeganatotal1.Summary = xrSummary48;
             Sumadeganatotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -444,7 +444,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeganaotros1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeganaotros1.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
 
-            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary49.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeganaotros1.Summary = xrSummary49;
             Sumadeganaotros1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -461,7 +461,7 @@ namespace CapaPresentaciones.Reportes
             Sumadetotalmextras1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadetotalmextras1.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
 
-            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary50.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadetotalmextras1.Summary = xrSummary50;
             Sumadetotalmextras1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
@@ -478,7 +478,7 @@ namespace CapaPresentaciones.Reportes
             Sumadeingresohorasextras351.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             Sumadeingresohorasextras351.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
 
-            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
+            xrSummary51.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
             Sumadeingresohorasextras351.Summary = xrSummary51;
             Sumadeingresohorasextras351.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
 
