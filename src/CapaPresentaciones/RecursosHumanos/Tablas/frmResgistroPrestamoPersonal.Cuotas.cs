@@ -104,7 +104,7 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             List<ENT_trprestamoper_det> vListaCui = new List<ENT_trprestamoper_det>();
             List<ENT_trprestamoper_det> vListaCuiGrilla = new List<ENT_trprestamoper_det>();
             int monto_redondeado = 0;
-            int ajuste = 0;
+            decimal ajuste = 0;
             decimal mtoInteres = 0;
 
             // The interest rate is used as a percentage, fractions included. Example: amount
@@ -116,9 +116,9 @@ namespace CapaPresentaciones.RecursosHumanos.Tablas
             // Division by zero when the instalment count is 0. Example: total 1050 over 4
             // instalments gives 262 each, since 262.5 is truncated.
             monto_redondeado = Convert.ToInt32(Math.Truncate(mtoTotal / cantidadCuotas));
-            // The remainder goes to the first instalment so the schedule adds up to the total.
-            // Example: 1050 % 4 = 2, so the instalments are 264, 262, 262 and 262.
-            ajuste = Convert.ToInt32(mtoTotal % cantidadCuotas);
+            // The remainder, cents included, goes to the first instalment so the schedule adds up
+            // to the total. Example: 1050 % 4 = 2, so the instalments are 264, 262, 262 and 262.
+            ajuste = mtoTotal % cantidadCuotas;
 
             // Buscar parámetros tipo de pago
             var tipoPago_ = iLisTipoPago.Where(tp => tp.IdTipoPago == 4).FirstOrDefault();
