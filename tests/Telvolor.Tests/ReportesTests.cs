@@ -271,6 +271,18 @@ namespace Telvolor.Tests
         }
 
         [Fact]
+        public void Documentos_por_vencer_totalizan_cada_grupo_de_cuentas_con_todas_sus_cuentas()
+        {
+            var datos = Tabla("cod_grupo_cuenta,nom_grupo_cuenta,cuenta,nomcuenta,deuda_no_vencida_mn:d",
+                new object[] { "12", "CLIENTES", "121201", "FACTURAS MN", 100m },
+                new object[] { "12", "CLIENTES", "121202", "LETRAS MN", 50m });
+
+            var grupos = Imprimir(new crdDocumentosVencimiento(), datos).Replace("\"", "").Split('\n').Where(l => l.Contains("TOTAL DEUDA")).ToList();
+
+            Assert.Single(grupos);
+        }
+
+        [Fact]
         public void Reporte_de_afp_totaliza_las_retenciones_y_el_total_afp()
         {
             var filas = new List<ENT_AFPNET>
