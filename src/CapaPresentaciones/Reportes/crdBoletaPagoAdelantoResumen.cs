@@ -43,8 +43,8 @@ namespace CapaPresentaciones.Reportes
 		private XRLabel ingresovacaciones1;
 		private XRLabel planilla_total_1;
 		/// <summary>
-		/// Bands nest in declaration order: the payroll group header wraps the group header, so
-		/// group subtotals print before payroll subtotals.
+		/// Bands nest by Level: this payroll group header (Level 1) wraps the group header (Level
+		/// 0), so group subtotals print before payroll subtotals.
 		/// </summary>
 		private GroupHeaderBand GroupHeaderArea1;
 		private XRLabel GroupNamecplanilla1;
@@ -89,8 +89,8 @@ namespace CapaPresentaciones.Reportes
 		/// <summary>
 		/// The footer for the outer grouping repeats the inner footer's columns, but the sums run
 		/// over the whole payroll. The digit at the end of each name does not mark its level:
-		/// Sumadediastotal2 sits in this footer while Sumadediasnototal2 sits here too, and
-		/// Sumadediastotal1 also belongs here.
+		/// Sumadediastotal1 and Sumadediasnototal2 sit in this footer, while Sumadediastotal2 sits
+		/// in GroupFooterArea2.
 		/// </summary>
 		private GroupFooterBand GroupFooterArea1;
 		private XRLabel Text9;
