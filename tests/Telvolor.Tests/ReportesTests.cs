@@ -258,16 +258,18 @@ namespace Telvolor.Tests
         }
 
         [Fact]
-        public void Planilla_general_suma_en_el_total_del_documento_todas_sus_planillas()
+        public void Planilla_general_suma_cada_planilla_en_su_pie_y_todas_en_el_total_del_documento()
         {
             var datos = Tabla("quiebre01,c_planilla,t_planilla,c_trabajador,t_trabajador,ingreso_sueldobasico:d,ingreso_cts:d",
                 new object[] { "01", "01", "EMPLEADOS", "T001", "ANA", 1000m, 100m },
                 new object[] { "01", "02", "OBREROS", "T002", "LUIS", 500m, 50m });
 
-            string total = Imprimir(new crdPlanillaGeneralSueldos(), datos).Replace("\"", "").Split('\n').Single(l => l.Contains("Total Documento"));
+            var lineas = Imprimir(new crdPlanillaGeneralSueldos(), datos).Replace("\"", "").Split('\n');
+            string total = lineas.Single(l => l.Contains("Total Documento"));
 
             Assert.Contains(",1500,", total);
             Assert.Contains(",150,", total);
+            Assert.Contains(",500,", lineas.Last(l => l.Contains("Total Planilla")));
         }
 
         [Fact]

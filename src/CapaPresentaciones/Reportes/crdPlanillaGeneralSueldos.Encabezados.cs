@@ -5,7 +5,7 @@ namespace CapaPresentaciones.Reportes
         #region Designer generated code
 
         /// <summary>
-        /// Bonus, pension and fund totals accumulate across the whole report, not per page.
+        /// Bonus, pension and fund totals sum each payroll in its footer.
         /// </summary>
         private void InitializeComponentPart6()
         {
@@ -24,7 +24,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadeingresogratificacionbono2.Name = "Sumadeingresogratificacionbono2";
             this.Sumadeingresogratificacionbono2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresogratificacionbono2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresogratificacionbono2.Summary = xrSummary3;
             this.Sumadeingresogratificacionbono2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -43,7 +43,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoafptotal2.Name = "Sumadedescuentoafptotal2";
             this.Sumadedescuentoafptotal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafptotal2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafptotal2.Summary = xrSummary4;
             this.Sumadedescuentoafptotal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -62,7 +62,7 @@ namespace CapaPresentaciones.Reportes
             this.Sumadedescuentoaportefcjmms2.Name = "Sumadedescuentoaportefcjmms2";
             this.Sumadedescuentoaportefcjmms2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoaportefcjmms2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoaportefcjmms2.Summary = xrSummary5;
             this.Sumadedescuentoaportefcjmms2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 

@@ -41,7 +41,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpaporteobligatorio4.Name = "Sumadedescuentoafpaporteobligatorio4";
             this.Sumadedescuentoafpaporteobligatorio4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpaporteobligatorio4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpaporteobligatorio4.Summary = summary1;
             this.Sumadedescuentoafpaporteobligatorio4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafpcomision4.BackColor = System.Drawing.Color.Transparent;
@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpcomision4.Name = "Sumadedescuentoafpcomision4";
             this.Sumadedescuentoafpcomision4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpcomision4.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpcomision4.Summary = summary2;
             this.Sumadedescuentoafpcomision4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafpseguro4.BackColor = System.Drawing.Color.Transparent;
@@ -73,7 +73,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpseguro4.Name = "Sumadedescuentoafpseguro4";
             this.Sumadedescuentoafpseguro4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpseguro4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpseguro4.Summary = summary3;
             this.Sumadedescuentoafpseguro4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoafptotal4.BackColor = System.Drawing.Color.Transparent;
@@ -89,7 +89,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafptotal4.Name = "Sumadedescuentoafptotal4";
             this.Sumadedescuentoafptotal4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafptotal4.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafptotal4.Summary = summary4;
             this.Sumadedescuentoafptotal4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoonp4.BackColor = System.Drawing.Color.Transparent;
@@ -105,7 +105,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoonp4.Name = "Sumadedescuentoonp4";
             this.Sumadedescuentoonp4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoonp4.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoonp4.Summary = summary5;
             this.Sumadedescuentoonp4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoaportefcjmms4.BackColor = System.Drawing.Color.Transparent;
@@ -121,7 +121,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoaportefcjmms4.Name = "Sumadedescuentoaportefcjmms4";
             this.Sumadedescuentoaportefcjmms4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoaportefcjmms4.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            summary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoaportefcjmms4.Summary = summary6;
             this.Sumadedescuentoaportefcjmms4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoretencion5ta4.BackColor = System.Drawing.Color.Transparent;
@@ -137,7 +137,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoretencion5ta4.Name = "Sumadedescuentoretencion5ta4";
             this.Sumadedescuentoretencion5ta4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencion5ta4.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            summary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencion5ta4.Summary = summary7;
             this.Sumadedescuentoretencion5ta4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoretencionjudicial4.BackColor = System.Drawing.Color.Transparent;
@@ -153,7 +153,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoretencionjudicial4.Name = "Sumadedescuentoretencionjudicial4";
             this.Sumadedescuentoretencionjudicial4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencionjudicial4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencionjudicial4.Summary = summary8;
             this.Sumadedescuentoretencionjudicial4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentoadelantosueldo4.BackColor = System.Drawing.Color.Transparent;
@@ -169,7 +169,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoadelantosueldo4.Name = "Sumadedescuentoadelantosueldo4";
             this.Sumadedescuentoadelantosueldo4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoadelantosueldo4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoadelantosueldo4.Summary = summary9;
             this.Sumadedescuentoadelantosueldo4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadedescuentootros4.BackColor = System.Drawing.Color.Transparent;
@@ -185,7 +185,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentootros4.Name = "Sumadedescuentootros4";
             this.Sumadedescuentootros4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentootros4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentootros4.Summary = summary10;
             this.Sumadedescuentootros4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadevalorimporteconceptoplanilla024.BackColor = System.Drawing.Color.Transparent;
@@ -201,7 +201,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadevalorimporteconceptoplanilla024.Name = "Sumadevalorimporteconceptoplanilla024";
             this.Sumadevalorimporteconceptoplanilla024.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla024.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla024.Summary = summary11;
             this.Sumadevalorimporteconceptoplanilla024.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadetotalplanilla4.BackColor = System.Drawing.Color.Transparent;
@@ -217,7 +217,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadetotalplanilla4.Name = "Sumadetotalplanilla4";
             this.Sumadetotalplanilla4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalplanilla4.SizeF = new System.Drawing.SizeF(75F, 16.66667F);
-            summary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadetotalplanilla4.Summary = summary12;
             this.Sumadetotalplanilla4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaporteessalud4.BackColor = System.Drawing.Color.Transparent;
@@ -233,7 +233,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaporteessalud4.Name = "Sumadeaporteessalud4";
             this.Sumadeaporteessalud4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessalud4.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessalud4.Summary = summary13;
             this.Sumadeaporteessalud4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaporteessaludvida4.BackColor = System.Drawing.Color.Transparent;
@@ -249,7 +249,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaporteessaludvida4.Name = "Sumadeaporteessaludvida4";
             this.Sumadeaporteessaludvida4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessaludvida4.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            summary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessaludvida4.Summary = summary14;
             this.Sumadeaporteessaludvida4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeaportesctr4.BackColor = System.Drawing.Color.Transparent;
@@ -265,7 +265,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaportesctr4.Name = "Sumadeaportesctr4";
             this.Sumadeaportesctr4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesctr4.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
-            summary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaportesctr4.Summary = summary15;
             this.Sumadeaportesctr4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadevalorimporteconceptoplanilla034.BackColor = System.Drawing.Color.Transparent;
@@ -281,7 +281,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadevalorimporteconceptoplanilla034.Name = "Sumadevalorimporteconceptoplanilla034";
             this.Sumadevalorimporteconceptoplanilla034.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla034.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla034.Summary = summary16;
             this.Sumadevalorimporteconceptoplanilla034.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeplanillatotal4.BackColor = System.Drawing.Color.Transparent;
@@ -298,7 +298,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeplanillatotal4.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeplanillatotal4.SizeF = new System.Drawing.SizeF(100F, 16.66667F);
             this.Sumadeplanillatotal4.StylePriority.UseTextAlignment = false;
-            summary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeplanillatotal4.Summary = summary17;
             this.Sumadeplanillatotal4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.Text9.BackColor = System.Drawing.Color.Transparent;
@@ -327,7 +327,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadediastotal1.Name = "Sumadediastotal1";
             this.Sumadediastotal1.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediastotal1.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadediastotal1.Summary = summary18;
             this.Sumadediastotal1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadediasnototal2.BackColor = System.Drawing.Color.Transparent;
@@ -343,7 +343,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadediasnototal2.Name = "Sumadediasnototal2";
             this.Sumadediasnototal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadediasnototal2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            summary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadediasnototal2.Summary = summary19;
             this.Sumadediasnototal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadetotalhextras2.BackColor = System.Drawing.Color.Transparent;
@@ -359,7 +359,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadetotalhextras2.Name = "Sumadetotalhextras2";
             this.Sumadetotalhextras2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalhextras2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            summary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadetotalhextras2.Summary = summary20;
             this.Sumadetotalhextras2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganasueldobasico2.BackColor = System.Drawing.Color.Transparent;
@@ -375,7 +375,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganasueldobasico2.Name = "Sumadeganasueldobasico2";
             this.Sumadeganasueldobasico2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganasueldobasico2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganasueldobasico2.Summary = summary21;
             this.Sumadeganasueldobasico2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganaasignacionfam2.BackColor = System.Drawing.Color.Transparent;
@@ -391,7 +391,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganaasignacionfam2.Name = "Sumadeganaasignacionfam2";
             this.Sumadeganaasignacionfam2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganaasignacionfam2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganaasignacionfam2.Summary = summary22;
             this.Sumadeganaasignacionfam2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeganacondiciontrabajo2.BackColor = System.Drawing.Color.Transparent;
@@ -407,7 +407,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganacondiciontrabajo2.Name = "Sumadeganacondiciontrabajo2";
             this.Sumadeganacondiciontrabajo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganacondiciontrabajo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganacondiciontrabajo2.Summary = summary23;
             this.Sumadeganacondiciontrabajo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresosueldobasico2.BackColor = System.Drawing.Color.Transparent;
@@ -423,7 +423,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresosueldobasico2.Name = "Sumadeingresosueldobasico2";
             this.Sumadeingresosueldobasico2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresosueldobasico2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            summary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresosueldobasico2.Summary = summary24;
             this.Sumadeingresosueldobasico2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresocondiciontrabajo2.BackColor = System.Drawing.Color.Transparent;
@@ -439,7 +439,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresocondiciontrabajo2.Name = "Sumadeingresocondiciontrabajo2";
             this.Sumadeingresocondiciontrabajo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresocondiciontrabajo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            summary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresocondiciontrabajo2.Summary = summary25;
             this.Sumadeingresocondiciontrabajo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             this.Sumadeingresootros2.BackColor = System.Drawing.Color.Transparent;
@@ -455,7 +455,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresootros2.Name = "Sumadeingresootros2";
             this.Sumadeingresootros2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresootros2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            summary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            summary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresootros2.Summary = summary26;
         }
     }

@@ -8,7 +8,7 @@ namespace CapaPresentaciones.Reportes {
     
     public partial class crdPlanillaGeneralSueldos : DevExpress.XtraReports.UI.XtraReport {
         /// <summary>
-        /// Every summary set here totals one page only; cells never grow to fit.
+        /// Every summary set here totals its payroll; cells never grow to fit.
         /// </summary>
         private void InitializeComponentPart5() {
             DevExpress.XtraReports.UI.XRSummary xrSummary1 = new DevExpress.XtraReports.UI.XRSummary();
@@ -57,7 +57,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpcomision2.Name = "Sumadedescuentoafpcomision2";
             this.Sumadedescuentoafpcomision2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpcomision2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary1.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpcomision2.Summary = xrSummary1;
             this.Sumadedescuentoafpcomision2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -76,7 +76,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaporteessalud2.Name = "Sumadeaporteessalud2";
             this.Sumadeaporteessalud2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessalud2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary2.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessalud2.Summary = xrSummary2;
             this.Sumadeaporteessalud2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -95,7 +95,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresoasignacionfam2.Name = "Sumadeingresoasignacionfam2";
             this.Sumadeingresoasignacionfam2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresoasignacionfam2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary3.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresoasignacionfam2.Summary = xrSummary3;
             this.Sumadeingresoasignacionfam2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -114,7 +114,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresohorasextras2.Name = "Sumadeingresohorasextras2";
             this.Sumadeingresohorasextras2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresohorasextras2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary4.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresohorasextras2.Summary = xrSummary4;
             this.Sumadeingresohorasextras2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -133,7 +133,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresovacaciones2.Name = "Sumadeingresovacaciones2";
             this.Sumadeingresovacaciones2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresovacaciones2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary5.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresovacaciones2.Summary = xrSummary5;
             this.Sumadeingresovacaciones2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -152,7 +152,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadevalorimporteconceptoplanilla012.Name = "Sumadevalorimporteconceptoplanilla012";
             this.Sumadevalorimporteconceptoplanilla012.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla012.SizeF = new System.Drawing.SizeF(75F, 16.66667F);
-            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary6.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla012.Summary = xrSummary6;
             this.Sumadevalorimporteconceptoplanilla012.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -171,7 +171,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpseguro2.Name = "Sumadedescuentoafpseguro2";
             this.Sumadedescuentoafpseguro2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpseguro2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary7.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpseguro2.Summary = xrSummary7;
             this.Sumadedescuentoafpseguro2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -190,7 +190,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoafpaporteobligatorio2.Name = "Sumadedescuentoafpaporteobligatorio2";
             this.Sumadedescuentoafpaporteobligatorio2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoafpaporteobligatorio2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary8.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoafpaporteobligatorio2.Summary = xrSummary8;
             this.Sumadedescuentoafpaporteobligatorio2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -209,7 +209,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoonp2.Name = "Sumadedescuentoonp2";
             this.Sumadedescuentoonp2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoonp2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary9.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoonp2.Summary = xrSummary9;
             this.Sumadedescuentoonp2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -228,7 +228,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoretencion5ta2.Name = "Sumadedescuentoretencion5ta2";
             this.Sumadedescuentoretencion5ta2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencion5ta2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary10.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencion5ta2.Summary = xrSummary10;
             this.Sumadedescuentoretencion5ta2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -247,7 +247,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoretencionjudicial2.Name = "Sumadedescuentoretencionjudicial2";
             this.Sumadedescuentoretencionjudicial2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoretencionjudicial2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary11.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoretencionjudicial2.Summary = xrSummary11;
             this.Sumadedescuentoretencionjudicial2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -266,7 +266,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentoadelantosueldo2.Name = "Sumadedescuentoadelantosueldo2";
             this.Sumadedescuentoadelantosueldo2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentoadelantosueldo2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary12.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentoadelantosueldo2.Summary = xrSummary12;
             this.Sumadedescuentoadelantosueldo2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -285,7 +285,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadedescuentootros2.Name = "Sumadedescuentootros2";
             this.Sumadedescuentootros2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadedescuentootros2.SizeF = new System.Drawing.SizeF(50F, 16.66667F);
-            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadedescuentootros2.Summary = xrSummary13;
             this.Sumadedescuentootros2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -304,7 +304,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadevalorimporteconceptoplanilla022.Name = "Sumadevalorimporteconceptoplanilla022";
             this.Sumadevalorimporteconceptoplanilla022.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla022.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla022.Summary = xrSummary14;
             this.Sumadevalorimporteconceptoplanilla022.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -323,7 +323,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadetotalplanilla2.Name = "Sumadetotalplanilla2";
             this.Sumadetotalplanilla2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalplanilla2.SizeF = new System.Drawing.SizeF(75F, 16.66667F);
-            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary15.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadetotalplanilla2.Summary = xrSummary15;
             this.Sumadetotalplanilla2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -342,7 +342,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaporteessaludvida2.Name = "Sumadeaporteessaludvida2";
             this.Sumadeaporteessaludvida2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaporteessaludvida2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary16.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaporteessaludvida2.Summary = xrSummary16;
             this.Sumadeaporteessaludvida2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -361,7 +361,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeaportesctr2.Name = "Sumadeaportesctr2";
             this.Sumadeaportesctr2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeaportesctr2.SizeF = new System.Drawing.SizeF(33.33333F, 16.66667F);
-            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary17.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeaportesctr2.Summary = xrSummary17;
             this.Sumadeaportesctr2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -380,7 +380,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadevalorimporteconceptoplanilla032.Name = "Sumadevalorimporteconceptoplanilla032";
             this.Sumadevalorimporteconceptoplanilla032.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadevalorimporteconceptoplanilla032.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary18.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadevalorimporteconceptoplanilla032.Summary = xrSummary18;
             this.Sumadevalorimporteconceptoplanilla032.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -400,7 +400,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeplanillatotal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeplanillatotal2.SizeF = new System.Drawing.SizeF(100F, 16.66667F);
             this.Sumadeplanillatotal2.StylePriority.UseTextAlignment = false;
-            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary19.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeplanillatotal2.Summary = xrSummary19;
             this.Sumadeplanillatotal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
@@ -419,7 +419,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganatotal2.Name = "Sumadeganatotal2";
             this.Sumadeganatotal2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganatotal2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary20.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganatotal2.Summary = xrSummary20;
             this.Sumadeganatotal2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -438,7 +438,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeganaotros2.Name = "Sumadeganaotros2";
             this.Sumadeganaotros2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeganaotros2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary21.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeganaotros2.Summary = xrSummary21;
             this.Sumadeganaotros2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -457,7 +457,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadetotalmextras2.Name = "Sumadetotalmextras2";
             this.Sumadetotalmextras2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadetotalmextras2.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary22.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadetotalmextras2.Summary = xrSummary22;
             this.Sumadetotalmextras2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -476,7 +476,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresohorasextras352.Name = "Sumadeingresohorasextras352";
             this.Sumadeingresohorasextras352.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresohorasextras352.SizeF = new System.Drawing.SizeF(41.66667F, 16.66667F);
-            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary23.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresohorasextras352.Summary = xrSummary23;
             this.Sumadeingresohorasextras352.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -495,7 +495,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresocts2.Name = "Sumadeingresocts2";
             this.Sumadeingresocts2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresocts2.SizeF = new System.Drawing.SizeF(66.66666F, 16.66667F);
-            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary24.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresocts2.Summary = xrSummary24;
             this.Sumadeingresocts2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -514,7 +514,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresovacacionestruncas2.Name = "Sumadeingresovacacionestruncas2";
             this.Sumadeingresovacacionestruncas2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresovacacionestruncas2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary25.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresovacacionestruncas2.Summary = xrSummary25;
             this.Sumadeingresovacacionestruncas2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
@@ -533,7 +533,7 @@ namespace CapaPresentaciones.Reportes {
             this.Sumadeingresogratificacion2.Name = "Sumadeingresogratificacion2";
             this.Sumadeingresogratificacion2.Padding = new DevExpress.XtraPrinting.PaddingInfo(2, 2, 0, 0, 100F);
             this.Sumadeingresogratificacion2.SizeF = new System.Drawing.SizeF(58.33333F, 16.66667F);
-            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Page;
+            xrSummary26.Running = DevExpress.XtraReports.UI.SummaryRunning.Group;
             this.Sumadeingresogratificacion2.Summary = xrSummary26;
             this.Sumadeingresogratificacion2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopLeft;
             // 
