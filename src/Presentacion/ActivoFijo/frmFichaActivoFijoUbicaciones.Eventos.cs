@@ -536,9 +536,9 @@ namespace Presentacion.ActivoFijo
 
         private void dgvRegistros_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            iIntItem = this.dgvRegistros.CurrentRow.Index;
             if (this.dgvRegistros.CurrentRow != null)
             {
+                iIntItem = this.dgvRegistros.CurrentRow.Index;
                 // A click on the help column opens the location-type lookup for the current row.
                 if (this.dgvRegistros.Columns[e.ColumnIndex].Name.ToUpper() == "id_tipo_ubicaciones_Ayu".ToUpper())
                 {
