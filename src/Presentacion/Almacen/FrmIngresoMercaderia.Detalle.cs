@@ -295,10 +295,10 @@ namespace Presentacion.Almacen
             var LisUbicaciones = LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, c_ubicacion, null, vlsp_idalmacen, null, null, null, null).Select(LE => LE).ToList();
             if (LisUbicaciones.ToList().Count() > 0)
             {
-                // With several matches the first one wins. The id and code come from tub_idalmacen
-                // and c_almacen.
-                this.AcxDetalles_.SetFocusedRowCellValue(col_id, LisUbicaciones.ToList()[0].tub_idalmacen);
-                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, LisUbicaciones.ToList()[0].c_almacen);
+                // With several matches the first one wins. The id and code come from tub_idubicacion
+                // and tub_codigoubicacion.
+                this.AcxDetalles_.SetFocusedRowCellValue(col_id, LisUbicaciones.ToList()[0].tub_idubicacion);
+                this.AcxDetalles_.SetFocusedRowCellValue(col_codigo, LisUbicaciones.ToList()[0].tub_codigoubicacion);
             }
             else
             {

@@ -162,8 +162,8 @@ namespace Presentacion.Almacen
             List<CapaEntidades.ENT_tubicaciones_almacen> regionTmp = (from LE in LN_tubicaciones_almacen.getListartubicaciones_almacen(GlobalesVariables.company, null, entValor, null, entIdAlmacen, null, null, null, null) select LE).ToList();
             if (regionTmp.ToList().Count() > 0)
             {
-                AcxDetalles_.SetFocusedRowCellValue(CIdcampo, regionTmp.ToList()[0].tub_idalmacen);
-                AcxDetalles_.SetFocusedRowCellValue(CAlfacampo, regionTmp.ToList()[0].c_almacen);
+                AcxDetalles_.SetFocusedRowCellValue(CIdcampo, regionTmp.ToList()[0].tub_idubicacion);
+                AcxDetalles_.SetFocusedRowCellValue(CAlfacampo, regionTmp.ToList()[0].tub_codigoubicacion);
             }
             else
             {
