@@ -5432,7 +5432,12 @@ BEGIN
                       AND d.ind_tipo = c.inc_tipo AND d.ind_registro = c.inc_registro), 0) AS inc_pesokg,
            c.inc_idubigeo, IFNULL(u.cod_ubigeo, '') AS c_ubigeo,
            IFNULL(CONCAT(u.nom_departamento, ' - ', u.nom_provincia, ' - ', u.nom_distrito), '') AS t_ubigeo,
-           c.inc_flgregistro, CASE c.inc_flgregistro WHEN 6 THEN 'ANULADO' ELSE 'REGISTRADO' END AS inc_flgregistro_t
+           c.inc_flgregistro, CASE c.inc_flgregistro WHEN 6 THEN 'ANULADO' ELSE 'REGISTRADO' END AS inc_flgregistro_t,
+           c.inc_fecha_traslado, c.inc_id_motivo_traslado, mt.codigo AS codigo_tipo_traslado, mt.nombre AS nombre_tipo_traslado,
+           c.inc_id_modalidad_traslado, md.codigo AS codigo_modalidad, md.nombre AS nombre_modalidad, c.inc_descripcion_motivo,
+           c.inc_unidad_medida_peso, CASE c.inc_unidad_medida_peso WHEN 'KGM' THEN 'kilogramos' WHEN 'TNE' THEN 'Toneladas' END AS nombre_peso,
+           c.inc_num_bultos, c.inc_es_transbordo, c.inc_placa_secundaria, c.inc_nro_mtc, c.inc_num_contenedor,
+           c.inc_codigo_puerto, c.inc_direccionpartida
       FROM trguia_cab c
       LEFT JOIN TCTACTE ct ON ct.id_ctacte = c.inc_identidad
       LEFT JOIN TCTACTE tr ON tr.id_ctacte = c.inc_idtransportista
@@ -5446,6 +5451,8 @@ BEGIN
       LEFT JOIN TALMACEN al ON al.id_almacen = c.inc_idalmacen
       LEFT JOIN TCENTRO_COSTO cc ON cc.id_centro_costo = c.inc_idccosto
       LEFT JOIN TUBIGEO u ON u.id_ubigeo = c.inc_idubigeo
+      LEFT JOIN sunat.motivo_traslado_sunat mt ON mt.id_motivo_traslado = c.inc_id_motivo_traslado
+      LEFT JOIN modalidad_traslado_sunat md ON md.id_tipo_traslado = c.inc_id_modalidad_traslado
      WHERE (NULLIF(pinc_empresa, '') IS NULL OR c.inc_empresa = pinc_empresa)
        AND (NULLIF(pinc_periodo, '') IS NULL OR c.inc_periodo = pinc_periodo)
        AND (NULLIF(pinc_tipo, '') IS NULL OR c.inc_tipo = pinc_tipo)

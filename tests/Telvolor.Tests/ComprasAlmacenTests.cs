@@ -512,12 +512,23 @@ namespace Telvolor.Tests
         public void El_listado_de_guias_halla_la_guia_por_su_periodo_y_su_numero()
         {
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");
-            BaseDatos.Sql("INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha) VALUES "
-                + "('01', '2091', '001', '03000777', '2091-03-01'), ('01', '2092', '001', '03000777', '2092-03-01')");
+            BaseDatos.Sql("INSERT INTO trguia_cab (inc_empresa, inc_periodo, inc_tipo, inc_registro, inc_fecha, inc_fecha_traslado, inc_id_motivo_traslado, "
+                + "inc_id_modalidad_traslado, inc_unidad_medida_peso, inc_num_bultos, inc_direccionpartida) VALUES "
+                + "('01', '2091', '001', '03000777', '2091-03-01', '2091-03-02', 3, 2, 'KGM', 4, 'AV. LOS OLIVOS 120'), "
+                + "('01', '2092', '001', '03000777', '2092-03-01', NULL, NULL, NULL, NULL, NULL, NULL)");
 
             var guias = LN_trguia_cab.getListartrguia_cab("01", "2091", "001", "03", "03000777", null, null, null, null, null, null, null, null, null, null);
 
-            Assert.Equal("2091", Assert.Single(guias).inc_periodo);
+            var guia = Assert.Single(guias);
+            Assert.Equal("2091", guia.inc_periodo);
+            // The transfer data the screen fills in when the guide is opened to modify it.
+            Assert.Equal(new DateTime(2091, 3, 2), guia.inc_fecha_traslado);
+            Assert.Equal(3, guia.inc_id_motivo_traslado);
+            Assert.Equal("04", guia.codigo_tipo_traslado);
+            Assert.Equal("TRANSPORTE PRIVADO", guia.nombre_modalidad);
+            Assert.Equal("kilogramos", guia.nombre_peso);
+            Assert.Equal(4, guia.inc_num_bultos);
+            Assert.Equal("AV. LOS OLIVOS 120", guia.inc_direccionpartida);
             // The guide screen opens a row by its six-digit number, the month apart.
             Assert.Single(LN_trguia_cab.getListartrguia_cab("01", "2091", "001", "03", "000777", null, null, null, null, null, null, null, null, null, null));
             BaseDatos.Sql("DELETE FROM trguia_cab WHERE inc_empresa = '01' AND inc_periodo IN ('2091', '2092') AND inc_registro = '03000777'");

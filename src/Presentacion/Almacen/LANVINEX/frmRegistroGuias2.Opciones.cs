@@ -152,11 +152,11 @@ namespace Presentacion.Almacen.LANVINEX
                     Dtpinc_fecha_edita.EditValue = Convert.ToDateTime(item.inc_fecha_edita);
                     Nudinc_estado.EditValue = Convert.ToBoolean(item.inc_estado);
 
-                    // The carrier code and name are read from the same c_ctacte and t_razon_social
-                    // fields used for the entity above, so both show the same party.
+                    // The carrier code and name come from the carrier's own account, not from the
+                    // entity above.
                     Btninc_idtransportista.Tag = Convert.ToInt32(item.inc_idtransportista);
-                    Txtinc_idtransportista.EditValue = Convert.ToString(item.c_ctacte);
-                    Txtinc_idtransportista_Des.Text = Convert.ToString(item.t_razon_social);
+                    Txtinc_idtransportista.EditValue = Convert.ToString(item.c_transportista);
+                    Txtinc_idtransportista_Des.Text = Convert.ToString(item.t_transportista);
                     Txtinc_ructransportista.EditValue = Convert.ToString(item.inc_ructransportista);
                     Txtinc_chofertransportista.EditValue = Convert.ToString(item.inc_chofertransportista);
                     Txtinc_razonsocialransportista.EditValue = Convert.ToString(item.inc_razonsocialransportista);

@@ -73,9 +73,9 @@ namespace Presentacion.Almacen.LANVINEX
                 {
                     if (t.Count > 0)
                     {
-                        // In the filter box the Tag is replaced by the account id, and that is the
-                        // value later restored on error or no match.
-                        Txtinc_identidad_Filtro.Tag = Convert.ToInt32(t[0].id_ctacte);
+                        // The text box Tag keeps the accepted code, the value later restored on
+                        // error or no match; the button Tag keeps the account id.
+                        Txtinc_identidad_Filtro.Tag = t[0].c_ctacte;
                         Btninc_identidad_Filtro.Tag = t[0].id_ctacte.ToString();
                         Txtinc_identidad_Filtro.Text = t[0].c_ctacte;
                         Txtinc_identidad_Filtro_Des.Text = t[0].t_ctacte;
