@@ -118,11 +118,12 @@ namespace Presentacion.Ayudas
         private void frmAyudaArticulos2_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is set on the form, so Escape closes it even while a grid or editor has
-            // focus. FormClosing can still cancel the close while in edit mode.
+            // focus. FormClosing can still cancel the close while in edit mode, and then the form
+            // is kept.
             if (e.KeyCode == Keys.Escape)
             {
                 this.Close();
-                this.Dispose();
+                if (!iBolModoEdicion) this.Dispose();
 
             }
         }
@@ -215,7 +216,7 @@ namespace Presentacion.Ayudas
         private void Mnu_Salir_Click(object sender, EventArgs e)
         {
             this.Close();
-            this.Dispose();
+            if (!iBolModoEdicion) this.Dispose();
         }
         private void Mnu_Criterios_Mostrar_Click(object sender, EventArgs e)
         {

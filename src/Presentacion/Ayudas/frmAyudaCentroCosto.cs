@@ -90,12 +90,12 @@ namespace Presentacion.Ayudas
             
 
             // SqlError is read as the only failure signal of the last query. Clearing
-            // IsCargaFormulario here stops the Activated handler from loading again on every
-            // reactivation after an error.
+            // IsCargaFormulario before the message stops the Activated handler, raised again when
+            // the message closes, from loading again on every reactivation after an error.
             if (ocapa.SqlError.Length > 0)
             {
-                UT_Alertas.Show(ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 IsCargaFormulario = false;
+                UT_Alertas.Show(ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             dgvRegistros.AutoGenerateColumns = false;

@@ -50,10 +50,10 @@ namespace Presentacion.Ayudas
             LstTabla = this.ocapa.USP_TRUBRO_COMPRAS_CONSULTA(GlobalesVariables.company, string.Empty, XRUBRO_COMPRAS, 0);
             if (this.ocapa.SqlError.Length > 0)
             {
-                TalriMex.UT_Alertas.Show(this.ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-                // On a query error the first-activation flag is cleared so the activation handler
-                // does not retry the load.
+                // On a query error the first-activation flag is cleared before the message, so the
+                // activation raised when the message closes does not retry the load.
                 this.IsCargaFormulario = false;
+                TalriMex.UT_Alertas.Show(this.ocapa.SqlError, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
             }
 
             this.dgvRegistros.AutoGenerateColumns = false;

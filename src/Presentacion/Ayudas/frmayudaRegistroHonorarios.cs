@@ -115,7 +115,7 @@ namespace Presentacion.Ayudas
 
             // SqlError is checked right after this call. On failure the grid is unbound and the
             // label shows "Sin Información".
-            lstTablaAyuda = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, sfechaini, sfechafin, sfiltrorucdni, sfiltrotipo, sfiltroglosa, sfiltromoneda, false);
+            lstTablaAyuda = ocapa.USP_THONORARIOS_CONSULTA(GlobalesVariables.company, GlobalesVariables.Periodo, string.Empty, string.Empty, sfechaini, sfechafin, sfiltrorucdni, sfiltrotipo, sfiltroglosa, snumdoc, false);
 
             if (ocapa.SqlError.Length > 0)
             {
