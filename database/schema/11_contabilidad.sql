@@ -4112,11 +4112,11 @@ BEGIN
 END //
 
 -- The cheques written in the treasury movements, for the cheque look-up (Presentacion.Ayudas.frmAyudaMovimientoCheques):
--- one company and year; the dates (yyyyMMdd), the cheque number (contained) and the beneficiary
--- (contained) narrow it when given.
+-- one company and year; the dates (yyyyMMdd), the cheque number (contained), the beneficiary
+-- (contained) and the sub-journal id narrow it when given.
 CREATE OR REPLACE PROCEDURE USP_BUSQUEDA_CHEQUES(
     IN LP_CCIA CHAR(2), IN LP_PERIODO CHAR(4), IN LP_FECHA_INI VARCHAR(8), IN LP_FECHA_FIN VARCHAR(8),
-    IN LP_NRO_CHEQUELIKE VARCHAR(50), IN LP_NOMBRE_BENEFICIARIO VARCHAR(250))
+    IN LP_NRO_CHEQUELIKE VARCHAR(50), IN LP_NOMBRE_BENEFICIARIO VARCHAR(250), IN LP_IDSUBDIARIO VARCHAR(10))
 BEGIN
     SELECT c.mcc_tcomprobante AS TIPO_COMPROBANTE, c.mcc_nro_cheque AS DOCUMENTO,
            CONCAT(IFNULL(a.tas_codigo, ''), '-', c.mcc_registro) AS nro_comprobante,
@@ -4135,6 +4135,7 @@ BEGIN
        AND (LP_NRO_CHEQUELIKE IS NULL OR c.mcc_nro_cheque LIKE CONCAT('%', LP_NRO_CHEQUELIKE, '%'))
        AND (LP_NOMBRE_BENEFICIARIO IS NULL
             OR IF(IFNULL(c.mcc_girado, '') = '', IFNULL(ct.t_ctacte, ''), c.mcc_girado) LIKE CONCAT('%', LP_NOMBRE_BENEFICIARIO, '%'))
+       AND (LP_IDSUBDIARIO IS NULL OR c.mcc_idsubdiario = LP_IDSUBDIARIO)
      ORDER BY f_emision, c.mcc_nro_cheque;
 END //
 

@@ -211,11 +211,11 @@ namespace ReglaNegocio
         /// happens in the data layer.
         /// </summary>
         public DataTable USP_BUSQUEDA_CHEQUES(string LP_CCIA, string LP_PERIODO, string LP_FECHA_INI, string LP_FECHA_FIN,
-                                                                    string LP_NRO_CHEQUELIKE, string LP_NOMBRE_BENEFICIARIO)
+                                                                    string LP_NRO_CHEQUELIKE, string LP_NOMBRE_BENEFICIARIO, string LP_IDSUBDIARIO)
         {
             var db = new DBCCapaDatos(sql_setea());
             DataTable res = new DataTable();
-            res = db.USP_BUSQUEDA_CHEQUES(LP_CCIA, LP_PERIODO, LP_FECHA_INI, LP_FECHA_FIN, LP_NRO_CHEQUELIKE, LP_NOMBRE_BENEFICIARIO);
+            res = db.USP_BUSQUEDA_CHEQUES(LP_CCIA, LP_PERIODO, LP_FECHA_INI, LP_FECHA_FIN, LP_NRO_CHEQUELIKE, LP_NOMBRE_BENEFICIARIO, LP_IDSUBDIARIO);
             SqlError = db.SqlError;
             return res;
         }

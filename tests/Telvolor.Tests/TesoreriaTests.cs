@@ -344,7 +344,7 @@ namespace Telvolor.Tests
             {
                 Assert.True(ocapa.USP_TMOVTESORERIA_CAB_UPDATE(new List<TmovtesoreriaCab> { cab }, new List<TmovtesoreriaDet> { det }), ocapa.SqlError);
 
-                DataTable hallados = ocapa.USP_BUSQUEDA_CHEQUES(Empresa, Periodo, "20970701", "20970731", "4711", "LUNA");
+                DataTable hallados = ocapa.USP_BUSQUEDA_CHEQUES(Empresa, Periodo, "20970701", "20970731", "4711", "LUNA", "3");
                 Assert.Equal(string.Empty, ocapa.SqlError);
                 DataRow cheque = Assert.Single(hallados.Rows.Cast<DataRow>());
                 Assert.Equal("00004711", cheque["DOCUMENTO"]);
@@ -352,7 +352,8 @@ namespace Telvolor.Tests
                 Assert.Equal("07", cheque["registro_mes"]);
                 Assert.Equal(150m, Convert.ToDecimal(cheque["soles"]));
 
-                Assert.Empty(ocapa.USP_BUSQUEDA_CHEQUES(Empresa, Periodo, "20970801", "20970831", string.Empty, string.Empty).Rows);
+                Assert.Empty(ocapa.USP_BUSQUEDA_CHEQUES(Empresa, Periodo, "20970801", "20970831", string.Empty, string.Empty, string.Empty).Rows);
+                Assert.Empty(ocapa.USP_BUSQUEDA_CHEQUES(Empresa, Periodo, "20970701", "20970731", string.Empty, string.Empty, "4").Rows);
             }
             finally
             {

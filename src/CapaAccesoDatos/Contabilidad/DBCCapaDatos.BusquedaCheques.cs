@@ -7,11 +7,11 @@ namespace CapaAccesoDatos.Contabilidad
     public partial class DBCCapaDatos
     {
         /// <summary>
-        /// Searches cheques for a company and period. The date bounds, cheque number pattern and
-        /// beneficiary are optional and go as DBNull when null or "". Dates pass as text, so their
-        /// format is up to the caller.
+        /// Searches cheques for a company and period. The date bounds, cheque number pattern,
+        /// beneficiary and sub-journal are optional and go as DBNull when null or "". Dates pass
+        /// as text, so their format is up to the caller.
         /// </summary>
-        public DataTable USP_BUSQUEDA_CHEQUES(string LP_CCIA, string LP_PERIODO, string LP_FECHA_INI, string LP_FECHA_FIN, string LP_NRO_CHEQUELIKE, string LP_NOMBRE_BENEFICIARIO)
+        public DataTable USP_BUSQUEDA_CHEQUES(string LP_CCIA, string LP_PERIODO, string LP_FECHA_INI, string LP_FECHA_FIN, string LP_NRO_CHEQUELIKE, string LP_NOMBRE_BENEFICIARIO, string LP_IDSUBDIARIO)
         {
             DataTable dtTable = new DataTable();
             if (SqlConexion(false))
@@ -23,6 +23,7 @@ namespace CapaAccesoDatos.Contabilidad
                 this.AddParametro("@LP_FECHA_FIN", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_FECHA_FIN) ? ToDBNull() : LP_FECHA_FIN);
                 this.AddParametro("@LP_NRO_CHEQUELIKE", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NRO_CHEQUELIKE) ? ToDBNull() : LP_NRO_CHEQUELIKE);
                 this.AddParametro("@LP_NOMBRE_BENEFICIARIO", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_NOMBRE_BENEFICIARIO) ? ToDBNull() : LP_NOMBRE_BENEFICIARIO);
+                this.AddParametro("@LP_IDSUBDIARIO", System.Data.SqlDbType.VarChar, string.IsNullOrEmpty(LP_IDSUBDIARIO) ? ToDBNull() : LP_IDSUBDIARIO);
 
 
 

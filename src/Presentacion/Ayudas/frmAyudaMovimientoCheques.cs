@@ -79,9 +79,7 @@ namespace Presentacion.Ayudas
                 jlpBeneficiario = txtBeneficiario.Text;
            
             
-            // jlpSubDiario is gathered above but not passed, so the sub-journal choice does not
-            // narrow this query.
-            dtRegistros = ocapa.USP_BUSQUEDA_CHEQUES(GlobalesVariables.company, GlobalesVariables.Periodo, jlpFechaInicio, jlpFechaFin, jlpNumeroCheque,jlpBeneficiario);
+            dtRegistros = ocapa.USP_BUSQUEDA_CHEQUES(GlobalesVariables.company, GlobalesVariables.Periodo, jlpFechaInicio, jlpFechaFin, jlpNumeroCheque,jlpBeneficiario, jlpSubDiario);
 
 
             // Errors found while the form is still loading are not shown here; IsHayError is
