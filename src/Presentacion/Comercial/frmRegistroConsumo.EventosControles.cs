@@ -571,7 +571,7 @@ namespace Presentacion.Comercial
                 iUT_Telerik.setRadMensaje(iConvertir.aString("Debe seleccionar un registro"), "I", iConvertir.aString("Modificar"));
                 return;
             }
-            vFila = AcxControl_.GetFocusedDataSourceRowIndex();
+            vFila = AcxControl_.FocusedRowHandle;
             string vinc_periodo = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_inc_periodo]));
             string vinc_tipo = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_inc_tipo]));
             string vMes = Convert.ToString(AcxControl_.GetRowCellValue(vFila, AcxControl_.Columns[Col_Mes]));

@@ -48,7 +48,7 @@ namespace Presentacion.Comercial
                 {
                     nIndex = AcxControl_.GetFocusedDataSourceRowIndex();
 
-                    nIndexSelecionado = AcxControl_.GetFocusedDataSourceRowIndex();
+                    nIndexSelecionado = AcxControl_.FocusedRowHandle;
 
                     // Nothing is read from the grid or deleted unless the user answers Yes.
                     if (iUT_Telerik.setRadMensajePregunta(iConvertir.aString("¿Seguro que desea eliminar el registro actual ? ", false), iConvertir.aString("Anular", false), System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Question))
